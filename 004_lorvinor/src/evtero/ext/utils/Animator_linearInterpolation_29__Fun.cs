@@ -1,0 +1,33 @@
+using System;
+
+namespace evtero.ext.utils
+{
+	/// <summary>
+	/// Typed float-to-float delegate over the time function wrapper.
+	/// </summary>
+	public class Animator_linearInterpolation_29__Fun : global::haxe.lang.Function
+	{
+		public Animator_linearInterpolation_29__Fun(global::haxe.lang.Function withTimeFunctionWrapper) : base(1, 1)
+		{
+			this.withTimeFunctionWrapper = withTimeFunctionWrapper;
+		}
+		
+		
+		public override double __hx_invoke1_f(double __fn_float1, object __fn_dyn1) {
+			float param1 = ((__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((float) (__fn_float1) ) : ((float) (global::haxe.lang.Runtime.toDouble(__fn_dyn1)) ));
+			return ((double) (((float) (this.Delegate(param1))) ));
+		}
+		
+		
+		/// <summary>
+		/// Called by the action with its time value; the result is narrowed to float.
+		/// </summary>
+		public float Delegate(float param1) {
+			return ((float) (((double) (this.withTimeFunctionWrapper.__hx_invoke1_f(((double) (param1) ), global::haxe.lang.Runtime.undefined))) ));
+		}
+		
+		
+		public global::haxe.lang.Function withTimeFunctionWrapper;
+		
+	}
+}

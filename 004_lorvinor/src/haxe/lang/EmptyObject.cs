@@ -1,0 +1,10 @@
+namespace haxe.lang
+{
+    public enum EmptyObject
+    {
+        /// <summary>
+        /// Single-value marker.
+        /// </summary>
+        EMPTY
+    }
+}

@@ -1,0 +1,224 @@
+using global::System;
+using global::System.Collections.Generic;
+
+namespace heat.rings.updates._RingsUpdateMessageDto
+{
+	/// <summary>
+	/// Payload for a jackpot won on a ring, holding the ring id and the chip prize.
+	/// </summary>
+	public class JackpotEventPayload : global::haxe.lang.HxObject, global::coma.mapper.IMappedData, global::haxe.lang.IHxObject
+	{
+		
+		public JackpotEventPayload(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		
+		public JackpotEventPayload()
+		{
+			global::heat.rings.updates._RingsUpdateMessageDto.JackpotEventPayload.__hx_ctor_heat_rings_updates__RingsUpdateMessageDto_JackpotEventPayload(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_updates__RingsUpdateMessageDto_JackpotEventPayload(global::heat.rings.updates._RingsUpdateMessageDto.JackpotEventPayload __hx_this)
+		{
+		}
+		
+		public int ringId;
+		
+		/// <summary>
+		/// Held as a 32-bit int, so a prize above int.MaxValue cannot be represented here.
+		/// </summary>
+		public int chipsPrize;
+		
+		/// <summary>
+		/// Keys are checked one by one, so a payload with only chipsPrize updates the prize and
+		/// keeps the old ringId.
+		/// </summary>
+		public virtual void __mapFrom(global::coma.mapper.DataMapper __context, object __data)
+		{
+			if (global::Reflect.hasField(__data, "ringId"))
+			{
+				this.ringId = global::haxe.lang.Runtime.toInt(__context.__getField(__data, "ringId"));
+			}
+			
+			if (global::Reflect.hasField(__data, "chipsPrize"))
+			{
+				this.chipsPrize = global::haxe.lang.Runtime.toInt(__context.__getField(__data, "chipsPrize"));
+			}
+			
+		}
+		public virtual void __resolveFrom(global::coma.mapper.DataMapper __context, object __data)
+		{
+		}
+		
+		
+		/// <summary>
+		/// Casting the double to int truncates the fraction, so a prize of 1500.75 is stored as
+		/// 1500.
+		/// </summary>
+		public override    double __hx_setField_f(string @field, int hash, double value, bool handleProperties)
+		{
+			switch (hash)
+			{
+				case 213325803:
+				{
+					this.chipsPrize = ((int) (value) );
+					return value;
+				}
+				
+				
+				case 1388702635:
+				{
+					this.ringId = ((int) (value) );
+					return value;
+				}
+				
+				
+				default:
+				{
+					return base.__hx_setField_f(@field, hash, value, handleProperties);
+				}
+				
+			}
+			
+		}
+		
+		
+		public override   object __hx_setField(string @field, int hash, object value, bool handleProperties)
+		{
+			switch (hash)
+			{
+				case 213325803:
+				{
+					this.chipsPrize = global::haxe.lang.Runtime.toInt(value);
+					return value;
+				}
+				
+				
+				case 1388702635:
+				{
+					this.ringId = global::haxe.lang.Runtime.toInt(value);
+					return value;
+				}
+				
+				
+				default:
+				{
+					return base.__hx_setField(@field, hash, value, handleProperties);
+				}
+				
+			}
+			
+		}
+		
+		
+		/// <summary>
+		/// Hash 213325803 is chipsPrize and 1388702635 is ringId; the same pairs recur in every
+		/// accessor of this class.
+		/// </summary>
+		public override   object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties)
+		{
+			switch (hash)
+			{
+				case 213325803:
+				{
+					return this.chipsPrize;
+				}
+				
+				
+				case 662047574:
+				{
+					return new global::haxe.lang.Closure(this, "__resolveFrom", 662047574);
+				}
+				
+				
+				case 705473286:
+				{
+					return new global::haxe.lang.Closure(this, "__mapFrom", 705473286);
+				}
+				
+				
+				case 1388702635:
+				{
+					return this.ringId;
+				}
+				
+				
+				default:
+				{
+					return base.__hx_getField(@field, hash, throwErrors, isCheck, handleProperties);
+				}
+				
+			}
+			
+		}
+		
+		
+		public override    double __hx_getField_f(string @field, int hash, bool throwErrors, bool handleProperties)
+		{
+			switch (hash)
+			{
+				case 213325803:
+				{
+					return ((double) (this.chipsPrize) );
+				}
+				
+				
+				case 1388702635:
+				{
+					return ((double) (this.ringId) );
+				}
+				
+				
+				default:
+				{
+					return base.__hx_getField_f(@field, hash, throwErrors, handleProperties);
+				}
+				
+			}
+			
+		}
+		
+		
+		public override   object __hx_invokeField(string @field, int hash, global::Array dynargs)
+		{
+			switch (hash)
+			{
+				case 662047574:
+				{
+					this.__resolveFrom(((global::coma.mapper.DataMapper) (dynargs[0]) ), dynargs[1]);
+					break;
+				}
+				
+				
+				case 705473286:
+				{
+					this.__mapFrom(((global::coma.mapper.DataMapper) (dynargs[0]) ), dynargs[1]);
+					break;
+				}
+				
+				
+				default:
+				{
+					return base.__hx_invokeField(@field, hash, dynargs);
+				}
+				
+			}
+			
+			return null;
+		}
+		
+		
+		/// <summary>
+		/// The order here only decides the order of names seen by reflection callers.
+		/// </summary>
+		public override   void __hx_getFields(global::Array<object> baseArr)
+		{
+			baseArr.push("chipsPrize");
+			baseArr.push("ringId");
+			base.__hx_getFields(baseArr);
+		}
+		
+	}
+}

@@ -1,0 +1,29 @@
+using hxautofac;
+using lorvinor.presenters;
+using lorvinor.serverpopup.mission;
+using pf.views.widgets.engine.handlers;
+using Evtero.Events.Handlers;
+using sydenor.common.ui;
+using Poker.Tools.Interfaces;
+using lorvinor.data.providers;
+using lorvinor.utils;
+using heat.serverpopup.popupevent;
+using heat.serverpopup.mission.instantreward;
+
+namespace heat.serverpopup.mission.reward {
+	/// <summary>
+	/// Supplies the collect reward presenter to the shared mission popup flow.
+	/// </summary>
+	public class CollectRewardMissionPopupController : BaseMissionPopupController {
+
+		public CollectRewardMissionPopupController(PresenterFactory presenterFactory) : base(presenterFactory) {
+		}
+
+		public override IMissionPopupPresenter createPopupPresenter() {
+			// The factory also initializes the presenter, so its onInit listeners are in place
+			// before setup is called.
+			var presenter = _presenterFactory.createAndInitializePopup<CollectRewardMissionPopupPresenter>(typeof(CollectRewardMissionPopupPresenter));
+			return presenter;
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using heat.serverpopup.popupevent;
+using hxautofac;
+using lorvinor.presenters;
+using lorvinor.serverpopup.mission;
+using pf.views.widgets.engine.handlers;
+using Evtero.Events.Handlers;
+
+namespace heat.serverpopup.mission.simple {
+	/// <summary>
+	/// Supplies the simple mission presenter to the shared mission popup flow.
+	/// </summary>
+	public class SimpleMissionPopupController : BaseMissionPopupController {
+		public SimpleMissionPopupController(PresenterFactory presenterFactory) : base(presenterFactory) {
+		}
+
+		public override IMissionPopupPresenter createPopupPresenter() {
+			SimpleMissionPopupPresenter presenter = _presenterFactory.createAndInitializePopup<SimpleMissionPopupPresenter>(typeof(SimpleMissionPopupPresenter));
+			return presenter;
+		}
+	}
+}

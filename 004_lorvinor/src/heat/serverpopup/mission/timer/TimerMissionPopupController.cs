@@ -1,0 +1,21 @@
+using lorvinor.presenters;
+using lorvinor.serverpopup.mission;
+using pf.views.widgets.engine.handlers;
+using Evtero.Events.Handlers;
+using Poker.Mobile.Tools.Interfaces;
+using heat.serverpopup.popupevent;
+
+namespace heat.serverpopup.mission.timer {
+	/// <summary>
+	/// Supplies the countdown mission presenter to the shared mission popup flow.
+	/// </summary>
+	public class TimerMissionPopupController : BaseMissionPopupController {
+		public TimerMissionPopupController(PresenterFactory presenterFactory) : base(presenterFactory) {
+		}
+
+		public override IMissionPopupPresenter createPopupPresenter() {
+			TimerMissionPopupPresenter presenter = _presenterFactory.createAndInitializePopup<TimerMissionPopupPresenter>(typeof(TimerMissionPopupPresenter));
+			return presenter;
+		}
+	}
+}

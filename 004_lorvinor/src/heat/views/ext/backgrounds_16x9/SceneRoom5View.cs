@@ -1,0 +1,25 @@
+namespace heat.views.ext.backgrounds_16x9 {
+	/// <summary>
+	/// Wide-shape room background. The backgrounds_5x3 namespace has the narrower one under this
+	/// same name.
+	/// </summary>
+	public class SceneRoom5View : sydenor.common.ui.UIControl, hxautofac.IInjectable {
+		
+		public static new object __meta__;
+		
+		static SceneRoom5View() {
+			// Names the scene file this view loads, folder and file name both.
+			object classMeta = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new Array<object>(new object[]{"Ext/Backgrounds_16x9/sceneRoom5.object"})}, new int[0], new double[0]);
+			global::heat.views.ext.backgrounds_16x9.SceneRoom5View.__meta__ = new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{classMeta}, new int[0], new double[0]);
+		}
+		
+		public SceneRoom5View(Evtero.Scene.V3.ContainerNode rootSceneObject, Evtero.Content.IHierarchicContentManager contentManager) : base(rootSceneObject, contentManager) {
+		}
+		
+		
+		public override void initializeComponents() {
+			base.initializeComponents();
+		}
+		
+	}
+}

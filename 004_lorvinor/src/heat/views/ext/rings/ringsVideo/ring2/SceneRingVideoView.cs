@@ -1,0 +1,34 @@
+namespace heat.views.ext.rings.ringsVideo.ring2 {
+	/// <summary>
+	/// Ring video view for the Ring2 folder. Apart from the namespace and its asset path, it
+	/// matches every other ring video view.
+	/// </summary>
+	public class SceneRingVideoView : sydenor.common.ui.UIControl, hxautofac.IInjectable {
+		static SceneRingVideoView() {
+			object __temp___meta__3 = ((object) (new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Ext/Rings/RingsVideo/Ring2/sceneRingVideo.object"})}, new int[0], new double[0])) );
+			global::heat.views.ext.rings.ringsVideo.ring2.SceneRingVideoView.__meta__ = ((object) (new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{__temp___meta__3}, new int[0], new double[0])) );
+		}
+		#pragma warning disable 109
+		public static new object __meta__;
+		#pragma warning restore 109
+		
+		
+		
+		public SceneRingVideoView(Evtero.Scene.V3.ContainerNode rootSceneObject, Evtero.Content.IHierarchicContentManager contentManager) : base(((Evtero.Scene.V3.ContainerNode) (rootSceneObject) ), ((Evtero.Content.IHierarchicContentManager) (contentManager) )) {
+		}
+		
+		
+		/// <summary>
+		/// This is only the base call; there are no nodes to fetch.
+		/// </summary>
+		public override void initializeComponents() {
+			unchecked {
+				#line 14 "SceneRingVideoView.hx"
+				base.initializeComponents();
+			}
+			
+		}
+		
+		
+	}
+}

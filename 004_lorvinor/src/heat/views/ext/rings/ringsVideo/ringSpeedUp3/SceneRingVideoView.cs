@@ -1,0 +1,34 @@
+namespace heat.views.ext.rings.ringsVideo.ringSpeedUp3 {
+	/// <summary>
+	/// A per-folder copy of the ring video view. This namespace selects the speed-up 3 scene path
+	/// below, and the class adds no nodes or events.
+	/// </summary>
+	public class SceneRingVideoView : sydenor.common.ui.UIControl, hxautofac.IInjectable {
+		static SceneRingVideoView() {
+			object __temp___meta__3 = ((object) (new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Ext/Rings/RingsVideo/RingSpeedUp3/sceneRingVideo.object"})}, new int[0], new double[0])) );
+			global::heat.views.ext.rings.ringsVideo.ringSpeedUp3.SceneRingVideoView.__meta__ = ((object) (new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{__temp___meta__3}, new int[0], new double[0])) );
+		}
+		#pragma warning disable 109
+		public static new object __meta__;
+		#pragma warning restore 109
+		
+		
+		
+		public SceneRingVideoView(Evtero.Scene.V3.ContainerNode rootSceneObject, Evtero.Content.IHierarchicContentManager contentManager) : base(((Evtero.Scene.V3.ContainerNode) (rootSceneObject) ), ((Evtero.Content.IHierarchicContentManager) (contentManager) )) {
+		}
+		
+		
+		/// <summary>
+		/// Only the base set-up runs; there are no fields to fill.
+		/// </summary>
+		public override void initializeComponents() {
+			unchecked {
+				#line 14 "SceneRingVideoView.hx"
+				base.initializeComponents();
+			}
+			
+		}
+		
+		
+	}
+}

@@ -1,0 +1,336 @@
+using System;
+using haxe.lang;
+using heat;
+using heat.assets.fonts;
+using heat.assets.other;
+using heat.assets.sounds;
+using heat.assets.textures;
+using heat.assets.xml;
+using heat.client;
+using heat.core;
+using heat.data.json;
+using heat.data.xml;
+using heat.data.xml.@base;
+using heat.data.xml.castle;
+using heat.data.xml.castle.towers;
+using heat.errors;
+using heat.events;
+using heat.facebook;
+using heat.levels;
+using heat.levels.bonusgameint;
+using heat.logic;
+using heat.logic.achievements;
+using heat.logic.analytics;
+using heat.logic.app;
+using heat.logic.bet;
+using heat.logic.bonusgame;
+using heat.logic.chest;
+using heat.logic.coinflip;
+using heat.logic.combination;
+using heat.logic.combination.items;
+using heat.logic.flash;
+using heat.logic.game;
+using heat.logic.game.core;
+using heat.logic.gameservice;
+using heat.logic.gameservice.items;
+using heat.logic.gameservice.player;
+using heat.logic.gameservice.socket;
+using heat.logic.giftpacks.loaders;
+using heat.logic.gifts;
+using heat.logic.gifts.items;
+using heat.logic.googleapis;
+using heat.logic.gringotts;
+using heat.logic.hints;
+using heat.logic.job;
+using heat.logic.login;
+using heat.logic.onound;
+using heat.logic.operations;
+using heat.logic.order;
+using heat.logic.order.config;
+using heat.logic.order.items;
+using heat.logic.promotion;
+using heat.logic.push;
+using heat.logic.push.items;
+using heat.logic.rewardsystem;
+using heat.logic.rewardsystem.reward;
+using heat.logic.serializer;
+using heat.logic.serializer.protobuf;
+using heat.logic.serializer.protobuf.user;
+using heat.logic.sn;
+using heat.logic.socials.avatar;
+using heat.logic.socials.gifts;
+using heat.logic.socials.gifts.views;
+using heat.logic.store;
+using heat.logic.store.items;
+using heat.logic.store.providers;
+using heat.logic.strategy;
+using heat.logic.streak;
+using heat.logic.system;
+using heat.logic.tournament;
+using heat.logic.tutorial;
+using heat.logic.user;
+using heat.logic.user.achievements;
+using heat.logic.user.main;
+using heat.logic.user.query;
+using heat.logic.user.vip;
+using heat.logic.user.vip.model;
+using heat.signals;
+using heat.tools;
+using heat.tutorial;
+using heat.tutorial.actions;
+using heat.tutorial.data;
+using heat.tutorial.data.items;
+using heat.tutorial.data.items.account;
+using heat.tutorial.data.items.actions;
+using heat.tutorial.data.items.colliders;
+using heat.tutorial.data.items.conditions;
+using heat.tutorial.data.items.lobby;
+using heat.tutorial.data.items.requirements;
+using heat.tutorial.ui_elements;
+using heat.tutorial.ui_elements.results;
+using heat.ui;
+using heat.ui.lobby;
+using heat.ui.lobby.cashiers;
+using heat.views;
+using heat.views.ext.social;
+using heat.views.loaders;
+using heat.views.special;
+using heat.views.template;
+using heat.views.ui.avatar;
+using heat.views.ui.avatar.data;
+using heat.views.ui.chest;
+using heat.views.ui.combination;
+using heat.views.ui.giftShop;
+using heat.views.ui.gifts;
+using heat.views.ui.operations;
+using heat.views.ui.promotion;
+using heat.views.ui.push;
+using heat.views.ui.robot;
+using heat.views.ui.rsvp;
+using heat.views.ui.rsvp.achievements;
+using heat.views.ui.rsvp.achievements.items;
+using heat.views.ui.rsvp.achievements.views;
+using heat.views.ui.streak;
+using heat.views.ui.vip_promotion;
+using heat.views.ui.vip_promotion.conf;
+using Evtero;
+using Evtero.Components.Appearance;
+using Evtero.Components.DebugComponents;
+using Evtero.Components.Scripts;
+using Evtero.Content;
+using Evtero.Content.Serializers;
+using Evtero.Core.Debug;
+using Evtero.Events;
+using Evtero.Fsm;
+using Evtero.Logging;
+using Evtero.Runtime;
+using Evtero.Scene.Common.Actions;
+using Evtero.Scene.V3;
+using Evtero.Scene.V3.Nodes.Renderer2d;
+using Evtero.Scene.V3.Tools;
+using Evtero.Scene.V3.Widgets;
+using Evtero.Time;
+using Evtero.Tools;
+using Evtero.Tools.Converters;
+using Evtero.Tools.Linq;
+using Evtero.Utils;
+using Evtero.Utils.Extensions;
+using Evtero.Utils.Xml;
+using Poker;
+namespace heat.views.ext.social{
+	/// <summary>
+	/// Binding for one friend-request row. The root id "friendsItem" and the string_* event names
+	/// are shared with FriendsSeparatorView, except for the empty state, whose event name differs
+	/// between the two. The node fields are assigned only in initializeComponents, so event methods
+	/// must not be called before it runs.
+	/// </summary>
+	public class FriendsItemRequestingView : global::sydenor.common.ui.UIControl, global::hxautofac.IInjectable
+	{
+		/// <summary>
+		/// The body is empty. The root node and content manager go straight to the base class.
+		/// </summary>
+		public    FriendsItemRequestingView(global::Evtero.Scene.V3.ContainerNode rootSceneObject, global::Evtero.Content.IHierarchicContentManager contentManager) : base(((global::Evtero.Scene.V3.ContainerNode) (rootSceneObject) ), ((global::Evtero.Content.IHierarchicContentManager) (contentManager) ))
+		{
+			unchecked
+			{
+			}
+		}
+		
+		
+		public static    object __meta__;
+		static FriendsItemRequestingView()
+		{
+			unchecked
+			{
+				// The layout path is kept in __meta__ as a one-element array inside nested
+				// DynamicObjects. It must match the layout file's name exactly as written.
+				object __temp_strings_meta22 = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Ext/Social/friendsItemRequesting_@.object"})}, new int[]{}, new double[]{});
+				global::heat.views.ext.social.FriendsItemRequestingView.__meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{__temp_strings_meta22}, new int[]{}, new double[]{});
+			}
+		}
+		
+		
+		public  global::Evtero.Scene.V3.ControlNode friendsItem;
+		
+		public  global::Evtero.Scene.V3.Widgets.ButtonNode btnDecline;
+		
+		public  global::Evtero.Scene.V3.Widgets.ButtonNode btnApprove;
+		
+		public  global::Evtero.Scene.V3.Widgets.ButtonNode btnOpenProfile;
+		
+		public  global::Evtero.Scene.V3.ContainerNode photoCont;
+		
+		public  global::Evtero.Scene.V3.TtfTextNode txtName;
+		
+		public  global::Evtero.Scene.V3.Widgets.ButtonNode btnBlocked;
+		
+		public  global::Evtero.Scene.V3.ContainerNode userImage;
+		
+		public override void initializeComponents()
+		{
+			unchecked
+			{
+				// Only friendsItem is looked up from the scene root. The buttons, photoCont and
+				// txtName are searched inside it, so they must be its descendants in the layout.
+				global::Evtero.Scene.V3.ControlNode friendsItem = this._sceneObject.FindById<global::Evtero.Scene.V3.ControlNode>("friendsItem");
+				global::Evtero.Scene.V3.Widgets.ButtonNode btnDecline = friendsItem.FindById<global::Evtero.Scene.V3.Widgets.ButtonNode>("btnDecline");
+				global::Evtero.Scene.V3.Widgets.ButtonNode btnApprove = friendsItem.FindById<global::Evtero.Scene.V3.Widgets.ButtonNode>("btnApprove");
+				global::Evtero.Scene.V3.Widgets.ButtonNode btnOpenProfile = friendsItem.FindById<global::Evtero.Scene.V3.Widgets.ButtonNode>("btnOpenProfile");
+				global::Evtero.Scene.V3.ContainerNode photoCont = friendsItem.FindById<global::Evtero.Scene.V3.ContainerNode>("photoCont");
+				global::Evtero.Scene.V3.TtfTextNode txtName = friendsItem.FindById<global::Evtero.Scene.V3.TtfTextNode>("txtName");
+				global::Evtero.Scene.V3.Widgets.ButtonNode btnBlocked = friendsItem.FindById<global::Evtero.Scene.V3.Widgets.ButtonNode>("btnBlocked");
+				// userImage is searched inside photoCont, not friendsItem. It has to stay nested
+				// under photoCont, and photoCont must be found first.
+				global::Evtero.Scene.V3.ContainerNode userImage = photoCont.FindById<global::Evtero.Scene.V3.ContainerNode>("userImage");
+				// Fields are assigned only after all lookups, and the base initialization runs
+				// last with every field already set.
+				this.friendsItem = friendsItem;
+				this.btnDecline = btnDecline;
+				this.btnApprove = btnApprove;
+				this.btnOpenProfile = btnOpenProfile;
+				this.photoCont = photoCont;
+				this.txtName = txtName;
+				this.btnBlocked = btnBlocked;
+				this.userImage = userImage;
+				base.initializeComponents();
+			}
+		}
+		
+		
+		/// <summary>
+		/// Each friendsItem_* method sends one event to the row's state machine. The strings must
+		/// match the state names defined in the layout.
+		/// </summary>
+		public virtual   void friendsItem_StringStatic()
+		{
+			unchecked
+			{
+				this.friendsItem.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("string_static")) ));
+			}
+		}
+		
+		
+		public virtual   void friendsItem_StringShow()
+		{
+			unchecked
+			{
+				this.friendsItem.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("string_show")) ));
+			}
+		}
+		
+		
+		public virtual   void friendsItem_StringHide()
+		{
+			unchecked
+			{
+				this.friendsItem.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("string_hide")) ));
+			}
+		}
+		
+		
+		public virtual   void friendsItem_StringMoveUp()
+		{
+			unchecked
+			{
+				this.friendsItem.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("string_move_up")) ));
+			}
+		}
+		
+		
+		/// <summary>
+		/// string_move_up_last is a separate event from string_move_up, so the layout has to define
+		/// both.
+		/// </summary>
+		public virtual   void friendsItem_StringMoveUpLast()
+		{
+			unchecked
+			{
+				this.friendsItem.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("string_move_up_last")) ));
+			}
+		}
+		
+		
+		/// <summary>
+		/// The separator row's matching event is named "empty_string", so this call does not carry
+		/// over to FriendsSeparatorView.
+		/// </summary>
+		public virtual   void friendsItem_StringEmpty()
+		{
+			unchecked
+			{
+				this.friendsItem.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("string_empty")) ));
+			}
+		}
+		
+		
+		/// <summary>
+		/// Each button has its own state machine, so "up" here changes only btnDecline.
+		/// </summary>
+		public virtual   void btnDecline_Up()
+		{
+			unchecked
+			{
+				this.btnDecline.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("up")) ));
+			}
+		}
+		
+		
+		public virtual   void btnApprove_Up()
+		{
+			unchecked
+			{
+				this.btnApprove.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("up")) ));
+			}
+		}
+		
+		
+		public virtual   void btnOpenProfile_Up()
+		{
+			unchecked
+			{
+				this.btnOpenProfile.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("up")) ));
+			}
+		}
+		
+		
+		/// <summary>
+		/// btnBlocked is the only button in this row with an "off" event as well as "up".
+		/// </summary>
+		public virtual   void btnBlocked_Off()
+		{
+			unchecked
+			{
+				this.btnBlocked.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("off")) ));
+			}
+		}
+		
+		
+		public virtual   void btnBlocked_Up()
+		{
+			unchecked
+			{
+				this.btnBlocked.StateMachine.SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("up")) ));
+			}
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace hxasync
+{
+    public interface IAwaitable<T>
+    {
+        /// <summary>
+        /// The awaiter is the Task itself.
+        /// </summary>
+        Task<T> getAwaiter();
+    }
+}

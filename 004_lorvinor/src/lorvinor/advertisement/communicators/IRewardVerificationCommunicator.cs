@@ -1,0 +1,15 @@
+using haxe.lang;
+using hxasync;
+using hxasync.cancellation;
+using lorvinor.servercommunication;
+
+namespace lorvinor.advertisement.communicators
+{
+    public interface IRewardVerificationCommunicator : IHxObject
+    {
+        /// <summary>
+        /// Verification needs both the numeric user id and the dynamic user id.
+        /// </summary>
+        Task<ObsoleteCommunicatorResult> verifyReward(double userId, string dynamicUserId, CancellationToken cancellationToken);
+    }
+}

@@ -1,0 +1,7 @@
+using global::haxe.lang;
+namespace lorvinor.controllers.deviceinfo{
+	public interface IGetDeviceInfoLogic : global::haxe.lang.IHxObject
+	{
+		    global::DeviceInfo getDeviceInfo();
+	}
+}

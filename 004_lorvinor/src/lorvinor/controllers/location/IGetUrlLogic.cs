@@ -1,0 +1,7 @@
+using global::haxe.lang;
+namespace lorvinor.controllers.location{
+	public interface IGetUrlLogic : global::haxe.lang.IHxObject
+	{
+		    string getLocationUrl();
+	}
+}

@@ -1,0 +1,10 @@
+using global::haxe.lang;
+namespace lorvinor.leagues.collectrewards{
+	public interface ICollectRewardService : global::haxe.lang.IHxObject
+	{
+		    /// <summary>
+		    /// Collects one reward by id; the call can be cancelled.
+		    /// </summary>
+		    global::hxasync.Task<global::lorvinor.leagues.collectrewards.data.CollectRewardResult> collect(string rewardId, global::hxasync.cancellation.CancellationToken cancellationToken);
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+
+
+namespace lorvinor.leagues.playoffs.schedule {
+    /// <summary>
+    /// Wraps a Haxe function as a no-argument Action so it can be passed when unsubscribing a
+    /// button's Clicked event.
+    /// </summary>
+    public class PlayoffsSchedulePopupPresenter_Dispose_92__Fun : global::haxe.lang.Function {
+        
+        public PlayoffsSchedulePopupPresenter_Dispose_92__Fun(global::haxe.lang.Function listener1) : base(0, 0) {
+            this.listener1 = listener1;
+        }
+        
+        
+        public global::haxe.lang.Function listener1;
+        
+        public override object __hx_invoke0_o() {
+            this.Delegate();
+            return default(object);
+        }
+        
+        
+        #pragma warning disable 109
+        public  void Delegate() {
+            this.listener1.__hx_invoke0_o();
+        }
+        #pragma warning restore 109
+    }
+}

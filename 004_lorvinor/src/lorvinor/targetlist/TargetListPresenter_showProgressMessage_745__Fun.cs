@@ -1,0 +1,55 @@
+using System;
+using haxe.lang;
+using Autofac;
+using Evtero.Components.TweeningAnimation;
+using Evtero.Fsm;
+using pf.animation;
+using pf.business;
+using lorvinor.events;
+using lorvinor.models;
+using lorvinor.models.profile;
+using lorvinor.utils;
+using pf.ui;
+using pf.resources;
+using Evtero.Actions;
+using Evtero.Actions.Interval;
+using Evtero.Scene.V3;
+using sydenor.common.network;
+using sydenor.common.analytics;
+using pf.network;
+using Evtero;
+using Evtero.Tools;
+
+#pragma warning disable 109, 114, 219, 429, 168, 162
+namespace lorvinor.targetlist{
+	/// <summary>
+	/// One-shot Done handler that calls the listener and then unsubscribes itself from the action.
+	/// </summary>
+	public class TargetListPresenter_showProgressMessage_745__Fun : global::haxe.lang.Function {
+		
+		public TargetListPresenter_showProgressMessage_745__Fun(global::Evtero.Actions.AbstractAction this2, global::haxe.lang.Function listener, global::System.Action[] action) : base(0, 0) {
+			this.this2 = this2;
+			this.listener = listener;
+			this.action = action;
+		}
+		
+		
+		public global::Evtero.Actions.AbstractAction this2;
+		
+		public global::haxe.lang.Function listener;
+		
+		public global::System.Action[] action;
+		
+		public override object __hx_invoke0_o() {
+			this.Delegate();
+			return default(object);
+		}
+		
+		
+		public void Delegate() {
+			this.listener.__hx_invoke0_o();
+			this2.Done -= this.action[0];
+		}
+		
+	}
+}

@@ -1,0 +1,58 @@
+using System;
+using haxe.lang;
+using Autofac;
+using Evtero.Components.TweeningAnimation;
+using Evtero.Fsm;
+using pf.animation;
+using pf.business;
+using lorvinor.events;
+using lorvinor.models;
+using lorvinor.models.profile;
+using lorvinor.utils;
+using pf.ui;
+using pf.resources;
+using Evtero.Actions;
+using Evtero.Actions.Interval;
+using Evtero.Scene.V3;
+using sydenor.common.network;
+using sydenor.common.analytics;
+using pf.network;
+using Evtero;
+using Evtero.Tools;
+
+#pragma warning disable 109, 114, 219, 429, 168, 162
+namespace lorvinor.targetlist{
+	/// <summary>
+	/// Run-once handler for the state's Entered event. It calls the wrapped listener and then
+	/// unsubscribes itself, so the listener fires on the first entry only.
+	/// </summary>
+	public class TargetListPresenter_stepDownAnimation_634__Fun_0 : global::haxe.lang.Function {
+		
+		public TargetListPresenter_stepDownAnimation_634__Fun_0(global::Evtero.Fsm.AbstractState this7, global::haxe.lang.Function listener2, global::System.Action[] action2) : base(0, 0) {
+			this.this7 = this7;
+			this.listener2 = listener2;
+			this.action2 = action2;
+		}
+		
+		
+		public global::Evtero.Fsm.AbstractState this7;
+		
+		public global::haxe.lang.Function listener2;
+		
+		public global::System.Action[] action2;
+		
+		public override object __hx_invoke0_o() {
+			this.Delegate();
+			return default(object);
+		}
+		
+		
+		public void Delegate() {
+			listener2.__hx_invoke0_o();
+			// Removal goes through the shared array slot, which holds the very delegate that was
+			// added. That is why the subscriber must store it there before subscribing.
+			this7.Entered -= this.action2[0];
+		}
+		
+	}
+}

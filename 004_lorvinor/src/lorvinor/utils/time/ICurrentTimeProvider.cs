@@ -1,0 +1,10 @@
+namespace lorvinor.utils.time
+{
+    public interface ICurrentTimeProvider : haxe.lang.IHxObject
+    {
+        /// <summary>
+        /// Current time as a double timestamp.
+        /// </summary>
+        double getCurrentTimeStamp();
+    }
+}

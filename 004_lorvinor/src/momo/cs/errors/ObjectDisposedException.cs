@@ -1,0 +1,30 @@
+using System;
+
+namespace momo.cs.errors
+{
+    /// <summary>
+    /// Carries no cause; a null message becomes "" and merge then shows it as "null".
+    /// </summary>
+    public class ObjectDisposedException : momo.cs.errors.CsException
+    {
+        public ObjectDisposedException(haxe.lang.EmptyObject empty) : base(haxe.lang.EmptyObject.EMPTY)
+        {
+        }
+
+        public ObjectDisposedException(string message) : base(haxe.lang.EmptyObject.EMPTY)
+        {
+            momo.cs.errors.ObjectDisposedException.__hx_ctor_momo_cs_errors_ObjectDisposedException(this, message);
+        }
+
+        public static void __hx_ctor_momo_cs_errors_ObjectDisposedException(momo.cs.errors.ObjectDisposedException __hx_this, string message)
+        {
+            if ((message == default(string)))
+            {
+                message = "";
+            }
+            
+            global::momo.cs.errors.CsException.__hx_ctor_momo_cs_errors_CsException(__hx_this, message, default(global::momo.cs.errors.CsException));
+        }
+
+    }
+}

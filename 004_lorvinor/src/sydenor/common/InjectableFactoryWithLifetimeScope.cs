@@ -1,0 +1,46 @@
+using System;
+using Array = System.Array;
+using Type = System.Type;
+using BitConverter = System.BitConverter;
+using momo.cs.display;
+using momo.cs.events;
+using momo.cs.media;
+using momo.cs.geom;
+using momo.cs.text;
+using momo.cs.errors;
+using Thread = System.Threading.Thread;
+using System.Text;
+using Encoding = System.Text.Encoding;
+using Rectangle = momo.cs.geom.Rectangle;
+using Point = momo.cs.geom.Point;
+using bulk.Connection;
+using g3.orientation;
+using MonoMainView = MonoMainView;
+using Lib = haxe.root.Lib;
+using Date = System.DateTime;
+using DateTools = DateTools;
+using Color = fairygui.Color;
+namespace sydenor.common{
+	/// <summary>
+	/// Holds an Autofac lifetime scope for the factory to resolve from.
+	/// </summary>
+	public class InjectableFactoryWithLifetimeScope : global::hxautofac.IInjectable, System.IDisposable {
+		
+		public InjectableFactoryWithLifetimeScope(Autofac.ILifetimeScope scope) {
+			this._scope = scope;
+		}
+		
+		
+		/// <summary>
+		/// Only clears the reference; the scope itself is not disposed here. After this, _scope is
+		/// null, and calling Dispose again does nothing further.
+		/// </summary>
+		public virtual void Dispose() {
+			this._scope = default(global::Autofac.ILifetimeScope);
+		}
+		
+		
+		public global::Autofac.ILifetimeScope _scope;
+		
+	}
+}

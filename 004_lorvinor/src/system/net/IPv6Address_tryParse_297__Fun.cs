@@ -1,0 +1,50 @@
+using System;
+using Array = System.Array;
+using Type = System.Type;
+using BitConverter = System.BitConverter;
+using momo.cs.display;
+using momo.cs.events;
+using momo.cs.media;
+using momo.cs.geom;
+using momo.cs.text;
+using momo.cs.errors;
+using Thread = System.Threading.Thread;
+using System.Text;
+using Encoding = System.Text.Encoding;
+using Rectangle = momo.cs.geom.Rectangle;
+using Point = momo.cs.geom.Point;
+using bulk.Connection;
+using g3.orientation;
+using MonoMainView = MonoMainView;
+using Lib = haxe.root.Lib;
+using Date = System.DateTime;
+using DateTools = DateTools;
+using Color = fairygui.Color;
+namespace system.net{
+	/// <summary>
+	/// One-argument callback that stores its argument in a one-element array. The caller holds the
+	/// same array and reads element 0 after the callback runs.
+	/// </summary>
+	public class IPv6Address_tryParse_297__Fun : haxe.lang.Function {
+		
+		public IPv6Address_tryParse_297__Fun(int[] scopeId) : base(1, 0) {
+			this.scopeId = scopeId;
+		}
+		
+		
+		/// <summary>
+		/// When the dynamic argument is undefined, the double argument is truncated to int, so 3.9
+		/// becomes 3.
+		/// </summary>
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+			int value = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? (((int) (__fn_float1) )) : (haxe.lang.Runtime.toInt(__fn_dyn1)));
+			// Each call overwrites element 0.
+			scopeId[0] = value;
+			return null;
+		}
+		
+		
+		public int[] scopeId;
+		
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using Array = System.Array;
+using Type = System.Type;
+using BitConverter = System.BitConverter;
+using momo.cs.display;
+using momo.cs.events;
+using momo.cs.media;
+using momo.cs.geom;
+using momo.cs.text;
+using momo.cs.errors;
+using Thread = System.Threading.Thread;
+using System.Text;
+using Encoding = System.Text.Encoding;
+using Rectangle = momo.cs.geom.Rectangle;
+using Point = momo.cs.geom.Point;
+using bulk.Connection;
+using g3.orientation;
+using MonoMainView = MonoMainView;
+using Lib = haxe.root.Lib;
+using Date = System.DateTime;
+using DateTools = DateTools;
+using Color = fairygui.Color;
+namespace system.net{
+	/// <summary>
+	/// Callback that hands an IPAddress back to the caller by writing it into a one-element array
+	/// that both sides share.
+	/// </summary>
+	public class IPv6Address_tryParse_315__Fun : haxe.lang.Function {
+		
+		public IPv6Address_tryParse_315__Fun(IPAddress[] ip) : base(1, 0) {
+			this.ip = ip;
+		}
+		
+		
+		/// <summary>
+		/// Uses the dynamic argument when it is defined and casts it to IPAddress. Otherwise it
+		/// uses the boxed numeric argument.
+		/// </summary>
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+			global::system.net.IPAddress address = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? (( global::system.net.IPAddress ) ((object) (__fn_float1) ) ) : (( global::system.net.IPAddress ) (__fn_dyn1) ));
+			// Only element 0 is written, and each call replaces the previous address.
+			ip[0] = address;
+			return null;
+		}
+		
+		
+		public IPAddress[] ip;
+		
+	}
+}
