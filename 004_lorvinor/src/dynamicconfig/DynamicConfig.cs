@@ -9,7 +9,7 @@ namespace dynamicconfig
 	/// </summary>
 	public class DynamicConfig : haxe.lang.HxObject, IDynamicConfig
 	{
-		public global::haxe.root.Array<object> _allKeys;
+		public global::Array<object> _allKeys;
 		public global::haxe.ds.StringMap _config;
 
 		public DynamicConfig (global::haxe.lang.EmptyObject __hx_empty)
@@ -49,7 +49,7 @@ namespace dynamicconfig
 		public virtual void parseConfig ()
 		{
 			global::momo.debug.Debug._logger.@__log("Dynamic config::parseConfig", 16, posInfos(81.0));
-			this._allKeys = new global::haxe.root.Array<object>(new object[]{});
+			this._allKeys = new global::Array<object>(new object[]{});
 			this._config = new global::haxe.ds.StringMap<object>();
 			global::momo.debug.Debug._logger.@__log("DynamicConfig::parseConfig: using DevConfig", 16, posInfos(108.0));
 			// Only top-level fields become keys; nested objects are stored whole under their
@@ -57,21 +57,21 @@ namespace dynamicconfig
 			object data = new global::haxe.format.JsonParser(global::haxe.Resource.getString("DevConfig.json")).parseRec();
 			{
 				int index = 0;
-				global::haxe.root.Array<object> keys = global::haxe.root.Reflect.fields(data);
+				global::Array<object> keys = global::Reflect.fields(data);
 				while ((index < keys.length)) {
 					string key = global::haxe.lang.Runtime.toString(keys[index]);
 					++index;
-					object value = global::haxe.root.Reflect.@field(data, key);
+					object value = global::Reflect.@field(data, key);
 					// Logs every key and value at load time, including any sensitive settings in
 					// the file.
-					string str = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("--- ", key), " => "), global::haxe.root.Std.@string(value));
+					string str = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("--- ", key), " => "), global::Std.@string(value));
 					global::momo.debug.Debug._logger.@__log(str, 16, posInfos(128.0));
 					// Keys are recorded in the order Reflect.fields returns them.
 					this._allKeys.push(((object) (key)));
 					global::haxe.IMap map = (global::haxe.IMap) (object) this._config;
 					string mapKey = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetStructKey<object, object>(((haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(map))), key));
 					// Set through a dynamic call; a duplicate key overwrites the earlier value.
-					global::haxe.lang.Runtime.callField(map, "set", 5741474, new global::haxe.root.Array<object>(new object[]{mapKey, value}));
+					global::haxe.lang.Runtime.callField(map, "set", 5741474, new global::Array<object>(new object[]{mapKey, value}));
 				}
 			}
 		}
@@ -79,7 +79,7 @@ namespace dynamicconfig
 			switch (hash) {
 				case 185337142:
 				{
-					this._allKeys = ((global::haxe.root.Array<object>) (global::haxe.root.Array<object>.__hx_cast<object>((global::haxe.root.Array) (value))) );
+					this._allKeys = ((global::Array<object>) (global::Array<object>.__hx_cast<object>((global::Array) (value))) );
 					return value;
 				}
 				
@@ -132,7 +132,7 @@ namespace dynamicconfig
 			}
 		}
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs){
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs){
 			switch (hash) {
 				case 1125057365:
 				{
@@ -159,7 +159,7 @@ namespace dynamicconfig
 			return default(object);
 		}
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr){
+		public override void __hx_getFields(global::Array<object> baseArr){
 			baseArr.push("_config");
 			baseArr.push("_allKeys");
 			baseArr.push("allKeys");

@@ -77,7 +77,7 @@ namespace hxasync {
                 AsyncContext<TScope_c, TReturn_c> copy = new AsyncContext<TScope_c, TReturn_c>(global::haxe.lang.EmptyObject.EMPTY);
                 global::Array<object> fields = global::Reflect.fields(this);
                 while (( fields.length > 0 )) {
-                    string fieldName = ((string) (fields.shift()) );
+                    string fieldName = ((string) (fields.shift().@value) );
                     global::Reflect.setField(copy, fieldName, global::Reflect.field(this, fieldName));
                 }
                 return copy;

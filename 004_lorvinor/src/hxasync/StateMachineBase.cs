@@ -40,7 +40,7 @@ namespace hxasync {
                 StateMachineBase<TScope_c, TReturn_c, TContext_c> copy = new StateMachineBase<TScope_c, TReturn_c, TContext_c>(global::haxe.lang.EmptyObject.EMPTY);
                 global::Array<object> fields = global::Reflect.fields(this);
                 while (( fields.length > 0 )) {
-                    string fieldName = ((string) (fields.shift()) );
+                    string fieldName = ((string) (fields.shift().@value) );
                     global::Reflect.setField(copy, fieldName, global::Reflect.field(this, fieldName));
                 }
                 return copy;

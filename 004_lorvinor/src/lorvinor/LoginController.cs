@@ -10,7 +10,6 @@ using sydenor.common.controllers.infra;
 using Evtero.Scene.V3;
 using britevex.shared;
 using lorvinor.events;
-using haxe.root;
 using lorvinor.storage;
 using lorvinor.controllers.analytics;
 using lorvinor.authentication.presenters;

@@ -248,7 +248,7 @@ namespace reelsengine {
 		}
 		
 		
-		public override object __hx_invokeField(string @field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string @field, int hash, global::Array dynargs) {
 			unchecked {
 				switch (hash) {
 					case 761843409:
@@ -284,7 +284,7 @@ namespace reelsengine {
 		/// Field names are added before the base class adds its own; the lookup cases above must
 		/// stay in step with this list.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			unchecked {
 				#line 13 "src/reelsengine/EntityCachePosition.hx"
 				baseArr.push("lineIndex");

@@ -396,7 +396,7 @@ namespace reelsengine {
 		}
 		
 		
-		public override object __hx_invokeField(string @field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string @field, int hash, global::Array dynargs) {
 			unchecked {
 				switch (hash) {
 					case 11159073:
@@ -434,7 +434,7 @@ namespace reelsengine {
 		/// frameSampleCount is listed alongside the backing fields so dynamic field enumeration
 		/// sees the exposed name too.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			unchecked {
 				#line 30 "src/reelsengine/FrameCounter.hx"
 				baseArr.push("_frameCounter");

@@ -7,7 +7,6 @@ using momo.signals;
 using Evtero;
 using reelsengine._ValueObjects;
 using Evtero.Tools;
-using haxe.root;
 using momo;
 using Evtero.Entities;
 using reelsengine.utils;
@@ -1235,7 +1234,7 @@ namespace reelsengine
 		/// Dynamic method calls. Arguments arrive untyped and are converted in declaration order.
 		/// Void methods fall through to return null.
 		/// </summary>
-		public override object __hx_invokeField(string field, int hash, object[] dynargs)
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs)
 		{
 			switch (hash)
 			{

@@ -158,7 +158,7 @@ namespace wrappers
 			}
 		}
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs){
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs){
 			switch (hash) {
 				case 1224901875:
 				{
@@ -178,7 +178,7 @@ namespace wrappers
 			}
 		}
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr){
+		public override void __hx_getFields(global::Array<object> baseArr){
 			baseArr.push("_enumerator");
 			baseArr.push("_count");
 			baseArr.push("_current");

@@ -20,7 +20,7 @@ namespace dynamicconfig._DynamicConfig
 			if (val == null) {
 				return default(string);
 			}
-			return global::haxe.root.Std.@string (val);
+			return global::Std.@string (val);
 		}
 	}
 }

@@ -19,7 +19,6 @@ using britevex.shared;
 using hxautofac;
 using heat.views.lobby.games;
 using haxe.lang;
-using haxe.root;
 using lorvinor.presenters;
 using hxm;
 namespace heat.igpromo{

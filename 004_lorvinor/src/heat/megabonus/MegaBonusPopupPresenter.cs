@@ -19,7 +19,7 @@ namespace heat.megabonus {
         /// Picks the pop-up view variant without the daily streak display, the only behavior this
         /// class overrides.
         /// </summary>
-        public override Type getViewType() {
+        public override System.Type getViewType() {
             return typeof(SceneNoStreakView);
         }
     }

@@ -74,7 +74,7 @@ namespace heat.megabonus
 		/// <summary>
 		/// The package is only treated as ready once this test scene type can be built from it.
 		/// </summary>
-		public override Type getTestSceneClass()
+		public override System.Type getTestSceneClass()
 		{
 			return typeof(SceneTestAssetsReadyView);
 		}

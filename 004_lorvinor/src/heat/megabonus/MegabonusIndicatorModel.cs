@@ -269,7 +269,7 @@ namespace heat.megabonus {
         }
         
         
-        public override object __hx_invokeField(string field, int hash, global::haxe.lang.Array dynargs) {
+        public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
             unchecked {
                 #line 8 "src/heat/megabonus/MegabonusIndicatorModel.hx"
                 switch (hash) {
@@ -308,7 +308,7 @@ namespace heat.megabonus {
         /// <summary>
         /// Lists the computed properties completion and isComplete alongside the stored fields.
         /// </summary>
-        public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+        public override void __hx_getFields(global::Array<object> baseArr) {
             unchecked {
                 #line 8 "src/heat/megabonus/MegabonusIndicatorModel.hx"
                 baseArr.push("completion");

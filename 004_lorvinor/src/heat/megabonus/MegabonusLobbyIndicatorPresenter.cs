@@ -98,7 +98,7 @@ namespace heat.megabonus {
                 #line 33 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 // Both rotating layers, the wheel and the rays, are driven together from the
                 // game's frame pulse.
-                this._megabonusWheelSpinner = new global::heat.megabonus.MegabonusButtonWheelSpinner(((global::Evtero.Components.GameComponent) (view) ).Game.FramePulse, new global::haxe.lang.Array<object>(new object[]{view.wheelRot, view.raysRot}));
+                this._megabonusWheelSpinner = new global::heat.megabonus.MegabonusButtonWheelSpinner(((global::Evtero.Components.GameComponent) (view) ).Game.FramePulse, new global::Array<object>(new object[]{view.wheelRot, view.raysRot}));
                 #line 36 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 global::Evtero.Scene.V3.Widgets.AbstractButtonNode megabonusButtonNode = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (view.btnMegabonus) );
                 #line 37 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
@@ -121,7 +121,7 @@ namespace heat.megabonus {
                 // The outside-touch filter lists btnMegabonus as the inside region. That way the
                 // tap that toggles the tooltip is not also treated as an outside tap, which would
                 // hide it again straight away.
-                this._outsideClickEventFilter = new global::momo.system.OutsideTouchFilter(new global::haxe.lang.Array<object>(new object[]{view.btnMegabonus}));
+                this._outsideClickEventFilter = new global::momo.system.OutsideTouchFilter(new global::Array<object>(new object[]{view.btnMegabonus}));
                 #line 41 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 global::momo.signals.SignalBase0 clickOutsideSignal = this._outsideClickEventFilter.onClickOutside;
                 #line 41 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
@@ -342,7 +342,7 @@ namespace heat.megabonus {
                 #line 119 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 global::haxe.lang.Null<bool> argVoid = new global::haxe.lang.Null<bool>(false, true);
                 #line 119 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                this._tooltipActionPlayer.push(new global::momo.ext.actions.SingleFrameSequence(new global::haxe.lang.Array<object>(new object[]{new global::Evtero.Actions.Interval.EmptyIntervalAction(global::heat.megabonus.MegabonusLobbyIndicatorPresenter.TOOLTIP_SHOW_DELAY), global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::heat.megabonus.MegabonusLobbyIndicatorPresenter_showTooltipWithDelay_158__Fun(gthis), argVoid), new global::Evtero.Actions.Interval.EmptyIntervalAction(global::heat.megabonus.MegabonusLobbyIndicatorPresenter.TOOLTIP_HIDE_DELAY), global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::heat.megabonus.MegabonusLobbyIndicatorPresenter_showTooltipWithDelay_162__Fun(gthis), argVoid)})), null);
+                this._tooltipActionPlayer.push(new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{new global::Evtero.Actions.Interval.EmptyIntervalAction(global::heat.megabonus.MegabonusLobbyIndicatorPresenter.TOOLTIP_SHOW_DELAY), global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::heat.megabonus.MegabonusLobbyIndicatorPresenter_showTooltipWithDelay_158__Fun(gthis), argVoid), new global::Evtero.Actions.Interval.EmptyIntervalAction(global::heat.megabonus.MegabonusLobbyIndicatorPresenter.TOOLTIP_HIDE_DELAY), global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::heat.megabonus.MegabonusLobbyIndicatorPresenter_showTooltipWithDelay_162__Fun(gthis), argVoid)})), null);
             }
         }
         
@@ -906,7 +906,7 @@ namespace heat.megabonus {
         /// Runtime dynamic dispatch. Methods that return nothing yield null once the switch
         /// finishes.
         /// </summary>
-        public override object __hx_invokeField(string field, int hash, global::haxe.lang.Array dynargs) {
+        public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
             unchecked {
                 #line 9 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 switch (hash) {
@@ -1121,7 +1121,7 @@ namespace heat.megabonus {
         /// Lists instance field names for runtime reflection. It must be kept in step with the
         /// fields declared below.
         /// </summary>
-        public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+        public override void __hx_getFields(global::Array<object> baseArr) {
             unchecked {
                 #line 9 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 baseArr.push("_tooltipActionPlayer");

@@ -1,6 +1,5 @@
 using System.Threading;
 using haxe.lang;
-using haxe.root;
 using System.Linq;
 using momo.signals;
 
@@ -778,7 +777,7 @@ namespace heat.rings{
 				#line 608 "RingsService.hx"
 				try {
 					#line 610 "RingsService.hx"
-					global::haxe.root.Array<object> updates = message.payload.updates;
+					global::Array<object> updates = message.payload.updates;
 					global::haxe.lang.Function onUpdatesError = new global::heat.rings.RingsService_onInternalQueueMessage_366__Fun(_gthis, onInternalError, tcs, onInternalDone);
 					#line 613 "RingsService.hx"
 					try {

@@ -1,6 +1,5 @@
 #pragma warning disable 109
 
-using haxe.root;
 
 namespace lorvinor.leagueservice {
 	/// <summary>

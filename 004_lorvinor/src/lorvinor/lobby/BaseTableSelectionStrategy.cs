@@ -26,7 +26,7 @@ namespace lorvinor.lobby {
 		/// <summary>
 		/// This always returns null here. It is virtual so subclasses can supply a target table.
 		/// </summary>
-		public virtual global::haxe.lang.Null<double> getTargetTableId(bool reloaded, global::haxe.lang.Array<object> rooms) {
+		public virtual global::haxe.lang.Null<double> getTargetTableId(bool reloaded, global::Array<object> rooms) {
 			return default(global::haxe.lang.Null<double>);
 		}
 
@@ -35,8 +35,8 @@ namespace lorvinor.lobby {
 		/// exactly. The comparison is on doubles, so only an identical value matches. Returns null
 		/// when none match.
 		/// </summary>
-		public virtual global::lorvinor.data.dto.LobbyTableDTO getTableForJoinByMinBuyIn(double minBuyIn, global::haxe.lang.Array<object> rooms, global::lorvinor.lobby.TableSelectionFilter filter) {
-			global::haxe.lang.Array<object> tables = this.getUnlockedTables(rooms, filter);
+		public virtual global::lorvinor.data.dto.LobbyTableDTO getTableForJoinByMinBuyIn(double minBuyIn, global::Array<object> rooms, global::lorvinor.lobby.TableSelectionFilter filter) {
+			global::Array<object> tables = this.getUnlockedTables(rooms, filter);
 			int _g = 0;
 			while (_g < tables.length) {
 				global::lorvinor.data.dto.LobbyTableDTO table = ((global::lorvinor.data.dto.LobbyTableDTO) (tables[_g]) );
@@ -50,11 +50,11 @@ namespace lorvinor.lobby {
 			return null;
 		}
 
-		public virtual global::lorvinor.data.dto.LobbyTableDTO getHighestAffordableTable(global::haxe.lang.Array<object> rooms, global::lorvinor.lobby.TableSelectionFilter filter) {
+		public virtual global::lorvinor.data.dto.LobbyTableDTO getHighestAffordableTable(global::Array<object> rooms, global::lorvinor.lobby.TableSelectionFilter filter) {
 			return this.getHighestAffordableTableWithBalance(rooms, this._balance.get_realBalance(), filter);
 		}
 
-		public virtual global::lorvinor.data.dto.LobbyTableDTO getHighestAffordableTableWithoutPurchase(global::haxe.lang.Array<object> rooms, global::lorvinor.lobby.TableSelectionFilter filter) {
+		public virtual global::lorvinor.data.dto.LobbyTableDTO getHighestAffordableTableWithoutPurchase(global::Array<object> rooms, global::lorvinor.lobby.TableSelectionFilter filter) {
 			// getHighestAffordableTable can fall back to a table the balance does not cover. This
 			// check turns that fallback into null.
 			global::lorvinor.data.dto.LobbyTableDTO bestTable = this.getHighestAffordableTable(rooms, filter);
@@ -70,8 +70,8 @@ namespace lorvinor.lobby {
 		/// minimumBuyIn at or below balance is the richest affordable table. For example, with
 		/// buy-ins of 1000, 200 and 50 and a balance of 300, this returns the 200 table.
 		/// </summary>
-		public virtual global::lorvinor.data.dto.LobbyTableDTO getHighestAffordableTableWithBalance(global::haxe.lang.Array<object> rooms, double balance, global::lorvinor.lobby.TableSelectionFilter filter) {
-			global::haxe.lang.Array<object> tables = this.getUnlockedTables(rooms, filter);
+		public virtual global::lorvinor.data.dto.LobbyTableDTO getHighestAffordableTableWithBalance(global::Array<object> rooms, double balance, global::lorvinor.lobby.TableSelectionFilter filter) {
+			global::Array<object> tables = this.getUnlockedTables(rooms, filter);
 			int _g = 0;
 			while (_g < tables.length) {
 				global::lorvinor.data.dto.LobbyTableDTO table = ((global::lorvinor.data.dto.LobbyTableDTO) (tables[_g]) );
@@ -96,15 +96,15 @@ namespace lorvinor.lobby {
 		/// counts as unlocked because of the != true test. The tables are then sorted and
 		/// optionally filtered by game mode.
 		/// </summary>
-		public virtual global::haxe.lang.Array<object> getUnlockedTables(global::haxe.lang.Array<object> rooms, global::lorvinor.lobby.TableSelectionFilter filter) {
-			global::haxe.lang.Array<object> tables = new global::haxe.lang.Array<object>();
+		public virtual global::Array<object> getUnlockedTables(global::Array<object> rooms, global::lorvinor.lobby.TableSelectionFilter filter) {
+			global::Array<object> tables = new global::Array<object>();
 			int _g = 0;
 			while (_g < rooms.length) {
 				global::lorvinor.data.dto.LobbyRoomDTO room = ((global::lorvinor.data.dto.LobbyRoomDTO) (rooms[_g]) );
 				_g = (_g + 1);
 				if ((room.isLocked != true)) {
 					int _g1 = 0;
-					global::haxe.lang.Array<object> tables1 = room.tables;
+					global::Array<object> tables1 = room.tables;
 					while (_g1 < tables1.length) {
 						global::lorvinor.data.dto.LobbyTableDTO table = ((global::lorvinor.data.dto.LobbyTableDTO) (tables1[_g1]) );
 						_g1 = (_g1 + 1);
@@ -118,7 +118,7 @@ namespace lorvinor.lobby {
 				
 			}
 			
-			global::haxe.lang.Array<object> this1 = tables;
+			global::Array<object> this1 = tables;
 			// The comparator is stateless, so a single cached instance is reused across calls.
 			global::lorvinor.lobby.BaseTableSelectionStrategy_getUnlockedTables_67__Fun x = global::lorvinor.lobby.BaseTableSelectionStrategy_getUnlockedTables_67__Fun.__hx_current;
 			if ((x == null)) {
@@ -221,7 +221,7 @@ namespace lorvinor.lobby {
 		}
 
 
-		public override object __hx_invokeField(string field, int hash, global::haxe.lang.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 715954760:
 				{
@@ -231,32 +231,32 @@ namespace lorvinor.lobby {
 
 				case 159508574:
 				{
-					return this.getUnlockedTables(((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (dynargs[0]) ))) ), ((global::lorvinor.lobby.TableSelectionFilter) (dynargs[1]) ));
+					return this.getUnlockedTables(((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (dynargs[0]) ))) ), ((global::lorvinor.lobby.TableSelectionFilter) (dynargs[1]) ));
 				}
 
 				case 556776048:
 				{
-					return this.getHighestAffordableTableWithBalance(((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (dynargs[0]) ))) ), global::haxe.lang.Runtime.toDouble(dynargs[1]), ((global::lorvinor.lobby.TableSelectionFilter) (dynargs[2]) ));
+					return this.getHighestAffordableTableWithBalance(((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (dynargs[0]) ))) ), global::haxe.lang.Runtime.toDouble(dynargs[1]), ((global::lorvinor.lobby.TableSelectionFilter) (dynargs[2]) ));
 				}
 
 				case 574442979:
 				{
-					return this.getHighestAffordableTableWithoutPurchase(((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (dynargs[0]) ))) ), ((global::lorvinor.lobby.TableSelectionFilter) (dynargs[1]) ));
+					return this.getHighestAffordableTableWithoutPurchase(((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (dynargs[0]) ))) ), ((global::lorvinor.lobby.TableSelectionFilter) (dynargs[1]) ));
 				}
 
 				case 1754453734:
 				{
-					return this.getHighestAffordableTable(((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (dynargs[0]) ))) ), ((global::lorvinor.lobby.TableSelectionFilter) (dynargs[1]) ));
+					return this.getHighestAffordableTable(((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (dynargs[0]) ))) ), ((global::lorvinor.lobby.TableSelectionFilter) (dynargs[1]) ));
 				}
 
 				case 830059915:
 				{
-					return this.getTableForJoinByMinBuyIn(global::haxe.lang.Runtime.toDouble(dynargs[0]), ((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (dynargs[1]) ))) ), ((global::lorvinor.lobby.TableSelectionFilter) (dynargs[2]) ));
+					return this.getTableForJoinByMinBuyIn(global::haxe.lang.Runtime.toDouble(dynargs[0]), ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (dynargs[1]) ))) ), ((global::lorvinor.lobby.TableSelectionFilter) (dynargs[2]) ));
 				}
 
 				case 1989931458:
 				{
-					return this.getTargetTableId(global::haxe.lang.Runtime.toBool(dynargs[0]), ((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (dynargs[1]) ))) )).toDynamic();
+					return this.getTargetTableId(global::haxe.lang.Runtime.toBool(dynargs[0]), ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (dynargs[1]) ))) )).toDynamic();
 				}
 
 				default:
@@ -269,7 +269,7 @@ namespace lorvinor.lobby {
 		}
 
 
-		public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_balance");
 			base.__hx_getFields(baseArr);
 		}

@@ -4,7 +4,6 @@ using core.data.schemes;
 using core.network;
 using hxasync.cancellation;
 using hxasync.tools;
-using haxe.root;
 using hxasync;
 using momo.cs.errors;
 using momo.signals;
@@ -280,7 +279,7 @@ namespace lorvinor.messaging
         /// </summary>
         public virtual void onConnectionClosed(global::messaging.MessagingDisconnectedEventArgs messagingDisconnectedEventArgs)
         {
-            this.logDebug(global::haxe.lang.Runtime.concat("Connection closed: ", global::haxe.root.Std.@string(((object)(messagingDisconnectedEventArgs)))), default(global::haxe.lang.Null<int>), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onConnectionClosed", "pf.messaging.MessagingServiceBase", "MessagingServiceBase.hx"}, new int[]{1981972957}, new double[]{164}));
+            this.logDebug(global::haxe.lang.Runtime.concat("Connection closed: ", global::Std.@string(((object)(messagingDisconnectedEventArgs)))), default(global::haxe.lang.Null<int>), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onConnectionClosed", "pf.messaging.MessagingServiceBase", "MessagingServiceBase.hx"}, new int[]{1981972957}, new double[]{164}));
             this.disconnected.emit(messagingDisconnectedEventArgs);
         }
         
@@ -401,7 +400,7 @@ namespace lorvinor.messaging
             try
             {
                 // Logged with extra category 4, so the final category is 2 | 4 = 6.
-                this.logInfo(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Network status changed. Old status: ", global::haxe.root.Std.@string(((object)(oldStatus)))), ", New status: "), global::haxe.root.Std.@string(((object)(newStatus)))), new global::haxe.lang.Null<int>(4, true), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onNetworkStatusChanged", "pf.messaging.MessagingServiceBase", "MessagingServiceBase.hx"}, new int[]{1981972957}, new double[]{187}));
+                this.logInfo(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Network status changed. Old status: ", global::Std.@string(((object)(oldStatus)))), ", New status: "), global::Std.@string(((object)(newStatus)))), new global::haxe.lang.Null<int>(4, true), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onNetworkStatusChanged", "pf.messaging.MessagingServiceBase", "MessagingServiceBase.hx"}, new int[]{1981972957}, new double[]{187}));
                 // close() is used here and not disconnectWithReason, so no disconnect data is sent
                 // and _desiredState keeps its value.
                 global::hxasync.Task<Unit> __temp_awaiter626 = this.close().getAwaiter();
@@ -625,7 +624,7 @@ namespace lorvinor.messaging
                 return this.connect(cancellationToken);
             }
             
-            this.logInfo(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Connect not needed either due to not being connected (", global::haxe.lang.Runtime.toString(((object)(this._desiredState)))), ") or due to network status ("), global::haxe.root.Std.@string(((object)(this._networkStatusMonitor.get_status())))), ")"), default(global::haxe.lang.Null<int>), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"connectIfNeeded", "pf.messaging.MessagingServiceBase", "MessagingServiceBase.hx"}, new int[]{1981972957}, new double[]{231}));
+            this.logInfo(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Connect not needed either due to not being connected (", global::haxe.lang.Runtime.toString(((object)(this._desiredState)))), ") or due to network status ("), global::Std.@string(((object)(this._networkStatusMonitor.get_status())))), ")"), default(global::haxe.lang.Null<int>), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"connectIfNeeded", "pf.messaging.MessagingServiceBase", "MessagingServiceBase.hx"}, new int[]{1981972957}, new double[]{231}));
             // The result is wrapped as a Haxe nullable value with hasValue true, so callers get a
             // real canceled result and not a null.
             return global::hxasync.Task<object>.forResult<global::messaging.MessagingConnectResult>(new global::haxe.lang.Null<global::messaging.MessagingConnectResult>(global::messaging.MessagingConnectResult.canceled(default(global::core.data.schemes.ErrorDescription)), true), null);

@@ -5,7 +5,7 @@ namespace lorvinor.models {
 	/// </summary>
 	public unsafe class ChatListModel : global::Evtero.MVC.AbstractTableModel {
 		
-		public ChatListModel(global::Evtero.Game game, global::haxe.lang.Array<object> messages) {
+		public ChatListModel(global::Evtero.Game game, global::Array<object> messages) {
 			unchecked {
 				#line 6 "lorvinor/models/ChatListModel.hx"
 				this._game = game;
@@ -56,7 +56,7 @@ namespace lorvinor.models {
 		
 		public global::Evtero.Game _game;
 		
-		public global::haxe.lang.Array<object> _messages;
+		public global::Array<object> _messages;
 		
 	}
 }

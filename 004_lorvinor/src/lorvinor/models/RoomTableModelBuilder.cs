@@ -173,7 +173,7 @@ namespace lorvinor.models {
 		public virtual global::lorvinor.models.RoomTableModel createTable(global::System.Type clazz) {
 			unchecked {
 				#line 93 "lorvinor/models/RoomTableModelBuilder.hx"
-				object model = global::Type.createInstance<object>(((global::System.Type) (clazz) ), new global::haxe.lang.Array<object>(new object[]{}));
+				object model = global::Type.createInstance<object>(((global::System.Type) (clazz) ), new global::Array<object>(new object[]{}));
 				#line 94 "lorvinor/models/RoomTableModelBuilder.hx"
 				this.fillTable(((global::lorvinor.models.RoomTableModel) (global::haxe.lang.Runtime.genericCast<object>(model)) ));
 				#line 96 "lorvinor/models/RoomTableModelBuilder.hx"
@@ -451,7 +451,7 @@ namespace lorvinor.models {
 		/// <summary>
 		/// Dynamic method dispatch; arguments are cast from dynargs by position.
 		/// </summary>
-		public override object __hx_invokeField(string field, int hash, global::haxe.lang.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			unchecked {
 				switch (hash) {
 					case 1502273163:
@@ -545,7 +545,7 @@ namespace lorvinor.models {
 		/// Lists reflectable field names for the runtime; keep it in step with the hash cases
 		/// above.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_unlockLeagueName");
 			baseArr.push("_playNowTableId");
 			baseArr.push("_bestForUserBadgeTableId");

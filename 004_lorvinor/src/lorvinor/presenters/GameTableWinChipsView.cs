@@ -16,7 +16,7 @@ namespace lorvinor.presenters
 				// initializeComponents. The list therefore holds whatever the fields contain at
 				// this point.
 				this._gameTableSound = soundController.getGameTableSounds();
-				this._chips = new global::haxe.root.Array<object>(new object[]{this._chip0, this._chip1, this._chip2, this._chip3, this._chip4, this._chip5});
+				this._chips = new global::Array<object>(new object[]{this._chip0, this._chip1, this._chip2, this._chip3, this._chip4, this._chip5});
 				((Evtero.Scene.V3.ContainerNode) (this._chipsWin) ).EventFilters.Add(((Evtero.Events.Filters.AbstractEventFilter) (this._eventFilter) ));
 				this._eventFilter.onParamEvent.add(new global::haxe.lang.Closure(this, "onParamEventOccured", 262112095));
 			}
@@ -27,7 +27,7 @@ namespace lorvinor.presenters
 		{
 			// This metadata links the view to its scene asset,
 			// "Lobby/Games/sceneChipsWin_@.object".
-			global::haxe.lang.DynamicObject meta = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Lobby/Games/sceneChipsWin_@.object", 0})}, new int[]{}, new double[]{})}, new int[]{}, new double[]{});
+			global::haxe.lang.DynamicObject meta = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Games/sceneChipsWin_@.object", 0})}, new int[]{}, new double[]{})}, new int[]{}, new double[]{});
 			global::lorvinor.presenters.GameTableWinChipsView.__meta__ = meta;
 		}
 
@@ -38,7 +38,7 @@ namespace lorvinor.presenters
 
 		public Evtero.Scene.V3.ControlNode _chipsWin;
 
-		public global::haxe.root.Array<object> _chips;
+		public global::Array<object> _chips;
 
 		public Evtero.Scene.V3.ControlNode _chip0;
 
@@ -236,7 +236,7 @@ namespace lorvinor.presenters
 				lorvinor.presenters.GameTableWinChipsView _gthis = this;
 				if ((((Evtero.Fsm.AbstractState) (this._chipsWin.StateMachine ) ).FindStateById(this._stateName) != default(Evtero.Fsm.AbstractState)))
 				{
-					return new momo.ext.actions.SingleFrameSequence(new global::haxe.root.Array<object>(new object[]{momo.ext.actions._FuncAction.FuncAction_Impl_._new(new lorvinor.presenters.GameTableWinChipsView_winAnimation_76__Fun(_gthis), default(global::haxe.lang.Null<bool>)), lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._chipsWin, this._stateName)}));
+					return new momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{momo.ext.actions._FuncAction.FuncAction_Impl_._new(new lorvinor.presenters.GameTableWinChipsView_winAnimation_76__Fun(_gthis), default(global::haxe.lang.Null<bool>)), lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._chipsWin, this._stateName)}));
 				}
 				else
 				{

@@ -30,6 +30,7 @@ using lorvinor.sound;
 
 namespace lorvinor.presenters
 {
+	using Type = System.Type;
 	public partial class PresenterFactory : hxautofac.IInjectable
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]

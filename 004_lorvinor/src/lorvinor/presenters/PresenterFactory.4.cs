@@ -35,6 +35,7 @@ using lorvinor.invitefriends.presenters;
 using heat.views.lobby.popups.inviteFriends;
 
 namespace lorvinor.presenters{
+	using Type = System.Type;
 	public partial class PresenterFactory : IInjectable {
 		
 		/// <summary>

@@ -1,5 +1,6 @@
 namespace lorvinor.presenters
 {
+    using Type = System.Type;
     using Autofac;
     using haxe.lang;
     using heat.megabonus.gameTable;

@@ -15,7 +15,6 @@ using lorvinor.sound;
 using lorvinor.presenters.lobby;
 using lorvinor.utils;
 using Evtero.Scene.V3;
-using haxe.root;
 
 namespace lorvinor.presenters
 {
@@ -108,12 +107,12 @@ namespace lorvinor.presenters
 			{
 				// This runs on mouse-over changes. With no pointer over the list, or before
 				// setData has built the offsets, both arrows are simply hidden.
-				if (visible && !( this._roomOffsets == default(global::haxe.root.Array<double>) ))
+				if (visible && !( this._roomOffsets == default(global::Array<double>) ))
 				{
 					bool btnVisibility = false;
 					if (!( this._btnArrowUp == default(global::Evtero.Scene.V3.Widgets.ButtonNode) ))
 					{
-						global::haxe.root.Array<double> _g = this._roomOffsets;
+						global::Array<double> _g = this._roomOffsets;
 						int _g1 = ( this._roomOffsets.length - 1 );
 						// Content offsets are the negated stored positions. The up arrow stays
 						// visible until the list sits at the topmost stored position (the last
@@ -178,12 +177,12 @@ namespace lorvinor.presenters
 		{
 			unchecked
 			{
-				if (!( this._roomOffsets == default(global::haxe.root.Array<double>) ))
+				if (!( this._roomOffsets == default(global::Array<double>) ))
 				{
 					bool btnVisibility = false;
 					if (!( this._btnArrowUpShow == default(global::haxe.lang.Function) ))
 					{
-						global::haxe.root.Array<double> _g = this._roomOffsets;
+						global::Array<double> _g = this._roomOffsets;
 						int _g1 = ( this._roomOffsets.length - 1 );
 						btnVisibility = ( this._table.ContentOffset.Y > -_g[_g1] );
 					}
@@ -219,7 +218,7 @@ namespace lorvinor.presenters
 		{
 			unchecked
 			{
-				global::haxe.root.Array<double> arrayOffset = this._roomOffsets;
+				global::Array<double> arrayOffset = this._roomOffsets;
 				// The lookup matches the stored position exactly. If the list rests anywhere
 				// between two stored positions (after a drag, say), the index is -1 and the arrow
 				// does nothing.
@@ -238,7 +237,7 @@ namespace lorvinor.presenters
 		{
 			unchecked
 			{
-				global::haxe.root.Array<double> arrayOffset = this._roomOffsets;
+				global::Array<double> arrayOffset = this._roomOffsets;
 				int offsetIndex = arrayOffset.indexOf(-this._table.ContentOffset.Y, default(global::haxe.lang.Null<int>));
 				// Index 0 is the lowest stored position, so there is nothing below it to move to.
 				// A result of -1 also fails this test.
@@ -357,7 +356,7 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public virtual void setData(global::haxe.root.Array<object> roomsData, global::haxe.lang.Null<double> targetTableId)
+		public virtual void setData(global::Array<object> roomsData, global::haxe.lang.Null<double> targetTableId)
 		{
 			unchecked
 			{
@@ -372,7 +371,7 @@ namespace lorvinor.presenters
 				// The same positions feed the arrow buttons and the snap scroll behaviour, so the
 				// two stay consistent.
 				this._roomOffsets = this.calculateTablePositions(roomsData);
-				this._scrollBehaviour = new global::lorvinor.presenters.RoomListScrollBehaviour(((global::Evtero.Scene.V3.ControlNode) (this._table) ).FramePulse, ((global::haxe.root.Array<double>) (this._roomOffsets) ));
+				this._scrollBehaviour = new global::lorvinor.presenters.RoomListScrollBehaviour(((global::Evtero.Scene.V3.ControlNode) (this._table) ).FramePulse, ((global::Array<double>) (this._roomOffsets) ));
 				this._table.ScrollBehaviour = ((global::Evtero.Scene.ScrollBehavior) (this._scrollBehaviour) );
 				// The background list holds only the room headers. Its offset is set equal to the
 				// foreground offset so the two start aligned.
@@ -393,7 +392,7 @@ namespace lorvinor.presenters
 				{
 					// -1 means the last room. On the reversed copy, item 0 is taken as that room's
 					// header and item 1 as the entry just before it.
-					global::haxe.root.Array<object> rooms = this._roomsData.copy();
+					global::Array<object> rooms = this._roomsData.copy();
 					rooms.reverse();
 					this._unlockedRoom = ((global::lorvinor.models.RoomHeaderModel) (rooms[0]) );
 					this._unlockedTable = ((global::lorvinor.models.RoomTableModel) (rooms[1]) );
@@ -403,7 +402,7 @@ namespace lorvinor.presenters
 				{
 					{
 						int _g1 = 0;
-						global::haxe.root.Array<object> _g = this._roomsData;
+						global::Array<object> _g = this._roomsData;
 						// While searching for the header, the last table passed is kept. The table
 						// remembered is therefore the one directly before the matching header.
 						while (( _g1 < _g.length ))
@@ -432,7 +431,7 @@ namespace lorvinor.presenters
 				}
 				if (!( this._unlockedRoom == default(global::lorvinor.models.RoomHeaderModel) ))
 				{
-					global::haxe.root.Array<object> actions = new global::haxe.root.Array<object>();
+					global::Array<object> actions = new global::Array<object>();
 					double startTargetPosition = this.calculateRoomPosition(this._roomsData, ((double) (roomId) ), ((bool) (true) ));
 					// The pre-scroll and header unlock only run when the room has a league name to
 					// unlock.
@@ -465,7 +464,7 @@ namespace lorvinor.presenters
 					actions.push(((global::Evtero.Actions.AbstractAction) (new global::Evtero.Actions.Interval.EmptyIntervalAction(1000)) ));
 					actions.push(((object) (global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::lorvinor.presenters.RoomsListView_showRoomUnlockAnimation_386__Fun(userLevel, _gthis), default(global::haxe.lang.Null<bool>))) ));
 					// Setting Action replaces any sequence this activator was running.
-					this._activator.Action = ((global::Evtero.Actions.AbstractAction) (new global::momo.ext.actions.SingleFrameSequence(((global::haxe.root.Array<object>) (actions) ))) );
+					this._activator.Action = ((global::Evtero.Actions.AbstractAction) (new global::momo.ext.actions.SingleFrameSequence(((global::Array<object>) (actions) ))) );
 					this._activator.Start();
 				}
 				else
@@ -487,7 +486,7 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public virtual double calcOffset(global::haxe.root.Array roomsData, global::haxe.lang.Null<double> targetTableId)
+		public virtual double calcOffset(global::Array roomsData, global::haxe.lang.Null<double> targetTableId)
 		{
 			unchecked
 			{
@@ -505,7 +504,7 @@ namespace lorvinor.presenters
 				bool first = true;
 				// The walk uses a reversed copy so that roomsData keeps its order. It goes from
 				// the last item toward the first.
-				global::haxe.root.Array items = ((global::haxe.root.Array) (global::haxe.lang.Runtime.callField(((object) (roomsData) ), global::haxe.lang.Runtime.toString("concat"), 1204816148, ((global::haxe.root.Array) (new global::haxe.root.Array<object>(new object[]{((object) (new global::haxe.root.Array<object>()) )})) ))) );
+				global::Array items = ((global::Array) (global::haxe.lang.Runtime.callField(((object) (roomsData) ), global::haxe.lang.Runtime.toString("concat"), 1204816148, ((global::Array) (new global::Array<object>(new object[]{((object) (new global::Array<object>()) )})) ))) );
 				items.reverse();
 				int _g11 = ((int) (global::haxe.lang.Runtime.getField_f(((object) (items) ), "length", 520590566, true)) );
 				int _g2 = 0;
@@ -543,18 +542,18 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public virtual global::haxe.root.Array<double> calculateTablePositions(global::haxe.root.Array roomsData)
+		public virtual global::Array<double> calculateTablePositions(global::Array roomsData)
 		{
 			unchecked
 			{
-				global::haxe.root.Array<double> offsets = new global::haxe.root.Array<double>();
+				global::Array<double> offsets = new global::Array<double>();
 				int _g = ((global::Evtero.Scene.V3.Widgets.ScrollAreaNode) (this._table) ).ContentSize.Height;
 				global::Evtero.Size _g1 = ((global::Evtero.Size) (this._scrollSize) );
 				// This is the same bottom anchor as calcOffset, negated. With content 1000, view
 				// 400 and listOffset 20 it starts at -620 and climbs toward 0.
 				double pos = ( ( ( _g1.Height - _g ) - global::lorvinor.presenters.RoomsListView.listOffset ) );
 				bool first = true;
-				global::haxe.root.Array items = ((global::haxe.root.Array) (global::haxe.lang.Runtime.callField(((object) (roomsData) ), global::haxe.lang.Runtime.toString("concat"), 1204816148, ((global::haxe.root.Array) (new global::haxe.root.Array<object>(new object[]{((object) (new global::haxe.root.Array<object>()) )})) ))) );
+				global::Array items = ((global::Array) (global::haxe.lang.Runtime.callField(((object) (roomsData) ), global::haxe.lang.Runtime.toString("concat"), 1204816148, ((global::Array) (new global::Array<object>(new object[]{((object) (new global::Array<object>()) )})) ))) );
 				items.reverse();
 				int _g11 = ((int) (global::haxe.lang.Runtime.getField_f(((object) (items) ), "length", 520590566, true)) );
 				int _g2 = 0;
@@ -589,11 +588,11 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public virtual double getTableHeight(global::haxe.root.Array lobbyItems, int i)
+		public virtual double getTableHeight(global::Array lobbyItems, int i)
 		{
 			unchecked
 			{
-				if (this.isCurrentSpecialTable(((global::haxe.root.Array) (lobbyItems) ), ((int) (i) )))
+				if (this.isCurrentSpecialTable(((global::Array) (lobbyItems) ), ((int) (i) )))
 				{
 					return global::lorvinor.presenters.RoomsListView.specialTableHeight;
 				}
@@ -602,7 +601,7 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public virtual bool isCurrentSpecialTable(global::haxe.root.Array lobbyItems, int i)
+		public virtual bool isCurrentSpecialTable(global::Array lobbyItems, int i)
 		{
 			unchecked
 			{
@@ -613,7 +612,7 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public virtual double calculateRoomPosition(global::haxe.root.Array roomsData, double roomId, bool start)
+		public virtual double calculateRoomPosition(global::Array roomsData, double roomId, bool start)
 		{
 			unchecked
 			{
@@ -623,7 +622,7 @@ namespace lorvinor.presenters
 				// unlike there, every table advances by tableHeight, including special ones.
 				double pos = ( ( ( _g1.Height - _g ) - global::lorvinor.presenters.RoomsListView.listOffset ) );
 				bool first = true;
-				global::haxe.root.Array items = ((global::haxe.root.Array) (global::haxe.lang.Runtime.callField(((object) (roomsData) ), global::haxe.lang.Runtime.toString("concat"), 1204816148, ((global::haxe.root.Array) (new global::haxe.root.Array<object>(new object[]{((object) (new global::haxe.root.Array<object>()) )})) ))) );
+				global::Array items = ((global::Array) (global::haxe.lang.Runtime.callField(((object) (roomsData) ), global::haxe.lang.Runtime.toString("concat"), 1204816148, ((global::Array) (new global::Array<object>(new object[]{((object) (new global::Array<object>()) )})) ))) );
 				items.reverse();
 				double currentTabelPos = 0.0;
 				{
@@ -676,11 +675,11 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public virtual global::haxe.root.Array<object> createBackgroundItems(global::haxe.root.Array roomsData)
+		public virtual global::Array<object> createBackgroundItems(global::Array roomsData)
 		{
 			unchecked
 			{
-				global::haxe.root.Array<object> backgroundItems = new global::haxe.root.Array<object>();
+				global::Array<object> backgroundItems = new global::Array<object>();
 				int _g = 0;
 				int _g1 = ((int) (global::haxe.lang.Runtime.getField_f(((object) (roomsData) ), "length", 520590566, true)) );
 				while (( _g < _g1 ))
@@ -740,7 +739,7 @@ namespace lorvinor.presenters
 					global::lorvinor.models.RoomHeaderModel item = ((global::lorvinor.models.RoomHeaderModel) (this._backgroundTable.DataModel.Data(new global::Evtero.MVC.Index(((int) (i) ), ((int) (0) )))) );
 					// A room's background row spans its header plus all of its tables. For
 					// example, header 60, 3 tables of 100 and 1 special of 150 give 510.
-					int height = global::haxe.root.Math.round(( ( global::lorvinor.presenters.RoomsListView.headerHeight + ( item.get_tablesCount() * global::lorvinor.presenters.RoomsListView.tableHeight ) ) + ( item.get_specialTablesCount() * global::lorvinor.presenters.RoomsListView.specialTableHeight ) ));
+					int height = global::Math.round(( ( global::lorvinor.presenters.RoomsListView.headerHeight + ( item.get_tablesCount() * global::lorvinor.presenters.RoomsListView.tableHeight ) ) + ( item.get_specialTablesCount() * global::lorvinor.presenters.RoomsListView.specialTableHeight ) ));
 					this._backgroundTable.SetRowHeight(((int) (i) ), height);
 				}
 			}
@@ -786,7 +785,7 @@ namespace lorvinor.presenters
 		
 		public global::momo.widgets.TableNodeWithItemAccess _backgroundTable;
 		
-		public global::haxe.root.Array<object> _roomsData;
+		public global::Array<object> _roomsData;
 		
 		public global::lorvinor.models.RoomHeaderModel _unlockedRoom;
 		
@@ -814,7 +813,7 @@ namespace lorvinor.presenters
 		
 		public global::Evtero.Vector2D _targetOffset;
 		
-		public global::haxe.root.Array<double> _roomOffsets;
+		public global::Array<double> _roomOffsets;
 		
 		public global::lorvinor.presenters.lobby.RegularTablePresenter _tempTablePresenter;
 		

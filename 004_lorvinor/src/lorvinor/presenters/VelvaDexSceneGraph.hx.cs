@@ -135,7 +135,7 @@ namespace lorvinor.presenters{
 		/// </summary>
 		public virtual void setUniqueCardId(int cardId){
 			string value = default(string);
-			int cardValue = (int)Math.Floor(( ((double)(cardId) / (double)((double)(4)) ) + (double)((double)(2)) ));
+			int cardValue = (int)System.Math.Floor(( ((double)(cardId) / (double)((double)(4)) ) + (double)((double)(2)) ));
 			switch (cardValue)
 			{
 			case 11: {

@@ -1,6 +1,5 @@
 using System;
 using haxe.lang;
-using haxe.root;
 using hxautofac;
 using heat.leagues;
 using heat.views.lobby.popups.profile;
@@ -25,8 +24,6 @@ using lorvinor.utils.text;
 using sydenor.common.network;
 using sydenor.common.ui;
 using sydenor.common.ui.controls;
-using Array = haxe.root.Array;
-using Math = haxe.root.Math;
 using Object = System.Object;
 
 namespace lorvinor.profile {
@@ -386,7 +383,7 @@ namespace lorvinor.profile {
 			}
 		}
 
-		public virtual void setupLegacy(global::haxe.root.Array<int> achievedRingIds, Medals medals, int trophies) {
+		public virtual void setupLegacy(global::Array<int> achievedRingIds, Medals medals, int trophies) {
 			this.setupRings(achievedRingIds);
 			this.setupMedals(medals);
 			this.setupTrophies(trophies);
@@ -397,7 +394,7 @@ namespace lorvinor.profile {
 		/// A null list leaves them all off. Only ids 1 to 5 map to a ring; any other id is logged
 		/// and skipped.
 		/// </summary>
-		public virtual void setupRings(global::haxe.root.Array<int> achievedRingIds) {
+		public virtual void setupRings(global::Array<int> achievedRingIds) {
 			this.disableAllRings();
 			if (achievedRingIds != null) {
 				int index = 0;
@@ -1436,13 +1433,13 @@ namespace lorvinor.profile {
 
 
 				case 1265399558: {
-					this.setupRings(((global::haxe.root.Array<int>) (global::haxe.root.Array<Object>.__hx_cast<int>((Array) (dynargs[0]) )) ));
+					this.setupRings(((global::Array<int>) (global::Array<Object>.__hx_cast<int>((Array) (dynargs[0]) )) ));
 					break;
 				}
 
 
 				case 2065176742: {
-					this.setupLegacy(((global::haxe.root.Array<int>) (global::haxe.root.Array<Object>.__hx_cast<int>((Array) (dynargs[0]) )) ),
+					this.setupLegacy(((global::Array<int>) (global::Array<Object>.__hx_cast<int>((Array) (dynargs[0]) )) ),
 						((Medals) (dynargs[1]) ), Runtime.toInt(dynargs[2]));
 					break;
 				}
@@ -1564,7 +1561,7 @@ namespace lorvinor.profile {
 		/// Lists the instance field names for reflection. It must be kept in step with the get and
 		/// set tables above.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("sounds");
 			baseArr.push("ringsAllowed");
 			baseArr.push("addFriendClicked");

@@ -136,7 +136,7 @@ namespace lorvinor.targetlist{
 		/// Dynamic invocation by hash. Each argument is converted from dynargs[0], and the call
 		/// returns null.
 		/// </summary>
-		public override object __hx_invokeField(string @field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string @field, int hash, global::Array dynargs) {
 			unchecked {
 				#pragma warning disable 429, 162
 				switch (hash) {

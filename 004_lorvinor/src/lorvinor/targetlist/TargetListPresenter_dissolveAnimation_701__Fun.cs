@@ -28,18 +28,18 @@ namespace lorvinor.targetlist{
 	/// </summary>
 	public class TargetListPresenter_dissolveAnimation_701__Fun : global::haxe.lang.Function {
 		
-		public TargetListPresenter_dissolveAnimation_701__Fun(global::haxe.root.Array<object> competitors, global::lorvinor.targetlist.TargetListPresenter _gthis) : base(0, 0) {
+		public TargetListPresenter_dissolveAnimation_701__Fun(global::Array<object> competitors, global::lorvinor.targetlist.TargetListPresenter _gthis) : base(0, 0) {
 			this.competitors = competitors;
 			this._gthis = _gthis;
 		}
 		
 		
-		public global::haxe.root.Array<object> competitors;
+		public global::Array<object> competitors;
 		
 		public global::lorvinor.targetlist.TargetListPresenter _gthis;
 		
 		public override object __hx_invoke0_o() {
-			 global::haxe.root.Array<object> temp = new global::haxe.root.Array<object>();
+			 global::Array<object> temp = new global::Array<object>();
 			{
 				int _g = 1;
 				// Runs i from 1 to length-2. With five competitors, rows 1 to 3 dissolve using

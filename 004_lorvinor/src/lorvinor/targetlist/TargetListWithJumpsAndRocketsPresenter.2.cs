@@ -80,7 +80,7 @@ namespace lorvinor.targetlist {
 	/// handlers, then starts the view animation and schedules the return to the default state.
 	/// </summary>
 	public class TargetListWithJumpsAndRocketsPresenter_jumpCenterToCenterAnimation_98__Fun : haxe.lang.Function {
-		public TargetListWithJumpsAndRocketsPresenter_jumpCenterToCenterAnimation_98__Fun(lorvinor.models.CompetitorModel userData, double stepPos, int startPos, Evtero.Actions.Interval.AbstractIntervalAction jumpAnim, int endPos, haxe.root.Array<object> competitors, TargetCompetitorPresenter belowPlayer, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
+		public TargetListWithJumpsAndRocketsPresenter_jumpCenterToCenterAnimation_98__Fun(lorvinor.models.CompetitorModel userData, double stepPos, int startPos, Evtero.Actions.Interval.AbstractIntervalAction jumpAnim, int endPos, global::Array<object> competitors, TargetCompetitorPresenter belowPlayer, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
 			this.userData = userData;
 			this.stepPos = stepPos;
 			this.startPos = startPos;
@@ -150,7 +150,7 @@ namespace lorvinor.targetlist {
 		
 		public  int endPos;
 		
-		public  haxe.root.Array<object> competitors;
+		public  global::Array<object> competitors;
 		
 		public  TargetCompetitorPresenter belowPlayer;
 		
@@ -253,7 +253,7 @@ namespace lorvinor.targetlist {
 			// Accumulates in double and rounds each time so fractional steps do not drift;
 			// rounding an int running value would lose the fraction each step.
 			curPos[0] -= this.stepPos;
-			int newPos = haxe.root.Math.round(curPos[0]);
+			int newPos = global::Math.round(curPos[0]);
 			this._gthis.getCompetitorView(2).fastSwitchLeaguePosition(newPos);
 			// The current-place message appears as soon as the shown rank is above the start; on
 			// the first tick with a step under 0.5 the rounded value can still equal startPos, so
@@ -280,7 +280,7 @@ namespace lorvinor.targetlist {
 	/// competitors must hold at least three entries.
 	/// </summary>
 	public class TargetListWithJumpsAndRocketsPresenter_jumpLastToCenterAnimation_204__Fun : haxe.lang.Function {
-		public TargetListWithJumpsAndRocketsPresenter_jumpLastToCenterAnimation_204__Fun(haxe.root.Array<object> competitors, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
+		public TargetListWithJumpsAndRocketsPresenter_jumpLastToCenterAnimation_204__Fun(global::Array<object> competitors, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
 			this.competitors = competitors;
 			this._gthis = _gthis;
 		}
@@ -293,7 +293,7 @@ namespace lorvinor.targetlist {
 		}
 		
 		
-		public  haxe.root.Array<object> competitors;
+		public  global::Array<object> competitors;
 		
 		public  TargetListWithJumpsAndRocketsPresenter _gthis;
 		
@@ -404,7 +404,7 @@ namespace lorvinor.targetlist {
 	/// place.
 	/// </summary>
 	public class TargetListWithJumpsAndRocketsPresenter_jumpLastToCenterAnimation_167__Fun : haxe.lang.Function {
-		public TargetListWithJumpsAndRocketsPresenter_jumpLastToCenterAnimation_167__Fun(lorvinor.models.CompetitorModel userData, double stepPos, int startPos, Evtero.Actions.Interval.AbstractIntervalAction jumpAnim, int endPos, haxe.root.Array<object> competitors, int compCount, TargetCompetitorPresenter belowPlayer, TargetCompetitorPresenter abovePlayer, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
+		public TargetListWithJumpsAndRocketsPresenter_jumpLastToCenterAnimation_167__Fun(lorvinor.models.CompetitorModel userData, double stepPos, int startPos, Evtero.Actions.Interval.AbstractIntervalAction jumpAnim, int endPos, global::Array<object> competitors, int compCount, TargetCompetitorPresenter belowPlayer, TargetCompetitorPresenter abovePlayer, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
 			this.userData = userData;
 			this.stepPos = stepPos;
 			this.startPos = startPos;
@@ -471,7 +471,7 @@ namespace lorvinor.targetlist {
 		
 		public  int endPos;
 		
-		public  haxe.root.Array<object> competitors;
+		public  global::Array<object> competitors;
 		
 		public  int compCount;
 		
@@ -569,7 +569,7 @@ namespace lorvinor.targetlist {
 		
 		public override   object __hx_invoke0_o() {
 			curPos[0] -= this.stepPos;
-			int newPos = haxe.root.Math.round(curPos[0]);
+			int newPos = global::Math.round(curPos[0]);
 			this._gthis.getCompetitorView(2).fastSwitchLeaguePosition(newPos);
 			if ((newPos < this.startPos)) {
 				this._gthis.showCurrentMessage(this.startPos);
@@ -593,7 +593,7 @@ namespace lorvinor.targetlist {
 	/// [0] and [2] as in the center jumps.
 	/// </summary>
 	public class TargetListWithJumpsAndRocketsPresenter_jumpLastToFirstAnimation_290__Fun : haxe.lang.Function {
-		public TargetListWithJumpsAndRocketsPresenter_jumpLastToFirstAnimation_290__Fun(haxe.root.Array<object> competitors, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
+		public TargetListWithJumpsAndRocketsPresenter_jumpLastToFirstAnimation_290__Fun(global::Array<object> competitors, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
 			this.competitors = competitors;
 			this._gthis = _gthis;
 		}
@@ -606,7 +606,7 @@ namespace lorvinor.targetlist {
 		}
 		
 		
-		public  haxe.root.Array<object> competitors;
+		public  global::Array<object> competitors;
 		
 		public  TargetListWithJumpsAndRocketsPresenter _gthis;
 		
@@ -635,7 +635,7 @@ namespace lorvinor.targetlist {
 	/// overwritten too.
 	/// </summary>
 	public class TargetListWithJumpsAndRocketsPresenter_jumpLastToFirstAnimation_299__Fun_0 : haxe.lang.Function {
-		public TargetListWithJumpsAndRocketsPresenter_jumpLastToFirstAnimation_299__Fun_0(haxe.lang.Function positionCounter, haxe.root.Array<object> competitors, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
+		public TargetListWithJumpsAndRocketsPresenter_jumpLastToFirstAnimation_299__Fun_0(haxe.lang.Function positionCounter, global::Array<object> competitors, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
 			this.positionCounter = positionCounter;
 			this.competitors = competitors;
 			this._gthis = _gthis;
@@ -654,7 +654,7 @@ namespace lorvinor.targetlist {
 		
 		public  haxe.lang.Function positionCounter;
 		
-		public  haxe.root.Array<object> competitors;
+		public  global::Array<object> competitors;
 		
 		public  TargetListWithJumpsAndRocketsPresenter _gthis;
 		
@@ -718,7 +718,7 @@ namespace lorvinor.targetlist {
 	/// 2 as the last-to-center jump; compCount must be at least 3.
 	/// </summary>
 	public class TargetListWithJumpsAndRocketsPresenter_jumpLastToFirstAnimation_253__Fun : haxe.lang.Function {
-		public TargetListWithJumpsAndRocketsPresenter_jumpLastToFirstAnimation_253__Fun(lorvinor.models.CompetitorModel userData, double stepPos, int startPos, Evtero.Actions.Interval.AbstractIntervalAction jumpAnim, int endPos, haxe.root.Array<object> competitors, int compCount, TargetCompetitorPresenter belowPlayer, TargetCompetitorPresenter abovePlayer, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
+		public TargetListWithJumpsAndRocketsPresenter_jumpLastToFirstAnimation_253__Fun(lorvinor.models.CompetitorModel userData, double stepPos, int startPos, Evtero.Actions.Interval.AbstractIntervalAction jumpAnim, int endPos, global::Array<object> competitors, int compCount, TargetCompetitorPresenter belowPlayer, TargetCompetitorPresenter abovePlayer, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
 			this.userData = userData;
 			this.stepPos = stepPos;
 			this.startPos = startPos;
@@ -777,7 +777,7 @@ namespace lorvinor.targetlist {
 		
 		public  int endPos;
 		
-		public  haxe.root.Array<object> competitors;
+		public  global::Array<object> competitors;
 		
 		public  int compCount;
 		
@@ -874,7 +874,7 @@ namespace lorvinor.targetlist {
 		
 		public override   object __hx_invoke0_o() {
 			curPos[0] -= this.stepPos;
-			int newPos = haxe.root.Math.round(curPos[0]);
+			int newPos = global::Math.round(curPos[0]);
 			this._gthis.getCompetitorView(2).fastSwitchLeaguePosition(newPos);
 			if ((newPos < this.startPos)) {
 				this._gthis.showCurrentMessage(this.startPos);

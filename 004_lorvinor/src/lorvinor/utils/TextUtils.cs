@@ -178,7 +178,7 @@ namespace lorvinor.utils {
 				#line 104 "lorvinor/utils/TextUtils.hx"
 				string str = default(string);
 				#line 105 "lorvinor/utils/TextUtils.hx"
-				global::haxe.lang.Array<object> ar = global::haxe.lang.StringExt.split(((string) (global::Std.@string(((object) (amount) ))) ), ((string) (".") ));
+				global::Array<object> ar = global::haxe.lang.StringExt.split(((string) (global::Std.@string(((object) (amount) ))) ), ((string) (".") ));
 				#line 106 "lorvinor/utils/TextUtils.hx"
 				str = global::haxe.lang.Runtime.toString(ar[((int) (0) )]);
 				#line 107 "lorvinor/utils/TextUtils.hx"
@@ -204,7 +204,7 @@ namespace lorvinor.utils {
 				#line 119 "lorvinor/utils/TextUtils.hx"
 				string str = default(string);
 				#line 120 "lorvinor/utils/TextUtils.hx"
-				global::haxe.lang.Array<object> ar = global::haxe.lang.StringExt.split(((string) (global::Std.@string(((object) (amount) ))) ), ((string) (".") ));
+				global::Array<object> ar = global::haxe.lang.StringExt.split(((string) (global::Std.@string(((object) (amount) ))) ), ((string) (".") ));
 				#line 121 "lorvinor/utils/TextUtils.hx"
 				str = global::haxe.lang.Runtime.toString(ar[((int) (0) )]);
 				#line 122 "lorvinor/utils/TextUtils.hx"
@@ -231,7 +231,7 @@ namespace lorvinor.utils {
 		public static string getRateUsAppVersion(string appVersion) {
 			unchecked {
 				#line 135 "lorvinor/utils/TextUtils.hx"
-				global::haxe.lang.Array<object> subVersions = global::haxe.lang.StringExt.split(appVersion, ".");
+				global::Array<object> subVersions = global::haxe.lang.StringExt.split(appVersion, ".");
 				#line 137 "lorvinor/utils/TextUtils.hx"
 				if ((subVersions.length == 1)) {
 					#line 139 "lorvinor/utils/TextUtils.hx"

@@ -16,7 +16,6 @@ using Point = momo.cs.geom.Point;
 using bulk.Connection;
 using g3.orientation;
 using MonoMainView = MonoMainView;
-using Lib = haxe.root.Lib;
 using Date = System.DateTime;
 using DateTools = DateTools;
 using Color = fairygui.Color;

@@ -2,24 +2,13 @@ using System;
 using Array = System.Array;
 using Type = System.Type;
 using BitConverter = System.BitConverter;
-using momo.cs.display;
-using momo.cs.events;
-using momo.cs.media;
-using momo.cs.geom;
 using momo.cs.text;
 using momo.cs.errors;
 using Thread = System.Threading.Thread;
 using System.Text;
 using Encoding = System.Text.Encoding;
-using Rectangle = momo.cs.geom.Rectangle;
-using Point = momo.cs.geom.Point;
-using bulk.Connection;
-using g3.orientation;
-using MonoMainView = MonoMainView;
-using Lib = haxe.root.Lib;
 using Date = System.DateTime;
 using DateTools = DateTools;
-using Color = fairygui.Color;
 namespace system._UriHelper{
 	/// <summary>
 	/// Bit set of URI schemes. Each scheme owns one bit from 1 to 16384, so a mask such as HTTP |

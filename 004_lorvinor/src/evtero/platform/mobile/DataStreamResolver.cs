@@ -116,7 +116,7 @@ namespace evtero.platform.mobile {
 			}
 		}
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 941375108:
 				{
@@ -140,7 +140,7 @@ namespace evtero.platform.mobile {
 			return null;
 		}
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_loader");
 			base.__hx_getFields(baseArr);
 		}

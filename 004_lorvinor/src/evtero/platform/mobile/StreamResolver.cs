@@ -21,7 +21,7 @@ namespace evtero.platform.mobile {
 		public static void __hx_ctor_evtero_platform_mobile_StreamResolver(evtero.platform.mobile.StreamResolver __temp_me14, evtero.platform.mobile.assets.AssetInfo asset, string spec) {
 			string url = asset.url;
 			// Joined as a path, so a basePath with or without a trailing slash gives the same url.
-			__temp_me14.url = haxe.io.Path.join(new global::haxe.root.Array<object>(new object[]{asset.basePath, url}));
+			__temp_me14.url = haxe.io.Path.join(new global::Array<object>(new object[]{asset.basePath, url}));
 			// Created in the constructor, so subclasses can add listeners before resolve runs.
 			__temp_me14.streamReady = momo.signals._Signal1.Signal1_Impl_._new<object>();
 			__temp_me14.asset = asset;
@@ -116,7 +116,7 @@ namespace evtero.platform.mobile {
 			}
 		}
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			if (((int) (hash) ) == 1734349548) {
 				return this.resolve();
 			}
@@ -125,7 +125,7 @@ namespace evtero.platform.mobile {
 			}
 		}
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("streamReady");
 			baseArr.push("stream");
 			baseArr.push("asset");

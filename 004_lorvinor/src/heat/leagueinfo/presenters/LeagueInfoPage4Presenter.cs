@@ -1,8 +1,6 @@
 using System;
-using global::haxe.Exceptions;
 using global::haxe.lang;
 using global::System.Collections.Generic;
-using global::haxe.Ds;
 using global::System.Runtime.CompilerServices;
 using global::Autofac;
 using global::Evtero.Components;

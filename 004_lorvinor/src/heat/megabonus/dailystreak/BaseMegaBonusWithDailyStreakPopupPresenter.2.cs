@@ -162,8 +162,8 @@ namespace heat.megabonus.dailystreak{
 			// the dynamic slot wins unless it holds the Haxe undefined marker. The value is
 			// rounded first, so 1234.6 is shown as 1235 and the label never shows fractional
 			// amounts mid-count.
-			int b = global::haxe.root.Math.round(((double) ((__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? (__fn_float1) : (((double) (global::haxe.lang.Runtime.toDouble(__fn_dyn1)))))));
-			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(b, default(global::haxe.root.Array))) );
+			int b = global::Math.round(((double) ((__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? (__fn_float1) : (((double) (global::haxe.lang.Runtime.toDouble(__fn_dyn1)))))));
+			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(b, default(global::Array))) );
 			return null;
 		}
 		
@@ -187,7 +187,7 @@ namespace heat.megabonus.dailystreak{
 		
 		
 		public override object __hx_invoke0_o() {
-			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(this.startAmount, default(global::haxe.root.Array))) );
+			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(this.startAmount, default(global::Array))) );
 			// stopAndPlay is used so a spin sound still playing from an earlier count is restarted
 			// rather than layered.
 			global::lorvinor.sound.SoundPlayerNodeExtensions.stopAndPlay(this._gthis._megabonusSounds.sndDigitSpinSound);
@@ -215,7 +215,7 @@ namespace heat.megabonus.dailystreak{
 		
 		
 		public override object __hx_invoke0_o() {
-			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(this.finalAmount, default(global::haxe.root.Array))) );
+			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(this.finalAmount, default(global::Array))) );
 			global::Evtero.Scene.V3.SoundPlayerNode a = this._gthis._megabonusSounds.sndDigitSpinSound;
 			// Without this stop the spin sound keeps running after the label settles; it pairs
 			// with the stopAndPlay in the start callback.

@@ -25,7 +25,6 @@ using heat.rings.gametablemission.timer;
 using hxasync;
 using hxasync.features.stream;
 using hxasync.cancellation;
-using haxe.root;
 using momo.app.flow;
 namespace heat.rings.gametablemission
 {

@@ -137,7 +137,6 @@ using Evtero.Scene.V3.Configurables;
 using fun.ext.RGroup.Common;
 using Evtero.Scene.V3.Particles.Animations;
 using Evtero.Scene.V3.ParticlesV2.Animations;
-using haxe.root;
 using momo.ext.HeatMapCollectionExt;
 using momo.ext.EventDispatcherExt;
 using wwwx_core_services.Essential.Animators;

@@ -1,6 +1,6 @@
 namespace heat.rings.popup
 {
-	public class RingsPopupPresenter : global::lorvinor.presenters.popup.BasePopupPresenter<global::haxe.root.Unit,global::heat.views.ext.rings.popup.mainScreen.SceneRingsPopupView>, global::System.IDisposable
+	public class RingsPopupPresenter : global::lorvinor.presenters.popup.BasePopupPresenter<global::Unit,global::heat.views.ext.rings.popup.mainScreen.SceneRingsPopupView>, global::System.IDisposable
 	{
 		public RingsPopupPresenter(global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.rings.resources.IRingsScenePathProvider scenePathProvider, global::heat.rings.popup.RingsService ringsService, global::lorvinor.sound.SoundController soundsController, global::lorvinor.controllers.analytics.IAnalyticsTracker analyticsTracker) : base()
 		{
@@ -87,7 +87,7 @@ namespace heat.rings.popup
 				#line 219 "heat/rings/popup/RingsPopupPresenter.hx"
 				this.setState(global::heat.rings.popup.RingsPopupState.UNKNOWN);
 				#line 221 "heat/rings/popup/RingsPopupPresenter.hx"
-				this._rings = default(global::haxe.root.Array<object>);
+				this._rings = default(global::Array<object>);
 				#line 222 "heat/rings/popup/RingsPopupPresenter.hx"
 				this._mission = default(global::heat.rings.dto.MissionDto);
 				#line 224 "heat/rings/popup/RingsPopupPresenter.hx"
@@ -183,7 +183,7 @@ namespace heat.rings.popup
 				#line 280 "heat/rings/popup/RingsPopupPresenter.hx"
 				global::heat.rings.dto.RingDto ringDto = this.getRingToOpenOnIntro();
 				#line 281 "heat/rings/popup/RingsPopupPresenter.hx"
-				global::haxe.root.Array<object> rings = this._rings;
+				global::Array<object> rings = this._rings;
 				#line 281 "heat/rings/popup/RingsPopupPresenter.hx"
 				int ringCount = rings.length;
 				#line 281 "heat/rings/popup/RingsPopupPresenter.hx"
@@ -234,7 +234,7 @@ namespace heat.rings.popup
 				#line 306 "heat/rings/popup/RingsPopupPresenter.hx"
 				this.trackEvent("close_button_clicked", default(global::haxe.ds.StringMap<object>));
 				#line 308 "heat/rings/popup/RingsPopupPresenter.hx"
-				this.popup.doClose(global::haxe.root.Unit.NOTHING);
+				this.popup.doClose(global::Unit.NOTHING);
 			}
 		}
 		
@@ -381,12 +381,12 @@ namespace heat.rings.popup
 			unchecked
 			{
 				#line 365 "heat/rings/popup/RingsPopupPresenter.hx"
-				global::lorvinor.log.PFLog.d(( (( ("[" + ("RingsPopupPresenter")) + "] setState: current = ") + global::haxe.root.Std.@string(this._state) ) + ", new = " ) + global::haxe.root.Std.@string(newState), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"setState", "heat.rings.popup.RingsPopupPresenter", "RingsPopupPresenter.hx"}, new int[]{1981972957}, new double[]{198}));
+				global::lorvinor.log.PFLog.d(( (( ("[" + ("RingsPopupPresenter")) + "] setState: current = ") + global::Std.@string(this._state) ) + ", new = " ) + global::Std.@string(newState), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"setState", "heat.rings.popup.RingsPopupPresenter", "RingsPopupPresenter.hx"}, new int[]{1981972957}, new double[]{198}));
 				#line 367 "heat/rings/popup/RingsPopupPresenter.hx"
 				// A repeated request for the same state, with the same ring index, returns before
 				// button states are refreshed. Dispose relies on this when the popup is already
 				// UNKNOWN, because then nothing is torn down twice.
-				if (global::haxe.root.Type.enumEq<object>(this._state, newState))
+				if (global::Type.enumEq<object>(this._state, newState))
 				{
 					#line 368 "heat/rings/popup/RingsPopupPresenter.hx"
 					global::lorvinor.log.PFLog.d((("[" + ("RingsPopupPresenter")) + "] setState: current is equal to new. Exiting."), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"setState", "heat.rings.popup.RingsPopupPresenter", "RingsPopupPresenter.hx"}, new int[]{1981972957}, new double[]{200}));
@@ -421,7 +421,7 @@ namespace heat.rings.popup
 								// 2000 ms and then shows the popup frame. The other branch plays
 								// the ring's unlock animation and then moves to DISPLAY_RING.
 								// Background music is not started on this path.
-								this._actionPlayer.push(createParallel(new global::haxe.root.Array<object>(new object[]{new global::momo.ext.actions.SingleFrameSequence(new global::haxe.root.Array<object>(new object[]{new global::Evtero.Actions.Interval.EmptyIntervalAction(((int) (((double) (2000) )) )), global::momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(((global::heat.views.ext.rings.popup.mainScreen.SceneRingsPopupView) (this.popup.view) ), "popupRings_ShowPopup", 1538369351))})), new global::momo.ext.actions.SingleFrameSequence(new global::haxe.root.Array<object>(new object[]{this._nextRing.getUnlockedAction(), global::momo.ext.actions.FuncActionExt.funcAction(new global::heat.rings.popup.RingsPopupPresenter_setState_218__Fun(ringIndex, this))}))})), null);
+								this._actionPlayer.push(createParallel(new global::Array<object>(new object[]{new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{new global::Evtero.Actions.Interval.EmptyIntervalAction(((int) (((double) (2000) )) )), global::momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(((global::heat.views.ext.rings.popup.mainScreen.SceneRingsPopupView) (this.popup.view) ), "popupRings_ShowPopup", 1538369351))})), new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{this._nextRing.getUnlockedAction(), global::momo.ext.actions.FuncActionExt.funcAction(new global::heat.rings.popup.RingsPopupPresenter_setState_218__Fun(ringIndex, this))}))})), null);
 							}
 							else
 							{
@@ -436,13 +436,13 @@ namespace heat.rings.popup
 								// plays the ring intro, starts background music and then moves to
 								// DISPLAY_RING. The state stays OPENING_RING until the whole
 								// sequence ends.
-								this._actionPlayer.push(createParallel(new global::haxe.root.Array<object>(new object[]{global::momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(((global::heat.views.ext.rings.popup.mainScreen.SceneRingsPopupView) (this.popup.view) ), "popupRings_ShowPopup", 1538369351)), new global::momo.ext.actions.SingleFrameSequence(new global::haxe.root.Array<object>(new object[]{this._nextRing.getIntroAction(), global::momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(this.sounds, "playBgMusic", 31277324)), global::momo.ext.actions.FuncActionExt.funcAction(new global::heat.rings.popup.RingsPopupPresenter_setState_231__Fun(ringIndex1, this))}))})), null);
+								this._actionPlayer.push(createParallel(new global::Array<object>(new object[]{global::momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(((global::heat.views.ext.rings.popup.mainScreen.SceneRingsPopupView) (this.popup.view) ), "popupRings_ShowPopup", 1538369351)), new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{this._nextRing.getIntroAction(), global::momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(this.sounds, "playBgMusic", 31277324)), global::momo.ext.actions.FuncActionExt.funcAction(new global::heat.rings.popup.RingsPopupPresenter_setState_231__Fun(ringIndex1, this))}))})), null);
 							}
 						}
 						else
 						{
 							#line 407 "heat/rings/popup/RingsPopupPresenter.hx"
-							throw global::haxe.lang.HaxeException.wrap(new global::momo.cs.errors.InvalidOperationException(( ("Unable to transition cur = " + global::haxe.root.Std.@string(currentState) ) + " next = " ) + global::haxe.root.Std.@string(newState)));
+							throw global::haxe.lang.HaxeException.wrap(new global::momo.cs.errors.InvalidOperationException(( ("Unable to transition cur = " + global::Std.@string(currentState) ) + " next = " ) + global::Std.@string(newState)));
 						}
 						
 						break;
@@ -486,7 +486,7 @@ namespace heat.rings.popup
 								// slide to the left. For example, going from 3 to 2 uses the
 								// ShowToRight and HideToRight actions. Both slides run in
 								// parallel, and DISPLAY_RING is set only after both finish.
-								this._actionPlayer.push(new global::momo.ext.actions.SingleFrameSequence(new global::haxe.root.Array<object>(new object[]{createParallel(new global::haxe.root.Array<object>(new object[]{((curRingIndex > nextRingIndex)) ? this._nextRing.getShowToRightAction() : this._nextRing.getShowToLeftAction(), ((curRingIndex > nextRingIndex)) ? this._currentRing.getHideToRightAction() : this._currentRing.getHideToLeftAction()})), global::momo.ext.actions.FuncActionExt.funcAction(new global::heat.rings.popup.RingsPopupPresenter_setState_244__Fun(nextRingIndex, this))})), null);
+								this._actionPlayer.push(new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{createParallel(new global::Array<object>(new object[]{((curRingIndex > nextRingIndex)) ? this._nextRing.getShowToRightAction() : this._nextRing.getShowToLeftAction(), ((curRingIndex > nextRingIndex)) ? this._currentRing.getHideToRightAction() : this._currentRing.getHideToLeftAction()})), global::momo.ext.actions.FuncActionExt.funcAction(new global::heat.rings.popup.RingsPopupPresenter_setState_244__Fun(nextRingIndex, this))})), null);
 								#line 430 "heat/rings/popup/RingsPopupPresenter.hx"
 								break;
 							}
@@ -495,7 +495,7 @@ namespace heat.rings.popup
 							default:
 							{
 								#line 433 "heat/rings/popup/RingsPopupPresenter.hx"
-								throw global::haxe.lang.HaxeException.wrap(new global::momo.cs.errors.InvalidOperationException(( ("Unable to transition cur = " + global::haxe.root.Std.@string(currentState) ) + " next = " ) + global::haxe.root.Std.@string(newState)));
+								throw global::haxe.lang.HaxeException.wrap(new global::momo.cs.errors.InvalidOperationException(( ("Unable to transition cur = " + global::Std.@string(currentState) ) + " next = " ) + global::Std.@string(newState)));
 							}
 							
 						}
@@ -543,7 +543,7 @@ namespace heat.rings.popup
 							default:
 							{
 								#line 448 "heat/rings/popup/RingsPopupPresenter.hx"
-								throw global::haxe.lang.HaxeException.wrap(new global::momo.cs.errors.InvalidOperationException(( ("Unable to transition cur = " + global::haxe.root.Std.@string(currentState) ) + " next = " ) + global::haxe.root.Std.@string(newState)));
+								throw global::haxe.lang.HaxeException.wrap(new global::momo.cs.errors.InvalidOperationException(( ("Unable to transition cur = " + global::Std.@string(currentState) ) + " next = " ) + global::Std.@string(newState)));
 							}
 							
 						}
@@ -568,7 +568,7 @@ namespace heat.rings.popup
 		/// Converts the list into the array that Parallel needs. An element that is not an
 		/// AbstractAction causes an invalid cast exception.
 		/// </summary>
-		private static global::Evtero.Actions.Parallel createParallel(global::haxe.root.Array<object> actions)
+		private static global::Evtero.Actions.Parallel createParallel(global::Array<object> actions)
 		{
 			global::Evtero.Actions.AbstractAction[] actionArray = new global::Evtero.Actions.AbstractAction[actions.length];
 			for (int i = 0; i < actions.length; i++)
@@ -995,7 +995,7 @@ namespace heat.rings.popup
 				#line 589 "heat/rings/popup/RingsPopupPresenter.hx"
 				string ringPageScenePath = this._scenePathProvider.getRingPageScenePath(((global::heat.rings.dto.RingDto) (this._rings[ringIndex]) ).id);
 				#line 591 "heat/rings/popup/RingsPopupPresenter.hx"
-				global::heat.rings.popup.PopupRingPresenter result = ((global::heat.rings.popup.PopupRingPresenter) (this._presenterFactory.createAndInitializeWithPathAndParameters_heat_views_ext_rings_popup_ring_1_SceneRingView_heat_rings_popup_PopupRingPresenter(typeof(global::heat.rings.popup.PopupRingPresenter), ringPageScenePath, new global::haxe.root.Array<object>(new object[]{new global::Autofac.TypedParameter(typeof(global::heat.rings.dto.RingDto), ((global::heat.rings.dto.RingDto) (this._rings[ringIndex]) )), new global::Autofac.PositionalParameter(2, (object) ((global::heat.rings.popup.RingLockType) (this._ringLockTypes[ringIndex]) )), new global::Autofac.TypedParameter(typeof(global::heat.rings.dto.MissionDto), (object) this._mission), new global::Autofac.TypedParameter(typeof(global::heat.rings.popup.RingsPopupSoundsPresenter), (object) this.sounds)}))) );
+				global::heat.rings.popup.PopupRingPresenter result = ((global::heat.rings.popup.PopupRingPresenter) (this._presenterFactory.createAndInitializeWithPathAndParameters_heat_views_ext_rings_popup_ring_1_SceneRingView_heat_rings_popup_PopupRingPresenter(typeof(global::heat.rings.popup.PopupRingPresenter), ringPageScenePath, new global::Array<object>(new object[]{new global::Autofac.TypedParameter(typeof(global::heat.rings.dto.RingDto), ((global::heat.rings.dto.RingDto) (this._rings[ringIndex]) )), new global::Autofac.PositionalParameter(2, (object) ((global::heat.rings.popup.RingLockType) (this._ringLockTypes[ringIndex]) )), new global::Autofac.TypedParameter(typeof(global::heat.rings.dto.MissionDto), (object) this._mission), new global::Autofac.TypedParameter(typeof(global::heat.rings.popup.RingsPopupSoundsPresenter), (object) this.sounds)}))) );
 				#line 592 "heat/rings/popup/RingsPopupPresenter.hx"
 				global::Evtero.Scene.V3.ContainerNode pages = ((global::Evtero.Scene.V3.ContainerNode) (((global::heat.views.ext.rings.popup.mainScreen.SceneRingsPopupView) (this.popup.view) ).content_pages) );
 				#line 592 "heat/rings/popup/RingsPopupPresenter.hx"
@@ -1189,12 +1189,12 @@ namespace heat.rings.popup
 		/// ring. For any other state string the entry stays null, but it is still pushed so that
 		/// the indices stay aligned.
 		/// </summary>
-		public virtual global::haxe.root.Array<object> calculateRingLockTypes(global::haxe.root.Array<object> rings, int ringsLockedLevel)
+		public virtual global::Array<object> calculateRingLockTypes(global::Array<object> rings, int ringsLockedLevel)
 		{
 			unchecked
 			{
 				#line 667 "heat/rings/popup/RingsPopupPresenter.hx"
-				global::haxe.root.Array<object> result = new global::haxe.root.Array<object>(new object[]{});
+				global::Array<object> result = new global::Array<object>(new object[]{});
 				#line 674 "heat/rings/popup/RingsPopupPresenter.hx"
 				int position = 0;
 				#line 674 "heat/rings/popup/RingsPopupPresenter.hx"
@@ -1293,8 +1293,8 @@ namespace heat.rings.popup
 		public global::heat.rings.popup.PopupRingPresenter _currentRing;
 		public global::heat.rings.popup.PopupRingPresenter _nextRing;
 		public global::heat.rings.popup.RingsPopupMoreInfoPresenter _moreInfoPopup;
-		public global::haxe.root.Array<object> _rings;
-		public global::haxe.root.Array<object> _ringLockTypes;
+		public global::Array<object> _rings;
+		public global::Array<object> _ringLockTypes;
 		public global::heat.rings.dto.MissionDto _mission;
 		public global::heat.rings.popup.RingsPopupState _state;
 		public global::heat.rings.popup.RingsFtuePresenter _ringsFtuePresenter;

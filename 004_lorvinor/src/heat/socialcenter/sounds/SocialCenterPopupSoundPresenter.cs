@@ -1,6 +1,5 @@
 using System;
 using lorvinor;
-using haxe.root;
 using heat.socialcenter.sounds;
 using lorvinor.sound;
 namespace heat.socialcenter.sounds{

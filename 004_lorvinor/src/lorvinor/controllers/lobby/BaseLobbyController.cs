@@ -540,7 +540,7 @@ namespace lorvinor.controllers.lobby
 				ShowSpecialBonusCollectingParams @params = new ShowSpecialBonusCollectingParams();
 				@params.newBalance = newBalance;
 				@params.balanceUpdatedCallback = new Closure(this._balance, "setRealBalance", 1741356252);
-				int balanceChangeAnimationDurationInMs = ((int) Math.Floor((double) DateUtils.secondsFromTimeString(bonusData.result.bonusTime))) * 1000;
+				int balanceChangeAnimationDurationInMs = ((int) System.Math.Floor((double) DateUtils.secondsFromTimeString(bonusData.result.bonusTime))) * 1000;
 				Task<Unit> awaiter = this.showSpecialBonusCollecting(@params).getAwaiter();
 				AsyncCallStack.csWrap<Unit>(awaiter).continueWith<object>(new BaseLobbyController_handleClaimBonusData_33__Fun(bonusData, _gthis, setExceptionResult), null, null).continueWith<object>(new BaseLobbyController_handleClaimBonusData_39__Fun(setExceptionResult), null, null);
 			}

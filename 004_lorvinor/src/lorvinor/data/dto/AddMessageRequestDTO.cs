@@ -2,7 +2,6 @@ using System;
 
 using lorvinor.data.dto;
 
-using haxe.root;
 
 namespace lorvinor.data.dto
 {

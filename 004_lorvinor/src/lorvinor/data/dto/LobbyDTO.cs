@@ -28,7 +28,7 @@ namespace lorvinor.data.dto {
         
         public global::lorvinor.data.dto.PlayerDTO player;
         
-        public global::haxe.root.Array<object> rooms;
+        public global::Array<object> rooms;
         
         /// <summary>
         /// Mapped from the wire key "It".
@@ -39,7 +39,7 @@ namespace lorvinor.data.dto {
         
         public global::lorvinor.data.dto.advertisement.AdvertisementConfigurationDTO advertisementConfiguration;
         
-        public global::haxe.root.Array<object> popups;
+        public global::Array<object> popups;
         
         /// <summary>
         /// Always called at the end of __mapFrom, whatever keys the data has.
@@ -54,7 +54,7 @@ namespace lorvinor.data.dto {
         /// set the field to null.
         /// </summary>
         public virtual void __mapFrom(global::coma.mapper.DataMapper __context, object __data) {
-            if (global::haxe.root.Reflect.hasField(__data, "Player")) {
+            if (global::Reflect.hasField(__data, "Player")) {
                 global::lorvinor.data.dto.PlayerDTO playerDTO = null;
                 if (__context.__getField(__data, "Player") != null) {
                     // An existing player object is reused and mapped over in place instead of
@@ -70,11 +70,11 @@ namespace lorvinor.data.dto {
                 this.player = playerDTO;
             }
             
-            if (global::haxe.root.Reflect.hasField(__data, "Rooms")) {
+            if (global::Reflect.hasField(__data, "Rooms")) {
                 // Null rooms clear the list; otherwise a new list replaces the old one completely.
                 global::Array roomsData = ((global::Array) (__context.__getField(__data, "Rooms")) );
                 if (roomsData != null) {
-                    global::haxe.root.Array<object> parsedRooms = new global::haxe.root.Array<object>(new object[]{});
+                    global::Array<object> parsedRooms = new global::Array<object>(new object[]{});
                     int index = 0;
                     while (( index < ((int) (global::haxe.lang.Runtime.getField_f(roomsData, "length", 520590566, true)) ) )) {
                         object roomData = roomsData[index];
@@ -97,11 +97,11 @@ namespace lorvinor.data.dto {
                 }
             }
             
-            if (global::haxe.root.Reflect.hasField(__data, "It")) {
+            if (global::Reflect.hasField(__data, "It")) {
                 this.invitationToken = ((double) (global::haxe.lang.Runtime.toDouble(__context.__getField(__data, "It"))) );
             }
             
-            if (global::haxe.root.Reflect.hasField(__data, "PromotionButtons")) {
+            if (global::Reflect.hasField(__data, "PromotionButtons")) {
                 global::lorvinor.data.dto.promotions.Promotions promotionsDTO = null;
                 if (__context.__getField(__data, "PromotionButtons") != null) {
                     // Existing promotions are reused and mapped over in place, like the player.
@@ -116,7 +116,7 @@ namespace lorvinor.data.dto {
                 this.promotions = promotionsDTO;
             }
             
-            if (global::haxe.root.Reflect.hasField(__data, "Iprms")) {
+            if (global::Reflect.hasField(__data, "Iprms")) {
                 global::lorvinor.data.dto.advertisement.AdvertisementConfigurationDTO advertisementDTO = null;
                 if (__context.__getField(__data, "Iprms") != null) {
                     advertisementDTO = this.advertisementConfiguration;
@@ -159,7 +159,7 @@ namespace lorvinor.data.dto {
                 switch (hash) {
                     case 2077482183:
                     {
-                        this.popups = ((global::haxe.root.Array<object>) (global::haxe.root.Array<object>.__hx_cast<object>(((global::Array) (value) ))) );
+                        this.popups = ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (value) ))) );
                         return value;
                     }
                     
@@ -187,7 +187,7 @@ namespace lorvinor.data.dto {
                     
                     case 1835100664:
                     {
-                        this.rooms = ((global::haxe.root.Array<object>) (global::haxe.root.Array<object>.__hx_cast<object>(((global::Array) (value) ))) );
+                        this.rooms = ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (value) ))) );
                         return value;
                     }
                     

@@ -4,7 +4,7 @@ namespace lorvinor.data.dto {
 	using global::System;
 	
 	[global::haxe.lang.GenericInterface(typeof(coma.mapper.IMappedData))]
-	[global::haxe.lang.Usings(new Type[]{typeof(coma.mapper.IMappedData)})]
+	[global::haxe.lang.Usings(new System.Type[]{typeof(coma.mapper.IMappedData)})]
 	public class PlayerStatisticDTO : global::haxe.lang.HxObject, coma.mapper.IMappedData {
 		public PlayerStatisticDTO(global::haxe.lang.EmptyObject empty) {
 		}

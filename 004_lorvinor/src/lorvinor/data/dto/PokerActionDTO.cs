@@ -4,7 +4,7 @@ namespace lorvinor.data.dto {
 	using global::System;
 	
 	[global::haxe.lang.GenericInterface(typeof(coma.mapper.IMappedData))]
-	[global::haxe.lang.Usings(new Type[]{typeof(coma.mapper.IMappedData)})]
+	[global::haxe.lang.Usings(new System.Type[]{typeof(coma.mapper.IMappedData)})]
 	public class PokerActionDTO : global::haxe.lang.HxObject, coma.mapper.IMappedData {
 		// Takes the runtime's empty marker and skips the init body, so no field gets set.
 		public PokerActionDTO(global::haxe.lang.EmptyObject empty) {

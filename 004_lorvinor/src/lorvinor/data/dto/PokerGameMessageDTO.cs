@@ -4,7 +4,7 @@ namespace lorvinor.data.dto {
 	using global::System;
 	
 	[global::haxe.lang.GenericInterface(typeof(coma.mapper.IMappedData))]
-	[global::haxe.lang.Usings(new Type[]{typeof(coma.mapper.IMappedData)})]
+	[global::haxe.lang.Usings(new System.Type[]{typeof(coma.mapper.IMappedData)})]
 	public class PokerGameMessageDTO : global::haxe.lang.HxObject, coma.mapper.IMappedData {
 		public PokerGameMessageDTO(global::haxe.lang.EmptyObject empty) {
 		}
@@ -53,7 +53,7 @@ namespace lorvinor.data.dto {
 						global::Array<int> ret = new global::Array<int>(new int[]{});
 						int index = 0;
 						// Casts to Array with no type check, so a non-array "Message" throws here.
-						while (( ((int) (index) ) < ((int) (((global::Array) (arr) ).length) ) )) {
+						while (( ((int) (index) ) < ((int) (global::haxe.lang.Runtime.getField_f(arr, "length", 520590566, true)) ) )) {
 							object item = ((global::Array) (arr) )[index];
 							
 							index++;

@@ -54,10 +54,10 @@ namespace lorvinor.data.dto
         static PokerRoundRequestDTO()
         {
             object fieldsMeta = null;
-            object userIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"userId"})}, new int[]{}, new double[]{});
-            object pokerGameIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"pokerGameId"})}, new int[]{}, new double[]{});
-            object pokerRoundIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"pokerRoundId"})}, new int[]{}, new double[]{});
-            object versionMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"version"})}, new int[]{}, new double[]{});
+            object userIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"userId"})}, new int[]{}, new double[]{});
+            object pokerGameIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"pokerGameId"})}, new int[]{}, new double[]{});
+            object pokerRoundIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"pokerRoundId"})}, new int[]{}, new double[]{});
+            object versionMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"version"})}, new int[]{}, new double[]{});
             fieldsMeta = new global::haxe.lang.DynamicObject(new int[]{126073414, 258367440, 1106197254, 2096228120}, new object[]{pokerGameIdMeta, pokerRoundIdMeta, userIdMeta, versionMeta}, new int[]{}, new double[]{});
             global::lorvinor.data.dto.PokerRoundRequestDTO.__meta__ = new global::haxe.lang.DynamicObject(new int[]{9342585}, new object[]{fieldsMeta}, new int[]{}, new double[]{});
         }
@@ -225,7 +225,7 @@ namespace lorvinor.data.dto
         /// <summary>
         /// Field names are listed in reverse declaration order, followed by the base class names.
         /// </summary>
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr)
+        public override void __hx_getFields(global::Array<object> baseArr)
         {
             baseArr.push("apiVersion");
             baseArr.push("version");

@@ -58,7 +58,7 @@ namespace lorvinor.data.dto
         /// Runs a method chosen by name hash with arguments passed as an array: slot 0 must be a
         /// DataMapper and slot 1 the raw data. Methods that return nothing give null.
         /// </summary>
-        public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs)
+        public override object __hx_invokeField(string field, int hash, global::Array dynargs)
         {
             switch (hash)
             {
@@ -116,7 +116,7 @@ namespace lorvinor.data.dto
         static GetPlayerSettingsRequestDTO()
         {
             object fieldsMeta = null;
-            object userIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"userId"})}, new int[]{}, new double[]{});
+            object userIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"userId"})}, new int[]{}, new double[]{});
             fieldsMeta = new global::haxe.lang.DynamicObject(new int[]{1106197254}, new object[]{userIdMeta}, new int[]{}, new double[]{});
             global::lorvinor.data.dto.GetPlayerSettingsRequestDTO.__meta__ = new global::haxe.lang.DynamicObject(new int[]{9342585}, new object[]{fieldsMeta}, new int[]{}, new double[]{});
         }
@@ -187,7 +187,7 @@ namespace lorvinor.data.dto
             }
         }
 
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr)
+        public override void __hx_getFields(global::Array<object> baseArr)
         {
             baseArr.push("userId");
             base.__hx_getFields(baseArr);
@@ -236,10 +236,10 @@ namespace lorvinor.data.dto
         static GetLobbyRequestDTO()
         {
             object fieldsMeta = null;
-            object userIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"userId"})}, new int[]{}, new double[]{});
-            object mverMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"mver"})}, new int[]{}, new double[]{});
-            object versionMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"version"})}, new int[]{}, new double[]{});
-            object apiVersionMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"apiVersion"})}, new int[]{}, new double[]{});
+            object userIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"userId"})}, new int[]{}, new double[]{});
+            object mverMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"mver"})}, new int[]{}, new double[]{});
+            object versionMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"version"})}, new int[]{}, new double[]{});
+            object apiVersionMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"apiVersion"})}, new int[]{}, new double[]{});
             fieldsMeta = new global::haxe.lang.DynamicObject(new int[]{1106197254, 1214653462, 1707686302, 2096228120}, new object[]{userIdMeta, mverMeta, apiVersionMeta, versionMeta}, new int[]{}, new double[]{});
             global::lorvinor.data.dto.GetLobbyRequestDTO.__meta__ = new global::haxe.lang.DynamicObject(new int[]{9342585}, new object[]{fieldsMeta}, new int[]{}, new double[]{});
         }
@@ -369,7 +369,7 @@ namespace lorvinor.data.dto
             }
         }
 
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr)
+        public override void __hx_getFields(global::Array<object> baseArr)
         {
             baseArr.push("apiVersion");
             baseArr.push("version");
@@ -417,8 +417,8 @@ namespace lorvinor.data.dto
         static CurrentPokerRoundRequestDTO()
         {
             object fieldsMeta = null;
-            object userIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"userId"})}, new int[]{}, new double[]{});
-            object pokerGameIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"pokerGameId"})}, new int[]{}, new double[]{});
+            object userIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"userId"})}, new int[]{}, new double[]{});
+            object pokerGameIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"pokerGameId"})}, new int[]{}, new double[]{});
             fieldsMeta = new global::haxe.lang.DynamicObject(new int[]{126073414, 1106197254}, new object[]{pokerGameIdMeta, userIdMeta}, new int[]{}, new double[]{});
             global::lorvinor.data.dto.CurrentPokerRoundRequestDTO.__meta__ = new global::haxe.lang.DynamicObject(new int[]{9342585}, new object[]{fieldsMeta}, new int[]{}, new double[]{});
         }
@@ -533,7 +533,7 @@ namespace lorvinor.data.dto
             }
         }
 
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr)
+        public override void __hx_getFields(global::Array<object> baseArr)
         {
             baseArr.push("apiVersion");
             baseArr.push("pokerGameId");
@@ -590,10 +590,10 @@ namespace lorvinor.data.dto
         static RegisterOnlineGameRequestDTO()
         {
             object fieldsMeta = null;
-            object userIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"userId"})}, new int[]{}, new double[]{});
-            object buyInMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"buyIn"})}, new int[]{}, new double[]{});
-            object networkDelayMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"networkDelay"})}, new int[]{}, new double[]{});
-            object isNewTableMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::haxe.root.Array<object>(new object[]{"isNewTable"})}, new int[]{}, new double[]{});
+            object userIdMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"userId"})}, new int[]{}, new double[]{});
+            object buyInMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"buyIn"})}, new int[]{}, new double[]{});
+            object networkDelayMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"networkDelay"})}, new int[]{}, new double[]{});
+            object isNewTableMeta = new global::haxe.lang.DynamicObject(new int[]{9671866}, new object[]{new global::Array<object>(new object[]{"isNewTable"})}, new int[]{}, new double[]{});
             fieldsMeta = new global::haxe.lang.DynamicObject(new int[]{685575576, 989257931, 1106197254, 1273613301}, new object[]{isNewTableMeta, buyInMeta, userIdMeta, networkDelayMeta}, new int[]{}, new double[]{});
             global::lorvinor.data.dto.RegisterOnlineGameRequestDTO.__meta__ = new global::haxe.lang.DynamicObject(new int[]{9342585}, new object[]{fieldsMeta}, new int[]{}, new double[]{});
         }
@@ -756,7 +756,7 @@ namespace lorvinor.data.dto
             }
         }
 
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr)
+        public override void __hx_getFields(global::Array<object> baseArr)
         {
             baseArr.push("apiVersion");
             baseArr.push("gameMode");
@@ -806,7 +806,7 @@ namespace lorvinor.data.dto
 
         public global::lorvinor.data.dto.PlayerExperienceDTO LevelData;
 
-        public global::haxe.root.Array<object> PlayerStatisticList;
+        public global::Array<object> PlayerStatisticList;
 
         public string FacebookId;
 
@@ -826,45 +826,45 @@ namespace lorvinor.data.dto
         /// </summary>
         public virtual void __mapFrom(global::coma.mapper.DataMapper __context, object __data)
         {
-            if (global::haxe.root.Reflect.hasField(__data, "Id"))
+            if (global::Reflect.hasField(__data, "Id"))
             {
                 this.Id = ((double) (global::haxe.lang.Runtime.toDouble(__context.__getField(__data, "Id"))) );
             }
 
-            if (global::haxe.root.Reflect.hasField(__data, "DisplayName"))
+            if (global::Reflect.hasField(__data, "DisplayName"))
             {
                 this.DisplayName = global::haxe.lang.Runtime.toString(__context.__getField(__data, "DisplayName"));
             }
 
-            if (global::haxe.root.Reflect.hasField(__data, "FirstName"))
+            if (global::Reflect.hasField(__data, "FirstName"))
             {
                 this.FirstName = global::haxe.lang.Runtime.toString(__context.__getField(__data, "FirstName"));
             }
 
-            if (global::haxe.root.Reflect.hasField(__data, "ImageUrl"))
+            if (global::Reflect.hasField(__data, "ImageUrl"))
             {
                 this.ImageUrl = global::haxe.lang.Runtime.toString(__context.__getField(__data, "ImageUrl"));
             }
 
-            if (global::haxe.root.Reflect.hasField(__data, "CountryName"))
+            if (global::Reflect.hasField(__data, "CountryName"))
             {
                 this.CountryName = global::haxe.lang.Runtime.toString(__context.__getField(__data, "CountryName"));
             }
 
             // The wire key "Fu" fills FlagImageUrl.
-            if (global::haxe.root.Reflect.hasField(__data, "Fu"))
+            if (global::Reflect.hasField(__data, "Fu"))
             {
                 this.FlagImageUrl = global::haxe.lang.Runtime.toString(__context.__getField(__data, "Fu"));
             }
 
-            if (global::haxe.root.Reflect.hasField(__data, "TotalChips"))
+            if (global::Reflect.hasField(__data, "TotalChips"))
             {
                 this.TotalChips = ((double) (global::haxe.lang.Runtime.toDouble(__context.__getField(__data, "TotalChips"))) );
             }
 
             // An existing LevelData object is reused and mapped again in place instead of being
             // replaced, so any fields missing from the new data keep their old values.
-            if (global::haxe.root.Reflect.hasField(__data, "Xp"))
+            if (global::Reflect.hasField(__data, "Xp"))
             {
                 global::lorvinor.data.dto.PlayerExperienceDTO levelData = default(global::lorvinor.data.dto.PlayerExperienceDTO);
                 if (__context.__getField(__data, "Xp") != default(object))
@@ -884,12 +884,12 @@ namespace lorvinor.data.dto
             // A new list is built on every call. A null item is kept as a null slot rather than
             // skipped, so the list length always equals the input length: [a, null, b] gives three
             // entries.
-            if (global::haxe.root.Reflect.hasField(__data, "Pm"))
+            if (global::Reflect.hasField(__data, "Pm"))
             {
-                global::haxe.root.Array statisticItems = ((global::haxe.root.Array) (__context.__getField(__data, "Pm")) );
-                if (statisticItems != default(global::haxe.root.Array))
+                global::Array statisticItems = ((global::Array) (__context.__getField(__data, "Pm")) );
+                if (statisticItems != default(global::Array))
                 {
-                    global::haxe.root.Array<object> statistics = new global::haxe.root.Array<object>(new object[]{});
+                    global::Array<object> statistics = new global::Array<object>(new object[]{});
                     int index = 0;
                     // The length is read again on every pass through the loop, using the runtime's
                     // dynamic field access.
@@ -912,12 +912,12 @@ namespace lorvinor.data.dto
                 else
                 {
                     // A present but null "Pm" clears the list instead of leaving it empty.
-                    this.PlayerStatisticList = default(global::haxe.root.Array<object>);
+                    this.PlayerStatisticList = default(global::Array<object>);
                 }
             }
 
             // The wire key "Fb" fills FacebookId.
-            if (global::haxe.root.Reflect.hasField(__data, "Fb"))
+            if (global::Reflect.hasField(__data, "Fb"))
             {
                 this.FacebookId = global::haxe.lang.Runtime.toString(__context.__getField(__data, "Fb"));
             }
@@ -962,7 +962,7 @@ namespace lorvinor.data.dto
 
                 case 773673869:
                     {
-                        this.PlayerStatisticList = ((global::haxe.root.Array<object>) (global::haxe.root.Array<object>.__hx_cast<object>(((global::haxe.root.Array) (@value) ))) );
+                        this.PlayerStatisticList = ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (@value) ))) );
                         return @value;
                     }
 
@@ -1124,7 +1124,7 @@ namespace lorvinor.data.dto
         /// <summary>
         /// getPlayerStatistics takes no arguments, so dynargs is not read for it.
         /// </summary>
-        public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs)
+        public override object __hx_invokeField(string field, int hash, global::Array dynargs)
         {
             switch (hash)
             {
@@ -1154,7 +1154,7 @@ namespace lorvinor.data.dto
             return null;
         }
 
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr)
+        public override void __hx_getFields(global::Array<object> baseArr)
         {
             baseArr.push("FacebookId");
             baseArr.push("PlayerStatisticList");
@@ -1220,7 +1220,7 @@ namespace lorvinor.data.dto
             }
         }
 
-        public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs)
+        public override object __hx_invokeField(string field, int hash, global::Array dynargs)
         {
             switch (hash)
             {
@@ -1267,7 +1267,7 @@ namespace lorvinor.data.dto
         {
         }
 
-        public global::haxe.root.Array<object> data;
+        public global::Array<object> data;
 
         /// <summary>
         /// Replaces data with a fresh array of ChatTextScreenDTO built by the mapper, so any
@@ -1293,7 +1293,7 @@ namespace lorvinor.data.dto
             {
                 case 1113806378:
                     {
-                        this.data = ((global::haxe.root.Array<object>) (global::haxe.root.Array<object>.__hx_cast<object>(((global::haxe.root.Array) (@value) ))) );
+                        this.data = ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (@value) ))) );
                         return @value;
                     }
 
@@ -1335,7 +1335,7 @@ namespace lorvinor.data.dto
             }
         }
 
-        public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs)
+        public override object __hx_invokeField(string field, int hash, global::Array dynargs)
         {
             switch (hash)
             {
@@ -1366,7 +1366,7 @@ namespace lorvinor.data.dto
             return null;
         }
 
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr)
+        public override void __hx_getFields(global::Array<object> baseArr)
         {
             baseArr.push("data");
             base.__hx_getFields(baseArr);

@@ -57,7 +57,7 @@ namespace lorvinor.gametable.levelUp {
 				( (global::Evtero.Scene.V3.ContainerNode) (this.get_levelUp()) ).EventFilters.Add(this._eventFilter);
 				global::Evtero.Scene.V3.Widgets.ButtonNode noClickButton = this.get_btnNoClick();
 				// The full-screen no-click button swallows taps silently: no sound and no hover.
-				this.popup.buttonsWithoutSounds = new global::haxe.lang.Array<object>(new object[]{noClickButton});
+				this.popup.buttonsWithoutSounds = new global::Array<object>(new object[]{noClickButton});
 				global::momo.widgets.WidgetNodeExtensions.disableHover(this.get_btnNoClick());
 				this._tableBackground = this._presenterFactory.createAndInitialize_heat_views_lobby_selectTable_roomBackgrounds_SceneTableBackgroundsView_pf_presenters_TableCellBackgroundPresenter(typeof(global::lorvinor.presenters.TableCellBackgroundPresenter));
 				( (global::Evtero.Scene.V3.ContainerNode) (this.popupView.bgLeagueCont) ).AddChild(((global::Evtero.Scene.V3.AbstractNode) (this._tableBackground.view) ));
@@ -240,7 +240,7 @@ namespace lorvinor.gametable.levelUp {
 				lorvinor.gametable.levelUp.LevelUpPopupPresenter _gthis = this;
 				this.get_txtLevel().FormattedTextLine.Text = this._formatter.formatLevelText(this._data.level);
 				this.get_txtCoins().FormattedTextLine.Text = this._formatter.formatLevelUpCoinsAward(this._data.award);
-				global::haxe.lang.Array<object> actions = new global::haxe.lang.Array<object>();
+				global::Array<object> actions = new global::Array<object>();
 				actions.push(global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::lorvinor.gametable.levelUp.LevelUpPopupPresenter_updateView_176__Fun(_gthis), default(global::haxe.lang.Null<bool>)));
 				actions.push(this.getShowLevelUpAction());
 				// flushPoints hands over the pending reward points. Judging by the name, they are
@@ -331,7 +331,7 @@ namespace lorvinor.gametable.levelUp {
 			unchecked {
 				// Starts the show animation and then waits for the "unlockFinished" parameter
 				// event. addOnce means each wait consumes exactly one emission.
-				return new global::momo.ext.actions.SingleFrameSequence(new global::haxe.lang.Array<object>(new object[]{((global::Evtero.Actions.FuncAction) (global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::haxe.lang.Closure(this, "showTableUnlocked", 117688084), default(global::haxe.lang.Null<bool>))) ), ((global::momo.ext.actions.WaitAction) (new global::momo.ext.actions.WaitAction(new global::haxe.lang.DynamicObject(new int[]{99598402}, new object[]{new global::haxe.lang.Closure(this._unlockFinished, "addOnce", 99598402)}, new int[]{}, new double[]{})) ) )}));
+				return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{((global::Evtero.Actions.FuncAction) (global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::haxe.lang.Closure(this, "showTableUnlocked", 117688084), default(global::haxe.lang.Null<bool>))) ), ((global::momo.ext.actions.WaitAction) (new global::momo.ext.actions.WaitAction(new global::haxe.lang.DynamicObject(new int[]{99598402}, new object[]{new global::haxe.lang.Closure(this._unlockFinished, "addOnce", 99598402)}, new int[]{}, new double[]{})) ) )}));
 			}
 		}
 		
@@ -340,7 +340,7 @@ namespace lorvinor.gametable.levelUp {
 			unchecked {
 				// Mirror of the show action: it waits for "unlockHidden" before the sequence
 				// continues.
-				return new global::momo.ext.actions.SingleFrameSequence(new global::haxe.lang.Array<object>(new object[]{((global::Evtero.Actions.FuncAction) (global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::haxe.lang.Closure(this, "hideTableUnlocked", 381300783), default(global::haxe.lang.Null<bool>))) ), ((global::momo.ext.actions.WaitAction) (new global::momo.ext.actions.WaitAction(new global::haxe.lang.DynamicObject(new int[]{99598402}, new object[]{new global::haxe.lang.Closure(this._unlockHidden, "addOnce", 99598402)}, new int[]{}, new double[]{})) ) )}));
+				return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{((global::Evtero.Actions.FuncAction) (global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::haxe.lang.Closure(this, "hideTableUnlocked", 381300783), default(global::haxe.lang.Null<bool>))) ), ((global::momo.ext.actions.WaitAction) (new global::momo.ext.actions.WaitAction(new global::haxe.lang.DynamicObject(new int[]{99598402}, new object[]{new global::haxe.lang.Closure(this._unlockHidden, "addOnce", 99598402)}, new int[]{}, new double[]{})) ) )}));
 			}
 		}
 		
@@ -528,7 +528,7 @@ namespace lorvinor.gametable.levelUp {
 				// This wait still needs the "telraniaRewardsAdded" event even when the transfer
 				// step was empty, so the timeline must emit it either way.
 				global::momo.ext.actions.WaitAction waitRewardAdded = new global::momo.ext.actions.WaitAction(new global::haxe.lang.DynamicObject(new int[]{99598402}, new object[]{new global::haxe.lang.Closure(this._oneRewardAdded, "addOnce", 99598402)}, new int[]{}, new double[]{}));
-				return new global::momo.ext.actions.SingleFrameSequence(new global::haxe.lang.Array<object>(new object[]{showRewards, waitNumbers, pointsAnimation, waitAddRewards, transfer, waitRewardAdded}));
+				return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{showRewards, waitNumbers, pointsAnimation, waitAddRewards, transfer, waitRewardAdded}));
 			}
 		}
 		
@@ -552,14 +552,14 @@ namespace lorvinor.gametable.levelUp {
 		
 		public virtual global::Evtero.Actions.AbstractAction getPointsTransferAction() {
 			unchecked {
-				return new global::momo.ext.actions.SingleFrameSequence(new global::haxe.lang.Array<object>(new object[]{((global::Evtero.Actions.AbstractAction) (global::momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(this.popupView, "iconTelraniaRewards_FlyingToPanel", 1784355911))) ), ((global::Evtero.Actions.AbstractAction) (new global::momo.ext.actions.LazyAction(new global::haxe.lang.Closure(this, "moveRewardsToTopPanelAnimation", 529709447))) )}));
+				return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{((global::Evtero.Actions.AbstractAction) (global::momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(this.popupView, "iconTelraniaRewards_FlyingToPanel", 1784355911))) ), ((global::Evtero.Actions.AbstractAction) (new global::momo.ext.actions.LazyAction(new global::haxe.lang.Closure(this, "moveRewardsToTopPanelAnimation", 529709447))) )}));
 			}
 		}
 		
 		
 		public virtual global::Evtero.Actions.AbstractAction getTopPanelShine() {
 			unchecked {
-				return new global::momo.ext.actions.SingleFrameSequence(new global::haxe.lang.Array<object>(new object[]{((global::Evtero.Actions.AbstractAction) (global::momo.ext.actions.FuncActionExt.funcAction(this._syncOneReardIconEvent.startIconAnimation)) )}));
+				return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{((global::Evtero.Actions.AbstractAction) (global::momo.ext.actions.FuncActionExt.funcAction(this._syncOneReardIconEvent.startIconAnimation)) )}));
 			}
 		}
 		

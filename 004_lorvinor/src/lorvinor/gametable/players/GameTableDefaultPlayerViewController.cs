@@ -28,7 +28,7 @@ namespace lorvinor.gametable.players {
 			else if (( this.totalBet > this._gthis._model.betAmount )) {
 				// The follow-up closure is registered once, before bet_disappear is called, so it
 				// is already attached when the disappear signal fires.
-				global::haxe.lang.Runtime.callField(this._gthis._onBetDisappeared, "addOnce", 99598402, ((global::haxe.root.Array) (new global::haxe.root.Array<object>(new object[]{new global::lorvinor.gametable.players.GameTableDefaultPlayerViewController_changeBetAction_864__Fun(this.totalBet, this._gthis)})) ));
+				global::haxe.lang.Runtime.callField(this._gthis._onBetDisappeared, "addOnce", 99598402, ((global::Array) (new global::Array<object>(new object[]{new global::lorvinor.gametable.players.GameTableDefaultPlayerViewController_changeBetAction_864__Fun(this.totalBet, this._gthis)})) ));
 				this._gthis.bet_disappear();
 				// A remaining balance of zero or less means the raise used every chip, so the
 				// all-in sound plays instead of the raise sound.
@@ -214,7 +214,7 @@ namespace lorvinor.gametable.players {
 				// The order is fixed: show the bet, move it, then empty it and restore the
 				// position. Running the reset before the move would slide an empty, misplaced
 				// node.
-				return new global::momo.ext.actions.SingleFrameSequence(new global::haxe.root.Array<object>(new object[]{preShowChips, moveChips, postMoveChipsToAction}));
+				return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{preShowChips, moveChips, postMoveChipsToAction}));
 			}
 			
 			return new global::momo.ext.actions.EmptyAction();
@@ -291,7 +291,7 @@ namespace lorvinor.gametable.players {
 			// the amount to show.
 			this._gthis._winChips.setWinAmount(this.winAmount);
 			global::Evtero.Actions.FuncAction preAnim = global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(((global::haxe.lang.Function) (new global::lorvinor.gametable.players.GameTableDefaultPlayerViewController_winAnimation_920__Fun(this._gthis)) ), default(global::haxe.lang.Null<bool>));
-			global::haxe.root.Array<object> animations = new global::haxe.root.Array<object>(new object[]{preAnim, this._gthis.playerStateAnimation(global::lorvinor.gametable.players.PlayerViewState.WIN), this._gthis._winChips.winAnimation()});
+			global::Array<object> animations = new global::Array<object>(new object[]{preAnim, this._gthis.playerStateAnimation(global::lorvinor.gametable.players.PlayerViewState.WIN), this._gthis._winChips.winAnimation()});
 			// Copies the Haxe array into the typed array Parallel takes. An element that is not an
 			// AbstractAction throws InvalidCastException here.
 			global::Evtero.Actions.AbstractAction[] actions = new global::Evtero.Actions.AbstractAction[animations.length];
@@ -304,7 +304,7 @@ namespace lorvinor.gametable.players {
 			
 			global::Evtero.Actions.Parallel winAnim = new global::Evtero.Actions.Parallel(actions);
 			global::Evtero.Actions.FuncAction postAnim = global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(((global::haxe.lang.Function) (new global::lorvinor.gametable.players.GameTableDefaultPlayerViewController_winAnimation_925__Fun(this.winAmount, this._gthis)) ), default(global::haxe.lang.Null<bool>));
-			return new global::momo.ext.actions.SingleFrameSequence(new global::haxe.root.Array<object>(new object[]{winAnim, postAnim}));
+			return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{winAnim, postAnim}));
 		}
 		
 		
@@ -375,7 +375,7 @@ namespace lorvinor.gametable.players {
 		public override object __hx_invoke0_o() {
 			this._gthis._winChips.setWinAmount(this.winAmount);
 			global::Evtero.Actions.FuncAction preAnim = global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(((global::haxe.lang.Function) (new global::lorvinor.gametable.players.GameTableDefaultPlayerViewController_simpleWinAnimation_938__Fun(this._gthis)) ), default(global::haxe.lang.Null<bool>));
-			global::haxe.root.Array<object> animations = new global::haxe.root.Array<object>(new object[]{preAnim, this._gthis.playerStateAnimation(global::lorvinor.gametable.players.PlayerViewState.WIN_SMALL), this._gthis._winChips.winAnimation()});
+			global::Array<object> animations = new global::Array<object>(new object[]{preAnim, this._gthis.playerStateAnimation(global::lorvinor.gametable.players.PlayerViewState.WIN_SMALL), this._gthis._winChips.winAnimation()});
 			global::Evtero.Actions.AbstractAction[] actions = new global::Evtero.Actions.AbstractAction[animations.length];
 			int index = 0;
 			int count = animations.length;
@@ -386,7 +386,7 @@ namespace lorvinor.gametable.players {
 			
 			global::Evtero.Actions.Parallel winAnim = new global::Evtero.Actions.Parallel(actions);
 			global::Evtero.Actions.FuncAction postAnim = global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(((global::haxe.lang.Function) (new global::lorvinor.gametable.players.GameTableDefaultPlayerViewController_simpleWinAnimation_943__Fun(this.winAmount, this._gthis)) ), default(global::haxe.lang.Null<bool>));
-			return new global::momo.ext.actions.SingleFrameSequence(new global::haxe.root.Array<object>(new object[]{winAnim, postAnim}));
+			return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{winAnim, postAnim}));
 		}
 		
 		
@@ -461,7 +461,7 @@ namespace lorvinor.gametable.players {
 			// of the state the seat had before the reset.
 			global::Evtero.Actions.AbstractAction preAnimation = this._gthis.playerTransitionAnimation(this._gthis._playerState);
 			global::Evtero.Actions.FuncAction postAnimation = global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(((global::haxe.lang.Function) (new global::lorvinor.gametable.players.GameTableDefaultPlayerViewController_resetStateAnimation_964__Fun(this._gthis)) ), default(global::haxe.lang.Null<bool>));
-			return new global::momo.ext.actions.SingleFrameSequence(new global::haxe.root.Array<object>(new object[]{preAnimation, postAnimation}));
+			return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{preAnimation, postAnimation}));
 		}
 		
 		
@@ -477,7 +477,7 @@ namespace lorvinor.gametable.players {
 	/// created.
 	/// </summary>
 	public class GameTableDefaultPlayerViewController_showCardsMessage_1067__Fun : global::haxe.lang.Function {
-		public   GameTableDefaultPlayerViewController_showCardsMessage_1067__Fun(string handName, global::haxe.root.Array<int> cards, global::lorvinor.gametable.players.GameTableDefaultPlayerViewController _gthis) : base(0, 0) {
+		public   GameTableDefaultPlayerViewController_showCardsMessage_1067__Fun(string handName, global::Array<int> cards, global::lorvinor.gametable.players.GameTableDefaultPlayerViewController _gthis) : base(0, 0) {
 			this.handName = handName;
 			this.cards = cards;
 			this._gthis = _gthis;
@@ -492,7 +492,7 @@ namespace lorvinor.gametable.players {
 		
 		public string handName;
 		
-		public global::haxe.root.Array<int> cards;
+		public global::Array<int> cards;
 		
 		public global::lorvinor.gametable.players.GameTableDefaultPlayerViewController _gthis;
 		
@@ -647,7 +647,7 @@ namespace lorvinor.gametable.players {
 		/// This list of names must match the cases in __hx_setField and __hx_getField. A new
 		/// dependency needs an entry in all three places and in the static initializer.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			unchecked {
 				baseArr.push("abTestProvider");
 				baseArr.push("analyticsTracker");

@@ -6,6 +6,7 @@ using System;
 
 namespace lorvinor.messaging.messenger
 {
+    using Type = System.Type;
     /// <summary>
     /// Typed subscriptions to server messages, keyed by message type.
     /// </summary>

@@ -315,7 +315,7 @@ public class AddChipsPopupPresenter : BasePopupPresenter<Unit, ScenePurchaseSucc
 		this._eventFilter.onParamEvent.remove(new Closure(this, "onParamEventOccured", 262112095));
 	}
 
-	public override Type getViewType()
+	public override System.Type getViewType()
 	{
 		return typeof(ScenePurchaseSuccessfullView);
 	}

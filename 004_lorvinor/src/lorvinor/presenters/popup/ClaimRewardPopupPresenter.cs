@@ -7,7 +7,6 @@ using momo.system;
 using haxe.lang;
 using momo.ext.actions;
 using lorvinor.utils;
-using haxe.root;
 namespace lorvinor.presenters.popup{
 	/// <summary>
 	/// Presents the coin-reward popup: plays an intro sequence, waits for one Collect click, emits
@@ -63,7 +62,7 @@ namespace lorvinor.presenters.popup{
 		/// </summary>
 		public virtual global::momo.ext.actions.SingleFrameSequence createAnimationSequence(){
 			global::lorvinor.presenters.popup.ClaimRewardPopupPresenter _gthis = this;
-			global::haxe.root.Array<object> array = new global::haxe.root.Array<object>();
+			global::Array<object> array = new global::Array<object>();
 			array.push(global::lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this.get_collectRewardPopupView().claimReward, "default"));
 			global::Evtero.Scene.V3.Widgets.AbstractButtonNode collectButton = this.get_collectRewardPopupView().btnCollect;
 			object waitParams = default(object);
@@ -81,7 +80,7 @@ namespace lorvinor.presenters.popup{
 		/// </summary>
 		public virtual void showEndAnimation(){
 			global::lorvinor.presenters.popup.ClaimRewardPopupPresenter _gthis = this;
-			global::haxe.root.Array<object> array = new global::haxe.root.Array<object>();
+			global::Array<object> array = new global::Array<object>();
 			array.push(global::lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this.get_collectRewardPopupView().claimReward, "collect"));
 			array.push(global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::lorvinor.presenters.popup.ClaimRewardPopupPresenter_showEndAnimation_72__Fun(_gthis), default(global::haxe.lang.Null<bool>)));
 			this._activator.Action = new global::momo.ext.actions.SingleFrameSequence(array);

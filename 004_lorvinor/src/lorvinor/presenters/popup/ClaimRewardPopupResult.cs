@@ -43,7 +43,7 @@ namespace lorvinor.presenters.popup{
 			}
 		}
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("success");
 			base.__hx_getFields(baseArr);
 		}

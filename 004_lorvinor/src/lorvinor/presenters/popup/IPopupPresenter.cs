@@ -10,7 +10,7 @@ namespace lorvinor.presenters.popup
     /// </summary>
     public interface IPopupPresenter<TResult, TView>
     {
-        Type getViewType();
+        System.Type getViewType();
         
         void init(TView rootSceneObject, IHierarchicContentManager contentManager, SoundController soundController);
     }

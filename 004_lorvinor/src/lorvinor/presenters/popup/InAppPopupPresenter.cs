@@ -84,7 +84,7 @@ namespace lorvinor.presenters.popup{
 			global::lorvinor.presenters.popup.InAppPopupPresenter _gthis = this;
 			// Stopping the timer first keeps onLoadTimeout from closing the popup a second time.
 			this._timer.stop();
-			global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat("onBackgroundLoad | loaded ", global::haxe.root.Std.@string(loaded)), null, ((global::haxe.lang.DynamicObject) (new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onBackgroundLoad", "pf.presenters.popup.InAppPopupPresenter", "InAppPopupPresenter.hx"}, new int[]{1981972957}, new double[]{98}) )));
+			global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat("onBackgroundLoad | loaded ", global::Std.@string(loaded)), null, ((global::haxe.lang.DynamicObject) (new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onBackgroundLoad", "pf.presenters.popup.InAppPopupPresenter", "InAppPopupPresenter.hx"}, new int[]{1981972957}, new double[]{98}) )));
 			this._spinnerOverlay.removeFrom(this.popup);
 			if (loaded) {
 				// Back or cancel works only when the server enables the close button and the image
@@ -174,7 +174,7 @@ namespace lorvinor.presenters.popup{
 			string hours1 = ( ( hours < 10 ) ? ( "0" + hours ) : global::haxe.lang.Runtime.toString(hours) );
 			int minutes = timeMap.minutes;
 			string minutes1 = ( ( minutes < 10 ) ? ( "0" + minutes ) : global::haxe.lang.Runtime.toString(minutes) );
-			int seconds = ((int) (global::haxe.root.Math.round(timeMap.seconds)) );
+			int seconds = ((int) (global::Math.round(timeMap.seconds)) );
 			object data = ((global::haxe.lang.DynamicObject) (new global::haxe.lang.DynamicObject(new int[]{271957957}, new object[]{( "" + hours1 + ":" + minutes1 + ":" + ( ( seconds < 10 ) ? ( "0" + seconds ) : global::haxe.lang.Runtime.toString(seconds) ) )}, new int[0], new double[0]) ));
 			this.updateData(( (object) (data) ));
 		}

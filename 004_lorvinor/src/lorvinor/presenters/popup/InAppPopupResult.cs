@@ -44,7 +44,7 @@ namespace lorvinor.presenters.popup{
 		/// <summary>
 		/// Lists "type" ahead of the base fields so reflection sees every field.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("type");
 			base.__hx_getFields(baseArr);
 		}

@@ -79,7 +79,7 @@ public class RoomUnlockPopupPresenter : BasePopupPresenter<Unit, SceneRoomUnlock
 		var closeButton = this.popup.view.btnActions; 
 		closeButton.Clicked -= onCloseClicked;
 	}
-	public override Type getViewType()
+	public override System.Type getViewType()
 	{
 		return typeof(SceneRoomUnlockedView);
 	}

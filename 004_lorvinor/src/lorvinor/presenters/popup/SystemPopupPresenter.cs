@@ -36,6 +36,7 @@ using lorvinor.data.providers;
 
 namespace lorvinor.presenters.popup
 {
+    using Type = System.Type;
     public class SystemPopupPresenter : lorvinor.presenters.popup.BasePopupPresenter<lorvinor.presenters.popup.SystemPopupResult,heat.views.common.commonPopups.SceneGenericPopupView>, hxautofac.IInjectable
     {
         public SystemPopupPresenter() : base()

@@ -6,9 +6,9 @@ using xlog;
 using Evtero.Content;
 using Evtero.Scene.V3;
 using sydenor.common.resources;
-using Type = System.Type;
 
 namespace sydenor.common.ui {
+    using Type = System.Type;
     public class SceneFactory : global::hxautofac.IInjectable {
         
         static SceneFactory() {

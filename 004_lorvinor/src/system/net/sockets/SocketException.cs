@@ -2,24 +2,13 @@ using System;
 using Array = System.Array;
 using Type = System.Type;
 using BitConverter = System.BitConverter;
-using momo.cs.display;
-using momo.cs.events;
-using momo.cs.media;
-using momo.cs.geom;
 using momo.cs.text;
 using momo.cs.errors;
 using Thread = System.Threading.Thread;
 using System.Text;
 using Encoding = System.Text.Encoding;
-using Rectangle = momo.cs.geom.Rectangle;
-using Point = momo.cs.geom.Point;
-using bulk.Connection;
-using g3.orientation;
-using MonoMainView = MonoMainView;
-using Lib = haxe.root.Lib;
 using Date = System.DateTime;
 using DateTools = DateTools;
-using Color = fairygui.Color;
 namespace system.net.sockets{
 	/// <summary>
 	/// Socket error that carries only a numeric code.
@@ -44,7 +33,7 @@ namespace system.net.sockets{
 		/// argument is passed as an empty Null&lt;int&gt;.
 		/// </summary>
 		public static void __hx_ctor_system_net_sockets_SocketException(global::system.net.sockets.SocketException __hx_this, int error) {
-			global::system.componentmodel.Win32Exception.__hx_ctor_system_componentmodel_Win32Exception(__hx_this, global::haxe.root.Std.@string(((object) (error) )), default(global::haxe.lang.Null<int>));
+			global::system.componentmodel.Win32Exception.__hx_ctor_system_componentmodel_Win32Exception(__hx_this, global::Std.@string(((object) (error) )), default(global::haxe.lang.Null<int>));
 		}
 		
 	}

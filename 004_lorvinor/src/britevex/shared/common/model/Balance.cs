@@ -41,7 +41,7 @@ namespace britevex.shared.common.model
 			if (realBalance == _realBalance)
 				return;
 
-			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("SetRealBalance (double realBalance = {0}). {1}", new global::haxe.root.Array<object>(new object[]{realBalance, printState()})), null, posInfos("setRealBalance", 48.0));
+			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("SetRealBalance (double realBalance = {0}). {1}", new global::Array<object>(new object[]{realBalance, printState()})), null, posInfos("setRealBalance", 48.0));
 
 			var prevDisplayBalance = _displayBalance;
 
@@ -56,7 +56,7 @@ namespace britevex.shared.common.model
 
 		public virtual void decreaseBalance(double delta)
 		{
-			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("DecreaseBalance(double delta = {0}). {1}", new global::haxe.root.Array<object>(new object[]{delta, printState()})), null, posInfos("decreaseBalance", 57.0));
+			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("DecreaseBalance(double delta = {0}). {1}", new global::Array<object>(new object[]{delta, printState()})), null, posInfos("decreaseBalance", 57.0));
 			// A negative delta is only logged as an error; the update still goes through.
 			assertDeltaMoreThanZero(delta);
 
@@ -70,7 +70,7 @@ namespace britevex.shared.common.model
 
 		public virtual void increaseBalance(double delta)
 		{
-			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("IncreaseBalance(double delta = {0}). {1}", new global::haxe.root.Array<object>(new object[]{delta, printState()})), null, posInfos("increaseBalance", 67.0));
+			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("IncreaseBalance(double delta = {0}). {1}", new global::Array<object>(new object[]{delta, printState()})), null, posInfos("increaseBalance", 67.0));
 			assertDeltaMoreThanZero(delta);
 
 			var prevDisplayBalance = _displayBalance;
@@ -86,7 +86,7 @@ namespace britevex.shared.common.model
 			// A missing delta counts as zero, so only the real balance is replaced.
 			double deltaValue = !delta.hasValue ? 0.0 : delta.value;
 
-			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("SetRealBalanceSilent(double realBalance = {0}, double delta = {1}). {2}", new global::haxe.root.Array<object>(new object[]{realBalance, deltaValue, printState()})), null, posInfos("setRealBalanceSilent", 77.0));
+			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("SetRealBalanceSilent(double realBalance = {0}, double delta = {1}). {2}", new global::Array<object>(new object[]{realBalance, deltaValue, printState()})), null, posInfos("setRealBalanceSilent", 77.0));
 			assertDeltaMoreThanZero(deltaValue);
 			// Only warns when a delta is already pending; the new one is added to it rather than
 			// replacing it.
@@ -100,7 +100,7 @@ namespace britevex.shared.common.model
 
 		public virtual void decreaseRealBalanceAndDeltaSilent(double delta)
 		{
-			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("DecreaseRealBalanceAndDeltaSilent(double delta = {0}). {1}", new global::haxe.root.Array<object>(new object[]{delta, printState()})), null, posInfos("decreaseRealBalanceAndDeltaSilent", 92.0));
+			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("DecreaseRealBalanceAndDeltaSilent(double delta = {0}). {1}", new global::Array<object>(new object[]{delta, printState()})), null, posInfos("decreaseRealBalanceAndDeltaSilent", 92.0));
 			assertDeltaMoreThanZero(delta);
 			// Logs if this would push the pending delta below zero, but still subtracts.
 			assertDecreasedDeltaNotNegative(delta);
@@ -113,7 +113,7 @@ namespace britevex.shared.common.model
 
 		public virtual void decreaseDelta(double delta)
 		{
-			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("DecreaseDelta(double delta = {0}). {1}", new global::haxe.root.Array<object>(new object[]{delta, printState()})), null, posInfos("decreaseDelta", 101.0));
+			_log.debug_2(default(haxe.lang.Null<int>), momo.utils.FormatUtil.format("DecreaseDelta(double delta = {0}). {1}", new global::Array<object>(new object[]{delta, printState()})), null, posInfos("decreaseDelta", 101.0));
 			assertDeltaMoreThanZero(delta);
 			assertDecreasedDeltaNotNegative(delta);
 
@@ -176,7 +176,7 @@ namespace britevex.shared.common.model
 
 		public virtual string printState()
 		{
-			return momo.utils.FormatUtil.format("Delta = {0}, RealBalance = {1}, DisplayBalance = {2}", new global::haxe.root.Array<object>(new object[]{_delta, _realBalance, _displayBalance}));
+			return momo.utils.FormatUtil.format("Delta = {0}, RealBalance = {1}, DisplayBalance = {2}", new global::Array<object>(new object[]{_delta, _realBalance, _displayBalance}));
 		}
 
 		public void debugThrow(string message)

@@ -24,10 +24,10 @@ namespace evtero.platform.mobile.loaders {
 			__temp_me18._loadersCompleted = 0;
 			// The list is set before the base constructor runs; the base constructor does not
 			// touch it.
-			__temp_me18._loaders = new global::haxe.root.Array<object>(new object[]{});
+			__temp_me18._loaders = new global::Array<object>(new object[]{});
 			evtero.platform.mobile.loaders.Loader<object>.__hx_ctor_evtero_platform_mobile_loaders_Loader<Evtero.Unit>(__temp_me18, default(string));
 		}
-		public global::haxe.root.Array<object> _loaders;
+		public global::Array<object> _loaders;
 		public int _loadersCompleted;
 		public int _batchSize;
 		public int _currentBatch;
@@ -38,13 +38,13 @@ namespace evtero.platform.mobile.loaders {
 		/// </summary>
 		public override void Dispose() {
 			int _g_current = 0;
-			global::haxe.root.Array<object> _g_array = this._loaders;
+			global::Array<object> _g_array = this._loaders;
 			while (_g_current < _g_array.length) {
 				evtero.platform.mobile.loaders.Loader loader = ((evtero.platform.mobile.loaders.Loader) (_g_array[_g_current]) );
 				_g_current = _g_current + 1;
 				loader.Dispose();
 			}
-			this._loaders = default(global::haxe.root.Array<object>);
+			this._loaders = default(global::Array<object>);
 			base.Dispose();
 		}
 		
@@ -71,7 +71,7 @@ namespace evtero.platform.mobile.loaders {
 			int loadersLength = this._loaders.length;
 			double progress = ((double) (0.0) );
 			int _g_current = 0;
-			global::haxe.root.Array<object> _g_array = this._loaders;
+			global::Array<object> _g_array = this._loaders;
 			while (_g_current < _g_array.length) {
 				evtero.platform.mobile.loaders.Loader loader = ((evtero.platform.mobile.loaders.Loader) (_g_array[_g_current]) );
 				_g_current = _g_current + 1;
@@ -100,7 +100,7 @@ namespace evtero.platform.mobile.loaders {
 		
 		
 		public virtual void loadNextBatch() {
-			global::haxe.root.Array<object> batchLoaders = new global::haxe.root.Array<object>(new object[]{});
+			global::Array<object> batchLoaders = new global::Array<object>(new object[]{});
 			// _currentBatch counts loads in flight. The loop fills free slots up to _batchSize and
 			// stops at the end of the list.
 			while (( this._currentBatch < this._batchSize ) && ( this._currentIndex < this._loaders.length )) {
@@ -109,7 +109,7 @@ namespace evtero.platform.mobile.loaders {
 				this._currentBatch++;
 			}
 			int _g_current = 0;
-			global::haxe.root.Array<object> _g_array = batchLoaders;
+			global::Array<object> _g_array = batchLoaders;
 			while (_g_current < _g_array.length) {
 				evtero.platform.mobile.loaders.Loader loader = ((evtero.platform.mobile.loaders.Loader) (_g_array[_g_current]) );
 				_g_current = _g_current + 1;
@@ -148,7 +148,7 @@ namespace evtero.platform.mobile.loaders {
 		/// </summary>
 		public override void performCancel() {
 			int _g_current = 0;
-			global::haxe.root.Array<object> _g_array = this._loaders;
+			global::Array<object> _g_array = this._loaders;
 			while (_g_current < _g_array.length) {
 				evtero.platform.mobile.loaders.Loader loader = ((evtero.platform.mobile.loaders.Loader) (_g_array[_g_current]) );
 				_g_current = _g_current + 1;
@@ -228,7 +228,7 @@ namespace evtero.platform.mobile.loaders {
 				
 				case 1118315137:
 				{
-					this._loaders = ((global::haxe.root.Array<object>) (global::haxe.root.Array<object>.__hx_cast<object>(((global::haxe.root.Array) (value) ))) );
+					this._loaders = ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (value) ))) );
 					return value;
 				}
 				
@@ -364,7 +364,7 @@ namespace evtero.platform.mobile.loaders {
 			}
 		}
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 1747082657:
 				{
@@ -412,7 +412,7 @@ namespace evtero.platform.mobile.loaders {
 			return null;
 		}
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_currentIndex");
 			baseArr.push("_currentBatch");
 			baseArr.push("_batchSize");

@@ -230,7 +230,7 @@ namespace evtero.platform.mobile.loaders {
 			}
 		}
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 725748772:
 				{
@@ -278,7 +278,7 @@ namespace evtero.platform.mobile.loaders {
 			return null;
 		}
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_progress");
 			baseArr.push("_loader");
 			base.__hx_getFields(baseArr);

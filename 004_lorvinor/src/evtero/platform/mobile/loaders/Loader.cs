@@ -378,7 +378,7 @@ namespace evtero.platform.mobile.loaders {
 			}
 		}
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 2108716752:
 				{
@@ -456,7 +456,7 @@ namespace evtero.platform.mobile.loaders {
 			return null;
 		}
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_attempts");
 			baseArr.push("isSuccess");
 			baseArr.push("isLoading");
@@ -485,15 +485,15 @@ namespace evtero.platform.mobile.loaders {
 			}
 			 else {
 				global::evtero.platform.mobile.loaders.Loader<T_c> new_me = new global::evtero.platform.mobile.loaders.Loader<T_c>(((global::haxe.lang.EmptyObject) (global::haxe.lang.EmptyObject.EMPTY) ));
-				global::haxe.root.Array<object> fields = global::haxe.root.Reflect.fields(this);
+				global::Array<object> fields = global::Reflect.fields(this);
 				{
 					int _g1_current = 0;
-					global::haxe.root.Array<object> _g1_array = fields;
+					global::Array<object> _g1_array = fields;
 					while (_g1_current < _g1_array.length) {
 						string f = global::haxe.lang.Runtime.toString(_g1_array[_g1_current]);
 						_g1_current = _g1_current + 1;
 						string _hx_local_13 = f;
-						global::haxe.root.Reflect.setField(new_me, _hx_local_13, global::haxe.root.Reflect.field(this, _hx_local_13));
+						global::Reflect.setField(new_me, _hx_local_13, global::Reflect.field(this, _hx_local_13));
 					}
 				}
 				return new_me;

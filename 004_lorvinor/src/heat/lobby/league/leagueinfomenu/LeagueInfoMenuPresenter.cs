@@ -131,7 +131,7 @@ namespace heat.lobby.league.leagueinfomenu {
                 // state and does nothing.
                 global::Evtero.Fsm.BaseState stateMachine = this.view.menuInfo.StateMachine;
                 global::System.Collections.Generic.List<global::Evtero.Fsm.AbstractState> activeStates = global::System.Linq.Enumerable.ToList<global::Evtero.Fsm.AbstractState>(((global::System.Collections.Generic.IEnumerable<global::Evtero.Fsm.AbstractState>) (stateMachine.GetActiveStates()) ));
-                global::haxe.lang.Array<object> states = new global::haxe.lang.Array<object>();
+                global::Array<object> states = new global::Array<object>();
                 int index = 0;
                 int count = activeStates.Count;
                 while (( index < count )) {
@@ -164,7 +164,7 @@ namespace heat.lobby.league.leagueinfomenu {
                 // transition.
                 global::Evtero.Fsm.BaseState stateMachine = this.view.menuInfo.StateMachine;
                 global::System.Collections.Generic.List<global::Evtero.Fsm.AbstractState> activeStates = global::System.Linq.Enumerable.ToList<global::Evtero.Fsm.AbstractState>(((global::System.Collections.Generic.IEnumerable<global::Evtero.Fsm.AbstractState>) (stateMachine.GetActiveStates()) ));
-                global::haxe.lang.Array<object> states = new global::haxe.lang.Array<object>();
+                global::Array<object> states = new global::Array<object>();
                 int index = 0;
                 int count = activeStates.Count;
                 while (( index < count )) {
@@ -801,7 +801,7 @@ namespace heat.lobby.league.leagueinfomenu {
         /// Dispatches dynamic calls by hash. Task-returning and bool methods return their result,
         /// and void ones fall through to return null.
         /// </summary>
-        public override  object __hx_invokeField(string field, int hash, global::haxe.lang.Array dynargs) {
+        public override  object __hx_invokeField(string field, int hash, global::Array dynargs) {
             unchecked {
                 switch (hash) {
                     case 1129494543: {
@@ -923,7 +923,7 @@ namespace heat.lobby.league.leagueinfomenu {
         /// The property names allowedToHandleMenuButtons and allowedToShowMenu are listed as fields
         /// even though only their getters exist.
         /// </summary>
-        public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+        public override void __hx_getFields(global::Array<object> baseArr) {
             unchecked {
                 baseArr.push("view");
                 baseArr.push("allowedToHandleMenuButtons");

@@ -1,4 +1,3 @@
-using haxe.root;
 
 namespace heat.lobby.league.prizespanel {
 	/// <summary>

@@ -174,7 +174,7 @@ namespace heat.rings.gametablemission.crown{
 		}
 		
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 819434237:
 				{
@@ -214,7 +214,7 @@ namespace heat.rings.gametablemission.crown{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("view");
 			baseArr.push("_sounds");
 			baseArr.push("_eventFilter");

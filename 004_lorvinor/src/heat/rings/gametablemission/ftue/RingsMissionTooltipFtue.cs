@@ -65,7 +65,7 @@ namespace heat.rings.gametablemission.ftue{
 		/// storage entry serves this device. Both use the same key.
 		/// </summary>
 		public virtual void fullTooltipWasShown() {
-			this._claimSpecialActionService.claimSpecialAction(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, default(global::haxe.root.Array));
+			this._claimSpecialActionService.claimSpecialAction(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, default(global::Array));
 			this._storage.save(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, ((object) (true) ), default(global::lorvinor.storage.v3.StorageSaveOptions));
 		}
 		
@@ -220,7 +220,7 @@ namespace heat.rings.gametablemission.ftue{
 		}
 		
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 2100565156:
 				{
@@ -276,7 +276,7 @@ namespace heat.rings.gametablemission.ftue{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_userHasSeenTooltip");
 			baseArr.push("_claimSpecialActionService");
 			baseArr.push("_storage");

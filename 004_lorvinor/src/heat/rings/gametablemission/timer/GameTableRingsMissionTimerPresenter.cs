@@ -41,7 +41,7 @@ namespace heat.rings.gametablemission.timer{
 			global::Evtero.Scene.V3.ControlNode this1 = ((global::Evtero.Scene.V3.ControlNode) (global::haxe.lang.Runtime.getField(this.view, "timer", 271957957, true)) );
 			global::Evtero.Fsm.BaseState this2 = this1.StateMachine;
 			global::System.Collections.Generic.List<Evtero.Fsm.AbstractState> this3 = global::System.Linq.Enumerable.ToList<Evtero.Fsm.AbstractState>(((global::System.Collections.Generic.IEnumerable<global::Evtero.Fsm.AbstractState>) (this2.GetActiveStates()) ));
-			global::haxe.root.Array<object> __temp_expr19347 = new global::haxe.root.Array<object>();
+			global::Array<object> __temp_expr19347 = new global::Array<object>();
 			int _g = 0;
 			int _g1 = this3.Count;
 			while (( _g < _g1 )) {
@@ -51,7 +51,7 @@ namespace heat.rings.gametablemission.timer{
 			
 			// Visible means some active state of the timer's state machine is not "timer_empty".
 			// With no active states at all this returns false.
-			return global::haxe.root.Lambda.exists<object>(__temp_expr19347, new global::heat.rings.gametablemission.timer.GameTableRingsMissionTimerPresenter_get_isTimerVisible_33__Fun());
+			return global::Lambda.exists<object>(__temp_expr19347, new global::heat.rings.gametablemission.timer.GameTableRingsMissionTimerPresenter_get_isTimerVisible_33__Fun());
 		}
 		
 		
@@ -59,7 +59,7 @@ namespace heat.rings.gametablemission.timer{
 			global::Evtero.Scene.V3.ControlNode this1 = ((global::Evtero.Scene.V3.ControlNode) (global::haxe.lang.Runtime.getField(this.view, "timer", 271957957, true)) );
 			global::Evtero.Fsm.BaseState this2 = this1.StateMachine;
 			global::System.Collections.Generic.List<Evtero.Fsm.AbstractState> this3 = global::System.Linq.Enumerable.ToList<Evtero.Fsm.AbstractState>(((global::System.Collections.Generic.IEnumerable<global::Evtero.Fsm.AbstractState>) (this2.GetActiveStates()) ));
-			global::haxe.root.Array<object> __temp_expr19453 = new global::haxe.root.Array<object>();
+			global::Array<object> __temp_expr19453 = new global::Array<object>();
 			int _g = 0;
 			int _g1 = this3.Count;
 			while (( _g < _g1 )) {
@@ -68,7 +68,7 @@ namespace heat.rings.gametablemission.timer{
 			}
 			
 			// True only while "timer_show_red" is among the active states.
-			return global::haxe.root.Lambda.exists<object>(__temp_expr19453, new global::heat.rings.gametablemission.timer.GameTableRingsMissionTimerPresenter_get_isTimerSwitchingToRed_37__Fun());
+			return global::Lambda.exists<object>(__temp_expr19453, new global::heat.rings.gametablemission.timer.GameTableRingsMissionTimerPresenter_get_isTimerSwitchingToRed_37__Fun());
 		}
 		
 		
@@ -123,7 +123,7 @@ namespace heat.rings.gametablemission.timer{
 					case 0:
 					case 1:
 					{
-						global::haxe.lang.Runtime.callField(this.view, "timer_TimerShow", 1538648840, default(global::haxe.root.Array));
+						global::haxe.lang.Runtime.callField(this.view, "timer_TimerShow", 1538648840, default(global::Array));
 						break;
 					}
 					
@@ -146,7 +146,7 @@ namespace heat.rings.gametablemission.timer{
 		/// </summary>
 		public virtual void hideTimer() {
 			if (this.get_isTimerVisible()) {
-				global::haxe.lang.Runtime.callField(this.view, "timer_TimerEmpty", 1462398498, default(global::haxe.root.Array));
+				global::haxe.lang.Runtime.callField(this.view, "timer_TimerEmpty", 1462398498, default(global::Array));
 			}
 			
 		}
@@ -162,11 +162,11 @@ namespace heat.rings.gametablemission.timer{
 		/// </summary>
 		public virtual void setTimerValue(double value) {
 			if (this.isRedTimerValue(value)) {
-				global::haxe.lang.Runtime.callField(this.view, "timerColor_Red", 458863760, default(global::haxe.root.Array));
+				global::haxe.lang.Runtime.callField(this.view, "timerColor_Red", 458863760, default(global::Array));
 			}
 			
 			else {
-				global::haxe.lang.Runtime.callField(this.view, "timerColor_Default", 1729019776, default(global::haxe.root.Array));
+				global::haxe.lang.Runtime.callField(this.view, "timerColor_Default", 1729019776, default(global::Array));
 			}
 			
 			if (this.get_isTimerVisible()) {
@@ -496,7 +496,7 @@ namespace heat.rings.gametablemission.timer{
 		}
 		
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 544733283:
 				{
@@ -597,7 +597,7 @@ namespace heat.rings.gametablemission.timer{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("view");
 			baseArr.push("isTimerSwitchingToRed");
 			baseArr.push("isTimerVisible");

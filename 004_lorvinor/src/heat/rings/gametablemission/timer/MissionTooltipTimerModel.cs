@@ -128,7 +128,7 @@ namespace heat.rings.gametablemission.timer{
 		}
 		
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 1905211458:
 				{
@@ -154,7 +154,7 @@ namespace heat.rings.gametablemission.timer{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_analyticsTracker");
 			baseArr.push("_mission");
 			base.__hx_getFields(baseArr);

@@ -18,7 +18,7 @@ namespace heat.serverpopup.mission.instantreward {
 		public InstantRewardSmallMissionPopupPresenter(Evtero.Game game, WebImageLoader webImageLoader, UIFactory uiFactory, MissionPopupConfigWrapper config, IAmountFormatter formatter) : base(game, webImageLoader, uiFactory, config, formatter) {
 		}
 
-		public override Type getViewType() {
+		public override System.Type getViewType() {
 			return typeof(SceneIGBadBeatSmallView);
 		}
 

@@ -38,7 +38,7 @@ namespace heat.serverpopup.mission.reward {
 			this._formatter = formatter;
 		}
 
-		public override Type getViewType() {
+		public override System.Type getViewType() {
 			return typeof(SceneMissionRewardAutocollectView);
 		}
 

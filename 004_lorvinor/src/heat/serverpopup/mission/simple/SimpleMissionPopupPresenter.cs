@@ -19,7 +19,7 @@ namespace heat.serverpopup.mission.simple {
 		public SimpleMissionPopupPresenter(Evtero.Game game, WebImageLoader webImageLoader, UIFactory uiFactory, MissionPopupConfigWrapper config) : base(game, webImageLoader, uiFactory, config) {
 		}
 
-		public override Type getViewType() {
+		public override System.Type getViewType() {
 			return typeof(SceneMissionInfoView);
 		}
 

@@ -29,7 +29,7 @@ namespace heat.serverpopup.mission.timer {
 			onFinished.add(onCounterEnded);
 		}
 
-		public override Type getViewType() {
+		public override System.Type getViewType() {
 			return typeof(SceneMissionTimerView);
 		}
 

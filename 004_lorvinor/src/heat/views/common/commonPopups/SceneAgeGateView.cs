@@ -54,7 +54,7 @@ namespace heat.views.common.commonPopups
 
             sndTick = ageGate.FindById<ControlNode>( "sndTick" );
 
-            var sndTickSounds = new List<SoundPlayerNode>();
+            var sndTickSounds = new System.Collections.Generic.List<SoundPlayerNode>();
             sndTick.FindByType<SoundPlayerNode>( sndTickSounds );
             // Throws ArgumentOutOfRangeException if sndTick holds no SoundPlayerNode.
             sndTickSound = sndTickSounds[0];

@@ -1,7 +1,6 @@
 using System;
 using sydenor.common.ui;
 using hxautofac;
-using Array = haxe.lang.Array<object>;
 
 namespace heat.views.ext.leagueInfoDivisions {
 	/// <summary>
@@ -26,7 +25,7 @@ namespace heat.views.ext.leagueInfoDivisions {
 		static SceneLeagueInfoView() {
 			// The scene file path is kept exactly as written, including the "@". It must match the
 			// asset's location.
-			object __temp_meta945 = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new Array(new object[]{"Ext/LeagueInfoDivisions/sceneLeagueInfo@.object"})}, new int[0], new double[]{});
+			object __temp_meta945 = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new Array<object>(new object[]{"Ext/LeagueInfoDivisions/sceneLeagueInfo@.object"})}, new int[0], new double[]{});
 			__meta__ = new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{__temp_meta945}, new int[0], new double[]{});
 		}
 		/// <summary>

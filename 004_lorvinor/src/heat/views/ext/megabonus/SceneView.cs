@@ -5,7 +5,6 @@ using sydenor.common.ui;
 using sydenor.common.ui.assets;
 using hxautofac;
 using haxe.ds;
-using Dynamic = haxe.lang.Dynamic;
 using Date = System.DateTime;
 
 namespace heat.views.ext.megabonus {

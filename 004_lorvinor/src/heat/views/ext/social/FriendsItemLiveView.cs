@@ -30,7 +30,7 @@ namespace heat.views.ext.social
 		{
 			// Class metadata holding the scene asset path for this row; keep it in step with the
 			// asset's name.
-			haxe.lang.DynamicObject _hx_o = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Ext/Social/friendsItemLive_@.object"})}, new int[]{}, new double[]{});
+			haxe.lang.DynamicObject _hx_o = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Ext/Social/friendsItemLive_@.object"})}, new int[]{}, new double[]{});
 			FriendsItemLiveView.__meta__ = new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{_hx_o}, new int[]{}, new double[]{});
 		}
 	

@@ -22,7 +22,7 @@ namespace heat.views.ext.social
 		static SceneCollectAllView()
 		{
 			// Class metadata holding the scene asset path; keep it in step with the asset's name.
-			haxe.lang.DynamicObject _hx_o = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Ext/Social/sceneCollectAll.object"})}, new int[]{}, new double[]{});
+			haxe.lang.DynamicObject _hx_o = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Ext/Social/sceneCollectAll.object"})}, new int[]{}, new double[]{});
 			SceneCollectAllView.__meta__ = new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{_hx_o}, new int[]{}, new double[]{});
 		}
 	

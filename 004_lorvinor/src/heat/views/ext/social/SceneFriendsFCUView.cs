@@ -9,7 +9,7 @@ namespace heat.views.ext.social
         /// <summary>
         /// Hides the inherited metadata so the view carries its own scene file path.
         /// </summary>
-        public new static dynamic __meta__ = new haxe.lang.DynamicObject(new int[] { 5541879 }, new dynamic[] { new haxe.lang.DynamicObject(new int[] { 68505250 }, new dynamic[] { new haxe.root.Array<object>(new object[] { "Ext/Social/sceneFriendsFCU_@.object" })}, new int[]{}, new double[]{}) }, new int[]{}, new double[]{});
+        public new static dynamic __meta__ = new haxe.lang.DynamicObject(new int[] { 5541879 }, new dynamic[] { new haxe.lang.DynamicObject(new int[] { 68505250 }, new dynamic[] { new global::Array<object>(new object[] { "Ext/Social/sceneFriendsFCU_@.object" })}, new int[]{}, new double[]{}) }, new int[]{}, new double[]{});
         
         public Evtero.Scene.V3.ControlNode popup;
         public Evtero.Scene.V3.Widgets.ButtonNode btnConnect;

@@ -6,7 +6,6 @@ using Evtero.Scene.V3.Widgets;
 using System;
 using hxautofac;
 using sf = global::sf;
-using global::haxe.root;
 
 namespace heat.views.ext.social {
 	/// <summary>

@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using hxautofac;
 using sf = global::sf;
-using global::haxe.root;
 
 namespace heat.views.ext.social {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using haxe.lang;
-using global::haxe.root;
 using Evtero.Scene.V3.Widgets;
 using Evtero.Content;
 using sydenor.common.ui;

@@ -49,7 +49,6 @@ using heat.views.lobby.selectTable.states.smoke;
 using heat.views.lobby.selectTable.states.smoke.states.on;
 using heat.views.lobby.selectTable.states.timerLigtning;
 using heat.views.lobby.selectTable.states.timerLigtning.states.ligtning;
-using haxe.root;
 using Evtero.Events;
 using Evtero.Fsm;
 using Evtero.Scene.V3;
@@ -154,7 +153,7 @@ namespace heat.views.lobby.selectTable {
     			#pragma warning disable 109, 1591
     			// Inner object: one integer key mapped to a one-element array holding the scene
     			// path string. The int and double field arrays are empty.
-    			object __meta___haxe_lang_DynamicObject = ((global::haxe.lang.DynamicObject) (new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{((string) ("Lobby/SelectTable/scene@.object") )})}, new int[]{}, new double[]{})) );
+    			object __meta___haxe_lang_DynamicObject = ((global::haxe.lang.DynamicObject) (new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{((string) ("Lobby/SelectTable/scene@.object") )})}, new int[]{}, new double[]{})) );
     			#pragma warning restore 109, 1591
     			// Outer object: wraps the inner object under a single integer key, and the result
     			// is stored as __meta__.

@@ -89,6 +89,6 @@ namespace heat.views.lobby.sounds
 		/// <summary>
 		/// Haxe metadata that names the scene object file for this view.
 		/// </summary>
-		public new static object __meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Lobby/Sounds/soundsBuyInPopup.object"})}, new int[]{}, new double[]{})}, new int[]{}, new double[]{});
+		public new static object __meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Sounds/soundsBuyInPopup.object"})}, new int[]{}, new double[]{})}, new int[]{}, new double[]{});
 	}
 }

@@ -8,6 +8,7 @@ using Evtero.Content;
 using sydenor.common.ui;
 
 namespace heat.views.lobby.sounds {
+    using System.Collections.Generic;
     /// <summary>
     /// Sound players for the level-up popup and its reward animation: eight nodes, each paired with
     /// its first SoundPlayerNode.

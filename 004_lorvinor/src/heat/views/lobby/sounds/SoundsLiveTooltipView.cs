@@ -8,6 +8,7 @@ using Evtero.Content;
 using sydenor.common.ui;
 
 namespace heat.views.lobby.sounds {
+    using System.Collections.Generic;
     /// <summary>
     /// Sound players for the live tooltip, one for appearing and one for disappearing.
     /// </summary>

@@ -16,6 +16,7 @@ using Poker.Mobile.Infra.GooglePlay;
 using haxe.lang;
 
 namespace heat.views.lobby.sounds {
+	using System.Collections.Generic;
 	/// <summary>
 	/// Sound hooks for the mega bonus screen. Each of the six named scene nodes is paired with the
 	/// first sound player found under it.

@@ -8,6 +8,7 @@ using Evtero.Content;
 using sydenor.common.ui;
 
 namespace heat.views.lobby.sounds {
+    using System.Collections.Generic;
     /// <summary>
     /// Sound players for the popup shown when a new table unlocks, one per stage: appear, burn
     /// open, data appear and close.

@@ -6,6 +6,7 @@ using hxtransfer;
 
 namespace heat.views.lobby.sounds
 {
+    using System.Collections.Generic;
     /// <summary>
     /// Sound cues for the store popup. Unlike the table view, both cue nodes are searched from the
     /// scene root.

@@ -8,6 +8,7 @@ using Evtero.Content;
 using sydenor.common.ui;
 
 namespace heat.views.lobby.sounds {
+    using System.Collections.Generic;
     /// <summary>
     /// Holds the sound players for the purchase-success popup; each ControlNode field is paired
     /// with the first SoundPlayerNode found beneath it.

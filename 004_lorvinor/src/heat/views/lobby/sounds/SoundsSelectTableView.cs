@@ -6,6 +6,7 @@ using hxtransfer;
 
 namespace heat.views.lobby.sounds
 {
+    using System.Collections.Generic;
     /// <summary>
     /// Sound cues for the table view. Each cue is a ControlNode found by id under winningHand and
     /// paired with the first SoundPlayerNode found beneath it.

@@ -6,6 +6,7 @@ using hxtransfer;
 
 namespace heat.views.lobby.sounds
 {
+    using System.Collections.Generic;
     /// <summary>
     /// Sound cues for the special bonus collect popup. Seven ControlNodes are found by id at the
     /// scene root, and each is paired with the first SoundPlayerNode beneath it.

@@ -16,6 +16,7 @@ using Poker.Mobile.Infra.GooglePlay;
 using haxe.lang;
 
 namespace heat.views.lobby.sounds {
+	using System.Collections.Generic;
 	/// <summary>
 	/// Sound hooks for the special bonus increase popup. Each of the four named scene nodes is
 	/// paired with the first sound player beneath it.

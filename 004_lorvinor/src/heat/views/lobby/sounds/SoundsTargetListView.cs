@@ -20,6 +20,7 @@ using Evtero.Scene.Common;
 using Evtero.Scene.V3;
 
 namespace heat.views.lobby.sounds {
+	using System.Collections.Generic;
 	/// <summary>
 	/// Binds the nodes of one scene layout to fields. Each effect is a ControlNode found by id
 	/// under targetList, paired with the first SoundPlayerNode found inside that node.

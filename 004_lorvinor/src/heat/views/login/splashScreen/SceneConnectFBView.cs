@@ -49,7 +49,7 @@ namespace heat.views.login.splashScreen
             // The layout id is capitalised as "IntroMusic", unlike the field name.
             introMusic = _sceneObject.FindById<ControlNode>( "IntroMusic" );
 
-            var introMusicSounds = new List<SoundPlayerNode>();
+            var introMusicSounds = new System.Collections.Generic.List<SoundPlayerNode>();
             introMusic.FindByType<SoundPlayerNode>( introMusicSounds );
             // Takes the first sound player under IntroMusic. An empty list throws
             // ArgumentOutOfRangeException, so the layout must hold at least one.

@@ -58,7 +58,7 @@ namespace heat.views.login.splashScreen
             // The layout id is capitalised as "IntroMusic".
             introMusic = _sceneObject.FindById<ControlNode>( "IntroMusic" );
 
-            var introMusicSounds = new List<SoundPlayerNode>();
+            var introMusicSounds = new System.Collections.Generic.List<SoundPlayerNode>();
             introMusic.FindByType<SoundPlayerNode>( introMusicSounds );
             // Throws ArgumentOutOfRangeException if IntroMusic holds no SoundPlayerNode.
             introMusicSound = introMusicSounds[0];

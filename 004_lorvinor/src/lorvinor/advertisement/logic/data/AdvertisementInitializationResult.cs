@@ -7,7 +7,7 @@ namespace lorvinor.advertisement.logic.data {
 	/// Haxe enum without payloads; each constant is one shared instance, so equality by reference
 	/// holds.
 	/// </summary>
-	public class AdvertisementInitializationResult : Enum {
+	public class AdvertisementInitializationResult : haxe.lang.Enum {
 		
 		public AdvertisementInitializationResult(int index) : base(index) {
 		}

@@ -5,14 +5,12 @@ using hxasync;
 using core;
 using lorvinor.data.dto;
 using haxe.lang;
-using haxe.root;
 using haxe.ds;
 using momo.signals;
 using Poker.Mobile.Infra.Facebook;
 using Poker.Mobile.Infra.UriOpener;
 using hxautofac;
 using lorvinor.log;
-using Array = haxe.root.Array;
 using String = System.String;
 
 namespace lorvinor.controllers.socialnetwork.apprequest{
@@ -193,7 +191,7 @@ namespace lorvinor.controllers.socialnetwork.apprequest{
 		/// The listed names must match the fields handled by setField and getField, or reflection
 		/// will list fields it cannot reach.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("metaData");
 			baseArr.push("socialNetworkRecipientsType");
 			baseArr.push("message");
@@ -276,7 +274,7 @@ namespace lorvinor.controllers.socialnetwork.apprequest{
 					{
 						// Only the Users case carries a parameter: the array of user ids stored at
 						// params[0] by SocialNetworkRecipientsType.Users.
-						global::haxe.root.Array<object> users = ((global::haxe.root.Array<object>) (global::haxe.root.Array<object>.__hx_cast<object>(((Array) (recipientsType.@params[0]) ))) );
+						global::Array<object> users = ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((Array) (recipientsType.@params[0]) ))) );
 						// Each id is converted to text. For example, ids [12, "ab"] become ["12",
 						// "ab"], and an empty array gives an empty friends list.
 						string[] temp = new string[((int) (users.length) )];
@@ -315,7 +313,7 @@ namespace lorvinor.controllers.socialnetwork.apprequest{
 		public virtual void onInviteSuccess(string[] ids) {
 			SocialNetworkRequestedUsersDTO usersDTO = new SocialNetworkRequestedUsersDTO();
 			{
-				global::haxe.root.Array<object> idsArray = new global::haxe.root.Array<object>();
+				global::Array<object> idsArray = new global::Array<object>();
 				{
 					int index = 0;
 					int count = ((System.Array) (ids) ).Length;
@@ -329,7 +327,7 @@ namespace lorvinor.controllers.socialnetwork.apprequest{
 					
 				}
 				
-				((SocialNetworkRequestedUsersDTO) (usersDTO) ).to = ((global::haxe.root.Array<object>) (idsArray) );
+				((SocialNetworkRequestedUsersDTO) (usersDTO) ).to = ((global::Array<object>) (idsArray) );
 				// Handlers are detached before the signal is emitted, so a listener that starts
 				// another request subscribes again on a clean slate and is not invoked twice.
 				this.unsubscribeFromEvents();
@@ -568,7 +566,7 @@ namespace lorvinor.controllers.socialnetwork.apprequest{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_facebook");
 			{
 				base.__hx_getFields(baseArr);
@@ -805,7 +803,7 @@ namespace lorvinor.controllers.socialnetwork.apprequest{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_analytics");
 			baseArr.push("onAppRequestedUsersPermissionCancelled");
 			baseArr.push("onAppRequestedUsersFail");
@@ -843,7 +841,7 @@ namespace lorvinor.controllers.socialnetwork.apprequest{
 		}
 		
 		
-		public static SocialNetworkRecipientsType Users(global::haxe.root.Array<object> users) {
+		public static SocialNetworkRecipientsType Users(global::Array<object> users) {
 			return new SocialNetworkRecipientsType(2, new object[]{((object) (users) )});
 		}
 		
@@ -959,7 +957,7 @@ namespace lorvinor.controllers.openurl{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_uriOpener");
 			{
 				base.__hx_getFields(baseArr);
@@ -1061,7 +1059,7 @@ namespace lorvinor.controllers.facebook.fullscreenlogic{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_settingsProvider");
 			{
 				base.__hx_getFields(baseArr);
@@ -1251,7 +1249,7 @@ namespace lorvinor.controllers.facebook.showlinkslogic{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("_supportPageUtils");
 			{
 				base.__hx_getFields(baseArr);

@@ -59,7 +59,7 @@ namespace lorvinor.data.providers.playerhands {
             if (this._userDataProvider.userStatistics != null) {
                 string handsPlayedText = global::haxe.lang.Runtime.toString(this._userDataProvider.userStatistics.get(26).toDynamic());
                 // Std.parseInt yields a null value for non-numeric text, which clears the count.
-                this.handsPlayed = global::haxe.root.Std.parseInt(handsPlayedText);
+                this.handsPlayed = global::Std.parseInt(handsPlayedText);
                 global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat("handsPlayed statistics was updated by server to ", global::haxe.lang.Runtime.toString(this.handsPlayed.toDynamic())), null, new global::haxe.lang.DynamicObject(new int[]{((int) (302979532) ), ((int) (1547539107) ), ((int) (1648581351) )}, new object[]{((object) ("updateHandsStatistic")), ((object) ("lorvinor.data.providers.playerhands.PlayerHandsStatisticsProvider")), ((object) ("PlayerHandsStatisticsProvider.hx"))}, new int[]{((int) (1981972957) )}, new double[]{((double) (29) )}));
             }
             

@@ -275,7 +275,7 @@ namespace lorvinor.leagues.prize.increaseanimation {
 		}
 
 
-		public override object __hx_invokeField(string field, int hash, global::haxe.lang.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 946786476:
 				{
@@ -294,7 +294,7 @@ namespace lorvinor.leagues.prize.increaseanimation {
 		/// This lists the instance field names for reflection, then appends the base names. Keep it
 		/// in step with the switches when you add a field.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("increaseAmountAnimationDuration");
 			baseArr.push("increaseAmountForInterval");
 			baseArr.push("intervalDuration");

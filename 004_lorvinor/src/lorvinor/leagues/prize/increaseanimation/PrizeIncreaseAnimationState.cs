@@ -257,7 +257,7 @@ namespace lorvinor.leagues.prize.increaseanimation {
 		/// <summary>
 		/// Both mapping methods return void, so these calls fall out of the switch and return null.
 		/// </summary>
-		public override object __hx_invokeField(string field, int hash, global::haxe.lang.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 662047574:
 				{
@@ -285,7 +285,7 @@ namespace lorvinor.leagues.prize.increaseanimation {
 		/// These are the field names exposed to reflection. They include visibleRigntNow, which the
 		/// mapper also reads by name.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("visibleRigntNow");
 			baseArr.push("intervalDuration");
 			baseArr.push("increaseAmountForInterval");

@@ -96,7 +96,7 @@ namespace lorvinor.models.social.friends {
 		}
 		
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.lang.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			unchecked {
 				#line 3 "lorvinor/models/social/friends/FriendModel.hx"
 				// Only get_isSnFriend can be invoked here; other hashes go to the base class.
@@ -110,7 +110,7 @@ namespace lorvinor.models.social.friends {
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("isSnFriend");
 			base.__hx_getFields(baseArr);
 		}

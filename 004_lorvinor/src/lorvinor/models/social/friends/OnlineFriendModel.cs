@@ -202,7 +202,7 @@ namespace lorvinor.models.social.friends {
 		/// <summary>
 		/// Lists reflectable field names; keep it in step with the hash switches.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("gameId");
 			baseArr.push("tableName");
 			baseArr.push("smallBlind");

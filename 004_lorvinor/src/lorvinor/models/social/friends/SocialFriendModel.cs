@@ -162,7 +162,7 @@ namespace lorvinor.models.social.friends {
 		/// <summary>
 		/// Lists reflectable field names for the runtime.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("searchName");
 			baseArr.push("userId");
 			baseArr.push("id");

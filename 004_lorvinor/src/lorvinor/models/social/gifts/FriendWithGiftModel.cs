@@ -291,7 +291,7 @@ namespace lorvinor.models.social.gifts {
 		/// <summary>
 		/// Dynamic invocation of the three query methods; getOrder reads its flag from dynargs[0].
 		/// </summary>
-		public override object __hx_invokeField(string field, int hash, global::haxe.lang.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			unchecked {
 				switch (hash) {
 					case 351797272:
@@ -326,7 +326,7 @@ namespace lorvinor.models.social.gifts {
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("giftToken");
 			baseArr.push("giftStatus");
 			baseArr.push("imageUrl");

@@ -3,7 +3,6 @@ using haxe.lang;
 using lorvinor.models;
 using haxe.ds;
 using heat.views.ext.social;
-using Std = haxe.lang.Runtime;
 using lorvinor.presenters.popup.friendmessages;
 using sydenor.common.ui.controls;
 using Evtero.Scene.V3.Widgets;

@@ -2,7 +2,6 @@ using System;
 using haxe.lang;
 using haxe.ds;
 using heat.views.lobby.popups.rateUs;
-using Std = haxe.lang.Runtime;
 namespace lorvinor.presenters.popup.rateus{
 	/// <summary>
 	/// Result of the rate-us popup. The type is "1" for closing, "2" for 4 or 5 stars and "3" for 1

@@ -4,7 +4,6 @@ using haxe.ds;
 using heat.views.common.commonPopups;
 using momo.utils;
 using lorvinor.config;
-using Std = haxe.lang.Runtime;
 using lorvinor.models;
 namespace lorvinor.presenters.popup.serverselect{
 	/// <summary>

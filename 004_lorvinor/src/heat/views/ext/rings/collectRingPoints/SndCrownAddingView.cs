@@ -5,6 +5,7 @@ using sydenor.common.ui;
 
 namespace heat.views.ext.rings.collectRingPoints
 {
+	using System.Collections.Generic;
 	/// <summary>
 	/// Shares its name with the class in heat.views.ext.rings.sounds. Importing both namespaces
 	/// makes the bare name ambiguous, so qualify it. The scene must give sndCrownAdding at least

@@ -5,6 +5,7 @@ using sydenor.common.ui;
 
 namespace heat.views.ext.rings.collectRingPoints
 {
+	using System.Collections.Generic;
 	/// <summary>
 	/// Binds the ring-progress sound nodes: five announcer rings, tooltip opening and closing,
 	/// ring-achieved glow and text, crown shine and crown growing. Each ControlNode is paired with

@@ -5,6 +5,7 @@ using sydenor.common.ui;
 
 namespace heat.views.ext.rings.sounds
 {
+	using System.Collections.Generic;
 	/// <summary>
 	/// Binds the crown-adding sound node. The scene must hold a node with the id "sndCrownAdding"
 	/// that has at least one SoundPlayerNode beneath it. Otherwise the [0] index throws.

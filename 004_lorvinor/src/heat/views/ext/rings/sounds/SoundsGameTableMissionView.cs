@@ -22,7 +22,7 @@ namespace heat.views.ext.rings.sounds{
 			// The path sits in a one-element Array held by an inner DynamicObject. Each integer
 			// array is matched by position with the value array beside it, so keys and values must
 			// stay aligned. The empty int and double arrays give both objects no numeric fields.
-			SoundsGameTableMissionView.__meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Ext/Rings/Sounds/soundsGameTableMission.object"})}, new int[0], new double[0])}, new int[0], new double[0]);
+			SoundsGameTableMissionView.__meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Ext/Rings/Sounds/soundsGameTableMission.object"})}, new int[0], new double[0])}, new int[0], new double[0]);
 		}
 		/// <summary>
 		///*** Begin embedded expression ***

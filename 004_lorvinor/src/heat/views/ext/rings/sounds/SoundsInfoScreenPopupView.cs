@@ -5,6 +5,7 @@ using sydenor.common.ui;
 
 namespace heat.views.ext.rings.sounds
 {
+	using System.Collections.Generic;
 	/// <summary>
 	/// Binds the info screen popup's two sound nodes. Each node must have at least one
 	/// SoundPlayerNode beneath it. If the search finds none, the [0] index throws

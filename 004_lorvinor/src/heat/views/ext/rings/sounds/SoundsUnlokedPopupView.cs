@@ -5,6 +5,7 @@ using sydenor.common.ui;
 
 namespace heat.views.ext.rings.sounds
 {
+	using System.Collections.Generic;
 	/// <summary>
 	/// Binds the popup's background and chips-adding sound nodes. Both nodes need at least one
 	/// SoundPlayerNode child, or the [0] lookup throws ArgumentOutOfRangeException.

@@ -27,7 +27,7 @@ namespace heat.views.lobby.popups.leagueResultsV3
 		{
 			// The metadata holds this view's scene asset path. Keep it in step with the node ids
 			// looked up in initializeComponents.
-			object __temp_meta2 = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Lobby/Popups/LeagueResultsV3/sceneResultsPlayoffs.object"})}, new int[]{}, new double[]{});
+			object __temp_meta2 = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Popups/LeagueResultsV3/sceneResultsPlayoffs.object"})}, new int[]{}, new double[]{});
 			global::heat.views.lobby.popups.leagueResultsV3.SceneResultsPlayoffsView.__meta__ = new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{__temp_meta2}, new int[]{}, new double[]{});
 		}
 		#pragma warning disable 109

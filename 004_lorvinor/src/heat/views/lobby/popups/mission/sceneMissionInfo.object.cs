@@ -29,7 +29,7 @@ namespace heat.views.lobby.popups.mission {
             // The scene path is the only part of the metadata specific to this view.
             object tmp = new global::haxe.lang.DynamicObject(new int[] {
                         68505250}, new object[] {
-                        new global::haxe.root.Array<object>(new object[] {
+                        new global::Array<object>(new object[] {
                                 "Lobby/Popups/Mission/sceneMissionInfo.object"})}, new int[0], new double[0]);
             global::heat.views.lobby.popups.mission.SceneMissionInfoView.__meta__ = new global::haxe.lang.DynamicObject(
                         new int[] {

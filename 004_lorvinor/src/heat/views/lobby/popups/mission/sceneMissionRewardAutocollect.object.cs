@@ -45,7 +45,7 @@ namespace heat.views.lobby.popups.mission {
             // pointing at the scene whose ids are looked up below.
             object tmp = new global::haxe.lang.DynamicObject(new int[] {
                         68505250}, new object[] {
-                        new global::haxe.root.Array<object>(new object[] {
+                        new global::Array<object>(new object[] {
                                 "Lobby/Popups/Mission/sceneMissionRewardAutocollect.object"})}, new int[0], new double[0]);
             // The outer metadata object nests the inner one under the same single integer id used
             // by every view here.

@@ -14,7 +14,7 @@ namespace heat.views.lobby.popups.personalOffer {
 		static ScenePersonalOfferPopupView() {
 			// This path ties the view to its scene asset and must change if that asset is moved or
 			// renamed.
-			var tmp1 = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Lobby/Popups/PersonalOffer/scenePersonalOfferPopup.object"})}, new int[]{}, new double[]{});
+			var tmp1 = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Popups/PersonalOffer/scenePersonalOfferPopup.object"})}, new int[]{}, new double[]{});
 			
 			__meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{tmp1}, new int[]{}, new double[]{});
 		}

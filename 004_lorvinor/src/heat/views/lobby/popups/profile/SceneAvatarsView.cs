@@ -209,7 +209,7 @@ namespace heat.views.lobby.popups.profile
 			// h maps one integer key to a one-element array holding the scene path this view is
 			// built from. The path is relative and kept exactly as written, including the "@" in
 			// its file name.
-			object h = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Lobby/Popups/Profile/sceneAvatars@.object"})}, new int[0], new double[0]);
+			object h = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Popups/Profile/sceneAvatars@.object"})}, new int[0], new double[0]);
 			// __meta__ wraps h under a second integer key. Both keys are left as they stand so
 			// that anything reading this object by key finds the same entries.
 			global::heat.views.lobby.popups.profile.SceneAvatarsView.__meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{h}, new int[0], new double[0]);
@@ -359,7 +359,7 @@ namespace heat.views.lobby.popups.profile
 		{
 			// This has the same layout as the avatars view, but points at the left profile panel's
 			// scene file.
-			object h = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Lobby/Popups/Profile/sceneProfileLeft.object"})}, new int[0], new double[0]);
+			object h = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Popups/Profile/sceneProfileLeft.object"})}, new int[0], new double[0]);
 			global::heat.views.lobby.popups.profile.SceneProfileLeftView.__meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{h}, new int[0], new double[0]);
 		}
 	}

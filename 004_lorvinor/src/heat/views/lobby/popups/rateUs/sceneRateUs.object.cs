@@ -46,7 +46,7 @@ namespace heat.views.lobby.popups.rateUs {
             // and the nesting are the same in each of them.
             object tmp = new global::haxe.lang.DynamicObject(new int[] {
                         68505250}, new object[] {
-                        new global::haxe.root.Array<object>(new object[] {
+                        new global::Array<object>(new object[] {
                                 "Lobby/Popups/RateUs/sceneRateUs_@.object"})}, new int[0], new double[0]);
             // The outer metadata object nests the inner one under a single integer id. It is
             // published through the static __meta__ field.

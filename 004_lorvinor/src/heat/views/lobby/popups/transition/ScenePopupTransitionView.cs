@@ -11,7 +11,7 @@ namespace heat.views.lobby.popups.transition {
 	public class ScenePopupTransitionView: UIControl, IInjectable {
 		public static object __meta__;
 		static ScenePopupTransitionView() {
-			var tmp1 = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Lobby/Popups/Transition/scenePopupTransition@.object"})}, new int[]{}, new double[]{});
+			var tmp1 = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Popups/Transition/scenePopupTransition@.object"})}, new int[]{}, new double[]{});
 			
 			__meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{tmp1}, new int[]{}, new double[]{});
 		}

@@ -59,7 +59,7 @@ namespace heat.views.lobby.selectTable.topPanel
 		/// Class metadata naming the scene file this view is built from. If that file is moved or
 		/// renamed, this path has to change with it.
 		/// </summary>
-		public static object __meta__ = new haxe.lang.DynamicObject(new int[] {5541879}, new object[] {new haxe.lang.DynamicObject(new int[] {68505250}, new object[] {new haxe.lang.Array<object>(new object[]{"Lobby/SelectTable/TopPanel/sceneTopPanel.object"})}, new int[] {}, new double[] {})}, new int[] {}, new double[] {});
+		public static object __meta__ = new haxe.lang.DynamicObject(new int[] {5541879}, new object[] {new haxe.lang.DynamicObject(new int[] {68505250}, new object[] {new global::Array<object>(new object[]{"Lobby/SelectTable/TopPanel/sceneTopPanel.object"})}, new int[] {}, new double[] {})}, new int[] {}, new double[] {});
 		
 		/// <summary>
 		/// The root node and content manager go straight to the base. _sceneObject, used as the

@@ -113,7 +113,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.cheats
             global::Array<object> drawableSymbols = this.drawableSymbols;
             if ((symbols != null) && (drawableSymbols != null))
             {
-                int minLength = Math.Min(((int)(( (symbols.length) ))), ((int)(( (drawableSymbols.length) ))));
+                int minLength = System.Math.Min(((int)(( (symbols.length) ))), ((int)(( (drawableSymbols.length) ))));
                 int i = 0;
                 int _g = minLength;
                 while (i < _g)

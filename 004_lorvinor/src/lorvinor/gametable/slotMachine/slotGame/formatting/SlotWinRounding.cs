@@ -34,7 +34,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.formatting{
 				return value;
 			}
 			
-			return global::haxe.root.Math.round(((double) (value + ((double) (100 - a) )) ));
+			return global::Math.round(((double) (value + ((double) (100 - a) )) ));
 		}
 		
 		
@@ -43,7 +43,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.formatting{
 		/// rounding used before adding a win to the balance.
 		/// </summary>
 		public virtual double roundWin(double value){
-			return ((double) (global::haxe.root.Math.round(((double) (value) ))) );
+			return ((double) (global::Math.round(((double) (value) ))) );
 		}
 		
 		
@@ -81,7 +81,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.formatting{
 		}
 		
 		
-		public override object __hx_invokeField(string @field, int hash, global::haxe.root.Array dynargs){
+		public override object __hx_invokeField(string @field, int hash, global::Array dynargs){
 			switch (hash){
 				case 762363309:
 				{

@@ -229,7 +229,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views{
 		/// <summary>
 		/// Calls a method by name hash. Void methods return null here.
 		/// </summary>
-		public override object __hx_invokeField(string @field, int hash, global::haxe.root.Array dynargs){
+		public override object __hx_invokeField(string @field, int hash, global::Array dynargs){
 			switch (hash){
 				case 741729677:
 				{
@@ -282,7 +282,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr){
+		public override void __hx_getFields(global::Array<object> baseArr){
 			baseArr.push("_abTestProvider");
 			baseArr.push("_formatter");
 			baseArr.push("_model");

@@ -65,9 +65,9 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 			update();
 		}
 
-		public virtual Type getViewType()
+		public virtual System.Type getViewType()
 		{
-			throw new momo.cs.errors.InvalidOperationException("This presenter should be used with provided view.");
+			throw global::haxe.lang.HaxeException.wrap(new momo.cs.errors.InvalidOperationException("This presenter should be used with provided view."));
 		}
 
 		public virtual void Dispose()

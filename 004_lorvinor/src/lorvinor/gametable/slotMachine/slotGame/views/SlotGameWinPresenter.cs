@@ -83,9 +83,9 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 			view.lines_HideAll();
 		}
 
-		public virtual Type getViewType()
+		public virtual System.Type getViewType()
 		{
-			throw new momo.cs.errors.InvalidOperationException("This presenter should be used with provided view.");
+			throw global::haxe.lang.HaxeException.wrap(new momo.cs.errors.InvalidOperationException("This presenter should be used with provided view."));
 		}
 
 		public virtual void Dispose()

@@ -93,7 +93,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views{
 			b.Clicked += new global::System.Action(onPaytableButtonClicked);
 			// Only the spin button is passed, so only it gets the generic sound. Any other buttons
 			// that need a sound have to be added to this array.
-			this._genericSounds.initButtonsSound(view, new global::haxe.root.Array<object>(new object[]{view.btnSpin}));
+			this._genericSounds.initButtonsSound(view, new global::Array<object>(new object[]{view.btnSpin}));
 		}
 		
 		
@@ -357,7 +357,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views{
 		/// Calls a method by name hash. Void methods return null here, and initWithView takes its
 		/// single argument from dynargs[0].
 		/// </summary>
-		public override object __hx_invokeField(string @field, int hash, global::haxe.root.Array dynargs){
+		public override object __hx_invokeField(string @field, int hash, global::Array dynargs){
 			switch (hash){
 				case 144550015:
 				{
@@ -400,7 +400,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views{
 		/// <summary>
 		/// Lists the reflectable fields of this class before the base class adds its own.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr){
+		public override void __hx_getFields(global::Array<object> baseArr){
 			baseArr.push("_totalWinPresenter");
 			baseArr.push("_jackpotPresenter");
 			baseArr.push("_cheatPresenter");

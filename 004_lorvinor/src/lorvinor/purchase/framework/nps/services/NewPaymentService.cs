@@ -1,7 +1,6 @@
 using System;
 using hxasync.cancellation;
 using hxasync.tools;
-using haxe.exceptions;
 using lorvinor.tools;
 using lorvinor.purchase.framework.nps;
 using lorvinor.storage;
@@ -21,7 +20,6 @@ using lorvinor.purchase.framework.store;
 using lorvinor.core.logger;
 using utils;
 using lorvinor.serialization.json;
-using haxe.ui.core;
 using lorvinor.analytics;
 using lorvinor.analytics.eventstreaming;
 using haxe.lang;
@@ -105,7 +103,7 @@ namespace lorvinor.purchase.framework.nps.services {
 				try {
 					// Linked to the caller's token so the asset load that follows can be cancelled
 					// with it; the page request itself uses the caller's token directly.
-					global::hxasync.cancellation.CancellationTokenSource linkedCancellation = global::hxasync.cancellation.CancellationTokenSource.createLinkedTokenSource(new global::haxe.root.Array<object>(new object[]{cancellationToken}));
+					global::hxasync.cancellation.CancellationTokenSource linkedCancellation = global::hxasync.cancellation.CancellationTokenSource.createLinkedTokenSource(new global::Array<object>(new object[]{cancellationToken}));
 					global::hxasync.Task<global::lorvinor.servercommunication.@base.data.CommunicatorResult> _Statement1 = this._communicator.getPaymentPage(paymentPageType, cancellationToken).getAwaiter();
 					global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.servercommunication.@base.data.CommunicatorResult>(_Statement1).continueWith<object>(((global::haxe.lang.Function) (new global::lorvinor.purchase.framework.nps.services.NewPaymentService_getPaymentPage_33__Fun(paymentPageType, linkedCancellation, __temp_executeetypectx113, onComplete, taskCompletionSource)) ), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.core.TaskScheduler)).continueWith<object>(((global::haxe.lang.Function) (new global::lorvinor.purchase.framework.nps.services.NewPaymentService_getPaymentPage_39__Fun_0(onComplete)) ), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.core.TaskScheduler));
 				}
@@ -192,7 +190,7 @@ namespace lorvinor.purchase.framework.nps.services {
 		public virtual global::hxasync.Task<global::haxe.ds.IntMap<object>> getAssets(global::lorvinor.purchase.framework.nps.communicators.data.PaymentPageResponseDTO paymentPageResponse, global::hxasync.cancellation.CancellationToken cancellationToken) {
 			unchecked {
 				if (( paymentPageResponse.result.paymentPage.localizedImagesUrls == default(global::lorvinor.purchase.framework.nps.communicators.data.LocalizedImagesUrlsDTO) )) {
-					global::lorvinor.log.PFLog.w(global::haxe.lang.Runtime.concat("WARNING| Payment page has no assets: ", global::Std.@string(paymentPageResponse.result.paymentPage)), default(global::haxe.root.Array<object>), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"getAssets", "lorvinor.purchase.framework.nps.services.NewPaymentService", "NewPaymentService.hx"}, new int[]{1981972957}, new double[]{140}));
+					global::lorvinor.log.PFLog.w(global::haxe.lang.Runtime.concat("WARNING| Payment page has no assets: ", global::Std.@string(paymentPageResponse.result.paymentPage)), default(global::Array<object>), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"getAssets", "lorvinor.purchase.framework.nps.services.NewPaymentService", "NewPaymentService.hx"}, new int[]{1981972957}, new double[]{140}));
 					return global::hxasync.Task<object>.forResult<global::haxe.ds.IntMap<object>>(new global::haxe.lang.Null<global::haxe.ds.IntMap<object>>(new global::haxe.ds.IntMap<object>(), true), default(global::hxasync.cancellation.CancellationToken));
 				}
 				
@@ -337,10 +335,10 @@ namespace lorvinor.purchase.framework.nps.services {
 				global::lorvinor.purchase.framework.common.services.data.PaymentPage result = new global::lorvinor.purchase.framework.common.services.data.PaymentPage();
 				result.id = response.result.paymentPage.pageId;
 				result.type = paymentPageType;
-				result.options = new global::haxe.root.Array<object>();
+				result.options = new global::Array<object>();
 				{
 					int _g = 0;
-					global::haxe.root.Array<object> _g1 = response.result.paymentPage.options;
+					global::Array<object> _g1 = response.result.paymentPage.options;
 					while (( _g < _g1.length )) {
 						global::lorvinor.purchase.framework.nps.communicators.data.PaymentOptionDTO option = ((global::lorvinor.purchase.framework.nps.communicators.data.PaymentOptionDTO) (_g1[_g]) );
 						 ++_g;
@@ -1103,7 +1101,7 @@ namespace lorvinor.purchase.framework.nps.services {
 		}
 		
 		
-		public override object __hx_invokeField(string @field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string @field, int hash, global::Array dynargs) {
 			unchecked {
 				#line 18 "NewPaymentService.hx"
 				switch (hash) {
@@ -1259,7 +1257,7 @@ namespace lorvinor.purchase.framework.nps.services {
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			#line 18 "NewPaymentService.hx"
 			baseArr.push("isFacebook");
 			#line 18 "NewPaymentService.hx"

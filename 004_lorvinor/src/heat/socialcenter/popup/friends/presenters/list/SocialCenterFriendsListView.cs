@@ -42,6 +42,7 @@ using sydenor.common.settings;
 
 namespace heat.socialcenter.popup.friends.presenters.list
 {
+	using Type = System.Type;
 	public class SocialCenterFriendsListView : ControlNode
 	{
 		public static Index EMPTY_INDEX = new Index(-1, -1);

@@ -1,7 +1,6 @@
 using System;
 using sydenor.common.ui;
 using hxautofac;
-using Array = haxe.lang.Array<object>;
 
 namespace heat.views.ext.rings.popup.ring_1 {
 	/// <summary>
@@ -31,7 +30,7 @@ namespace heat.views.ext.rings.popup.ring_1 {
 		static SceneRingView() {
 			// The string is the scene file path this view is tied to. It has to stay in step with
 			// where that asset sits.
-			object __temp_meta793 = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new Array(new object[]{"Ext/Rings/Popup/Ring_1/sceneRing.object"})}, new int[0], new double[]{});
+			object __temp_meta793 = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new Array<object>(new object[]{"Ext/Rings/Popup/Ring_1/sceneRing.object"})}, new int[0], new double[]{});
 			__meta__ = new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{__temp_meta793}, new int[0], new double[]{});
 		}
 		/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using sydenor.common.ui;
 using hxautofac;
-using Array = haxe.lang.Array<object>;
 
 namespace heat.views.ext.rings.popup.ring_1 {
 	/// <summary>
@@ -12,7 +11,7 @@ namespace heat.views.ext.rings.popup.ring_1 {
 		public static object __meta__;
 		public Evtero.Scene.V3.ControlNode testAssetsReady;
 		static SceneTestAssetsReadyView() {
-			object __temp_meta937 = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new Array(new object[]{"Ext/Rings/Popup/Ring_1/sceneTestAssetsReady.object"})}, new int[0], new double[]{});
+			object __temp_meta937 = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new Array<object>(new object[]{"Ext/Rings/Popup/Ring_1/sceneTestAssetsReady.object"})}, new int[0], new double[]{});
 			__meta__ = new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{__temp_meta937}, new int[0], new double[]{});
 		}
 		public SceneTestAssetsReadyView(Evtero.Scene.V3.ContainerNode rootSceneObject, Evtero.Content.IHierarchicContentManager contentManager) : base(rootSceneObject, contentManager) {

@@ -13,7 +13,7 @@ namespace heat.views.lobby.popups.inviteFriends.moreOptions {
 		public static object __meta__;
 		static BtnEmailView() {
 			// The path must follow any rename of this button's scene asset.
-			var tmp1 = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{"Lobby/Popups/InviteFriends/MoreOptions/btnEmail.object"})}, new int[]{}, new double[]{});
+			var tmp1 = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Popups/InviteFriends/MoreOptions/btnEmail.object"})}, new int[]{}, new double[]{});
 			
 			__meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{tmp1}, new int[]{}, new double[]{});
 		}

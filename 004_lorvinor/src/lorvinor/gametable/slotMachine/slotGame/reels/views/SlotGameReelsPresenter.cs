@@ -44,7 +44,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 			unchecked {
 				// Start with an empty array. initWithView fills one entry per reel by index, and
 				// the Haxe array grows to fit.
-				this._sounds = new global::haxe.lang.Array<object>(new object[]{});
+				this._sounds = new global::Array<object>(new object[]{});
 				#line 50 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				this._reelsModel = reelsModel;
 				#line 51 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
@@ -178,7 +178,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 				#line 126 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				int _g = 0;
 				#line 126 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				global::haxe.lang.Array<object> _g1 = this._sounds;
+				global::Array<object> _g1 = this._sounds;
 				#line 126 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				while (( _g < _g1.length )) {
 					#line 126 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
@@ -240,7 +240,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 						#line 152 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 						this._reelEngine.start(i, new global::Evtero.Vector2D(0, 2048), ((double) (1) ));
 						#line 153 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-						this._reelEngine.stop(i, ((global::haxe.lang.Array<int>) (global::haxe.lang.Array<object>.__hx_cast<int>(((global::haxe.lang.Array) (((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "presetReelData", 2070981795, true)) ))) )[i]) ))) ));
+						this._reelEngine.stop(i, ((global::Array<int>) (global::Array<object>.__hx_cast<int>(((global::Array) (((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "presetReelData", 2070981795, true)) ))) )[i]) ))) ));
 					}
 				}
 			}
@@ -278,7 +278,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 				#line 169 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				int _g = 0;
 				#line 169 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				global::haxe.lang.Array<object> _g1 = this._sounds;
+				global::Array<object> _g1 = this._sounds;
 				#line 169 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				while (( _g < _g1.length )) {
 					#line 169 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
@@ -300,9 +300,9 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 				#line 176 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				global::reelsengine.IIconEnumerator e = new global::reelsengine.DefaultIconEnumerator(((global::lorvinor.gametable.slotMachine.slotGame.reels.model.SlotGameParams) (global::haxe.lang.Runtime.getField(this._reelsModel, "params", 1836776262, true)) ).reelsCount, ((global::lorvinor.gametable.slotMachine.slotGame.reels.model.SlotGameParams) (global::haxe.lang.Runtime.getField(this._reelsModel, "params", 1836776262, true)) ).linesCount);
 				#line 177 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				e.setInitialReels(((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "initialReels", 718123317, true)) ))) ));
+				e.setInitialReels(((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "initialReels", 718123317, true)) ))) ));
 				#line 178 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				e.setSpinedReels(((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "spinnedReels", 1574145166, true)) ))) ));
+				e.setSpinedReels(((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "spinnedReels", 1574145166, true)) ))) ));
 				#line 180 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				return e;
 			}
@@ -314,12 +314,12 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 		/// [[1,4],[2,5],[3,6]]. reelData needs at least linesCount rows, each with at least
 		/// reelsCount entries.
 		/// </summary>
-		public virtual global::haxe.lang.Array<object> convertToReelFormat(global::haxe.lang.Array<object> reelData) {
+		public virtual global::Array<object> convertToReelFormat(global::Array<object> reelData) {
 			unchecked {
 				#line 185 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				global::haxe.lang.Array<object> reels = new global::haxe.lang.Array<object>(new object[]{});
+				global::Array<object> reels = new global::Array<object>(new object[]{});
 				#line 187 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				global::haxe.lang.Array<object> _this = reels;
+				global::Array<object> _this = reels;
 				#line 187 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				int reelsCount = ((global::lorvinor.gametable.slotMachine.slotGame.reels.model.SlotGameParams) (global::haxe.lang.Runtime.getField(this._reelsModel, "params", 1836776262, true)) ).reelsCount;
 				#line 187 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
@@ -331,7 +331,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 						#line 187 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 						int i = _g1++;
 						#line 188 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-						global::haxe.lang.Array<int> marr = new global::haxe.lang.Array<int>(new int[]{});
+						global::Array<int> marr = new global::Array<int>(new int[]{});
 						#line 188 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 						_this[i] = marr;
 						#line 189 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
@@ -345,7 +345,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 								#line 189 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 								int i1 = _g++;
 								#line 190 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-								((global::haxe.lang.Array<int>) (global::haxe.lang.Array<object>.__hx_cast<int>(((global::haxe.lang.Array) (_this[i]) ))) )[i1] = ((global::haxe.lang.Array<int>) (global::haxe.lang.Array<object>.__hx_cast<int>(((global::haxe.lang.Array) (reelData[i1]) ))) )[i];
+								((global::Array<int>) (global::Array<object>.__hx_cast<int>(((global::Array) (_this[i]) ))) )[i1] = ((global::Array<int>) (global::Array<object>.__hx_cast<int>(((global::Array) (reelData[i1]) ))) )[i];
 							}
 						}
 					}
@@ -475,11 +475,11 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 				// Drop any running spin sequence so two sequences never drive the engine at once.
 				this._actionPlayer.clear();
 				#line 258 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				global::haxe.lang.Array<object> actions = new global::haxe.lang.Array<object>(new object[]{});
+				global::Array<object> actions = new global::Array<object>(new object[]{});
 				#line 260 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				// initialReels is stored line-major, but the engine stops one reel at a time, so
 				// it is transposed first.
-				global::haxe.lang.Array<object> initReelData = this.convertToReelFormat(((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "initialReels", 718123317, true)) ))) ));
+				global::Array<object> initReelData = this.convertToReelFormat(((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "initialReels", 718123317, true)) ))) ));
 				#line 263 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				{
 					#line 263 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
@@ -536,13 +536,13 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 				#line 292 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				this._actionPlayer.clear();
 				#line 293 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				global::haxe.lang.Array<object> actions = new global::haxe.lang.Array<object>(new object[]{});
+				global::Array<object> actions = new global::Array<object>(new object[]{});
 				#line 294 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				actions.push(new global::Evtero.Actions.Interval.EmptyIntervalAction(baseDeltaTime));
 				#line 295 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				actions.push(global::momo.ext.actions.FuncActionExt.funcAction(new global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter_startSpin_238__Fun(_gthis)));
 				#line 303 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				global::haxe.lang.Array<object> parallel = new global::haxe.lang.Array<object>(new object[]{});
+				global::Array<object> parallel = new global::Array<object>(new object[]{});
 				#line 304 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				int i = _gthis._reelEngine.get_reelConfig().get_reelCount();
 				#line 304 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
@@ -556,7 +556,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 						#line 306 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 						// Stagger: reel n waits n*160 ms. With 5 reels the last one starts at 640
 						// ms.
-						global::haxe.lang.Array<object> actions1 = new global::haxe.lang.Array<object>(new object[]{new global::Evtero.Actions.Interval.EmptyIntervalAction(( reel * reelStartDelta )), global::momo.ext.actions.FuncActionExt.funcAction(new global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter_startSpin_244__Fun(speed, reel, reelBaseSpeed, _gthis))});
+						global::Array<object> actions1 = new global::Array<object>(new object[]{new global::Evtero.Actions.Interval.EmptyIntervalAction(( reel * reelStartDelta )), global::momo.ext.actions.FuncActionExt.funcAction(new global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter_startSpin_244__Fun(speed, reel, reelBaseSpeed, _gthis))});
 						#line 310 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 						parallel.push(new global::momo.ext.actions.SingleFrameSequence(actions1));
 					}
@@ -603,7 +603,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 				#line 324 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				this._actionPlayer.clear();
 				#line 325 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				this._actionPlayer.push(new global::momo.ext.actions.SingleFrameSequence(new global::haxe.lang.Array<object>(new object[]{new global::Evtero.Actions.Interval.EmptyIntervalAction(1000), global::momo.ext.actions.FuncActionExt.funcAction(new global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter_spinAccelerated_260__Fun(_gthis))})), null);
+				this._actionPlayer.push(new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{new global::Evtero.Actions.Interval.EmptyIntervalAction(1000), global::momo.ext.actions.FuncActionExt.funcAction(new global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter_spinAccelerated_260__Fun(_gthis))})), null);
 			}
 		}
 
@@ -623,11 +623,11 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 				#line 345 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				this._actionPlayer.clear();
 				#line 346 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				global::haxe.lang.Array<object> actions = new global::haxe.lang.Array<object>(new object[]{});
+				global::Array<object> actions = new global::Array<object>(new object[]{});
 				#line 347 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				actions.push(new global::Evtero.Actions.Interval.EmptyIntervalAction(baseDeltaTime));
 				#line 349 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				global::haxe.lang.Array<object> parallel = new global::haxe.lang.Array<object>(new object[]{});
+				global::Array<object> parallel = new global::Array<object>(new object[]{});
 				#line 350 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				int i = _gthis._reelEngine.get_reelConfig().get_reelCount();
 				#line 350 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
@@ -641,7 +641,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 						#line 352 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 						// The delay is applied twice, so reel n finishes at 2*n*160 ms. With 5
 						// reels the last reel finishes its steps at 1280 ms.
-						global::haxe.lang.Array<object> actions1 = new global::haxe.lang.Array<object>(new object[]{new global::Evtero.Actions.Interval.EmptyIntervalAction(( reel * reelStartDelta )), global::momo.ext.actions.FuncActionExt.funcAction(new global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter_stopSpin_278__Fun(reel, _gthis)), new global::Evtero.Actions.Interval.EmptyIntervalAction(( reel * reelStartDelta )), global::momo.ext.actions.FuncActionExt.funcAction(new global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter_stopSpin_280__Fun(reel, _gthis))});
+						global::Array<object> actions1 = new global::Array<object>(new object[]{new global::Evtero.Actions.Interval.EmptyIntervalAction(( reel * reelStartDelta )), global::momo.ext.actions.FuncActionExt.funcAction(new global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter_stopSpin_278__Fun(reel, _gthis)), new global::Evtero.Actions.Interval.EmptyIntervalAction(( reel * reelStartDelta )), global::momo.ext.actions.FuncActionExt.funcAction(new global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter_stopSpin_280__Fun(reel, _gthis))});
 						#line 357 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 						parallel.push(new global::momo.ext.actions.SingleFrameSequence(actions1));
 					}
@@ -694,7 +694,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 				#line 374 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				this._reelsModel.startWinAnimation();
 				#line 375 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				if (( ((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) ).length != 0 )) {
+				if (( ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) ).length != 0 )) {
 					#line 376 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 					this.playWinlineAnimation();
 				}
@@ -725,15 +725,15 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 				// A null winSymbols array is treated as zero combinations. Zero still takes the
 				// several-combinations branch, which produces an empty highlight followed by the
 				// re-queue, and that loops with no highlight.
-				int winCombinationCount = ( ((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) ) == null ) ? 0 : ((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) ).length;
+				int winCombinationCount = ( ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) ) == null ) ? 0 : ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) ).length;
 				#line 386 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				bool isSingleCombination = ( winCombinationCount == 1 );
 				#line 387 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				global::haxe.lang.Array<object> actions = new global::haxe.lang.Array<object>(new object[]{});
+				global::Array<object> actions = new global::Array<object>(new object[]{});
 				#line 389 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				if ((! isSingleCombination)) {
 					#line 390 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-					global::haxe.lang.Array<int> allSymbols = new global::haxe.lang.Array<int>(new int[]{});
+					global::Array<int> allSymbols = new global::Array<int>(new int[]{});
 					#line 391 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 					{
 						#line 391 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
@@ -745,7 +745,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 							#line 391 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 							int countIndex = _g++;
 							#line 392 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-							global::haxe.lang.Array<int> combinationData = ((global::haxe.lang.Array<int>) (global::haxe.lang.Array<object>.__hx_cast<int>(((global::haxe.lang.Array) (((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) )[countIndex]) ))) );
+							global::Array<int> combinationData = ((global::Array<int>) (global::Array<object>.__hx_cast<int>(((global::Array) (((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) )[countIndex]) ))) );
 							#line 393 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 							{
 								#line 393 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
@@ -773,13 +773,13 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 							#line 399 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 							int combinationIndex = _g4++;
 							#line 403 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-							actions.push(this.winlineAnimationAction(((global::haxe.lang.Array<int>) (global::haxe.lang.Array<object>.__hx_cast<int>(((global::haxe.lang.Array) (((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) )[combinationIndex]) ))) )));
+							actions.push(this.winlineAnimationAction(((global::Array<int>) (global::Array<object>.__hx_cast<int>(((global::Array) (((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) )[combinationIndex]) ))) )));
 						}
 					}
 				}
 				else {
 					#line 406 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-					actions.push(this.winlineAnimationAction(((global::haxe.lang.Array<int>) (global::haxe.lang.Array<object>.__hx_cast<int>(((global::haxe.lang.Array) (((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) )[0]) ))) )));
+					actions.push(this.winlineAnimationAction(((global::Array<int>) (global::Array<object>.__hx_cast<int>(((global::Array) (((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (global::haxe.lang.Runtime.getField(this._reelsModel, "winSymbols", 1539029343, true)) ))) )[0]) ))) )));
 				}
 				#line 409 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				actions.push(global::momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(this, "playWinlineAnimation", 1281933544)));
@@ -792,7 +792,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 		/// One highlight step: it shows the given symbols, then waits for one onWinAnimationCycled
 		/// signal before the sequence moves on.
 		/// </summary>
-		public virtual global::momo.ext.actions.SingleFrameSequence winlineAnimationAction(global::haxe.lang.Array<int> winLineData) {
+		public virtual global::momo.ext.actions.SingleFrameSequence winlineAnimationAction(global::Array<int> winLineData) {
 			unchecked {
 				#line 415 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter _gthis = this;
@@ -807,7 +807,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 				#line 421 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				global::momo.ext.actions.WaitAction ret2 = new global::momo.ext.actions.WaitAction(timeout);
 				#line 421 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-				return new global::momo.ext.actions.SingleFrameSequence(new global::haxe.lang.Array<object>(new object[]{ret, ret2}));
+				return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[]{ret, ret2}));
 			}
 		}
 
@@ -835,7 +835,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 					case 547732067:
 					{
 						#line 4 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-						this._sounds = ((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (value) ))) );
+						this._sounds = ((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (value) ))) );
 						#line 4 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 						return value;
 					}
@@ -1213,7 +1213,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 		/// <summary>
 		/// Dynamic invoke by hash. Void methods fall through to return null.
 		/// </summary>
-		public override object __hx_invokeField(string field, int hash, global::haxe.lang.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			unchecked {
 				#line 4 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				switch (hash) {
@@ -1229,7 +1229,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 					case 738530730:
 					{
 						#line 4 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-						return this.winlineAnimationAction(((global::haxe.lang.Array<int>) (global::haxe.lang.Array<object>.__hx_cast<int>(((global::haxe.lang.Array) (dynargs[0]) ))) ));
+						return this.winlineAnimationAction(((global::Array<int>) (global::Array<object>.__hx_cast<int>(((global::Array) (dynargs[0]) ))) ));
 					}
 					
 					
@@ -1306,7 +1306,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 					case 679087519:
 					{
 						#line 4 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-						return this.convertToReelFormat(((global::haxe.lang.Array<object>) (global::haxe.lang.Array<object>.__hx_cast<object>(((global::haxe.lang.Array) (dynargs[0]) ))) ));
+						return this.convertToReelFormat(((global::Array<object>) (global::Array<object>.__hx_cast<object>(((global::Array) (dynargs[0]) ))) ));
 					}
 					
 					
@@ -1384,7 +1384,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 		/// <summary>
 		/// Lists this class's field names for reflection, then appends the base fields.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.lang.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			unchecked {
 				#line 4 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 				baseArr.push("_sounds");
@@ -1445,6 +1445,6 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 
 		public global::lorvinor.gametable.slotMachine.slotGame.reels.render.SlotGameAnimatedSymbolRenderNode _animationRenderNode;
 
-		public global::haxe.lang.Array<object> _sounds;
+		public global::Array<object> _sounds;
 	}
 }

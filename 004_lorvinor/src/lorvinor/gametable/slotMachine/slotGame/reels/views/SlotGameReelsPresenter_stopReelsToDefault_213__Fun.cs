@@ -18,7 +18,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views{
 /// initial data.
 /// </summary>
 public class SlotGameReelsPresenter_stopReelsToDefault_213__Fun : Function {
-	public SlotGameReelsPresenter_stopReelsToDefault_213__Fun(int reel, global::haxe.lang.Array<object> initReelData, global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter _gthis): base(0, 0) {
+	public SlotGameReelsPresenter_stopReelsToDefault_213__Fun(int reel, global::Array<object> initReelData, global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter _gthis): base(0, 0) {
 		this.reel = reel;
 		this.initReelData = initReelData;
 		this._gthis = _gthis;
@@ -32,7 +32,7 @@ public class SlotGameReelsPresenter_stopReelsToDefault_213__Fun : Function {
 		// reel.
 		this._gthis._reelEngine.start(this.reel, new global::Evtero.Vector2D(0, 4096), ( (double) (1) ));
 		#line 266 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-		this._gthis._reelEngine.stop(this.reel, ((global::haxe.lang.Array<int>) (global::haxe.lang.Array<object>.__hx_cast<int>(((global::haxe.lang.Array) (this.initReelData[this.reel]) ))) ));
+		this._gthis._reelEngine.stop(this.reel, ((global::Array<int>) (global::Array<object>.__hx_cast<int>(((global::Array) (this.initReelData[this.reel]) ))) ));
 		#line 265 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 		return default(object);
 	}
@@ -40,7 +40,7 @@ public class SlotGameReelsPresenter_stopReelsToDefault_213__Fun : Function {
 	
 	public int reel;
 	
-	public global::haxe.lang.Array<object> initReelData;
+	public global::Array<object> initReelData;
 	
 	public global::lorvinor.gametable.slotMachine.slotGame.reels.views.SlotGameReelsPresenter _gthis;
 	
