@@ -1,6 +1,7 @@
 // Stand-in for Haxe's C# runtime (haxe.lang.DynamicObject): an anonymous object whose fields are known by
 // their hash. Object and float fields are kept apart as the generated literals pass them; a field asked
-// for under another hash than the one it was stored with is found again by the hash of its name.
+// for under another hash than the one it was stored with is found again by the hash of its name. An absent
+// field reads as null (0 as a number), as on any anonymous object.
 using System.Collections.Generic;
 
 namespace haxe.lang
@@ -95,15 +96,7 @@ namespace haxe.lang
 				}
 				return this.floats[h];
 			}
-			if (isCheck)
-			{
-				return Runtime.undefined;
-			}
-			if (throwErrors)
-			{
-				throw HaxeException.wrap("Field not found: " + field);
-			}
-			return null;
+			return isCheck ? Runtime.undefined : null;
 		}
 
 		public override double __hx_lookupField_f(string field, int hash, bool throwErrors)
@@ -117,10 +110,6 @@ namespace haxe.lang
 					return f;
 				}
 				return Runtime.toDouble(this.values[h]);
-			}
-			if (throwErrors)
-			{
-				throw HaxeException.wrap("Field not found or incompatible field: " + field);
 			}
 			return 0.0;
 		}

@@ -180,8 +180,21 @@ namespace haxe.lang
 			{
 				return stringOf(n.toDynamic());
 			}
+			if (obj is HxObject)
+			{
+				MethodInfo toString = textMethods.GetOrAdd(obj.GetType(), t => t.GetMethod("toString", BindingFlags.Public | BindingFlags.Instance, null, System.Type.EmptyTypes, null));
+				if (toString != null && toString.ReturnType == typeof(string))
+				{
+					return (string) toString.Invoke(obj, null) ?? "null";
+				}
+			}
 			return obj.ToString();
 		}
+
+		/// <summary>
+		/// The Haxe toString() method of each class that has one.
+		/// </summary>
+		static readonly ConcurrentDictionary<System.Type, MethodInfo> textMethods = new ConcurrentDictionary<System.Type, MethodInfo>();
 
 		public static string concat(object a, object b)
 		{

@@ -1,0 +1,60 @@
+extern alias lorvinor;
+
+using Xunit;
+
+namespace Tests.Haxe
+{
+    using lorvinor::haxe.lang;
+    using Char = lorvinor::system._Char.Char_Impl_;
+    using Std2 = lorvinor::com.hurlant.util.Std2;
+    using Bits = lorvinor::com.hurlant.util.Bits;
+
+    /// <summary>
+    /// The system/ character and URI helpers and the com/hurlant utilities on the runtime.
+    /// </summary>
+    public class HelpersTests
+    {
+        [Fact]
+        public void Char_helpers_compare_codes_with_strings_and_json_numbers()
+        {
+            Assert.True(Char.isDigit("7"));
+            Assert.False(Char.isLetter("7"));
+            Assert.True(Char.isLetterOrDigit("q"));
+            Assert.True(Char.equals("A", 65.0));
+            Assert.True(Char.less("A", "B"));
+            Assert.True(Char.moreOrEquals("a", 97));
+            Assert.Equal(65, Char.toInt(Char.fromInt(65)));
+
+            var ex = Assert.Throws<HaxeException>(() => Char.isDigit("12"));
+            Assert.IsType<lorvinor::momo.cs.errors.ArgumentOutOfRangeException>(ex.obj);
+        }
+
+        [Fact]
+        public void Uri_scheme_and_format_flags_are_distinct_bits()
+        {
+            var schemes = new[] { lorvinor::system._UriHelper.UriSchemes_Impl_.HTTP, lorvinor::system._UriHelper.UriSchemes_Impl_.HTTPS, lorvinor::system._UriHelper.UriSchemes_Impl_.FILE, lorvinor::system._UriHelper.UriSchemes_Impl_.CUSTOM_WITH_HOST };
+            Assert.Equal(new[] { 1, 2, 4, 16384 }, schemes);
+            Assert.Equal(36, lorvinor::system._UriHelper.FormatFlags_Impl_.HAS_HOST | lorvinor::system._UriHelper.FormatFlags_Impl_.I_PV_6_HOST);
+            Assert.Equal("relativeOrAbsolute", lorvinor::Std.@string(lorvinor::system.UriKind.relativeOrAbsolute));
+        }
+
+        [Fact]
+        public void Hurlant_utilities_format_numbers_and_move_bits()
+        {
+            Assert.Equal("ff", Std2.@string(255, 16));
+            Assert.Equal("-1010", Std2.@string(-10, 2));
+            Assert.Equal("0", Std2.@string(0, 8));
+            Assert.Equal(0x44332211, Std2.bswap32(0x11223344));
+            Assert.Equal(0xDF, Bits.insert(0xFF, 4, 2, 1));
+            Assert.Equal("BIG_ENDIAN", lorvinor::Std.@string(lorvinor::com.hurlant.util.Endian.BIG_ENDIAN));
+        }
+
+        [Fact]
+        public void Utf8_encoding_writes_each_character_as_its_bytes()
+        {
+            var bytes = lorvinor::momo.cs.text.Encoding.get_UTF_8().getBytes("aé€");
+            Assert.Equal(6, bytes.length);
+            Assert.Equal("aé€", bytes.toString());
+        }
+    }
+}
