@@ -5,7 +5,7 @@ namespace momo.cs
 	/// <summary>
 	/// Items are bucketed by hash code in intMap; each bucket is an array scanned with equals.
 	/// </summary>
-	public class CsHashSet<T> : IEqualityComparer<T>
+	public class CsHashSet<T> : global::haxe.lang.HxObject, IEqualityComparer<T>
 	{
 		public haxe.ds.IntMap<object> intMap;
 		public IEqualityComparer<T> _comparer;

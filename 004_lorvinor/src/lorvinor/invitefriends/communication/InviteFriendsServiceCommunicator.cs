@@ -1,9 +1,4 @@
 using System;
-using scm=haxe.lang.StringComparer;
-using hdlc=haxe.lang.Closure;
-using dc=haxe.lang.DynamicObject;
-using hlo=haxe.lang.Object;
-using hl=haxe.lang;
 using hxautofac=global::hxautofac;
 using lorvinor=global::lorvinor;
 using hxasync=global::hxasync;

@@ -36,7 +36,6 @@ using lorvinor.data.providers;
 
 namespace lorvinor.presenters.popup
 {
-    using Type = System.Type;
     public class SystemPopupPresenter : lorvinor.presenters.popup.BasePopupPresenter<lorvinor.presenters.popup.SystemPopupResult,heat.views.common.commonPopups.SceneGenericPopupView>, hxautofac.IInjectable
     {
         public SystemPopupPresenter() : base()
@@ -196,7 +195,7 @@ namespace lorvinor.presenters.popup
         }
 
 
-        public override Type getViewType()
+        public override System.Type getViewType()
         {
             return typeof(heat.views.common.commonPopups.SceneGenericPopupView);
         }
@@ -594,7 +593,7 @@ namespace lorvinor.presenters.popup
         /// <summary>
         /// Every concrete presenter has to override this; the base version always throws.
         /// </summary>
-        public virtual  Type getViewType()
+        public virtual  System.Type getViewType()
         {
             throw haxe.lang.HaxeException.wrap(new momo.cs.errors.CsException("You should override method `BasePopupPresenter::getViewType`", null));
         }
@@ -857,7 +856,7 @@ namespace lorvinor.presenters.popup
         }
 
 
-        public override  Type getViewType()
+        public override  System.Type getViewType()
         {
             return typeof(heat.views.lobby.popups.SceneBuyInPopupView);
         }
@@ -1157,7 +1156,7 @@ namespace lorvinor.presenters.popup.friendmessages
         }
 
 
-        public override  Type getViewType()
+        public override  System.Type getViewType()
         {
             return typeof(heat.views.ext.social.SceneFriendRequestReplayView);
         }

@@ -7,7 +7,7 @@ namespace heat.serverpopup.mission.formatter {
 	/// Turns amount strings from dynamic XML text into display text: full, short, or long short
 	/// form.
 	/// </summary>
-	public class HeatMissionPopupAmountFormatter : IInjectable, IXmlDynamicTextAmountFormatter {
+	public class HeatMissionPopupAmountFormatter : global::haxe.lang.HxObject, IInjectable, IXmlDynamicTextAmountFormatter {
 		public HeatMissionPopupAmountFormatter() {
 
 		}

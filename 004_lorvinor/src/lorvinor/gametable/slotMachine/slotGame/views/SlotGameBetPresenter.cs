@@ -12,7 +12,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 	/// Shows the total bet and drives the plus and minus buttons, locking both while the spin
 	/// button is in a free-spin state.
 	/// </summary>
-	public class SlotGameBetPresenter : hxautofac.IInjectable, IDisposable, IPresenter<object>, IPresenter
+	public class SlotGameBetPresenter : global::haxe.lang.HxObject, hxautofac.IInjectable, IDisposable, IPresenter<object>, IPresenter
 	{
 		public SceneSlotMachineView view;
 

@@ -18,7 +18,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 	/// Drives the spin button's look, enabled flag and click and hover sounds from the spin button
 	/// model's state and the free-spin count.
 	/// </summary>
-	public class SlotGameSpinButtonPresenter : hxautofac.IInjectable, IDisposable, IPresenter<object>, IPresenter
+	public class SlotGameSpinButtonPresenter : global::haxe.lang.HxObject, hxautofac.IInjectable, IDisposable, IPresenter<object>, IPresenter
 	{
 		private const ComponentRemoveMode SoundsRemoveMode = (ComponentRemoveMode)2;
 

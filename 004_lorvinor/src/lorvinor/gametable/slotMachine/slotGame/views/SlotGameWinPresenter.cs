@@ -9,7 +9,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 	/// Draws the winning paylines on the slot view once the reels reach the reveal state, and
 	/// clears them when the reels stop or the model asks.
 	/// </summary>
-	public class SlotGameWinPresenter : hxautofac.IInjectable, IDisposable, IPresenter<object>, IPresenter
+	public class SlotGameWinPresenter : global::haxe.lang.HxObject, hxautofac.IInjectable, IDisposable, IPresenter<object>, IPresenter
 	{
 		public SceneSlotMachineView view;
 

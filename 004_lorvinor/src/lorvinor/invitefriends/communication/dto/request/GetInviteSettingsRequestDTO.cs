@@ -1,9 +1,4 @@
 using System;
-using scm=haxe.lang.StringComparer;
-using hdlc=haxe.lang.Closure;
-using dc=haxe.lang.DynamicObject;
-using hlo=haxe.lang.Object;
-using hl=haxe.lang;
 using lorvinor=global::lorvinor;
 using pf_servercommunication_base_data=global::lorvinor.servercommunication.@base.data;
 namespace lorvinor.invitefriends.communication.dto.request {
