@@ -346,15 +346,15 @@ namespace Android.Runtime
 
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters)
         {
-            return NewRef(new JavaInstance { Class = (JavaClass)Resolve(FindClass(JavaClassName(type))) });
+            return StartCreateInstance(JavaClassName(type), jniCtorSignature);
         }
 
-        public static IntPtr StartCreateInstance(Type type, string jniCtorSignature)
+        public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters)
         {
-            return StartCreateInstance(type, jniCtorSignature, null);
+            return StartCreateInstance(JavaClassName(type), jniCtorSignature);
         }
 
-        public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature)
+        public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters)
         {
             return NewRef(new JavaInstance { Class = (JavaClass)Resolve(FindClass(jniClassName)) });
         }
@@ -364,26 +364,16 @@ namespace Android.Runtime
             return NewRef(new JavaInstance { Class = (JavaClass)Resolve(jclass) });
         }
 
-        public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId)
+        public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters)
         {
-            return StartCreateInstance(jclass, constructorId, null);
+            return NewRef(new JavaInstance { Class = (JavaClass)Resolve(jclass) });
         }
 
-        public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
-        {
-        }
-
-        public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature)
-        {
-        }
-
-        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters)
-        {
-        }
-
-        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId)
-        {
-        }
+        /// <summary>The Java constructor has no code here: the record is complete once made.</summary>
+        public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
+        public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
+        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
+        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
 
         /// <summary>
         /// Runs a method on a Java record: setX(v) keeps v under X, getX()/isX() gives it back,
@@ -463,37 +453,36 @@ namespace Android.Runtime
             return value is int ? (int)value : 0;
         }
 
-        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { InvokeOn(jobject, jmethod, parms); }
-        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) { InvokeOn(jobject, jmethod, null); }
-        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { return ObjectResult(InvokeOn(jobject, jmethod, parms)); }
-        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) { return ObjectResult(InvokeOn(jobject, jmethod, null)); }
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { return BooleanResult(InvokeOn(jobject, jmethod, parms)); }
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) { return BooleanResult(InvokeOn(jobject, jmethod, null)); }
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { return IntResult(InvokeOn(jobject, jmethod, parms)); }
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) { return IntResult(InvokeOn(jobject, jmethod, null)); }
-
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { InvokeOn(jobject, jmethod, parms); }
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) { InvokeOn(jobject, jmethod, null); }
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return ObjectResult(InvokeOn(jobject, jmethod, parms)); }
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return ObjectResult(InvokeOn(jobject, jmethod, null)); }
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return BooleanResult(InvokeOn(jobject, jmethod, parms)); }
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return BooleanResult(InvokeOn(jobject, jmethod, null)); }
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return IntResult(InvokeOn(jobject, jmethod, parms)); }
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return IntResult(InvokeOn(jobject, jmethod, null)); }
-
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) { InvokeOn(jclass, jmethod, parms); }
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod) { InvokeOn(jclass, jmethod, null); }
-
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+        private static object InvokeOn(IntPtr jobject, IntPtr methodId, JValue[] args)
         {
-            fixed (JValue* p = parms)
-                InvokeOn(jclass, jmethod, p);
+            fixed (JValue* p = args)
+                return InvokeOn(jobject, methodId, p);
         }
 
+        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { InvokeOn(jobject, jmethod, parms); }
+        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { InvokeOn(jobject, jmethod, parms); }
+        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { return ObjectResult(InvokeOn(jobject, jmethod, parms)); }
+        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return ObjectResult(InvokeOn(jobject, jmethod, parms)); }
+        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { return BooleanResult(InvokeOn(jobject, jmethod, parms)); }
+        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return BooleanResult(InvokeOn(jobject, jmethod, parms)); }
+        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { return IntResult(InvokeOn(jobject, jmethod, parms)); }
+        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return IntResult(InvokeOn(jobject, jmethod, parms)); }
+
+        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { InvokeOn(jobject, jmethod, parms); }
+        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { InvokeOn(jobject, jmethod, parms); }
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return ObjectResult(InvokeOn(jobject, jmethod, parms)); }
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ObjectResult(InvokeOn(jobject, jmethod, parms)); }
+        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return BooleanResult(InvokeOn(jobject, jmethod, parms)); }
+        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return BooleanResult(InvokeOn(jobject, jmethod, parms)); }
+        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return IntResult(InvokeOn(jobject, jmethod, parms)); }
+        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return IntResult(InvokeOn(jobject, jmethod, parms)); }
+
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) { InvokeOn(jclass, jmethod, parms); }
+        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { InvokeOn(jclass, jmethod, parms); }
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) { return ObjectResult(InvokeOn(jclass, jmethod, parms)); }
-        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) { return ObjectResult(InvokeOn(jclass, jmethod, null)); }
+        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return ObjectResult(InvokeOn(jclass, jmethod, parms)); }
         public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) { return BooleanResult(InvokeOn(jclass, jmethod, parms)); }
-        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod) { return BooleanResult(InvokeOn(jclass, jmethod, null)); }
+        public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return BooleanResult(InvokeOn(jclass, jmethod, parms)); }
 
         public static IntPtr NewString(string text)
         {
