@@ -7,6 +7,9 @@ using Xunit;
 
 namespace Tests.Infra
 {
+    // Inside the namespace, so that it wins over the Haxe runtime's root types of the game assembly.
+    using Type = System.Type;
+
     public class FacebookTests
     {
         [Fact]

@@ -10,6 +10,9 @@ using Xunit;
 
 namespace Tests.Infra
 {
+    // Inside the namespace, so that it wins over the Haxe runtime's root types of the game assembly.
+    using System.Collections.Generic;
+
     public class AnalyticsTests
     {
         private sealed class Events : IFacebookEvents, IAppsFlyerEvents

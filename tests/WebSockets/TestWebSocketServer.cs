@@ -10,6 +10,9 @@ using Xunit;
 
 namespace Tests.WebSockets
 {
+    // Inside the namespace, so that it wins over the Haxe runtime's root types of the game assembly.
+    using System.Collections.Generic;
+
     /// <summary>
     /// The server side of RFC 6455 on 127.0.0.1, on a free port, for one test at a time.
     /// </summary>
