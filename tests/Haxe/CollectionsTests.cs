@@ -1,13 +1,11 @@
-extern alias lorvinor;
-
 using Xunit;
 
 namespace Tests.Haxe
 {
-    using lorvinor::haxe.lang;
-    using lorvinor::haxe.ds;
-    using HxArray = lorvinor::Array<object>;
-    using CsList = lorvinor::wrappers._CsList.CsList_Impl_;
+    using global::haxe.lang;
+    using global::haxe.ds;
+    using HxArray = global::Array<object>;
+    using CsList = global::wrappers._CsList.CsList_Impl_;
 
     /// <summary>
     /// Haxe arrays and maps as 004 walks them: CsList copies anything with iterator() through dynamic
@@ -28,9 +26,9 @@ namespace Tests.Haxe
             Assert.Equal(new[] { 1, 2, 3 }, CsList.fromIterable<int>(a));
 
             // listNames hands out a copy, so changing it leaves the resource list alone.
-            var names = lorvinor::haxe.Resource.listNames();
+            var names = global::haxe.Resource.listNames();
             names.push("extra");
-            Assert.Equal(names.length - 1, lorvinor::haxe.Resource.listNames().length);
+            Assert.Equal(names.length - 1, global::haxe.Resource.listNames().length);
         }
 
         [Fact]
@@ -60,7 +58,7 @@ namespace Tests.Haxe
         public void StringMap_is_used_through_its_interfaces_dynamic_calls_and_iterators()
         {
             var map = new StringMap<object>();
-            lorvinor::haxe.IMap<string, object> asMap = map;
+            global::haxe.IMap<string, object> asMap = map;
             asMap.set("one", 1);
             Runtime.callField(map, "set", 5741474, new HxArray(new object[] { "two", 2.0 }));
             map.set("three", 3);
@@ -68,14 +66,14 @@ namespace Tests.Haxe
             Assert.False(map.exists("one"));
             Assert.False(map.get("one").hasValue);
 
-            var keys = new lorvinor::haxe.ds._StringMap.StringMapKeyIterator<object>(map);
+            var keys = new global::haxe.ds._StringMap.StringMapKeyIterator<object>(map);
             var seen = new System.Collections.Generic.List<string>();
             while (Runtime.toBool(Runtime.callField(keys, "hasNext", 407283053, null)))
                 seen.Add(Runtime.toString(Runtime.callField(keys, "next", 1224901875, null)));
             seen.Sort(System.StringComparer.Ordinal);
             Assert.Equal(new[] { "three", "two" }, seen);
 
-            var ints = StringMap<object>.__hx_cast<int>((lorvinor::haxe.ds.StringMap) map);
+            var ints = StringMap<object>.__hx_cast<int>((global::haxe.ds.StringMap) map);
             Assert.Equal(2, ints.get("two").value);
             Assert.Equal(5, System.Linq.Enumerable.Sum(CsList.fromIterable<int>(map)));
         }
@@ -93,8 +91,8 @@ namespace Tests.Haxe
             Assert.Equal(new[] { 0, 20, 30, 40 }, keys);
             Assert.Equal("last", ints.get(40).value);
 
-            var a = new lorvinor::com.hurlant.util.Error("a");
-            var b = new lorvinor::com.hurlant.util.Error("a");
+            var a = new global::com.hurlant.util.Error("a");
+            var b = new global::com.hurlant.util.Error("a");
             var objects = new ObjectMap<object, double>();
             objects.set(a, 1.5);
             Assert.True(objects.exists(a));
@@ -116,14 +114,14 @@ namespace Tests.Haxe
         public void EnumValueMap_finds_enum_keys_by_constructor_and_arguments()
         {
             var map = new EnumValueMap<object, object>();
-            map.set(lorvinor::ValueType.TInt, "int");
-            map.set(lorvinor::ValueType.TClass(typeof(string)), "string class");
-            map.set(lorvinor::ValueType.TClass(typeof(int)), "int class");
+            map.set(global::ValueType.TInt, "int");
+            map.set(global::ValueType.TClass(typeof(string)), "string class");
+            map.set(global::ValueType.TClass(typeof(int)), "int class");
 
-            Assert.Equal("string class", map.get(lorvinor::ValueType.TClass(typeof(string))).value);
-            Assert.Equal("int", map.get(lorvinor::ValueType.TInt).value);
-            Assert.False(map.exists(lorvinor::ValueType.TClass(typeof(double))));
-            Assert.Equal("TClass(System.String)", lorvinor::Std.@string(lorvinor::ValueType.TClass(typeof(string))));
+            Assert.Equal("string class", map.get(global::ValueType.TClass(typeof(string))).value);
+            Assert.Equal("int", map.get(global::ValueType.TInt).value);
+            Assert.False(map.exists(global::ValueType.TClass(typeof(double))));
+            Assert.Equal("TClass(System.String)", global::Std.@string(global::ValueType.TClass(typeof(string))));
         }
     }
 }

@@ -1,13 +1,11 @@
-extern alias lorvinor;
-
 using Xunit;
 
 namespace Tests.Haxe
 {
-    using lorvinor::haxe.lang;
-    using Char = lorvinor::system._Char.Char_Impl_;
-    using Std2 = lorvinor::com.hurlant.util.Std2;
-    using Bits = lorvinor::com.hurlant.util.Bits;
+    using global::haxe.lang;
+    using Char = global::system._Char.Char_Impl_;
+    using Std2 = global::com.hurlant.util.Std2;
+    using Bits = global::com.hurlant.util.Bits;
 
     /// <summary>
     /// The system/ character and URI helpers and the com/hurlant utilities on the runtime.
@@ -26,16 +24,16 @@ namespace Tests.Haxe
             Assert.Equal(65, Char.toInt(Char.fromInt(65)));
 
             var ex = Assert.Throws<HaxeException>(() => Char.isDigit("12"));
-            Assert.IsType<lorvinor::momo.cs.errors.ArgumentOutOfRangeException>(ex.obj);
+            Assert.IsType<global::momo.cs.errors.ArgumentOutOfRangeException>(ex.obj);
         }
 
         [Fact]
         public void Uri_scheme_and_format_flags_are_distinct_bits()
         {
-            var schemes = new[] { lorvinor::system._UriHelper.UriSchemes_Impl_.HTTP, lorvinor::system._UriHelper.UriSchemes_Impl_.HTTPS, lorvinor::system._UriHelper.UriSchemes_Impl_.FILE, lorvinor::system._UriHelper.UriSchemes_Impl_.CUSTOM_WITH_HOST };
+            var schemes = new[] { global::system._UriHelper.UriSchemes_Impl_.HTTP, global::system._UriHelper.UriSchemes_Impl_.HTTPS, global::system._UriHelper.UriSchemes_Impl_.FILE, global::system._UriHelper.UriSchemes_Impl_.CUSTOM_WITH_HOST };
             Assert.Equal(new[] { 1, 2, 4, 16384 }, schemes);
-            Assert.Equal(36, lorvinor::system._UriHelper.FormatFlags_Impl_.HAS_HOST | lorvinor::system._UriHelper.FormatFlags_Impl_.I_PV_6_HOST);
-            Assert.Equal("relativeOrAbsolute", lorvinor::Std.@string(lorvinor::system.UriKind.relativeOrAbsolute));
+            Assert.Equal(36, global::system._UriHelper.FormatFlags_Impl_.HAS_HOST | global::system._UriHelper.FormatFlags_Impl_.I_PV_6_HOST);
+            Assert.Equal("relativeOrAbsolute", global::Std.@string(global::system.UriKind.relativeOrAbsolute));
         }
 
         [Fact]
@@ -46,13 +44,13 @@ namespace Tests.Haxe
             Assert.Equal("0", Std2.@string(0, 8));
             Assert.Equal(0x44332211, Std2.bswap32(0x11223344));
             Assert.Equal(0xDF, Bits.insert(0xFF, 4, 2, 1));
-            Assert.Equal("BIG_ENDIAN", lorvinor::Std.@string(lorvinor::com.hurlant.util.Endian.BIG_ENDIAN));
+            Assert.Equal("BIG_ENDIAN", global::Std.@string(global::com.hurlant.util.Endian.BIG_ENDIAN));
         }
 
         [Fact]
         public void Utf8_encoding_writes_each_character_as_its_bytes()
         {
-            var bytes = lorvinor::momo.cs.text.Encoding.get_UTF_8().getBytes("aé€");
+            var bytes = global::momo.cs.text.Encoding.get_UTF_8().getBytes("aé€");
             Assert.Equal(6, bytes.length);
             Assert.Equal("aé€", bytes.toString());
         }

@@ -1,12 +1,9 @@
-extern alias lorvinor;
-
 using Xunit;
 
 namespace Tests.Haxe
 {
-    using lorvinor::haxe.lang;
-    using lorvinor::haxe.format;
-    using Reflect = lorvinor::Reflect;
+    using global::haxe.lang;
+    using global::haxe.format;
 
     /// <summary>
     /// JSON as the server communicators read and write it: parsed into anonymous objects read by hash
@@ -23,7 +20,7 @@ namespace Tests.Haxe
             Assert.Equal(42, Runtime.getField(data, "userId", 1106197254, true));
             Assert.Equal(2.5, Runtime.getField_f(data, "ratio", FieldLookup.hash("ratio"), true));
             Assert.Equal("A \"B\"\n", Reflect.field(data, "name"));
-            var tags = lorvinor::Array<object>.__hx_cast<object>((lorvinor::Array) Reflect.field(data, "tags"));
+            var tags = global::Array<object>.__hx_cast<object>((global::Array) Reflect.field(data, "tags"));
             Assert.Equal(4, tags.length);
             Assert.Equal(-3, Reflect.field(tags[3], "x"));
 

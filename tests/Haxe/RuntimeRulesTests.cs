@@ -1,15 +1,11 @@
-extern alias lorvinor;
-
 using System;
 using Xunit;
 
 namespace Tests.Haxe
 {
-    using lorvinor::haxe.lang;
-    using HxArray = lorvinor::Array<object>;
-    using Reflect = lorvinor::Reflect;
-    using Std = lorvinor::Std;
-    using CsListIterator = lorvinor::wrappers.CsListIterator<object>;
+    using global::haxe.lang;
+    using HxArray = global::Array<object>;
+    using CsListIterator = global::wrappers.CsListIterator<object>;
 
     /// <summary>
     /// The rules that generated classes rest on, through 004's own classes: field access by hash with
@@ -53,7 +49,7 @@ namespace Tests.Haxe
             Console.SetOut(output);
             try
             {
-                lorvinor::haxe.Log.trace.__hx_invoke2_o(0, "hi", 0, infos);
+                global::haxe.Log.trace.__hx_invoke2_o(0, "hi", 0, infos);
             }
             finally
             {
@@ -86,7 +82,7 @@ namespace Tests.Haxe
             Assert.False(Reflect.compareMethods(new Closure(it, "next", 1224901875), new Closure(Iterator(), "next", 1224901875)));
 
             // A method of the base class, reached by name through reflection, with its argument converted.
-            var error = new lorvinor::com.hurlant.util.Error("boom");
+            var error = new global::com.hurlant.util.Error("boom");
             Assert.Equal("boom", Reflect.callMethod(error, Reflect.field(error, "toString"), new HxArray()));
         }
 
@@ -106,11 +102,11 @@ namespace Tests.Haxe
         [Fact]
         public void Thrown_haxe_objects_travel_wrapped_and_print_through_their_toString()
         {
-            var ex = Assert.Throws<HaxeException>(() => lorvinor::system._Char.Char_Impl_.equals("A", 65.5));
-            Assert.IsType<lorvinor::momo.cs.errors.NotImplementedException>(ex.obj);
+            var ex = Assert.Throws<HaxeException>(() => global::system._Char.Char_Impl_.equals("A", 65.5));
+            Assert.IsType<global::momo.cs.errors.NotImplementedException>(ex.obj);
             Assert.Contains("Char#equals", ex.Message);
 
-            var wrapped = lorvinor::momo.cs.errors.CsException.wrap(new lorvinor::com.hurlant.util.Error("boom"));
+            var wrapped = global::momo.cs.errors.CsException.wrap(new global::com.hurlant.util.Error("boom"));
             Assert.StartsWith("object=boom", wrapped.toString());
             Assert.Contains("msg=boom", wrapped.toString());
         }
