@@ -35,6 +35,11 @@ namespace Tests.Haxe
             Assert.Equal("{\"queryData\":\"q=1\",\"bodyData\":{\"playerId\":7}}", JsonPrinter.print(body, null, null));
             Assert.Equal("{\n  \"queryData\": \"q=1\",\n  \"bodyData\": {\n    \"playerId\": 7\n  }\n}", JsonPrinter.print(body, null, "  "));
 
+            // Request bodies: a DTO prints its fields, a missing body prints as an empty object.
+            var strategy = new global::lorvinor.servercommunication.JsonConvertStrategy();
+            Assert.Equal("{\"userId\":42}", strategy.convert(new global::lorvinor.data.dto.ClaimBonusRequestDTO(42)));
+            Assert.Equal("{}", strategy.convert<object>(null));
+
             Assert.Throws<HaxeException>(() => new JsonParser("{\"a\":1,}").parseRec());
             Assert.Throws<HaxeException>(() => new JsonParser("[1 2]").parseRec());
         }
