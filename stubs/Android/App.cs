@@ -452,15 +452,6 @@ namespace Android.App
                 channels[channel.Id] = channel;
         }
 
-        public NotificationChannel GetNotificationChannel(string channelId)
-        {
-            lock (channels)
-            {
-                NotificationChannel channel;
-                return channels.TryGetValue(channelId, out channel) ? channel : null;
-            }
-        }
-
         public Android.Service.Notification.StatusBarNotification[] GetActiveNotifications()
         {
             lock (showing)

@@ -70,6 +70,7 @@ namespace Android.OS
         public static class VERSION
         {
             public static readonly BuildVersionCodes SdkInt = BuildVersionCodes.P;
+            public static readonly string Release = "9";
         }
     }
 }

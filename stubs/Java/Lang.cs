@@ -306,14 +306,6 @@ namespace Java.Util
     }
 }
 
-namespace Java.Util.Concurrent.Atomic
-{
-    /// <summary>Only the namespace is used (an import); this type gives it a member.</summary>
-    public class AtomicBoolean : Java.Lang.Object
-    {
-    }
-}
-
 namespace Java.Interop
 {
     /// <summary>Keeps the Java-to-managed type mappings that bindings register.</summary>

@@ -2,7 +2,7 @@ namespace Poker.Mobile.Infra.Advertisement
 {
     using System;
 
-    using Android.App;
+    using global::Android.App;
     using Com.Ironsource.Mediationsdk;
     using Com.Ironsource.Mediationsdk.Config;
     using Com.Ironsource.Mediationsdk.Integration;
@@ -20,7 +20,7 @@ namespace Poker.Mobile.Infra.Advertisement
     {
         private Activity activity;
 
-        private IActivityLifecycle<Result, Android.Content.Intent> activityLifeCycle;
+        private IActivityLifecycle<Result, global::Android.Content.Intent> activityLifeCycle;
 
         private AndroidRewardListener rewardListener;
 
@@ -28,7 +28,7 @@ namespace Poker.Mobile.Infra.Advertisement
 
         public AndroidAdvertisement(
             Activity activity,
-            IActivityLifecycle<Result, Android.Content.Intent> activityLifeCycle,
+            IActivityLifecycle<Result, global::Android.Content.Intent> activityLifeCycle,
             IThreadMarshaller marshaller,
             string appKey) : base(marshaller, appKey)
         {

@@ -3,9 +3,9 @@ namespace Poker.Mobile.Infra.Analytics
     using System;
     using System.Threading.Tasks;
 
-    using Android.App;
-    using Android.Runtime;
-    using Android.Util;
+    using global::Android.App;
+    using global::Android.Runtime;
+    using global::Android.Util;
     using HockeyApp;
 
     using Poker.Mobile.Infra.Logs;

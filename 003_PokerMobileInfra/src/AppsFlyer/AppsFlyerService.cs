@@ -1,8 +1,8 @@
 namespace Poker.Mobile.Infra.AppsFlyer
 {
     using System;
-    using Android.App;
-    using Android.Content;
+    using global::Android.App;
+    using global::Android.Content;
     using System.Threading.Tasks;
     using System.Collections.Generic;
 

@@ -115,12 +115,12 @@ namespace Poker.Mobile.Infra.Device
 
         private string GetAndroidId()
         {
-            return Settings.Secure.GetString(_androidActivity.ContentResolver, Settings.Secure.AndroidId);
+            return global::Android.Provider.Settings.Secure.GetString(_androidActivity.ContentResolver, global::Android.Provider.Settings.Secure.AndroidId);
         }
 
         private static string GetDeviceName()
         {
-            return string.Format("{0} {1}", Android.OS.Build.Manufacturer, Android.OS.Build.Model);
+            return string.Format("{0} {1}", global::Android.OS.Build.Manufacturer, global::Android.OS.Build.Model);
         }
 
         private void SetOuid()
@@ -142,7 +142,7 @@ namespace Poker.Mobile.Infra.Device
             {
                 // Order of preference is a serial number, then a usable Android id, then the guid.
                 // The prefix records which branch was taken.
-                var serial = Android.OS.Build.Serial;
+                var serial = global::Android.OS.Build.Serial;
                 if (IsValidSerial(serial))
                     udid = BuildUdid(UdidType.SerialNumberBased, serial);
                 else if (IsValidAndroidId(androidId))
@@ -228,15 +228,15 @@ namespace Poker.Mobile.Infra.Device
 
             // A null ActiveNetworkInfo means there is no default network.
             if (networkInfo == null || !networkInfo.IsConnected)
-                return InternetStatus.Disconnected;
+                return InternetStatus.None;
 
             // Wimax and Ethernet count as WiFi; every other connected type is reported as
             // Cellular.
             return networkInfo.Type == ConnectivityType.Wifi
                    || networkInfo.Type == ConnectivityType.Wimax
                    || networkInfo.Type == ConnectivityType.Ethernet
-                ? InternetStatus.WiFi
-                : InternetStatus.Cellular;
+                ? InternetStatus.Wifi
+                : InternetStatus.CarrierDataNetwork;
         }
 
         /// <summary>

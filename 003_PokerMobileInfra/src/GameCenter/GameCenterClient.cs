@@ -2,16 +2,15 @@ namespace Poker.Mobile.Infra.GameCenter
 {
     using System;
 
-    using Android.App;
-    using Android.Content;
-    using Android.Gms.Common;
-    using Android.Gms.Common.Apis;
-    using Android.Gms.Games;
-    using Android.OS;
-    using Android.Views;
+    using global::Android.App;
+    using global::Android.Content;
+    using global::Android.Gms.Common;
+    using global::Android.Gms.Common.Apis;
+    using global::Android.Gms.Games;
+    using global::Android.OS;
+    using global::Android.Views;
 
     using Poker.Mobile.Infra.Application;
-    using Poker.Mobile.Infra.Exceptions;
 
     /// <summary>
     /// Google Play Games sign-in that reports every outcome through Connected. The sign-in UI is
@@ -61,7 +60,7 @@ namespace Poker.Mobile.Infra.GameCenter
             return state == ConnectionResult.Success;
         }
 
-        private Android.Gms.Common.Apis.Api.IApiOptionsHasOptions CreateApiOptions()
+        private global::Android.Gms.Common.Apis.Api.IApiOptionsHasOptions CreateApiOptions()
         {
             return GamesClass.GamesOptions.InvokeBuilder()
                   .SetShowConnectingPopup(false, (int)GravityFlags.Bottom).Build();
@@ -89,7 +88,7 @@ namespace Poker.Mobile.Infra.GameCenter
                 {
                     // Already connected: report success at once, since Connect would produce no
                     // new callback.
-                    Connected(GameCenterConnectionResult.Success);
+                    Connected(GameCenterConnectionResult.Connected);
                 }
                 else
                 {
@@ -132,7 +131,7 @@ namespace Poker.Mobile.Infra.GameCenter
 
         public void OnConnected(Bundle connectionHint)
         {
-            Connected(GameCenterConnectionResult.Success);
+            Connected(GameCenterConnectionResult.Connected);
         }
 
         public void OnConnectionSuspended(int cause)

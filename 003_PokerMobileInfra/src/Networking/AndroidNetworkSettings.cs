@@ -2,9 +2,9 @@ namespace Poker.Mobile.Infra.Networking {
     using System;
     using System.Globalization;
 
-    using Android.App;
-    using Android.Content;
-    using Android.OS;
+    using global::Android.App;
+    using global::Android.Content;
+    using global::Android.OS;
 
     using Java.Lang;
 
@@ -42,9 +42,9 @@ namespace Poker.Mobile.Infra.Networking {
                     }
                 }
                 else {
-                    proxyHost = Android.Net.Proxy.GetHost(_applicationContext);
+                    proxyHost = global::Android.Net.Proxy.GetHost(_applicationContext);
                     if (proxyHost != null && !proxyHost.Equals(string.Empty)) {
-                        proxyPort = Android.Net.Proxy.GetPort(_applicationContext);
+                        proxyPort = global::Android.Net.Proxy.GetPort(_applicationContext);
                         return new ProxySettings(proxyHost, proxyPort);
                     }
                 }

@@ -17,7 +17,7 @@ namespace Poker.Mobile.Infra.PrevVersionSupport
 
 		public RestoreUserDataLogic()
         {
-            this.preferences = Application.Context.GetSharedPreferences(PREFERENCES_FILE_NAME, FileCreationMode.Private);
+            this.preferences = global::Android.App.Application.Context.GetSharedPreferences(PREFERENCES_FILE_NAME, FileCreationMode.Private);
         }
 
 		public double TryRestoreUserId()

@@ -6,7 +6,7 @@ using Poker.Mobile.Infra.Android;
 using Android.Graphics;
 using Android.Net;
 using Android.OS;
-using Com.Google.Android.Gms.Common;
+using Android.Gms.Common;
 using Java.Lang;
 
 namespace Poker.Mobile.Infra.PushNotifications
@@ -116,7 +116,7 @@ namespace Poker.Mobile.Infra.PushNotifications
         /// </summary>
         public static void CreateLocalNotification(int notificationId, string message, int timeOffset)
         {
-            var context = Application.Context;
+            var context = global::Android.App.Application.Context;
             PendingIntent pendingIntent = GetLocalNotificationPendingIntent(context, notificationId, message, PendingIntentFlags.UpdateCurrent);
 
             AlarmManager alarmManager = (AlarmManager)context.GetSystemService(Context.AlarmService);
@@ -141,7 +141,7 @@ namespace Poker.Mobile.Infra.PushNotifications
         /// </summary>
         private static void RemoveLocalNotification(int notificationId)
         {
-            var context =  Application.Context;
+            var context =  global::Android.App.Application.Context;
             var flags = PendingIntentFlags.NoCreate;
             var pendingIntent = GetLocalNotificationPendingIntent(context, notificationId, null, flags);
             if (pendingIntent != null)
@@ -180,7 +180,7 @@ namespace Poker.Mobile.Infra.PushNotifications
         }
         public static bool IsPlayServicesAvailable()
         {
-            var resultCode = GoogleApiAvailability.Instance.IsGooglePlayServicesAvailable(Application.Context); ;
+            var resultCode = GoogleApiAvailability.Instance.IsGooglePlayServicesAvailable(global::Android.App.Application.Context); ;
             return resultCode == ConnectionResult.Success;
         }
 
@@ -205,14 +205,14 @@ namespace Poker.Mobile.Infra.PushNotifications
 
         static ISharedPreferences GetGcmPreferences()
         {
-            return Application.Context.GetSharedPreferences(NotificationHelper.GCM_PREFERENCES_FILE_NAME, FileCreationMode.Private);
+            return global::Android.App.Application.Context.GetSharedPreferences(NotificationHelper.GCM_PREFERENCES_FILE_NAME, FileCreationMode.Private);
         }
 
         static NotificationManager NotificationManager
         {
             get
             {
-                var context = Application.Context;
+                var context = global::Android.App.Application.Context;
                 var notificationManager = (NotificationManager)context.GetSystemService(Context.NotificationService);
                 return notificationManager;
             }

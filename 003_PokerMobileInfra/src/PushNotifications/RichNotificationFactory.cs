@@ -8,7 +8,6 @@ using Android.OS;
 using Android.Widget;
 
 using Com.Appboy.Configuration;
-using Com.Appboy.Models.Push;
 using Com.Appboy.Push;
 using Com.Appboy;
 using Android.Net;

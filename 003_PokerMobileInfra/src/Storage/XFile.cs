@@ -45,14 +45,14 @@ namespace Poker.Mobile.Infra.Storage
         {
             switch (mode)
             {
-                case XFileMode.Open:
+                case XFileMode.Read:
                     return _fileInfo.OpenRead();
-                case XFileMode.Create:
+                case XFileMode.Write:
                     var stream = _fileInfo.OpenWrite();
                     // OpenWrite does not truncate, so the length is cleared to drop old content.
                     stream.SetLength(0L);
                     return stream;
-                case XFileMode.Append:
+                case XFileMode.ReadWrite:
                     // Opens an existing file or creates a new one, positioned at the start, with
                     // no sharing.
                     return _fileInfo.Open(FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);

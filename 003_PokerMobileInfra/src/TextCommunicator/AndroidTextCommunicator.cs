@@ -1,10 +1,10 @@
 namespace Poker.Mobile.Infra.TextCommunicator
 {
-    using Android.App;
-    using Android.Content;
-    using Android.Content.PM;
-    using Android.Net;
-    using Android.Telephony;
+    using global::Android.App;
+    using global::Android.Content;
+    using global::Android.Content.PM;
+    using global::Android.Net;
+    using global::Android.Telephony;
 
     /// <summary>
     /// Shares text through Android intents; every launch goes through StartActivity, so a missing

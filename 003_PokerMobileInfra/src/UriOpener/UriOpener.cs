@@ -1,8 +1,8 @@
 namespace Poker.Mobile.Infra.UriOpener
 {
-    using Android.App;
-    using Android.Content;
-    using Android.Net;
+    using global::Android.App;
+    using global::Android.Content;
+    using global::Android.Net;
 
     /// <summary>
     /// Opens URLs and the store rating page through the application context, so every launch needs

@@ -36,7 +36,7 @@ namespace Poker.Mobile.Infra.Android.Facebook
     public class Facebook : IFacebook, IDisposable, IFacebookEvents
     {
         private const string FacebookApplicationIdKey = "Poker.Mobile.Infra.Android.Facebook.ApplicationId";
-        private static readonly Logger Log = LogManager.Default.GetLogger(nameof(Facebook));
+        private static readonly XLog.Logger Log = LogManager.Default.GetLogger(nameof(Facebook));
         /// <summary>
         /// One permit: sign-in and invite flows take it, so at most one login or invite dialog
         /// sequence runs at a time.
@@ -314,7 +314,7 @@ namespace Poker.Mobile.Infra.Android.Facebook
         {
             await _semaphore.WaitAsync();
 
-            var permissionToValidate = (recipients.RecipientsType == RecipientsType.Friends)
+            var permissionToValidate = (recipients.RecipientsType == RecipientsType.Users)
                 ? "user_friends"
                 : "public_profile";
 
@@ -388,15 +388,15 @@ namespace Poker.Mobile.Infra.Android.Facebook
 
             switch (recipients.RecipientsType)
             {
-                case RecipientsType.Friends:
+                case RecipientsType.Users:
                     // Only the Friends case sets explicit recipients; the other two filter the
                     // audience by whether people already use the app.
                     builder.SetRecipients(recipients.Friends.ToList());
                     break;
-                case RecipientsType.NewUsersOnly:
+                case RecipientsType.NonPlaying:
                     builder.SetFilters(GameRequestContent.Filters.AppNonUsers);
                     break;
-                case RecipientsType.All:
+                case RecipientsType.Playing:
                     builder.SetFilters(GameRequestContent.Filters.AppUsers);
                     break;
             }

@@ -1,6 +1,5 @@
 using System;
 using Java.Lang;
-using Java.Util.Concurrent.Atomic;
 using Xamarin.Facebook;
 
 namespace Poker.Mobile.Infra.Facebook.Callbacks
