@@ -50,7 +50,9 @@ namespace Android.App
 
     /// <summary>
     /// The application of this process. Its package is named after the program (the entry
-    /// assembly); the system services are made once and shared by every context.
+    /// assembly); its files folder (the documents folder, as Environment.SpecialFolder.MyDocuments
+    /// gives it) exists from the start, as an installed app's does; the system services are made
+    /// once and shared by every context.
     /// </summary>
     public class Application : ContextWrapper
     {
@@ -67,6 +69,7 @@ namespace Android.App
         {
             var entry = Assembly.GetEntryAssembly();
             packageName = (entry == null ? "app" : entry.GetName().Name).ToLowerInvariant();
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify));
         }
 
         public static Context Context { get { return Instance.Value; } }
@@ -169,7 +172,12 @@ namespace Android.App
     {
         private static readonly List<ActivityMonitor> Monitors = new List<ActivityMonitor>();
 
-        public virtual void CallActivityOnCreate(Activity activity, Bundle icicle) { activity.PerformCreate(icicle); }
+        /// <summary>The application is started before its first activity is created.</summary>
+        public virtual void CallActivityOnCreate(Activity activity, Bundle icicle)
+        {
+            _ = Application.Current;
+            activity.PerformCreate(icicle);
+        }
         public virtual void CallActivityOnResume(Activity activity) { activity.PerformResume(); }
         public virtual void CallActivityOnPause(Activity activity) { activity.PerformPause(); }
         public virtual void CallActivityOnStop(Activity activity) { activity.PerformStop(); }

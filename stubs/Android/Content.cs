@@ -274,7 +274,7 @@ namespace Android.Content
 
         internal static SharedPreferences Open(string name)
         {
-            var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "shared_prefs");
+            var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify), "shared_prefs");
             var path = Path.Combine(folder, name + ".xml");
             lock (Opened)
             {
