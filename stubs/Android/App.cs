@@ -239,7 +239,6 @@ namespace Android.App
     public enum PendingIntentFlags
     {
         UpdateCurrent = 0x8000000,
-        CancelCurrent = 0x10000000,
         NoCreate = 0x20000000,
         OneShot = 0x40000000
     }
@@ -282,11 +281,6 @@ namespace Android.App
                 var existing = Active.FirstOrDefault(p => p.broadcast == broadcast && p.requestCode == requestCode && p.intent.FilterEquals(intent));
                 if ((flags & PendingIntentFlags.NoCreate) != 0)
                     return existing;
-                if (existing != null && (flags & PendingIntentFlags.CancelCurrent) != 0)
-                {
-                    Active.Remove(existing);
-                    existing = null;
-                }
                 if (existing != null)
                 {
                     if ((flags & PendingIntentFlags.UpdateCurrent) != 0)
@@ -446,12 +440,6 @@ namespace Android.App
         {
             lock (showing)
                 showing[id] = notification;
-        }
-
-        public void Cancel(int id)
-        {
-            lock (showing)
-                showing.Remove(id);
         }
 
         public void CreateNotificationChannel(NotificationChannel channel)

@@ -54,8 +54,6 @@ namespace Android.OS
         Honeycomb = 11,
         IceCreamSandwich = 14,
         JellyBean = 16,
-        Lollipop = 21,
-        O = 26,
         P = 28
     }
 

@@ -78,16 +78,6 @@ namespace Android.Runtime
             this.value = value;
         }
 
-        public JValue(long value)
-        {
-            this.value = value;
-        }
-
-        public JValue(double value)
-        {
-            this.value = BitConverter.DoubleToInt64Bits(value);
-        }
-
         public JValue(IJavaObject value)
         {
             this.value = value == null ? 0 : (long)value.Handle;
