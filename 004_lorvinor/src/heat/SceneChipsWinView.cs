@@ -3,16 +3,13 @@ using haxe.lang;
 using heat.core;
 using hbasis.tools;
 using hxautofac;
-using Evtero.Commands;
 using Evtero.Content;
-using Evtero.Core;
 using Evtero.Events;
 using sydenor.common;
 using sydenor.common.ui;
 using Evtero.Fsm;
 using Evtero.Scene;
 using Evtero.Scene.V3;
-using Evtero.Tools;
 using Evtero.Utils;
 
 

@@ -38,11 +38,9 @@ using pf.mvc.unitygui;
 using pf.sm.contexts;
 using pf.views.scene;
 using pf.sm.controllers;
-using Evtero.Scene.Common;
 using pf.mvc.presenters;
 using pf.corenative;
 using lorvinor.text;
-using Evtero.Tools;
 using Evtero.Content;
 using pf.views.uielements;
 using Evtero.Utils;
@@ -864,7 +862,7 @@ namespace lorvinor {
 						// The view is detached only if it still has a parent, since it may never
 						// have been shown.
 						if ((((AbstractNode)this._loginScreen.view).Parent != null)) {
-							((IViewContext<ContainerNode>)this.viewContext).get_view().RemoveChild((AbstractNode)this._loginScreen.view, ComponentRemoveMode.DISPOSE);
+							((IViewContext<ContainerNode>)this.viewContext).get_view().RemoveChild((AbstractNode)this._loginScreen.view, ComponentRemoveMode.Dispose);
 						}
 						((GameComponent)(this._loginScreen.view)).Dispose();
 						// The flag is cleared so a disposed screen is never taken as still

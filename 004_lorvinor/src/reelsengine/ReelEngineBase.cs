@@ -6,7 +6,6 @@ using reelsengine.utils.cache;
 using momo.signals;
 using Evtero;
 using reelsengine._ValueObjects;
-using Evtero.Tools;
 using haxe.root;
 using momo;
 using Evtero.Entities;

@@ -312,13 +312,13 @@ namespace heat.igpromo{
 				((momo.signals.SignalBase1<bool>) (this._activeLogoImage.loaded) ).remove(new haxe.lang.Closure(this, "onLogoImageLoaded", 429473206));
 				((momo.signals.SignalBase1<bool>) (this._inactiveLogoImage.loaded) ).remove(new haxe.lang.Closure(this, "onInactiveLogoImageLoaded", 1103382411));
 				((momo.signals.SignalBase1<bool>) (this._missionCompletedLogoImage.loaded) ).remove(new haxe.lang.Closure(this, "onMissionCompletedLogoImageLoaded", 1407675095));
-				this.view.promotionIconPlaceholder.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._activeLogoImage) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.RETURN_TO_POOL) ) );
-				this.view.promotionIconPlaceholder.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._inactiveLogoImage) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.RETURN_TO_POOL) ) );
-				this.view.promotionIconCompleded.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._missionCompletedLogoImage) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.RETURN_TO_POOL) ) );
+				this.view.promotionIconPlaceholder.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._activeLogoImage) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.Remove) ) );
+				this.view.promotionIconPlaceholder.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._inactiveLogoImage) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.Remove) ) );
+				this.view.promotionIconCompleded.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._missionCompletedLogoImage) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.Remove) ) );
 				((momo.signals.SignalBase1<bool>) (this._tooltipImage.loaded) ).remove(new haxe.lang.Closure(this, "onTooltipImageLoaded", 887938684));
-				this.view.backgroundCont.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._tooltipImage) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.RETURN_TO_POOL) ) );
+				this.view.backgroundCont.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._tooltipImage) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.Remove) ) );
 				((momo.signals.SignalBase1<bool>) (this._infoTooltipImage.loaded) ).remove(new haxe.lang.Closure(this, "onPromotionTooltipImageLoaded", 780207009));
-				this.view.imageCont.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._infoTooltipImage) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.RETURN_TO_POOL) ) );
+				this.view.imageCont.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._infoTooltipImage) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.Remove) ) );
 				((momo.signals.SignalBase0) (this._infoTooltipTouchFilter.onClickOutside) ).remove(new haxe.lang.Closure(this, "onClickOutsidePromotionTooltip", 1183198908));
 				((Evtero.Scene.V3.ContainerNode) (this.view.background) ).EventFilters.Remove(((Evtero.Events.Filters.AbstractEventFilter) (this._infoTooltipTouchFilter) ));
 				((momo.signals.SignalBase1<object>) (this._promotionEventFilter.onParamEvent) ).remove(new haxe.lang.Closure(this, "onPromotionViewEvent", 1117072849));
@@ -340,8 +340,8 @@ namespace heat.igpromo{
 				this.disposeInfoTooltipCounter();
 				this.disposeTimer();
 				this.disposeMission();
-				((Evtero.Scene.V3.ContainerNode) (this.view.promotion) ).RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._sounds) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.RETURN_TO_POOL) ) );
-				((Evtero.Scene.V3.ContainerNode) (this.view.promotion) ).RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._rewardSounds) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.RETURN_TO_POOL) ) );
+				((Evtero.Scene.V3.ContainerNode) (this.view.promotion) ).RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._sounds) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.Remove) ) );
+				((Evtero.Scene.V3.ContainerNode) (this.view.promotion) ).RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._rewardSounds) ), ((Evtero.Components.ComponentRemoveMode) (Evtero.Components.ComponentRemoveMode.Remove) ) );
 		}}
 		
 		

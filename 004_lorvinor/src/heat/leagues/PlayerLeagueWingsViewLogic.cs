@@ -119,11 +119,11 @@ namespace heat.leagues
 		{
 			this._resourceMonitor.onAssetsLoadingFinished.@remove(new global::haxe.lang.Closure(this, "createViews", 1618484690));
 			if (( this._wingsContainer != default(global::Evtero.Scene.V3.ContainerNode) ) && ( this._wingsView != default(global::sydenor.common.ui.UIControl) )){
-				((global::Evtero.Scene.V3.ContainerNode) (this._wingsContainer) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._wingsView) ), global::Evtero.Components.ComponentRemoveMode.RemoveForeverWithDispose);
+				((global::Evtero.Scene.V3.ContainerNode) (this._wingsContainer) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._wingsView) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 			}
 
 			if (( this._wingsTopContainer != default(global::Evtero.Scene.V3.ContainerNode) ) && ( this._wingsTopView != default(global::sydenor.common.ui.UIControl) )){
-				((global::Evtero.Scene.V3.ContainerNode) (this._wingsTopContainer) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._wingsTopView) ), global::Evtero.Components.ComponentRemoveMode.RemoveForeverWithDispose);
+				((global::Evtero.Scene.V3.ContainerNode) (this._wingsTopContainer) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._wingsTopView) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 			}
 
 		}

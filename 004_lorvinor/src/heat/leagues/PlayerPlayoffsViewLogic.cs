@@ -99,16 +99,16 @@ namespace heat.leagues
 		{
 			this._resourceMonitor.onAssetsLoadingFinished.@remove(new global::haxe.lang.Closure(this, "createViews", 1618484690));
 			if (( this._playoffsBottomContainer != default(global::Evtero.Scene.V3.ContainerNode) ) && ( this._playoffsBottomView != default(global::heat.views.ext.playoffs.objects.TrophyUserBottomView) )){
-				((global::Evtero.Scene.V3.ContainerNode) (this._playoffsBottomContainer) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._playoffsBottomView) ), global::Evtero.Components.ComponentRemoveMode.RemoveForeverWithDispose);
+				((global::Evtero.Scene.V3.ContainerNode) (this._playoffsBottomContainer) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._playoffsBottomView) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 			}
 
 			if (this._playoffsTopContainer != default(global::Evtero.Scene.V3.ContainerNode)){
 				if (this._playoffsTopLeftView != default(global::heat.views.ext.playoffs.objects.TrophyUserTopLeftView)){
-					((global::Evtero.Scene.V3.ContainerNode) (this._playoffsTopContainer) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._playoffsTopLeftView) ), global::Evtero.Components.ComponentRemoveMode.RemoveForeverWithDispose);
+					((global::Evtero.Scene.V3.ContainerNode) (this._playoffsTopContainer) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._playoffsTopLeftView) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 				}
 
 				if (this._playoffsTopRightView != default(global::heat.views.ext.playoffs.objects.TrophyUserTopRightView)){
-					((global::Evtero.Scene.V3.ContainerNode) (this._playoffsTopContainer) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._playoffsTopRightView) ), global::Evtero.Components.ComponentRemoveMode.RemoveForeverWithDispose);
+					((global::Evtero.Scene.V3.ContainerNode) (this._playoffsTopContainer) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._playoffsTopRightView) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 				}
 
 			}

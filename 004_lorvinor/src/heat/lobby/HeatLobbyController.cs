@@ -199,9 +199,9 @@ namespace heat.lobby {
         
         public override void onStop() {
             base.onStop();
-            // NO_DELETION detaches the view but keeps it, so a later onStart can attach the same
+            // Remove detaches the view but keeps it, so a later onStart can attach the same
             // view again.
-            this._canvas.RemoveChild((AbstractNode) this._lobbyScreen.view, ComponentRemoveMode.NO_DELETION);
+            this._canvas.RemoveChild((AbstractNode) this._lobbyScreen.view, ComponentRemoveMode.Remove);
             this.removeController(this._topPanelController);
             this._eventDispatcher.removeListener(@"FACEBOOK_CONNECT", new Closure(((object) (this) ), @"onFbConnectEvent", 979773611));
             this._eventDispatcher.removeListener(@"GATES_OPENED", new Closure(((object) (this) ), @"onGatesOpened", 1127643634));
@@ -350,12 +350,12 @@ namespace heat.lobby {
         
         /// <summary>
         /// Undoes the setup from onRoomUnlocked in reverse order: the screen is enabled, pop-ups
-        /// resume, then the sounds are removed with DELETE_CHILD and disposed.
+        /// resume, then the sounds are removed with Dispose and disposed.
         /// </summary>
         public virtual void onRoomUnlockComplete() {
             this._lobbyScreen.disable(false);
             this._serverPopupController.set_paused(false);
-            ((ContainerNode) this._lobbyScreen.view).RemoveChild((AbstractNode) this._soundController.getRoomUnlockSounds(), ComponentRemoveMode.DELETE_CHILD);
+            ((ContainerNode) this._lobbyScreen.view).RemoveChild((AbstractNode) this._soundController.getRoomUnlockSounds(), ComponentRemoveMode.Dispose);
             this._soundController.disposeRoomUnlockSounds();
         }
         

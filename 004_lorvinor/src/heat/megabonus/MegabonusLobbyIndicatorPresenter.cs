@@ -191,7 +191,7 @@ namespace heat.megabonus {
                 // here.
                 if (((object) (this._commonMegabonusSounds) != null)) {
                     #line 63 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                    ((global::Evtero.Scene.V3.ContainerNode) (view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._commonMegabonusSounds) ), global::Evtero.Components.ComponentRemoveMode.WithChildren);
+                    ((global::Evtero.Scene.V3.ContainerNode) (view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._commonMegabonusSounds) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
                 }
                 #line 65 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 if ((this._tooltipActionPlayer != null)) {

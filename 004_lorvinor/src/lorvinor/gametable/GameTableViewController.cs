@@ -212,7 +212,7 @@ namespace lorvinor.gametable {
 		public override void onStop() {
 			unchecked {
 				#line 366 "lorvinor/gametable/GameTableViewController.hx"
-				this._canvas.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this.view) ), global::Evtero.Components.ComponentRemoveMode.Destroy);
+				this._canvas.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this.view) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 			}
 		}
 		
@@ -394,7 +394,7 @@ namespace lorvinor.gametable {
 				this._genericSound.disposeButtonsSound(this.view);
 				
 				#line 405 "lorvinor/gametable/GameTableViewController.hx"
-				this.view.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (((global::heat.views.common.commonSounds.SoundsGenericView) (this._genericSound.view) )) ), global::Evtero.Components.ComponentRemoveMode.Destroy);
+				this.view.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (((global::heat.views.common.commonSounds.SoundsGenericView) (this._genericSound.view) )) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 				
 				#line 406 "lorvinor/gametable/GameTableViewController.hx"
 				global::Evtero.Scene.V3.ContainerNode this15 = this.view;

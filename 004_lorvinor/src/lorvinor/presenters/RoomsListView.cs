@@ -64,7 +64,7 @@ namespace lorvinor.presenters
 			{
 				global::lorvinor.presenters.lobby.RoomItemsBinding itemsBinding = new global::lorvinor.presenters.lobby.RoomItemsBinding(this._imageCache, this._presenterFactory);
 				this._table = new global::momo.widgets.TableNodeWithItemAccess(((global::Evtero.Game) (this.Game) ), ((global::lorvinor.presenters.lobby.RoomItemsBinding) (itemsBinding) ));
-				this._table.SizeMode = ((global::Evtero.Scene.SizeMode) (global::Evtero.Scene.SizeMode.FIXED) );
+				this._table.SizeMode = ((global::Evtero.Scene.SizeMode) (global::Evtero.Scene.SizeMode.Fixed) );
 				// The touchable area and bounds are fixed to the scroll size, so touches outside
 				// the visible window are ignored.
 				this._table.TouchableArea = new global::Evtero.Rectangle(((global::Evtero.Size) (this._scrollSize) ));
@@ -320,8 +320,8 @@ namespace lorvinor.presenters
 					this._table.EventFilters.Remove(((global::Evtero.Events.Filters.AbstractEventFilter) (this._mouseOverEventFilter) ));
 					// The children are only taken off the update list here. base.Dispose handles
 					// the rest.
-					base.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._table) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.REMOVE_FROM_UPDATE_LIST_ONLY) ));
-					base.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._backgroundTable) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.REMOVE_FROM_UPDATE_LIST_ONLY) ));
+					base.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._table) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.Remove) ));
+					base.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._backgroundTable) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.Remove) ));
 					if (!( ((object) (this._btnArrowUp) ) == null ))
 					{
 						global::Evtero.Scene.V3.Widgets.AbstractButtonNode upButton = this._btnArrowUp;
@@ -348,7 +348,7 @@ namespace lorvinor.presenters
 			unchecked
 			{
 				this._backgroundTable = new global::momo.widgets.TableNodeWithItemAccess(((global::Evtero.Game) (this.Game) ), ((global::lorvinor.presenters.RoomHeaderBinding) (new global::lorvinor.presenters.RoomHeaderBinding(this._presenterFactory)) ));
-				this._backgroundTable.SizeMode = ((global::Evtero.Scene.SizeMode) (global::Evtero.Scene.SizeMode.FIXED) );
+				this._backgroundTable.SizeMode = ((global::Evtero.Scene.SizeMode) (global::Evtero.Scene.SizeMode.Fixed) );
 				// The background is disabled so that it does not take touches meant for the table
 				// above it.
 				this._backgroundTable.Disabled = true;

@@ -191,11 +191,11 @@ namespace lorvinor.profile {
 			this._nameField.textFieldClicked.remove(new Closure(this, "onNameClicked", 1205991613));
 			this._nameField.Dispose();
 			this.view.userImage.RemoveChild((AbstractNode) this._avatarImage,
-				ComponentRemoveMode.DESTROY);
+				ComponentRemoveMode.Dispose);
 			this.view.flag.RemoveChild((AbstractNode) this._flagImage,
-				ComponentRemoveMode.DESTROY);
+				ComponentRemoveMode.Dispose);
 			this.view.logoLeague.RemoveChild((AbstractNode) this._leagueLogoView,
-				ComponentRemoveMode.DESTROY);
+				ComponentRemoveMode.Dispose);
 		}
 
 		/// <summary>

@@ -242,7 +242,7 @@ namespace lorvinor.sound
                 return;
             }
             this._customBackgroundMusicNode.Stop();
-            ((SoundsGenericView) this.view).RemoveChild(this._customBackgroundMusicNode, ComponentRemoveMode.Kill);
+            ((SoundsGenericView) this.view).RemoveChild(this._customBackgroundMusicNode, ComponentRemoveMode.Dispose);
             this._customBackgroundMusicNode = null;
         }
 
@@ -271,7 +271,7 @@ namespace lorvinor.sound
         public virtual void disposeSoundComponent(ButtonSoundsComponent soundComponent)
         {
             this._soundComponents.@remove(soundComponent);
-            soundComponent.buttonNode.RemoveChild(soundComponent, ComponentRemoveMode.Kill);
+            soundComponent.buttonNode.RemoveChild(soundComponent, ComponentRemoveMode.Dispose);
         }
 
         /// <summary>

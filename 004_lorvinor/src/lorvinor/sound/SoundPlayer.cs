@@ -2,7 +2,6 @@ using System;
 using haxe.lang;
 using Evtero;
 using Evtero.AudioPlayers;
-using Evtero.Events.Args;
 using Evtero.Models;
 using Evtero.Scene.V3;
 using momo.ext;

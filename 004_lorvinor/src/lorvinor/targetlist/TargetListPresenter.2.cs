@@ -5,7 +5,6 @@ using Evtero.Fsm;
 using Evtero.Scene.V3;
 using Evtero.Actions;
 using Evtero.Actions.Interval;
-using Evtero.Scene.Common;
 using lorvinor.models;
 
 namespace lorvinor.targetlist {

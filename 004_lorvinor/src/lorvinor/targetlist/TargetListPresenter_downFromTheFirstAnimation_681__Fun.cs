@@ -1,6 +1,5 @@
 using haxe.lang;
 using Autofac;
-using Evtero.Components.TweeningAnimation;
 using Evtero.Fsm;
 using pf.animation;
 using pf.business;
@@ -17,7 +16,6 @@ using sydenor.common.network;
 using sydenor.common.analytics;
 using pf.network;
 using Evtero;
-using Evtero.Tools;
 
 #pragma warning disable 109, 114, 219, 429, 168, 162
 namespace lorvinor.targetlist{

@@ -1,7 +1,6 @@
 using System;
 using haxe.lang;
 using Autofac;
-using Evtero.Components.TweeningAnimation;
 using Evtero.Fsm;
 using pf.animation;
 using pf.business;
@@ -18,7 +17,6 @@ using sydenor.common.network;
 using sydenor.common.analytics;
 using pf.network;
 using Evtero;
-using Evtero.Tools;
 
 #pragma warning disable 109, 114, 219, 429, 168, 162
 namespace lorvinor.targetlist{

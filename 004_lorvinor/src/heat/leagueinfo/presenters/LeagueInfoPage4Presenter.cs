@@ -128,7 +128,7 @@ namespace heat.leagueinfo.presenters {
 			unchecked {
 				this.view = view;
 				this._leagueTable = new global::Evtero.Scene.V3.Widgets.TableNode(((global::Evtero.Components.GameComponent) (view) ).Game, ((global::Evtero.MVC.IDataViewBinding) (new global::heat.leagueinfo.presenters.LeagueBenefitsBinding(this._presenterFactory)) ), 0);
-				((global::Evtero.Scene.V3.Widgets.AbstractScrollItemNode) (this._leagueTable) ).SizeMode = global::Evtero.Scene.SizeMode.FIT_BOUNDING_RECT;
+				((global::Evtero.Scene.V3.Widgets.AbstractScrollItemNode) (this._leagueTable) ).SizeMode = global::Evtero.Scene.SizeMode.Fixed;
 				{
 					global::Evtero.Scene.V3.Widgets.TableNode this1 = this._leagueTable;
 					this1.TouchableArea = ((global::Evtero.Scene.V3.AbstractNode) (view.itemsList) ).BoundingRect;
@@ -191,7 +191,7 @@ namespace heat.leagueinfo.presenters {
 				((global::Evtero.Scene.V3.Widgets.ScrollAreaNode) (this._leagueTable) ).Scroll -= new global::System.Action<global::Evtero.Vector2D>(this.onTableScroll);
 				// The handler is removed and the table detached before the event filter and view
 				// are torn down; the table is disposed with its parent removal.
-				this.view.itemsList.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._leagueTable) ), global::Evtero.Components.ComponentRemoveMode.AND_DISPOSE);
+				this.view.itemsList.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._leagueTable) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 				this._pageEventFilter.removeAllEventListeners();
 				((global::Evtero.Scene.V3.ContainerNode) (this.view.page) ).EventFilters.Remove(((global::Evtero.Events.Filters.AbstractEventFilter) (this._pageEventFilter) ));
 				((global::Evtero.Components.GameComponent) (this.view) ).Dispose();

@@ -574,8 +574,8 @@ namespace heat.lobby.presenters {
 			// gives it out through getGenericSound. The lobby sound view was created here by the
 			// factory, so it is disposed outright.
 			this._lobbyGenericSounds.disposeButtonsSound(this.view);
-			((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) ((global::heat.views.common.commonSounds.SoundsGenericView) (this._lobbyGenericSounds.view) )), global::Evtero.Components.ComponentRemoveMode.AndQueueInBin);
-			((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._lobbySounds) ), global::Evtero.Components.ComponentRemoveMode.AndDispose);
+			((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) ((global::heat.views.common.commonSounds.SoundsGenericView) (this._lobbyGenericSounds.view) )), global::Evtero.Components.ComponentRemoveMode.Remove);
+			((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._lobbySounds) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 		}
 		
 		

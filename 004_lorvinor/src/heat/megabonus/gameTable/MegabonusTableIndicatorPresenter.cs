@@ -589,12 +589,12 @@ namespace heat.megabonus.gameTable
 				#line 299 "MegabonusTableIndicatorPresenter.hx"
 				this._featureModel.onUpdateIndicator.remove(new global::haxe.lang.Closure(this, "updateIndicator", 1664661638));
 				#line 301 "MegabonusTableIndicatorPresenter.hx"
-				// The sounds node is removed with RemoveDestroyed and the reference cleared, so
+				// The sounds node is removed with Remove and the reference cleared, so
 				// Dispose can run again without removing it twice.
 				if (this._megabonusSounds != null)
 				{
 					#line 303 "MegabonusTableIndicatorPresenter.hx"
-					((global::Evtero.Scene.V3.ContainerNode) (this.view.megabonus) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._megabonusSounds) ), global::Evtero.Components.ComponentRemoveMode.RemoveDestroyed);
+					((global::Evtero.Scene.V3.ContainerNode) (this.view.megabonus) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._megabonusSounds) ), global::Evtero.Components.ComponentRemoveMode.Remove);
 					#line 304 "MegabonusTableIndicatorPresenter.hx"
 					this._megabonusSounds = null;
 				}
@@ -666,7 +666,7 @@ namespace heat.megabonus.gameTable
 				if (this._confirmationPopup != null)
 				{
 					#line 343 "MegabonusTableIndicatorPresenter.hx"
-					((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._confirmationPopup.view) ), global::Evtero.Components.ComponentRemoveMode.RemoveDestroyed);
+					((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._confirmationPopup.view) ), global::Evtero.Components.ComponentRemoveMode.Remove);
 					#line 344 "MegabonusTableIndicatorPresenter.hx"
 					this._confirmationPopup.Dispose();
 					#line 345 "MegabonusTableIndicatorPresenter.hx"

@@ -241,9 +241,9 @@ namespace heat.rings.collectringspoints{
 						int i = index++;
 						global::heat.rings.gametablemission.crown.CrownPresenter crown = ((global::heat.rings.gametablemission.crown.CrownPresenter) (this._crowns[((this._crowns.length - i) - 1)]) );
 						global::Evtero.Vector2D crownWorlPosition = ((global::Evtero.Scene.V3.AbstractNode) (crown.view) ).CalculateLocalToWorld(((global::Evtero.Scene.V3.AbstractNode) (crown.view) ).TransformModel.Position);
-						// SuspendResource keeps the crown's resources alive so it can be re-added.
+						// Remove keeps the crown's resources alive so it can be re-added.
 						// Final disposal happens later in removeCrownFromScene.
-						this._ringPointsBonusView.getPointsContainer().RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (crown.view) ), ((global::Evtero.Components.ComponentRemoveMode) (((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.SuspendResource) )) ));
+						this._ringPointsBonusView.getPointsContainer().RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (crown.view) ), ((global::Evtero.Components.ComponentRemoveMode) (((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.Remove) )) ));
 						((global::Evtero.Scene.V3.ContainerNode) (this.view.crownRings) ).AddChild(((global::Evtero.Scene.V3.AbstractNode) (crown.view) ));
 						((global::Evtero.Scene.V3.AbstractNode) (crown.view) ).TransformModel.Position = ((global::Evtero.Scene.V3.AbstractNode) (this.view.crownRings) ).CalculateWorldToLocal(crownWorlPosition);
 					}

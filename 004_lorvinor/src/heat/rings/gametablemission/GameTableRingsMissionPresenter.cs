@@ -867,10 +867,10 @@ namespace heat.rings.gametablemission {
 		
 		#nullable enable
 		/// <summary>
-		/// Removed with Destroy mode and then disposed. The crown must not be reused afterwards.
+		/// Removed with Dispose mode and then disposed. The crown must not be reused afterwards.
 		/// </summary>
 		public virtual void removeCrownFromScene(global::heat.views.ext.rings.gameTableMission.SceneCrownView? crown) {
-			((global::Evtero.Scene.V3.ContainerNode) (global::haxe.lang.Runtime.getField(this.view, "crownMissionPlaceholder", 1760126814, true))).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (((object) (crown)))), global::Evtero.Components.ComponentRemoveMode.Destroy);
+			((global::Evtero.Scene.V3.ContainerNode) (global::haxe.lang.Runtime.getField(this.view, "crownMissionPlaceholder", 1760126814, true))).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (((object) (crown)))), global::Evtero.Components.ComponentRemoveMode.Dispose);
 			((global::Evtero.Components.GameComponent) (((object) (crown))) ).Dispose();
 		}
 		#nullable disable

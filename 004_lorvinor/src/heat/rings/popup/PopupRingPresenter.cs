@@ -103,7 +103,7 @@ namespace heat.rings.popup{
 					if (this._ringVideo != default(global::heat.views.ext.rings.ringsVideo.ring1.SceneRingVideoView)) {
 						// The video is detached before it is disposed, so the parent never holds a
 						// disposed child.
-						this.view.ringVideo.RemoveChild(this._ringVideo, global::Evtero.Components.ComponentRemoveMode.Detach);
+						this.view.ringVideo.RemoveChild(this._ringVideo, global::Evtero.Components.ComponentRemoveMode.Remove);
 						this._ringVideo.Dispose();
 						this._ringVideo = default(global::heat.views.ext.rings.ringsVideo.ring1.SceneRingVideoView);
 					}

@@ -963,7 +963,7 @@ namespace heat.rings.popup
 					#line 577 "heat/rings/popup/RingsPopupPresenter.hx"
 					global::Evtero.Scene.V3.ContainerNode pages = ((global::Evtero.Scene.V3.ContainerNode) (((global::heat.views.ext.rings.popup.mainScreen.SceneRingsPopupView) (this.popup.view) ).content_pages) );
 					#line 577 "heat/rings/popup/RingsPopupPresenter.hx"
-					pages.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (ring.view) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.DISPOSE) ));
+					pages.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (ring.view) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.Dispose) ));
 					#line 578 "heat/rings/popup/RingsPopupPresenter.hx"
 					((global::Evtero.Components.GameComponent) (ring.view) ).Dispose();
 					#line 579 "heat/rings/popup/RingsPopupPresenter.hx"
@@ -1080,7 +1080,7 @@ namespace heat.rings.popup
 					#line 621 "heat/rings/popup/RingsPopupPresenter.hx"
 					global::Evtero.Scene.V3.ContainerNode popupNode = ((global::Evtero.Scene.V3.ContainerNode) (this.popup) );
 					#line 621 "heat/rings/popup/RingsPopupPresenter.hx"
-					popupNode.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._moreInfoPopup.view) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.REMOVE) ));
+					popupNode.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._moreInfoPopup.view) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.Remove) ));
 					#line 622 "heat/rings/popup/RingsPopupPresenter.hx"
 					this._moreInfoPopup.Dispose();
 					#line 623 "heat/rings/popup/RingsPopupPresenter.hx"

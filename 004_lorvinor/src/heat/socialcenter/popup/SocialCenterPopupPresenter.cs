@@ -348,8 +348,8 @@ namespace heat.socialcenter.popup
 		/// </summary>
 		public virtual void dispose ()
 		{
-			this.get_popupView ().benefitsPanelInviteinfoContentinfoleagueLogoCont.RemoveChild ((AbstractNode) this._invitesLeagueLogoView, ComponentRemoveMode._CHILD);
-			this.get_popupView ().benefitsPanelGiftsinfoContentinfoleagueLogoCont.RemoveChild ((AbstractNode) this._giftsLeagueLogoView, ComponentRemoveMode._CHILD);
+			this.get_popupView ().benefitsPanelInviteinfoContentinfoleagueLogoCont.RemoveChild ((AbstractNode) this._invitesLeagueLogoView, ComponentRemoveMode.Dispose);
+			this.get_popupView ().benefitsPanelGiftsinfoContentinfoleagueLogoCont.RemoveChild ((AbstractNode) this._giftsLeagueLogoView, ComponentRemoveMode.Dispose);
 			this.get_popupView ().socialCenter.EventFilters.Remove (this._paramEventFilter);
 			this._paramEventFilter.removeAllEventListeners ();
 			this.get_popupView ().closeBtn.Clicked -= new Action (this.onClose);

@@ -462,7 +462,7 @@ this._gthis = _gthis;
        				public override   object __hx_invoke0_o() {
        				    // Removal comes before the masked card is added, so both are never shown
        				    // at the same time.
-       				    this._gthis._cardsPoint.RemoveChild(((AbstractNode) (this.card) ), ComponentRemoveMode.@Delete);
+       				    this._gthis._cardsPoint.RemoveChild(((AbstractNode) (this.card) ), ComponentRemoveMode.Dispose);
        					this.holder.AddChild(((AbstractNode) (this.maskedCard) ));
        					return null;
        					}

@@ -782,7 +782,7 @@ namespace lorvinor.gametable.players
 		{
 			// The node is removed immediately rather than disposed, because the same particle node
 			// is re-parented and reused for every win.
-			this._orbPoint.RemoveChild(( (AbstractNode) ( this._orbParticles ) ), ComponentRemoveMode.Immediately);
+			this._orbPoint.RemoveChild(( (AbstractNode) ( this._orbParticles ) ), ComponentRemoveMode.Dispose);
 			this.orbTopPoint.AddChild(( (AbstractNode) ( this._orbParticles ) ));
 		}
 		
@@ -790,7 +790,7 @@ namespace lorvinor.gametable.players
 		{
 			this._orbParticles.removeParticles();
 			// This expects orbTopPoint to be set and to hold the particles.
-			this.orbTopPoint.RemoveChild(( (AbstractNode) ( this._orbParticles ) ), ComponentRemoveMode.Immediately);
+			this.orbTopPoint.RemoveChild(( (AbstractNode) ( this._orbParticles ) ), ComponentRemoveMode.Dispose);
 		}
 		
 		public virtual AbstractAction displayShowCardsButtonAction()

@@ -72,7 +72,6 @@ using thx.stream;
 using lorvinor.include.quests.qp.events;
 using lorvinor.bettingparadisetools.beans;
 using lorvinor.server.network;
-using Evtero.Tools.Timeline;
 using lorvinor.invitefriends.tools;
 using lorvinor.externallinkface.facades;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Evtero.Scene.Common.Widgets;
 using Evtero.Scene.V3.Widgets;
 using haxe.lang;
 using Evtero.Components;

@@ -869,7 +869,7 @@ namespace lorvinor.presenters.popup
         /// </summary>
         public virtual  void dispose()
         {
-            this.popup.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._sounds)), global::Evtero.Components.ComponentRemoveMode.Full);
+            this.popup.RemoveChild(((Evtero.Scene.V3.AbstractNode) (this._sounds)), global::Evtero.Components.ComponentRemoveMode.Dispose);
 			ButtonNode btnContainer = get_buyInPopupView().btnBuyIn;
 			AbstractButtonNode buyInButton = (AbstractButtonNode) (btnContainer); buyInButton.Clicked -= (new Action(this.onBuyIn));
 			ButtonNode btnContainer3 = get_buyInPopupView().closeBtn;

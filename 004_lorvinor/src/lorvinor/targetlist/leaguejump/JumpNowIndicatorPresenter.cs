@@ -183,10 +183,10 @@ namespace lorvinor.targetlist.leaguejump {
 			if ((this._leagueLogoView != null)) {
 				// The logo view may not exist if the view was never initialised with one, hence
 				// the null check.
-				this.view.leagLogo.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._leagueLogoView) ), global::Evtero.Components.ComponentRemoveMode.Terminate);
+				this.view.leagLogo.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._leagueLogoView) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 			}
-			this.view.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._rewardSounds) ), global::Evtero.Components.ComponentRemoveMode.Terminate);
-			this.view.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this.sounds) ), global::Evtero.Components.ComponentRemoveMode.Terminate);
+			this.view.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._rewardSounds) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
+			this.view.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this.sounds) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 		}
 		
 		
@@ -196,7 +196,7 @@ namespace lorvinor.targetlist.leaguejump {
 		/// </summary>
 		public virtual void resetLeagueLogo() {
 			if ((this._leagueLogoView != null)) {
-				this.view.leagLogo.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._leagueLogoView) ), global::Evtero.Components.ComponentRemoveMode.Terminate);
+				this.view.leagLogo.RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._leagueLogoView) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
 			}
 			this._leagueLogoView = this._leagueLogosHelper.createLogoView(global::heat.leagues.LeagueLogoType.JumpNow);
 			this.view.leagLogo.AddChild(((global::Evtero.Scene.V3.AbstractNode) (this._leagueLogoView) ));

@@ -2,7 +2,6 @@ using System;
 using momo.system;
 using lorvinor.presenters;
 using heat.views.ext.rings.collectRingPoints;
-using Evtero.Scene.V3.C3Node;
 using lorvinor.sound;
 using heat.views.ext.rings.gameTableMission;
 using britevex.shared;
@@ -73,7 +72,7 @@ namespace heat.rings.gametablemission.crown{
 		/// view is null.
 		/// </summary>
 		public virtual void Dispose() {
-			((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._sounds) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.RemoveChildAndSelfDispose) ));
+			((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._sounds) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.Dispose) ));
 		}
 		
 		

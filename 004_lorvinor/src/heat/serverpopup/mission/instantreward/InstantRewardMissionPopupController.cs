@@ -5,7 +5,6 @@ using lorvinor.serverpopup.mission.data;
 using pf.views.widgets.engine.handlers;
 using sydenor.common.ui;
 using sydenor.common.ui.viewcontext;
-using Evtero.Events.Handlers;
 using britevex.shared;
 using britevex.shared.controllers;
 using britevex.shared.common.model;

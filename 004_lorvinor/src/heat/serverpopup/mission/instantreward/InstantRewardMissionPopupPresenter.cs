@@ -8,7 +8,6 @@ using lorvinor.sound;
 using lorvinor.utils;
 using Evtero;
 using Evtero.Events;
-using Evtero.Events.Handlers;
 using Evtero.Fsm;
 using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;

@@ -10,7 +10,6 @@ using lorvinor.utils;
 using Evtero;
 using Evtero.Events;
 using Evtero.Events.Filters;
-using Evtero.Events.Handlers;
 using Evtero.Fsm;
 using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;

@@ -3,7 +3,6 @@ using hxautofac;
 using lorvinor.presenters;
 using lorvinor.serverpopup.mission;
 using pf.views.widgets.engine.handlers;
-using Evtero.Events.Handlers;
 
 namespace heat.serverpopup.mission.simple {
 	/// <summary>

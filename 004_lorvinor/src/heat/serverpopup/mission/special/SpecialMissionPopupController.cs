@@ -2,7 +2,6 @@ using hxautofac;
 using lorvinor.presenters;
 using lorvinor.serverpopup.mission;
 using pf.views.widgets.engine.handlers;
-using Evtero.Events.Handlers;
 using heat.serverpopup.popupevent;
 
 namespace heat.serverpopup.mission.special {

@@ -2,7 +2,6 @@ using lorvinor.log;
 using lorvinor.serverpopup.mission;
 using lorvinor.serverpopup.mission.data;
 using Evtero;
-using Evtero.Events.Handlers;
 using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using sydenor.common.network;

@@ -1,7 +1,6 @@
 using lorvinor.presenters;
 using lorvinor.serverpopup.mission;
 using pf.views.widgets.engine.handlers;
-using Evtero.Events.Handlers;
 using Poker.Mobile.Tools.Interfaces;
 using heat.serverpopup.popupevent;
 

@@ -3,7 +3,6 @@ using lorvinor.serverpopup.mission;
 using lorvinor.serverpopup.mission.data;
 using lorvinor.utils;
 using Evtero;
-using Evtero.Events.Handlers;
 using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using momo.signals;

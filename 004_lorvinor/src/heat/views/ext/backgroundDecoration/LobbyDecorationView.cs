@@ -3,7 +3,6 @@ using Haxe;
 using Evtero;
 using Evtero.Content;
 using Evtero.Scene.V3;
-using Evtero.Text.Common;
 using Evtero.Utils;
 using haxe.lang;
 using heat.c4m.component;

@@ -11,12 +11,7 @@ namespace heat.views.lobby.games
     using Evtero.Scene.V3.Widgets;
     using Evtero;
     using Evtero.Utils;
-    using SW = Evtero.Utils.SW;
-    using Math = Evtero.Utils.Math;
     using Extensions;
-    using DateTime = Evtero.DateTime;
-    using Random = Evtero.Utils.Random;
-    using Serializable = Evtero.Utils.Serializable;
     
     
     public partial class SceneView : UIControl, IInjectable

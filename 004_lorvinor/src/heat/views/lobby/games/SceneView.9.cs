@@ -1,6 +1,5 @@
 using Evtero.Scene.V3;
 using heat.comps;
-using Evtero.Scene.Common;
 using Evtero.Components;
 using Evtero.Utils;
 using Evtero.Audio;
@@ -9,7 +8,6 @@ using Evtero;
 using hxautofac;
 using sydenor.common.ui;
 using Evtero.Utils;
-using Evtero.Tools;
 
 namespace heat.views.lobby.games {
     public partial class SceneView : UIControl, IInjectable {

@@ -1,10 +1,8 @@
 namespace heat.views.lobby.games {
     using Autofac;
-    using Evtero.Common;
     using Evtero.Components;
     using Evtero.Content;
     using Evtero.Events;
-    using Evtero.Fields;
     using Evtero.Scene.V3;
     using Evtero.Scene.V3.Widgets;
     

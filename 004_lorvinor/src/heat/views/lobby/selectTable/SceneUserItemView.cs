@@ -4,16 +4,10 @@ namespace heat.views.lobby.selectTable
 	using Evtero.Events;
 	using Evtero.Content;
 	using Evtero.Utils;
-	using Evtero.Utils.IO;
-	using Evtero.Tools;
-	using Evtero.Collections;
 	using Evtero.Components;
 	
 	using Evtero.Scene.V3;
-	using Evtero.Scene.V3.Factory;
-	using Evtero.Scene.V3.Common;
 	using Evtero.Scene.V3.Widgets;
-	using Evtero.Scene.V3.Controllers;
 	
 	using sydenor.common.ui;
 	
@@ -395,16 +389,10 @@ namespace heat.views.lobby.selectTable
 	using Evtero.Events;
 	using Evtero.Content;
 	using Evtero.Utils;
-	using Evtero.Utils.IO;
-	using Evtero.Tools;
-	using Evtero.Collections;
 	using Evtero.Components;
 	
 	using Evtero.Scene.V3;
-	using Evtero.Scene.V3.Factory;
-	using Evtero.Scene.V3.Common;
 	using Evtero.Scene.V3.Widgets;
-	using Evtero.Scene.V3.Controllers;
 	
 	using sydenor.common.ui;
 	
@@ -593,16 +581,10 @@ namespace heat.views.lobby.selectTable
 	using Evtero.Events;
 	using Evtero.Content;
 	using Evtero.Utils;
-	using Evtero.Utils.IO;
-	using Evtero.Tools;
-	using Evtero.Collections;
 	using Evtero.Components;
 	
 	using Evtero.Scene.V3;
-	using Evtero.Scene.V3.Factory;
-	using Evtero.Scene.V3.Common;
 	using Evtero.Scene.V3.Widgets;
-	using Evtero.Scene.V3.Controllers;
 	
 	using sydenor.common.ui;
 	
@@ -782,16 +764,10 @@ namespace heat.views.lobby.selectTable
 	using Evtero.Events;
 	using Evtero.Content;
 	using Evtero.Utils;
-	using Evtero.Utils.IO;
-	using Evtero.Tools;
-	using Evtero.Collections;
 	using Evtero.Components;
 	
 	using Evtero.Scene.V3;
-	using Evtero.Scene.V3.Factory;
-	using Evtero.Scene.V3.Common;
 	using Evtero.Scene.V3.Widgets;
-	using Evtero.Scene.V3.Controllers;
 	
 	using sydenor.common.ui;
 	
@@ -913,16 +889,10 @@ namespace heat.views.lobby.selectTable
 	using Evtero.Events;
 	using Evtero.Content;
 	using Evtero.Utils;
-	using Evtero.Utils.IO;
-	using Evtero.Tools;
-	using Evtero.Collections;
 	using Evtero.Components;
 	
 	using Evtero.Scene.V3;
-	using Evtero.Scene.V3.Factory;
-	using Evtero.Scene.V3.Common;
 	using Evtero.Scene.V3.Widgets;
-	using Evtero.Scene.V3.Controllers;
 	
 	using sydenor.common.ui;
 	

@@ -10,7 +10,6 @@ using sydenor.common.managers;
 using hxautofac;
 using heat.model;
 using sydenor.common.utils;
-using Evtero.Scene.Common;
 using Ext_Bridge;
 using Poker.Mobile.Infra.GooglePlay;
 using haxe.lang;

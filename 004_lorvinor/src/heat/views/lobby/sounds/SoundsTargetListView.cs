@@ -13,10 +13,6 @@ using dxl.tweening.easing;
 using dxl.uimanager;
 using Evtero;
 using Evtero.Components;
-using Evtero.Components.Audio;
-using Evtero.Components.Graphics;
-using Evtero.Components.Media;
-using Evtero.Scene.Common;
 using Evtero.Scene.V3;
 
 namespace heat.views.lobby.sounds {

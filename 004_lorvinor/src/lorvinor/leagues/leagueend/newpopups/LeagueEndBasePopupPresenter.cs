@@ -123,8 +123,8 @@ namespace lorvinor.leagues.leagueend.newpopups {
 				this._resultsEventFilter.onParamEvent.@remove(new Closure(this, "onSoundEventOccured", 723053217));
 				this._resultsEventFilter.removeAllEventListeners();
 				((ContainerNode) (((ContainerNode) (Runtime.getField(popup.view, "results", 1800886518, true))) )).EventFilters.Remove(((AbstractEventFilter) (this._resultsEventFilter) ));
-				((ContainerNode) (((ContainerNode) (Runtime.getField(popup.view, "results", 1800886518, true))) )).RemoveChild(((AbstractNode) (this._sounds) ), ((ComponentRemoveMode) (ComponentRemoveMode.RemoveEvents) ));
-				((ContainerNode) (((RenderStatesNode) (Runtime.getField(popup.view, "logoCont", 1844516605, true))) )).RemoveChild(((AbstractNode) (this._leagueLogoView) ), ((ComponentRemoveMode) (ComponentRemoveMode.RemoveEvents) ));
+				((ContainerNode) (((ContainerNode) (Runtime.getField(popup.view, "results", 1800886518, true))) )).RemoveChild(((AbstractNode) (this._sounds) ), ((ComponentRemoveMode) (ComponentRemoveMode.Remove) ));
+				((ContainerNode) (((RenderStatesNode) (Runtime.getField(popup.view, "logoCont", 1844516605, true))) )).RemoveChild(((AbstractNode) (this._leagueLogoView) ), ((ComponentRemoveMode) (ComponentRemoveMode.Remove) ));
 				// A new wrapper delegate is built here, distinct from the one added in onInit;
 				// removing it from Clicked only succeeds if the wrapper types compare equal.
 				Action continueClicked = new LeagueEndBasePopupPresenter_onDispose_113__Fun(new Closure(_continueButtonClicked, "emit", 1125490259)).Delegate;
@@ -166,7 +166,7 @@ namespace lorvinor.leagues.leagueend.newpopups {
 		public virtual void resetLeagueLogo() {
 			{
 				if(this._leagueLogoView != null) {
-					((ContainerNode) (((RenderStatesNode) (Runtime.getField(popup.view, "logoCont", 1844516605, true))) )).RemoveChild(((AbstractNode) (this._leagueLogoView) ), ((ComponentRemoveMode) (ComponentRemoveMode.RemoveEvents) ));
+					((ContainerNode) (((RenderStatesNode) (Runtime.getField(popup.view, "logoCont", 1844516605, true))) )).RemoveChild(((AbstractNode) (this._leagueLogoView) ), ((ComponentRemoveMode) (ComponentRemoveMode.Remove) ));
 				}
 				this._leagueLogoView = this._leagueLogosHelper.createLogoView(LeagueLogoType.LeagueEnd);
 				((ContainerNode) (((RenderStatesNode) (Runtime.getField(popup.view, "logoCont", 1844516605, true))) )).AddChild(((AbstractNode) (this._leagueLogoView) ));

@@ -108,7 +108,7 @@ namespace lorvinor.presenters.popup.agegate
 			// One binding serves every cell; it maps YearModel data onto YearPresenter views.
 			lorvinor.presenters.popup.agegate.YearItemBinding binding = new lorvinor.presenters.popup.agegate.YearItemBinding(this._presenterFactory);
 			this._table = new momo.widgets.TableNodeWithItemAccess(this._game, binding);
-			((Evtero.Scene.V3.Widgets.AbstractScrollItemNode) (this._table) ).SizeMode = Evtero.Scene.SizeMode.FixedSize;
+			((Evtero.Scene.V3.Widgets.AbstractScrollItemNode) (this._table) ).SizeMode = Evtero.Scene.SizeMode.Fixed;
 			Evtero.Rectangle rect = new Evtero.Rectangle(((Evtero.Scene.V3.AbstractNode) (((heat.views.common.commonPopups.SceneAgeGateView) (this.popup.view) ).ageList) ).BoundingRect.Size);
 			momo.widgets.TableNodeWithItemAccess tableForTouch = this._table;
 			((Evtero.Scene.V3.Widgets.WidgetNode) (tableForTouch) ).TouchableArea = rect;

@@ -86,7 +86,7 @@ namespace lorvinor.presenters.popup.serverselect{
 			heat.views.common.commonPopups.SceneServiceView view = this.popup.view;
 			if (view == null) throw new global::System.NullReferenceException();
 			if (view.serverList == null) throw new global::System.NullReferenceException();
-			((global::Evtero.Scene.V3.ContainerNode) (view.serverList) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._serversListView) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.Detach) ));
+			((global::Evtero.Scene.V3.ContainerNode) (view.serverList) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._serversListView) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.Remove) ));
 			((global::Evtero.Components.GameComponent) (this._serversListView) ).Dispose();
 			heat.views.common.commonPopups.SceneServiceView view1 = this.popup.view;
 			if (view1 == null) throw new global::System.NullReferenceException();

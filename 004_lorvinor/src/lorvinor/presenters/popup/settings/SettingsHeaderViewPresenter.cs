@@ -17,7 +17,7 @@ namespace lorvinor.presenters.popup.settings
 	/// </summary>
 	public class SettingsHeaderViewPresenter : lorvinor.presenters.list.BaseListItemPresenter<heat.views.lobby.popups.SettingsItemTitleView>
 	{
-		public SettingsHeaderViewPresenter(Evtero.PokerFriendsGame @game, sydenor.common.network.WebImageLoader webImageLoader) : base()
+		public SettingsHeaderViewPresenter(lorvinor.PokerFriendsGame @game, sydenor.common.network.WebImageLoader webImageLoader) : base()
 		{
 			// The web image is owned by this presenter and is disposed with the view in onDispose.
 			this._image = new sydenor.common.ui.controls.WebImageSceneObject(@game, webImageLoader, default(haxe.lang.Null<int>));
@@ -112,7 +112,7 @@ namespace lorvinor.presenters.popup.settings
 			signOutTarget.Clicked -= new System.Action(this.onSignOutButtonClicked);
 			this._connectBtnListener = null;
 			this._signOutBtnListener = null;
-			this.view.userImage.RemoveChild(this._image, Evtero.Components.ComponentRemoveMode.RemoveAndDispose);
+			this.view.userImage.RemoveChild(this._image, Evtero.Components.ComponentRemoveMode.Dispose);
 		}
 		
 		

@@ -56,7 +56,7 @@ namespace lorvinor.presenters.popup.settings
 				((lorvinor.presenters.popup.settings.SettingsItemViewPresenter) (this._tempItem) ).Dispose();
 				((lorvinor.presenters.popup.settings.SettingsHeaderViewPresenter) (this._tempHeader) ).Dispose();
 				((Evtero.Scene.V3.Widgets.ScrollAreaNode) (this._table) ).Scroll -= new System.Action<Evtero.Vector2D>(this.onScroll);
-				this.RemoveChild(this._table, Evtero.Components.ComponentRemoveMode.RemoveAndDispose);
+				this.RemoveChild(this._table, Evtero.Components.ComponentRemoveMode.Dispose);
 			}
 			
 			base.Dispose(disposing);
@@ -67,7 +67,7 @@ namespace lorvinor.presenters.popup.settings
 		{
 			lorvinor.presenters.popup.settings.SettingsListBinding binding = new lorvinor.presenters.popup.settings.SettingsListBinding(this._presenterFactory);
 			this._table = new momo.widgets.HoveredTableNode(this.Game, binding);
-			((Evtero.Scene.V3.Widgets.AbstractScrollItemNode) (this._table) ).SizeMode = Evtero.Scene.SizeMode.FixedSize;
+			((Evtero.Scene.V3.Widgets.AbstractScrollItemNode) (this._table) ).SizeMode = Evtero.Scene.SizeMode.Fixed;
 			Evtero.Rectangle rect = default(Evtero.Rectangle);
 			{
 				momo.widgets.HoveredTableNode tableForTouch = this._table;

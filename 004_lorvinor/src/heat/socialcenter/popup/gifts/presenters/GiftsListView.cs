@@ -8,7 +8,6 @@ using MOMOEvents;
 using heat.feature;
 using heat.popup;
 using heat.ui.data;
-using Evtero.Animation;
 using lorvinor.presenters;
 using heat.ui.tab;
 using momo.ext.actions;

@@ -1,13 +1,11 @@
 using Autofac;
 using Haxe;
 using Evtero;
-using Evtero.Animation;
 using Evtero.Content;
 using Evtero.Events;
 using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using Evtero.Text;
-using Evtero.Text.Common;
 using Evtero.Utils;
 using haxe.lang;
 using heat.analytics;

@@ -5,13 +5,7 @@ using Evtero.Components;
 using Evtero.Content;
 using Evtero.Events;
 using Evtero.Fsm;
-using Evtero.Scene.Common;
 using Evtero.Scene.V3;
-using Evtero.Scene.V3.Components;
-using Evtero.Scene.V3.Components.Rendering.Basic;
-using Evtero.Scene.V3.Components.Rendering;
-using Evtero.Scene.V3.Components.Rendering.Effects;
-using Evtero.Scene.V3.Displays;
 using Evtero.Scene.V3.Widgets;
 using sydenor.common.ui;
 

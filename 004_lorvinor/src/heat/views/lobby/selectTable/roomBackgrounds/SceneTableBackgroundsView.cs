@@ -4,9 +4,7 @@ using sydenor.common.ui;
 using Evtero.Events;
 using Evtero.Fsm;
 using Evtero.Content;
-using Evtero.Fsm.Actions;
 using hxautofac;
-using Evtero.Scene.V3.EventActions;
 using sydenor.common.assets;
 
 namespace heat.views.lobby.selectTable.roomBackgrounds{

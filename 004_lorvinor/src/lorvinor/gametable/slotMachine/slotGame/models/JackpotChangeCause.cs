@@ -1,5 +1,4 @@
 using System;
-using Evtero.Scene.Utils;
 
 namespace lorvinor.gametable.slotMachine.slotGame.models
 {

@@ -1,5 +1,4 @@
 using System;
-using Evtero.Scene.Utils;
 using momo.cs.errors;
 using momo.signals;
 using lorvinor.gametable.slotMachine.communication;

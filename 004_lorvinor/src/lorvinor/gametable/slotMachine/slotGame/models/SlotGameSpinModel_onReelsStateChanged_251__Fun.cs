@@ -1,4 +1,3 @@
-using Evtero.Scene.Utils;
 using Poker.Mobile.Infra.Errors;
 using xlog;
 using XLOG = global::xlog;

@@ -1,5 +1,4 @@
 using System;
-using Evtero.Scene.Utils;
 using xfprotobuf;
 using xserver.messages.types;
 using Int64 = global::haxe.Int64;

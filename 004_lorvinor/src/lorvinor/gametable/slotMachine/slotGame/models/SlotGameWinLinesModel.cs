@@ -1,5 +1,4 @@
 using System;
-using Evtero.Scene.Utils;
 using momo.signals;
 
 namespace lorvinor.gametable.slotMachine.slotGame.models

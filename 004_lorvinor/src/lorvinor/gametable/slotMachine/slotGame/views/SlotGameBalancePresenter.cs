@@ -1,6 +1,5 @@
 using System;
 using lorvinor.presenters;
-using Evtero.Tools;
 using Evtero.Components;
 using lorvinor.gametable.slotMachine.slotGame.models;
 using lorvinor.formatting.chips;

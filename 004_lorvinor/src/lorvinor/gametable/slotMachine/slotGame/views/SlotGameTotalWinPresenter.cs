@@ -177,7 +177,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views {
 				#line 65 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
 				((momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(this._reelsModel, "stateChanged", 174503651, true)) ).remove(new global::haxe.lang.Closure(this, "onReelStateChanged", 1625021468));
 				#line 67 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
-				this.view.RemoveChild(this._sounds, global::Evtero.Components.ComponentRemoveMode.Immediate);
+				this.view.RemoveChild(this._sounds, global::Evtero.Components.ComponentRemoveMode.Dispose);
 				#line 69 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
 				// The null checks let Dispose run again after the player and filter have been
 				// cleared; the fields are nulled for that reason.

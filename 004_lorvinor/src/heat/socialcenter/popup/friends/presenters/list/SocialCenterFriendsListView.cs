@@ -8,6 +8,7 @@ using Evtero.Actions;
 using Evtero.Actions.Interval;
 using Evtero.Components;
 using Evtero.MVC;
+using Index = Evtero.MVC.Index;
 using Evtero.Scene;
 using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
@@ -80,7 +81,7 @@ namespace heat.socialcenter.popup.friends.presenters.list
 			FriendsItemsBinding bind = new FriendsItemsBinding(_uiFactory, _presenterFactory, _listCache);
 			TableNodeWithItemAccess table = new TableNodeWithItemAccess(Game, bind);
 
-			table.SizeMode = Evtero.Scene.SizeMode.UseAssignedSize;
+			table.SizeMode = Evtero.Scene.SizeMode.Fixed;
 			table.BoundingRect = new Evtero.Rectangle(_scrollSize);
 
 			var restrictedScrollBehavior = new RestrictedScrollBehavior(table.FramePulse, false, true);

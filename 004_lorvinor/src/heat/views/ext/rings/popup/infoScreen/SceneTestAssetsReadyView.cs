@@ -1,7 +1,6 @@
 using System;
 using Evtero.Content;
 using Evtero.Scene.V3;
-using Evtero.Scene.V3.Serialization;
 using Evtero.Scene.V3.Widgets;
 using haxe.lang;
 using sydenor.common.ui;

@@ -286,7 +286,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 					#line 169 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
 					++_g;
 					#line 171 "lorvinor/gametable/slotMachine/slotGame/reels/views/SlotGameReelsPresenter.hx"
-					this.view.RemoveChild(s, global::Evtero.Components.ComponentRemoveMode.Delete);
+					this.view.RemoveChild(s, global::Evtero.Components.ComponentRemoveMode.Dispose);
 				}
 			}
 		}

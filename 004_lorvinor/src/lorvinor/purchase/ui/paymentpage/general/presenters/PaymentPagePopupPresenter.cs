@@ -74,7 +74,7 @@ namespace lorvinor.purchase.ui.paymentpage.general.presenters
 			this._itemsList = new PaymentItemsListView(this._game, this._presenterFactory, this.get_paymentPageView().contItems.BoundingRect.Size, this.get_paymentPageView().arrowRightarrowbtnArrow, onItemClose, onItemClose, this.get_paymentPageView().arrowLeftarrowbtnArrow, onItemClose, onItemClose);
 			this.get_paymentPageView().contItems.AddChild(this._itemsList);
 			global::Evtero.Scene.V3.AbstractNode shadowParent = this.get_paymentPageView().shadowSide.Parent;
-			(shadowParent as global::Evtero.Scene.V3.ContainerNode).RemoveChild(this.get_paymentPageView().shadowSide, global::Evtero.Components.ComponentRemoveMode.Destroy);
+			(shadowParent as global::Evtero.Scene.V3.ContainerNode).RemoveChild(this.get_paymentPageView().shadowSide, global::Evtero.Components.ComponentRemoveMode.Dispose);
 			global::momo.signals.SignalBase1<object> selectedSignal = this._itemsList.itemSelected;
 			selectedSignal.@add(new Closure(this, "onItemSelected", 1065735757));
 			global::lorvinor.sound.SoundPlayerNodeExtensions.stopAndPlay(this._sounds.storePopupAppearsSound, default(global::haxe.lang.Null<double>));

@@ -1,0 +1,161 @@
+// Stand-in for the Evtero engine's state machines (Evtero.Fsm). Each control's states come from its
+// scene file, which is not written, so the machine takes any event name as a transition to the
+// state of that id, making the state when first named, and keeps the current state. Entering a
+// state runs its (empty) enter action on the game's frame pulse; Entered follows when it is done.
+using System;
+using System.Collections.Generic;
+using Evtero.Actions;
+using Evtero.Actions.Interval;
+using Evtero.Events;
+
+namespace Evtero.Fsm
+{
+    public abstract class AbstractState
+    {
+        private readonly IFramePulse framePulse;
+        private ActionActivator enterRunner;
+        private bool entering;
+
+        protected AbstractState(string id, IFramePulse framePulse)
+        {
+            Id = id;
+            this.framePulse = framePulse;
+            EnterAction = new EmptyIntervalAction(0);
+            EnterAction.Done += OnEnterActionDone;
+        }
+
+        public string Id { get; private set; }
+
+        /// <summary>The state's enter animation.</summary>
+        public AbstractIntervalAction EnterAction { get; private set; }
+
+        public event Action Entering;
+
+        public event Action Entered;
+
+        public event Action Exited;
+
+        /// <summary>The state of that id under this one, made when first asked for.</summary>
+        public virtual AbstractState FindStateById(string id)
+        {
+            return null;
+        }
+
+        internal void Enter()
+        {
+            entering = true;
+            if (Entering != null)
+            {
+                Entering();
+            }
+            if (framePulse == null)
+            {
+                EnterAction.Begin();
+                EnterAction.End();
+                return;
+            }
+            if (enterRunner == null)
+            {
+                enterRunner = new ActionActivator(framePulse, EnterAction);
+            }
+            enterRunner.Start();
+        }
+
+        internal void Exit()
+        {
+            entering = false;
+            if (enterRunner != null)
+            {
+                enterRunner.Stop();
+            }
+            if (Exited != null)
+            {
+                Exited();
+            }
+        }
+
+        private void OnEnterActionDone()
+        {
+            if (!entering)
+            {
+                return;
+            }
+            entering = false;
+            if (Entered != null)
+            {
+                Entered();
+            }
+        }
+    }
+
+    public class BaseState : AbstractState
+    {
+        private readonly Dictionary<string, BaseState> states = new Dictionary<string, BaseState>();
+        private readonly IFramePulse framePulse;
+        private BaseState active;
+
+        public BaseState(string id, IFramePulse framePulse) : base(id, framePulse)
+        {
+            this.framePulse = framePulse;
+        }
+
+        public override AbstractState FindStateById(string id)
+        {
+            if (id == null)
+            {
+                return null;
+            }
+            BaseState state;
+            if (!states.TryGetValue(id, out state))
+            {
+                state = new State(id, framePulse);
+                states[id] = state;
+            }
+            return state;
+        }
+
+        /// <summary>The event's name is the id of the state to go to; the current state is left first.</summary>
+        public void SendEvent(Event e)
+        {
+            var target = (BaseState)FindStateById(e.Name);
+            if (target == null)
+            {
+                return;
+            }
+            if (active != null)
+            {
+                active.Exit();
+            }
+            active = target;
+            target.Enter();
+        }
+
+        /// <summary>The current state and the current states within it, outermost first.</summary>
+        public IEnumerable<AbstractState> GetActiveStates()
+        {
+            var result = new List<AbstractState>();
+            for (BaseState state = active; state != null; state = state.active)
+            {
+                result.Add(state);
+            }
+            return result;
+        }
+
+        /// <summary>Leaves the current state, back to where the machine started.</summary>
+        public void Restart()
+        {
+            if (active != null)
+            {
+                active.Exit();
+                active = null;
+            }
+        }
+    }
+
+    public class State : BaseState
+    {
+        public State(string id, IFramePulse framePulse) : base(id, framePulse)
+        {
+        }
+    }
+}

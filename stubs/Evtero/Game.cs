@@ -1,0 +1,269 @@
+// Stand-in for the Evtero engine's Game and game time (Evtero): a game whose frames the platform's
+// game loop runs; each frame raises the frame pulse (elapsed milliseconds), which drives actions,
+// timers and the project's per-frame code, then updates the scene graph. There is no rendering.
+// For a host with no screen the game can list its visible nodes and take a tap on a node by id.
+using System;
+using System.Collections.Generic;
+using Evtero.Platform;
+using Evtero.Scene.V3;
+
+namespace Evtero
+{
+    public interface IFramePulse
+    {
+        /// <summary>Raised once a frame with the elapsed milliseconds.</summary>
+        event Action<float> FramePulsate;
+    }
+
+    public class GameTime
+    {
+        public TimeSpan ElapsedTime { get; private set; }
+
+        public TimeSpan TotalTime { get; private set; }
+
+        internal void Advance(TimeSpan elapsed)
+        {
+            ElapsedTime = elapsed;
+            TotalTime += elapsed;
+        }
+    }
+
+    /// <summary>Work put off to the start of the next frame.</summary>
+    public class ActionPass
+    {
+        private List<Action> pending = new List<Action>();
+
+        public void Add(Action action)
+        {
+            lock (pending)
+            {
+                pending.Add(action);
+            }
+        }
+
+        internal void Run()
+        {
+            List<Action> due;
+            lock (pending)
+            {
+                due = pending;
+                pending = new List<Action>();
+            }
+            foreach (Action action in due)
+            {
+                action();
+            }
+        }
+    }
+
+    /// <summary>Raises Elapsed after each period (milliseconds) of frame-pulse time while started.</summary>
+    public class GameTimer
+    {
+        private readonly float period;
+        private readonly IFramePulse framePulse;
+        private readonly TimerMode mode;
+        private float elapsed;
+        private bool started;
+
+        public enum TimerMode
+        {
+            OnlyOnce,
+            ResetOnComplete
+        }
+
+        public GameTimer(float period, TimerMode mode) : this(period, Game.Current == null ? null : Game.Current.FramePulse, mode)
+        {
+        }
+
+        public GameTimer(float period, IFramePulse framePulse, TimerMode mode)
+        {
+            this.period = period;
+            this.framePulse = framePulse;
+            this.mode = mode;
+        }
+
+        public event Action Elapsed;
+
+        public void Start()
+        {
+            if (started)
+            {
+                return;
+            }
+            started = true;
+            elapsed = 0f;
+            framePulse.FramePulsate += OnFrame;
+        }
+
+        public void Stop()
+        {
+            if (!started)
+            {
+                return;
+            }
+            started = false;
+            framePulse.FramePulsate -= OnFrame;
+        }
+
+        private void OnFrame(float elapsedMilliseconds)
+        {
+            elapsed += elapsedMilliseconds;
+            if (elapsed < period)
+            {
+                return;
+            }
+            if (mode == TimerMode.OnlyOnce)
+            {
+                Stop();
+            }
+            else
+            {
+                elapsed -= period;
+            }
+            if (Elapsed != null)
+            {
+                Elapsed();
+            }
+        }
+    }
+
+    public class Game
+    {
+        private readonly SceneFramePulse framePulse = new SceneFramePulse();
+        private readonly GameTime time = new GameTime();
+
+        /// <summary>The game that was made last; timers made without a pulse use its pulse.</summary>
+        internal static Game Current;
+
+        public Game(IPlatform platform)
+        {
+            Platform = platform;
+            NextFrameActionPass = new ActionPass();
+            TimeScale = 1f;
+            RenderSupport = new Graphics.RenderSupport(platform.GameView.Size);
+            AudioDevice = new Audio.AudioDevice();
+            RootNode = new ContainerNode(this, Scene.SizeMode.Expanding);
+            RootNode.Id = "root";
+            Current = this;
+        }
+
+        public IPlatform Platform { get; private set; }
+
+        public IFramePulse FramePulse
+        {
+            get { return framePulse; }
+        }
+
+        public ActionPass NextFrameActionPass { get; private set; }
+
+        public float TimeScale { get; set; }
+
+        public Graphics.RenderSupport RenderSupport { get; private set; }
+
+        public Audio.IAudioDevice AudioDevice { get; private set; }
+
+        public IGameView GameView
+        {
+            get { return Platform.GameView; }
+        }
+
+        /// <summary>The top of the scene graph: what is under it is on the screen.</summary>
+        public ContainerNode RootNode { get; private set; }
+
+        public GameTime GameTime
+        {
+            get { return time; }
+        }
+
+        /// <summary>Called once on the game thread before the first frame.</summary>
+        public virtual void Initialize()
+        {
+            RootNode.Initialize();
+        }
+
+        /// <summary>One frame: last frame's deferred work, the frame pulse, then the scene's Update.</summary>
+        public void Tick(TimeSpan elapsed)
+        {
+            time.Advance(elapsed);
+            NextFrameActionPass.Run();
+            Update(time);
+        }
+
+        protected virtual void Update(GameTime gameTime)
+        {
+            framePulse.Pulse((float)gameTime.ElapsedTime.TotalMilliseconds);
+            RootNode.Update(gameTime, RootNode.TransformModel);
+        }
+
+        /// <summary>The visible nodes that have an id, depth first, with the text of text nodes: "id" or "id: text".</summary>
+        public IList<string> ListVisibleNodes()
+        {
+            var lines = new List<string>();
+            OnGameThread(() => ListVisible(RootNode, lines));
+            return lines;
+        }
+
+        /// <summary>Taps the first visible node with the id; false when there is none or it takes no input.</summary>
+        public bool Tap(string id)
+        {
+            bool tapped = false;
+            OnGameThread(() =>
+            {
+                AbstractNode node = FindVisible(RootNode, id);
+                tapped = node != null && SceneInput.Tap(node);
+            });
+            return tapped;
+        }
+
+        private void OnGameThread(Action action)
+        {
+            var marshaller = Platform.GameThreadEnvironment as Threading.IMarshaller;
+            if (marshaller != null)
+            {
+                marshaller.Marshal(action);
+            }
+            else
+            {
+                action();
+            }
+        }
+
+        private static void ListVisible(AbstractNode node, List<string> lines)
+        {
+            foreach (AbstractNode child in node.Children)
+            {
+                if (!child.Visible)
+                {
+                    continue;
+                }
+                var text = child as AbstractTextRendererNode;
+                if (!string.IsNullOrEmpty(child.Id))
+                {
+                    lines.Add(text != null && text.FormattedTextLine.Text != null ? child.Id + ": " + text.FormattedTextLine.Text : child.Id);
+                }
+                ListVisible(child, lines);
+            }
+        }
+
+        private static AbstractNode FindVisible(AbstractNode node, string id)
+        {
+            foreach (AbstractNode child in node.Children)
+            {
+                if (!child.Visible)
+                {
+                    continue;
+                }
+                if (child.Id == id)
+                {
+                    return child;
+                }
+                AbstractNode found = FindVisible(child, id);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,450 @@
+// Stand-in for the Evtero engine's widgets (Evtero.Scene.V3.Widgets): controls that take input
+// (buttons, check boxes, progress bars, scroll areas and tables). Input arrives as taps that the
+// host sends to a node by id (Game.Tap); a button raises Clicked when it is tapped.
+using System;
+using System.Collections.Generic;
+using Evtero.Components;
+using Evtero.Events;
+using Evtero.Models;
+using Evtero.MVC;
+using Index = Evtero.MVC.Index;
+
+namespace Evtero.Scene.V3.Widgets
+{
+    public class WidgetNode : ControlNode
+    {
+        private bool isChecked;
+
+        public WidgetNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
+        {
+        }
+
+        /// <summary>A disabled widget lets input pass on to the widgets above it.</summary>
+        public bool Disabled { get; set; }
+
+        public bool Checked
+        {
+            get { return isChecked; }
+            set
+            {
+                if (isChecked == value)
+                {
+                    return;
+                }
+                isChecked = value;
+                if (StateChanged != null)
+                {
+                    StateChanged(value ? 1 : 0);
+                }
+            }
+        }
+
+        public Rectangle TouchableArea { get; set; }
+
+        public event Action<WidgetNode, Event> EventOccured;
+
+        public event Action<WidgetNode, AbstractTouchEvent> TouchEvent;
+
+        public event Action<int> StateChanged;
+
+        public virtual void DispatchEvent(Event e)
+        {
+            if (EventOccured != null)
+            {
+                EventOccured(this, e);
+            }
+            var touch = e as AbstractTouchEvent;
+            if (touch != null)
+            {
+                OnTouch(touch);
+            }
+        }
+
+        protected virtual void OnTouch(AbstractTouchEvent e)
+        {
+            if (TouchEvent != null)
+            {
+                TouchEvent(this, e);
+            }
+        }
+    }
+
+    public class AbstractButtonNode : WidgetNode
+    {
+        private bool pressed;
+
+        public AbstractButtonNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
+        {
+        }
+
+        public event Action Clicked;
+
+        /// <summary>A touch that goes down and comes up on the button is a click.</summary>
+        protected override void OnTouch(AbstractTouchEvent e)
+        {
+            base.OnTouch(e);
+            if (e is Events.TouchEvent)
+            {
+                pressed = true;
+                e.Accept(this);
+            }
+            else if (e is UpEvent && pressed)
+            {
+                pressed = false;
+                e.Accept(this);
+                OnClicked();
+            }
+            else if (e is CancelTouchEvent)
+            {
+                pressed = false;
+            }
+        }
+
+        protected virtual void OnClicked()
+        {
+            if (Clicked != null)
+            {
+                Clicked();
+            }
+        }
+    }
+
+    public class ButtonNode : AbstractButtonNode
+    {
+        public ButtonNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
+        {
+        }
+    }
+
+    public class CheckBoxNode : AbstractButtonNode
+    {
+        public CheckBoxNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
+        {
+        }
+
+        protected override void OnClicked()
+        {
+            Checked = !Checked;
+            base.OnClicked();
+        }
+    }
+
+    public class TtfTextEditNode : WidgetNode
+    {
+        public TtfTextEditNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
+        {
+        }
+    }
+
+    public class ProgressBarNode : WidgetNode
+    {
+        public ProgressBarNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
+        {
+            Numeric = new NumericModel();
+        }
+
+        public NumericModel Numeric { get; private set; }
+    }
+
+    public class ScrollAreaNode : WidgetNode
+    {
+        private Vector2D contentOffset;
+
+        public ScrollAreaNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
+        {
+            ScrollBehaviour = new ScrollBehavior();
+        }
+
+        public ScrollBehavior ScrollBehaviour { get; set; }
+
+        /// <summary>How far the content is scrolled; setting it raises Scroll.</summary>
+        public Vector2D ContentOffset
+        {
+            get { return contentOffset; }
+            set
+            {
+                contentOffset = value;
+                OnContentOffsetChanged();
+                if (Scroll != null)
+                {
+                    Scroll(value);
+                }
+            }
+        }
+
+        public virtual Size ContentSize
+        {
+            get { return BoundingRect.Size; }
+        }
+
+        public event Action<Vector2D> Scroll;
+
+        protected virtual void OnContentOffsetChanged()
+        {
+        }
+    }
+
+    public class AbstractScrollItemNode : ScrollAreaNode
+    {
+        private IDataModel dataModel;
+
+        public AbstractScrollItemNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
+        {
+            CurrentVisibleItems = new List<ScrollItemContext>();
+        }
+
+        /// <summary>Setting the model builds the items anew.</summary>
+        public IDataModel DataModel
+        {
+            get { return dataModel; }
+            set
+            {
+                dataModel = value;
+                Rebuild();
+            }
+        }
+
+        public List<ScrollItemContext> CurrentVisibleItems { get; private set; }
+
+        public event Action<Index> IndexTouchUp;
+
+        public virtual RectangleF VisualRect(Index index)
+        {
+            return default(RectangleF);
+        }
+
+        protected virtual void Rebuild()
+        {
+        }
+
+        protected void OnIndexTouchUp(Index index)
+        {
+            if (IndexTouchUp != null)
+            {
+                IndexTouchUp(index);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Shows one item a cell of the data model, built and filled by the binding; rows stack down
+    /// and columns run across. All items are built at once.
+    /// </summary>
+    public class TableNode : AbstractScrollItemNode
+    {
+        private readonly IDataViewBinding binding;
+        private readonly ContainerNode content;
+        private readonly List<Cell> cells = new List<Cell>();
+        private Size contentSize;
+
+        public TableNode(Game game, IDataViewBinding binding, Scene.SizeMode sizeMode) : base(game, sizeMode)
+        {
+            this.binding = binding;
+            content = new ContainerNode(game, Scene.SizeMode.Expanding);
+            AddChild(content);
+        }
+
+        public Utils.ResizeMode DefaultRowResizeMode { get; set; }
+
+        public Utils.ResizeMode DefaultColumnResizeMode { get; set; }
+
+        public float DefaultRowHeight { get; set; }
+
+        public float DefaultColumnWidth { get; set; }
+
+        public override Size ContentSize
+        {
+            get { return contentSize; }
+        }
+
+        public override RectangleF VisualRect(Index index)
+        {
+            foreach (Cell cell in cells)
+            {
+                if (cell.Index.Equals(index))
+                {
+                    return new RectangleF(cell.Rect.X - ContentOffset.X, cell.Rect.Y - ContentOffset.Y, cell.Rect.Width, cell.Rect.Height);
+                }
+            }
+            return default(RectangleF);
+        }
+
+        protected override void Rebuild()
+        {
+            foreach (Cell cell in cells)
+            {
+                foreach (GameComponent view in cell.Item.Views)
+                {
+                    content.RemoveChild(view as AbstractNode, ComponentRemoveMode.Remove);
+                }
+                var disposable = cell.Item as IDisposable;
+                if (disposable != null)
+                {
+                    disposable.Dispose();
+                }
+            }
+            cells.Clear();
+            IDataModel model = DataModel;
+            float y = 0f, width = 0f;
+            int rows = model == null ? 0 : model.RowsCount;
+            int columns = model == null ? 0 : Math.Max(1, model.ColumnsCount);
+            for (int row = 0; row < rows; row++)
+            {
+                float x = 0f, rowHeight = 0f;
+                for (int column = 0; column < columns; column++)
+                {
+                    var index = new Index(row, column);
+                    object data = model.Data(index);
+                    var table = model as AbstractTableModel;
+                    Type dataType = table != null ? table.TypeRole(index) : (data == null ? null : data.GetType());
+                    IScrollItem item = binding.CreateView(dataType);
+                    if (item == null)
+                    {
+                        continue;
+                    }
+                    binding.BindView(item, data, index);
+                    float w = item.ItemSize.Width > 0 ? item.ItemSize.Width : DefaultColumnWidth;
+                    float h = item.ItemSize.Height > 0 ? item.ItemSize.Height : DefaultRowHeight;
+                    foreach (GameComponent view in item.Views)
+                    {
+                        var node = view as AbstractNode;
+                        if (node != null)
+                        {
+                            node.TransformModel.Position = new Vector2D(x, y);
+                            content.AddChild(node);
+                        }
+                    }
+                    cells.Add(new Cell(index, item, new RectangleF(x, y, w, h)));
+                    x += w;
+                    rowHeight = Math.Max(rowHeight, h);
+                }
+                width = Math.Max(width, x);
+                y += rowHeight;
+            }
+            contentSize = new Size((int)width, (int)y);
+            if (SizeMode == Scene.SizeMode.Expanding)
+            {
+                BoundingRect = new Rectangle(contentSize);
+            }
+            var bounceable = ScrollBehaviour as BounceableScrollBehavior;
+            if (bounceable != null)
+            {
+                bounceable.SetParams(BoundingRect.Size, contentSize);
+            }
+            UpdateVisibleItems();
+        }
+
+        protected override void OnContentOffsetChanged()
+        {
+            content.TransformModel.Position = new Vector2D(-ContentOffset.X, -ContentOffset.Y);
+            UpdateVisibleItems();
+        }
+
+        /// <summary>An up touch on one of the items' views reports the item's index.</summary>
+        protected override void OnTouch(AbstractTouchEvent e)
+        {
+            base.OnTouch(e);
+            if (!(e is UpEvent))
+            {
+                return;
+            }
+            foreach (Cell cell in cells)
+            {
+                foreach (GameComponent view in cell.Item.Views)
+                {
+                    for (AbstractNode node = e.Target; node != null && node != this; node = node.Parent)
+                    {
+                        if (node == view)
+                        {
+                            OnIndexTouchUp(cell.Index);
+                            return;
+                        }
+                    }
+                }
+            }
+        }
+
+        private void UpdateVisibleItems()
+        {
+            CurrentVisibleItems.Clear();
+            float top = ContentOffset.Y, bottom = ContentOffset.Y + BoundingRect.Height;
+            foreach (Cell cell in cells)
+            {
+                if (BoundingRect.Height <= 0 || (cell.Rect.Y + cell.Rect.Height > top && cell.Rect.Y < bottom))
+                {
+                    CurrentVisibleItems.Add(new ScrollItemContext(cell.Index, cell.Item));
+                }
+            }
+        }
+
+        private sealed class Cell
+        {
+            public Cell(Index index, IScrollItem item, RectangleF rect)
+            {
+                Index = index;
+                Item = item;
+                Rect = rect;
+            }
+
+            public readonly Index Index;
+            public readonly IScrollItem Item;
+            public readonly RectangleF Rect;
+        }
+    }
+}
+
+namespace Evtero.Scene.V3
+{
+    /// <summary>Delivers a tap (a touch down, then up) to a node, as a finger on the screen would.</summary>
+    internal static class SceneInput
+    {
+        internal static bool Tap(AbstractNode target)
+        {
+            var path = new List<AbstractNode>();
+            for (AbstractNode node = target; node != null; node = node.Parent)
+            {
+                if (!node.Visible || node.BlockEvents)
+                {
+                    return false;
+                }
+                path.Insert(0, node);
+            }
+            Rectangle rect = target.BoundingRect;
+            Vector2D centre = target.CalculateLocalToWorld(new Vector2D(rect.X + rect.Width / 2f, rect.Y + rect.Height / 2f));
+            var touch = new Input.Touch(new Point((int)centre.X, (int)centre.Y));
+            Deliver(path, new TouchEvent(touch));
+            Deliver(path, new UpEvent(touch));
+            return true;
+        }
+
+        /// <summary>Filters on the way down may take the event; then the target widget and the widgets above it see it until one accepts it.</summary>
+        private static void Deliver(List<AbstractNode> path, AbstractTouchEvent e)
+        {
+            AbstractNode target = path[path.Count - 1];
+            e.Target = target;
+            foreach (AbstractNode node in path)
+            {
+                var container = node as ContainerNode;
+                if (container == null)
+                {
+                    continue;
+                }
+                foreach (Events.Filters.AbstractEventFilter filter in new List<Events.Filters.AbstractEventFilter>(container.EventFilters))
+                {
+                    if (filter.FilterEvent(target, e))
+                    {
+                        return;
+                    }
+                }
+            }
+            for (int i = path.Count - 1; i >= 0 && !e.IsAccepted; i--)
+            {
+                var widget = path[i] as Widgets.WidgetNode;
+                if (widget != null && !widget.Disabled)
+                {
+                    widget.DispatchEvent(e);
+                }
+            }
+        }
+    }
+}
