@@ -102,9 +102,9 @@ namespace hxasync {
 		/// Completes with Unit after the timer executor fires, or is cancelled earlier through the
 		/// token. Both callbacks check for completion first, so whichever runs second does nothing.
 		/// </summary>
-		public static global::hxasync.Task<global::hxasync.Unit> delay(int delay, global::hxasync.cancellation.CancellationToken cancellationToken) {
+		public static global::hxasync.Task<global::Unit> delay(int delay, global::hxasync.cancellation.CancellationToken cancellationToken) {
 			global::hxasync.executors.TimerTaskExecutor @delayedExecutor = new global::hxasync.executors.TimerTaskExecutor(delay);
-			global::hxasync.TaskCompletionSource<global::hxasync.Unit> tcs = new global::hxasync.TaskCompletionSource<global::hxasync.Unit>(((global::hxasync.cancellation.CancellationTokenSource) (default(global::hxasync.cancellation.CancellationTokenSource)) ));
+			global::hxasync.TaskCompletionSource<global::Unit> tcs = new global::hxasync.TaskCompletionSource<global::Unit>(((global::hxasync.cancellation.CancellationTokenSource) (default(global::hxasync.cancellation.CancellationTokenSource)) ));
 			global::haxe.lang.Function onCancelTimer = new global::hxasync.Task_delay_290__Fun(tcs);
 			// A default token cannot fire, so it is not registered. Without a token the task can
 			// only end through the timer.
@@ -151,14 +151,14 @@ namespace hxasync {
 		/// is reported. Otherwise, if any was cancelled, the result is a cancellation. Otherwise
 		/// the result is Unit.
 		/// </summary>
-		public static global::hxasync.Task<global::hxasync.Unit> whenAll<T>(global::Array<object> tasks, global::hxasync.cancellation.CancellationToken cancellationToken, global::hxasync.executors.TaskExecutor executor) {
+		public static global::hxasync.Task<global::Unit> whenAll<T>(global::Array<object> tasks, global::hxasync.cancellation.CancellationToken cancellationToken, global::hxasync.executors.TaskExecutor executor) {
 			if (( tasks.length == 0 )) {
 				// An empty list finishes at once with an absent Unit value; the has-value flag is
 				// false.
-				return global::hxasync.Task<object>.forResult<global::hxasync.Unit>(new global::haxe.lang.Null<global::hxasync.Unit>(null, false), cancellationToken);
+				return global::hxasync.Task<object>.forResult<global::Unit>(new global::haxe.lang.Null<global::Unit>(null, false), cancellationToken);
 			}
 			
-			global::hxasync.TaskCompletionSource<global::hxasync.Unit> allFinished = new global::hxasync.TaskCompletionSource<global::hxasync.Unit>(((global::hxasync.cancellation.CancellationTokenSource) (default(global::hxasync.cancellation.CancellationTokenSource)) ));
+			global::hxasync.TaskCompletionSource<global::Unit> allFinished = new global::hxasync.TaskCompletionSource<global::Unit>(((global::hxasync.cancellation.CancellationTokenSource) (default(global::hxasync.cancellation.CancellationTokenSource)) ));
 			global::Array<T> causes = new global::Array<T>();
 			// The counter starts at the number of tasks and each continuation decrements it. For
 			// three tasks it goes 3, 2, 1, 0, and only the call that reaches 0 completes the
@@ -204,9 +204,9 @@ namespace hxasync {
 		/// Wraps a continuation whose return value is discarded. The resulting task completes with
 		/// the default Unit.
 		/// </summary>
-		public virtual global::hxasync.Task<global::hxasync.Unit> continueWithVoid(global::haxe.lang.Function continuation, global::hxasync.cancellation.CancellationToken cancellationToken, global::hxasync.executors.TaskExecutor executor) {
+		public virtual global::hxasync.Task<global::Unit> continueWithVoid(global::haxe.lang.Function continuation, global::hxasync.cancellation.CancellationToken cancellationToken, global::hxasync.executors.TaskExecutor executor) {
 			global::haxe.lang.Function wrappedContinuation = new global::hxasync.Task_continueWithVoid_83__Fun<TResult>(continuation);
-			return this.continueWith<global::hxasync.Unit>(wrappedContinuation, cancellationToken, executor);
+			return this.continueWith<global::Unit>(wrappedContinuation, cancellationToken, executor);
 		}
 		
 		
@@ -877,7 +877,7 @@ namespace hxasync {
 
 namespace hxasync {
 	public class Task_delay_290__Fun : global::haxe.lang.Function {
-		public Task_delay_290__Fun(global::hxasync.TaskCompletionSource<global::hxasync.Unit> tcs) : base(0, 0) {
+		public Task_delay_290__Fun(global::hxasync.TaskCompletionSource<global::Unit> tcs) : base(0, 0) {
 			this.tcs = tcs;
 		}
 		
@@ -893,7 +893,7 @@ namespace hxasync {
 		}
 		
 		
-		public global::hxasync.TaskCompletionSource<global::hxasync.Unit> tcs;
+		public global::hxasync.TaskCompletionSource<global::Unit> tcs;
 		
 	}
 	
@@ -903,7 +903,7 @@ namespace hxasync {
 
 namespace hxasync {
 	public class Task_delay_297__Fun : global::haxe.lang.Function {
-		public Task_delay_297__Fun(global::hxasync.TaskCompletionSource<global::hxasync.Unit> tcs, global::hxasync.cancellation.CancellationToken cancellationToken) : base(0, 0) {
+		public Task_delay_297__Fun(global::hxasync.TaskCompletionSource<global::Unit> tcs, global::hxasync.cancellation.CancellationToken cancellationToken) : base(0, 0) {
 			this.tcs = tcs;
 			this.cancellationToken = cancellationToken;
 		}
@@ -919,7 +919,7 @@ namespace hxasync {
 			try {
 				// trySetResult is used so that a completion racing this call returns false instead
 				// of throwing.
-				global::hxasync.cancellation.CancellationExtension.tokenVerification<global::hxasync.Unit>(this.tcs, this.cancellationToken).trySetResult(default(global::hxasync.Unit));
+				global::hxasync.cancellation.CancellationExtension.tokenVerification<global::Unit>(this.tcs, this.cancellationToken).trySetResult(default(global::Unit));
 			}
 			catch (global::System.Exception ex) {
 				global::haxe.lang.Exceptions.exception = ex;
@@ -930,7 +930,7 @@ namespace hxasync {
 				
 				if (( e1 is global::hxasync.TaskCanceledException )) {
 					global::hxasync.TaskCanceledException e = ((global::hxasync.TaskCanceledException) (e1) );
-					global::hxasync.cancellation.CancellationExtension.setCancelledWithToken<global::hxasync.Unit>(this.tcs, e);
+					global::hxasync.cancellation.CancellationExtension.setCancelledWithToken<global::Unit>(this.tcs, e);
 				}
 				else {
 					object e2 = e1;
@@ -946,7 +946,7 @@ namespace hxasync {
 		}
 		
 		
-		public global::hxasync.TaskCompletionSource<global::hxasync.Unit> tcs;
+		public global::hxasync.TaskCompletionSource<global::Unit> tcs;
 		
 		public global::hxasync.cancellation.CancellationToken cancellationToken;
 		
@@ -988,7 +988,7 @@ namespace hxasync {
 
 namespace hxasync {
 	public class Task_whenAll_355__Fun<T> : global::haxe.lang.Function {
-		public Task_whenAll_355__Fun(bool[] isAnyCancelled, int[] count, global::Array<T> causes, global::hxasync.cancellation.CancellationToken cancellationToken, global::hxasync.TaskCompletionSource<global::hxasync.Unit> allFinished) : base(1, 0) {
+		public Task_whenAll_355__Fun(bool[] isAnyCancelled, int[] count, global::Array<T> causes, global::hxasync.cancellation.CancellationToken cancellationToken, global::hxasync.TaskCompletionSource<global::Unit> allFinished) : base(1, 0) {
 			this.isAnyCancelled = isAnyCancelled;
 			this.count = count;
 			this.causes = causes;
@@ -1023,7 +1023,7 @@ namespace hxasync {
 					this.allFinished.setCancelled(new global::hxasync.TaskCanceledException(default(string), this.cancellationToken));
 				}
 				else {
-					this.allFinished.setResult(default(global::hxasync.Unit));
+					this.allFinished.setResult(default(global::Unit));
 				}
 				
 			}
@@ -1040,7 +1040,7 @@ namespace hxasync {
 		
 		public global::hxasync.cancellation.CancellationToken cancellationToken;
 		
-		public global::hxasync.TaskCompletionSource<global::hxasync.Unit> allFinished;
+		public global::hxasync.TaskCompletionSource<global::Unit> allFinished;
 		
 	}
 	
@@ -1056,7 +1056,7 @@ namespace hxasync {
 		
 		
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			global::hxasync.Task<global::hxasync.Unit> _g = ( (((object) (__fn_dyn1) ) == global::haxe.lang.Runtime.undefined) ? (((global::hxasync.Task<global::hxasync.Unit>) (((object) (__fn_float1) )) )) : (((global::hxasync.Task<global::hxasync.Unit>) (__fn_dyn1) )) );
+			global::hxasync.Task<global::Unit> _g = ( (((object) (__fn_dyn1) ) == global::haxe.lang.Runtime.undefined) ? (((global::hxasync.Task<global::Unit>) (((object) (__fn_float1) )) )) : (((global::hxasync.Task<global::Unit>) (__fn_dyn1) )) );
 			global::Array<object> results = new global::Array<object>();
 			int _g1 = 0;
 			global::Array<object> _g2 = this.tasks;

@@ -31,10 +31,10 @@ namespace lorvinor.authentication.controllers
 		}
 		
 		
-		public override   global::hxasync.Task<global::cs.Unit> onInitializeAsync(global::hxasync.cancellation.CancellationToken cancellationToken)
+		public override   global::hxasync.Task<global::Unit> onInitializeAsync(global::hxasync.cancellation.CancellationToken cancellationToken)
 		{
 			#line 23 "src/main/authentication/controllers/LogoutController.hx"
-			return global::hxasync.Task<object>.forResult<global::cs.Unit>(new global::haxe.lang.Null<global::cs.Unit>(global::cs.Unit.NOTHING, true), cancellationToken);
+			return global::hxasync.Task<object>.forResult<global::Unit>(new global::haxe.lang.Null<global::Unit>(global::Unit.NOTHING, true), cancellationToken);
 		}
 		
 		
@@ -59,7 +59,7 @@ namespace lorvinor.authentication.controllers
 			#line 38 "src/main/authentication/controllers/LogoutController.hx"
 			this._loginNotificationService.notifyLogout();
 			#line 40 "src/main/authentication/controllers/LogoutController.hx"
-			this.complete(global::cs.Unit.NOTHING);
+			this.complete(global::Unit.NOTHING);
 		}
 		
 		
