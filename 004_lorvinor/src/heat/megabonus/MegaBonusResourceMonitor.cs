@@ -9,9 +9,6 @@ using heat.widget;
 using Evtero;
 using Evtero.Components;
 using Evtero.Scene.V3;
-using Evtero.Scene.V3.Utility;
-using Evtero.SpriteKit;
-using Evtero.Tools;
 using Evtero.Utils;
 using momo.boot;
 using momo.controllers;
@@ -74,7 +71,7 @@ namespace heat.megabonus
 		/// <summary>
 		/// The package is only treated as ready once this test scene type can be built from it.
 		/// </summary>
-		public override Type getTestSceneClass()
+		public override System.Type getTestSceneClass()
 		{
 			return typeof(SceneTestAssetsReadyView);
 		}

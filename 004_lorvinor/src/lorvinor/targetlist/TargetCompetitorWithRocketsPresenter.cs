@@ -1,7 +1,6 @@
 using System;
 using haxe.lang;
 using Autofac;
-using Evtero.Components.TweeningAnimation;
 using Evtero.Fsm;
 using pf.animation;
 using pf.business;
@@ -18,7 +17,6 @@ using sydenor.common.network;
 using sydenor.common.analytics;
 using pf.network;
 using Evtero;
-using Evtero.Tools;
 
 #pragma warning disable 109, 114, 219, 429, 168, 162
 namespace lorvinor.targetlist{
@@ -136,7 +134,7 @@ namespace lorvinor.targetlist{
 		/// Dynamic invocation by hash. Each argument is converted from dynargs[0], and the call
 		/// returns null.
 		/// </summary>
-		public override object __hx_invokeField(string @field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string @field, int hash, global::Array dynargs) {
 			unchecked {
 				#pragma warning disable 429, 162
 				switch (hash) {

@@ -2,7 +2,6 @@ using System;
 using momo.system;
 using lorvinor.presenters;
 using heat.views.ext.rings.collectRingPoints;
-using Evtero.Scene.V3.C3Node;
 using lorvinor.sound;
 using heat.views.ext.rings.gameTableMission;
 using britevex.shared;
@@ -73,7 +72,7 @@ namespace heat.rings.gametablemission.crown{
 		/// view is null.
 		/// </summary>
 		public virtual void Dispose() {
-			((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._sounds) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.RemoveChildAndSelfDispose) ));
+			((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._sounds) ), ((global::Evtero.Components.ComponentRemoveMode) (global::Evtero.Components.ComponentRemoveMode.Dispose) ));
 		}
 		
 		
@@ -174,7 +173,7 @@ namespace heat.rings.gametablemission.crown{
 		}
 		
 		
-		public override object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs) {
+		public override object __hx_invokeField(string field, int hash, global::Array dynargs) {
 			switch (hash) {
 				case 819434237:
 				{
@@ -214,7 +213,7 @@ namespace heat.rings.gametablemission.crown{
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+		public override void __hx_getFields(global::Array<object> baseArr) {
 			baseArr.push("view");
 			baseArr.push("_sounds");
 			baseArr.push("_eventFilter");

@@ -2,7 +2,6 @@ using lorvinor.log;
 using lorvinor.serverpopup.mission;
 using lorvinor.serverpopup.mission.data;
 using Evtero;
-using Evtero.Events.Handlers;
 using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using sydenor.common.network;
@@ -19,7 +18,7 @@ namespace heat.serverpopup.mission.special {
 		public SpecialMissionPopupPresenter(Evtero.Game game, WebImageLoader webImageLoader, UIFactory uiFactory, MissionPopupConfigWrapper config) : base(game, webImageLoader, uiFactory, config) {
 		}
 
-		public override Type getViewType() {
+		public override System.Type getViewType() {
 			return typeof(SceneMissionInfoSpecialView);
 		}
 

@@ -10,12 +10,12 @@ using sydenor.common.managers;
 using hxautofac;
 using heat.model;
 using sydenor.common.utils;
-using Evtero.Scene.Common;
 using Ext_Bridge;
 using Poker.Mobile.Infra.GooglePlay;
 using haxe.lang;
 
 namespace heat.views.lobby.sounds {
+	using System.Collections.Generic;
 	/// <summary>
 	/// Sound hooks for the reward claim popup. Each of the five named scene nodes is paired with
 	/// the first sound player found under it.

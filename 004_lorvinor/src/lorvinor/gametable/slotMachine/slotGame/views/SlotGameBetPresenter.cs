@@ -12,7 +12,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 	/// Shows the total bet and drives the plus and minus buttons, locking both while the spin
 	/// button is in a free-spin state.
 	/// </summary>
-	public class SlotGameBetPresenter : hxautofac.IInjectable, IDisposable, IPresenter<object>, IPresenter
+	public class SlotGameBetPresenter : global::haxe.lang.HxObject, hxautofac.IInjectable, IDisposable, IPresenter<object>, IPresenter
 	{
 		public SceneSlotMachineView view;
 
@@ -65,9 +65,9 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 			update();
 		}
 
-		public virtual Type getViewType()
+		public virtual System.Type getViewType()
 		{
-			throw new momo.cs.errors.InvalidOperationException("This presenter should be used with provided view.");
+			throw global::haxe.lang.HaxeException.wrap(new momo.cs.errors.InvalidOperationException("This presenter should be used with provided view."));
 		}
 
 		public virtual void Dispose()

@@ -9,7 +9,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 	/// Draws the winning paylines on the slot view once the reels reach the reveal state, and
 	/// clears them when the reels stop or the model asks.
 	/// </summary>
-	public class SlotGameWinPresenter : hxautofac.IInjectable, IDisposable, IPresenter<object>, IPresenter
+	public class SlotGameWinPresenter : global::haxe.lang.HxObject, hxautofac.IInjectable, IDisposable, IPresenter<object>, IPresenter
 	{
 		public SceneSlotMachineView view;
 
@@ -83,9 +83,9 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 			view.lines_HideAll();
 		}
 
-		public virtual Type getViewType()
+		public virtual System.Type getViewType()
 		{
-			throw new momo.cs.errors.InvalidOperationException("This presenter should be used with provided view.");
+			throw global::haxe.lang.HaxeException.wrap(new momo.cs.errors.InvalidOperationException("This presenter should be used with provided view."));
 		}
 
 		public virtual void Dispose()
