@@ -7,7 +7,7 @@ using Poker.Mobile.Infra.Application;
 using Poker.Mobile.Infra.Networking;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.AndroidInfra
 {
     /// <summary>
     /// Plays the device for the Android tests: the app's documents folder is in a fresh temp

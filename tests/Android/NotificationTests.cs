@@ -6,7 +6,7 @@ using Android.Content;
 using Poker.Mobile.Infra.PushNotifications;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.AndroidInfra
 {
     [Collection("Android host")]
     public class NotificationTests

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using Poker.Mobile.Infra.Payments;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.AndroidInfra
 {
     [Collection("Android host")]
     public class PaymentTests

@@ -3,7 +3,7 @@ using Android.Content;
 using Poker.Mobile.Infra.PrevVersionSupport;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.AndroidInfra
 {
     [Collection("Android host")]
     public class RestoreUserDataTests

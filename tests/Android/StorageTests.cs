@@ -4,7 +4,7 @@ using Poker.Mobile.Infra.Settings;
 using Poker.Mobile.Infra.Storage;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.AndroidInfra
 {
     [Collection("Android host")]
     public class StorageTests

@@ -1,12 +1,13 @@
 using System;
-using System.Collections.Generic;
 using Android.App;
 using Android.Content;
 using Poker.Mobile.Infra.UriOpener;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.AndroidInfra
 {
+    using System.Collections.Generic;
+
     [Collection("Android host")]
     public class UriOpenerTests
     {
