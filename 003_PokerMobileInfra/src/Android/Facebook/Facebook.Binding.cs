@@ -389,7 +389,7 @@ namespace Poker.Mobile.Infra.Android.Facebook
             switch (recipients.RecipientsType)
             {
                 case RecipientsType.Users:
-                    // Only the Friends case sets explicit recipients; the other two filter the
+                    // Only the Users case (a friend list) sets explicit recipients; the other two filter the
                     // audience by whether people already use the app.
                     builder.SetRecipients(recipients.Friends.ToList());
                     break;
