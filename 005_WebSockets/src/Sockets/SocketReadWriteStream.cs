@@ -44,10 +44,16 @@ namespace WebSockets.Sockets
         }
 
         /// <summary>
-        /// Unlike Read, a connection closed by the peer throws instead of returning zero.
+        /// Unlike Read, a connection closed by the peer throws instead of returning zero. A read
+        /// of zero bytes (SslStream asks for one before it rents a buffer) returns zero at once,
+        /// since the socket's empty receive would read as a closed connection.
         /// </summary>
         public override Task<int> ReadAsync(byte[] buffer, int offset, int count, CancellationToken cancellationToken)
         {
+            if (count == 0)
+            {
+                return Task.FromResult(0);
+            }
             return _socket.ReceiveAsyncExt(buffer, offset, count, cancellationToken);
         }
 
