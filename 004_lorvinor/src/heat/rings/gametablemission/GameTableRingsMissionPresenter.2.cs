@@ -1,23 +1,15 @@
 using System;
 using System.Collections.Generic;
-using Evtero.Common;
 using MomoPokerMvvm.Presenters.Navigation;
 using MomoPokerMvvm.Presenters.Primary;
 using Poker.Mobile.Services.Gameplay.Lobby.Tables;
-using Evtero.Assertions;
 using Evtero.Actions;
 using momo.ext.actions;
 using Evtero.Actions.Interval;
 using Evtero.Scene.V3;
 using Evtero.Fsm;
-using Evtero.Scene.V3.Text;
-using Evtero.Scene.V3.Ext.Actions;
-using Evtero.Tools.DependencyInjection;
 using heat.ctrls.notifications;
 using MomoPokerMvvm.Presenters.Primary.GameTableMisson;
-using Evtero.Scene.V3.Ext.States;
-using State = Evtero.Fsm.State;
-using EmptyState = Evtero.Fsm.EmptyState;
 using heat.views.ext.rings.mission.common;
 using MomoPokerMvvm.Presenters.Facades.SideBanners;
 using heat.rings.dto;
@@ -25,7 +17,6 @@ using heat.rings.gametablemission.timer;
 using hxasync;
 using hxasync.features.stream;
 using hxasync.cancellation;
-using haxe.root;
 using momo.app.flow;
 namespace heat.rings.gametablemission
 {

@@ -3,7 +3,6 @@ using lorvinor.serverpopup.mission;
 using lorvinor.serverpopup.mission.data;
 using lorvinor.utils;
 using Evtero;
-using Evtero.Events.Handlers;
 using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using momo.signals;
@@ -29,7 +28,7 @@ namespace heat.serverpopup.mission.timer {
 			onFinished.add(onCounterEnded);
 		}
 
-		public override Type getViewType() {
+		public override System.Type getViewType() {
 			return typeof(SceneMissionTimerView);
 		}
 

@@ -49,34 +49,10 @@ using heat.views.lobby.selectTable.states.smoke;
 using heat.views.lobby.selectTable.states.smoke.states.on;
 using heat.views.lobby.selectTable.states.timerLigtning;
 using heat.views.lobby.selectTable.states.timerLigtning.states.ligtning;
-using haxe.root;
 using Evtero.Events;
 using Evtero.Fsm;
 using Evtero.Scene.V3;
-using Evtero.Scene.V3.Layout.Layoutgroups;
-using Evtero.Scene.V3.Layout.Layoutgroups.State.ChildAlignment;
-using Evtero.Scene.V3.Layout.Layoutgroups.State.ChildAlignment.States;
-using Evtero.Scene.V3.Layout.Layoutgroups.State.ChildForceExpand;
-using Evtero.Scene.V3.Layout.Layoutgroups.State.ChildForceExpand.States;
-using Evtero.Scene.V3.Layout.Layoutgroups.State.Spacing;
-using Evtero.Scene.V3.Layout.Layoutgroups.State.Spacing.States;
-using Evtero.Scene.V3.State.Bold;
-using Evtero.Scene.V3.State.Bold.States;
-using Evtero.Scene.V3.State.BoldMask;
-using Evtero.Scene.V3.State.BoldMask.States;
-using Evtero.Scene.V3.State.Enable;
-using Evtero.Scene.V3.State.Enable.States;
-using Evtero.Scene.V3.State.InteractionMask;
-using Evtero.Scene.V3.State.InteractionMask.States;
-using Evtero.Scene.V3.State.Visible;
-using Evtero.Scene.V3.State.Visible.States;
 using Evtero.Scene.V3.Widgets;
-using Evtero.Scene.V3.Widgets.Button;
-using Evtero.Scene.V3.Widgets.Button.State.ButtonState;
-using Evtero.Scene.V3.Widgets.Button.State.ButtonState.States;
-using Evtero.Scene.V3.Widgets.ProgressBarFill;
-using Evtero.Scene.V3.Widgets.ProgressBarFill.State.Progress;
-using Evtero.Scene.V3.Widgets.ProgressBarFill.State.Progress.States;
 using sydenor.common.ui;
 using System;
 
@@ -154,7 +130,7 @@ namespace heat.views.lobby.selectTable {
     			#pragma warning disable 109, 1591
     			// Inner object: one integer key mapped to a one-element array holding the scene
     			// path string. The int and double field arrays are empty.
-    			object __meta___haxe_lang_DynamicObject = ((global::haxe.lang.DynamicObject) (new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::haxe.root.Array<object>(new object[]{((string) ("Lobby/SelectTable/scene@.object") )})}, new int[]{}, new double[]{})) );
+    			object __meta___haxe_lang_DynamicObject = ((global::haxe.lang.DynamicObject) (new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{((string) ("Lobby/SelectTable/scene@.object") )})}, new int[]{}, new double[]{})) );
     			#pragma warning restore 109, 1591
     			// Outer object: wraps the inner object under a single integer key, and the result
     			// is stored as __meta__.

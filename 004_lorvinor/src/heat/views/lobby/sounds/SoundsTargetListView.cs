@@ -13,13 +13,10 @@ using dxl.tweening.easing;
 using dxl.uimanager;
 using Evtero;
 using Evtero.Components;
-using Evtero.Components.Audio;
-using Evtero.Components.Graphics;
-using Evtero.Components.Media;
-using Evtero.Scene.Common;
 using Evtero.Scene.V3;
 
 namespace heat.views.lobby.sounds {
+	using System.Collections.Generic;
 	/// <summary>
 	/// Binds the nodes of one scene layout to fields. Each effect is a ControlNode found by id
 	/// under targetList, paired with the first SoundPlayerNode found inside that node.
