@@ -218,7 +218,7 @@ namespace cs.websockets._WebSocketMessageWrapper{
 					if (( _switch1 == global::WebSockets.WebSocketMessageType.Binary ))
 					{
 						#line 32 "cs/_WebSocketMessageWrapper/WebSocketMessage.hx"
-						global::haxe.io.Bytes binPayload = global::haxe.io.Bytes.ofData(((global::Array<int>) (this1.BinaryPayload.Array) ));
+						global::haxe.io.Bytes binPayload = global::haxe.io.Bytes.ofData(this1.BinaryPayload.Array);
 						#line 33 "cs/_WebSocketMessageWrapper/WebSocketMessage.hx"
 						return global::websockets.WebSocketMessage.binaryMessage(binPayload);
 					}
@@ -228,7 +228,7 @@ namespace cs.websockets._WebSocketMessageWrapper{
 						if (( _switch1 == global::WebSockets.WebSocketMessageType.Close ))
 						{
 							#line 35 "cs/_WebSocketMessageWrapper/WebSocketMessage.hx"
-							global::haxe.io.Bytes payloadData = global::haxe.io.Bytes.ofData(((global::Array<int>) (this1.BinaryPayload.Array) ));
+							global::haxe.io.Bytes payloadData = global::haxe.io.Bytes.ofData(this1.BinaryPayload.Array);
 							#line 36 "cs/_WebSocketMessageWrapper/WebSocketMessage.hx"
 							// The close status goes through the wrapper, so an unlisted code
 							// arrives as null.
