@@ -1,5 +1,3 @@
-extern alias lorvinor;
-
 using System;
 using Evtero;
 using Evtero.Actions;
@@ -9,9 +7,9 @@ using Xunit;
 
 namespace Tests.Engine
 {
-    using MoveToObjectV3 = lorvinor::evtero.ext.actions.MoveToObjectV3;
-    using MoveFromToObjectActionV3 = lorvinor::evtero.ext.actions.MoveFromToObjectActionV3;
-    using ProgressAnimator = lorvinor::evtero.ext.utils.ProgressAnimator;
+    using MoveToObjectV3 = global::evtero.ext.actions.MoveToObjectV3;
+    using MoveFromToObjectActionV3 = global::evtero.ext.actions.MoveFromToObjectActionV3;
+    using ProgressAnimator = global::evtero.ext.utils.ProgressAnimator;
 
     /// <summary>The game's own actions and animators, run by the engine over game time.</summary>
     public class ActionTests

@@ -1,5 +1,3 @@
-extern alias lorvinor;
-
 using System;
 using Evtero;
 using Evtero.Platform.Android;
@@ -29,7 +27,7 @@ namespace Tests.Engine
     }
 
     /// <summary>A Haxe function that records how it is called (numbers for one argument).</summary>
-    internal sealed class Calls : lorvinor::haxe.lang.Function
+    internal sealed class Calls : global::haxe.lang.Function
     {
         public readonly List<double> Values = new List<double>();
         public int Count;
@@ -47,7 +45,7 @@ namespace Tests.Engine
         public override object __hx_invoke1_o(double f, object d)
         {
             Count++;
-            Values.Add(d == lorvinor::haxe.lang.Runtime.undefined ? f : lorvinor::haxe.lang.Runtime.toDouble(d));
+            Values.Add(d == global::haxe.lang.Runtime.undefined ? f : global::haxe.lang.Runtime.toDouble(d));
             return null;
         }
     }

@@ -1,5 +1,3 @@
-extern alias lorvinor;
-
 using System;
 using System.Linq;
 using Evtero;
@@ -10,8 +8,8 @@ using Xunit;
 
 namespace Tests.Engine
 {
-    using SceneFastPurchase2View = lorvinor::heat.views.lobby.popups.fastPurchase.SceneFastPurchase2View;
-    using FadeSceneObject = lorvinor::evtero.ext.scene.FadeSceneObject;
+    using SceneFastPurchase2View = global::heat.views.lobby.popups.fastPurchase.SceneFastPurchase2View;
+    using FadeSceneObject = global::evtero.ext.scene.FadeSceneObject;
 
     /// <summary>Views of the game bound to scenes that the engine loads, and the input they take.</summary>
     public class ViewTests

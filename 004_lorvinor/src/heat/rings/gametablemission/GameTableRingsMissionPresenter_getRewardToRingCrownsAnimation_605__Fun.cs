@@ -72,12 +72,6 @@ using wwwx_core_services.Essential.Script;
 using o2h.save.Common;
 using wwwx_core;
 using fun.ext.RGroup.Common;
-<<<<<<< HEAD
-using haxe.root;
-=======
-using Evtero.Scene.V3.Particles.Animations;
-using Evtero.Scene.V3.ParticlesV2.Animations;
->>>>>>> main
 using momo.ext.HeatMapCollectionExt;
 using momo.ext.EventDispatcherExt;
 using wwwx_core_services.Essential.Animators;
