@@ -11,8 +11,6 @@ using global::momo.system;
 using global::Evtero;
 using global::Evtero.MVC;
 using global::Evtero.Scene.V3;
-using global::Evtero.Scene.V3.Support;
-using global::Evtero.Scene.V3.Transition.Interruptions;
 using global::Evtero.Scene.V3.Widgets;
 using global::om.layout;
 using global::lorvinor.presenters;
