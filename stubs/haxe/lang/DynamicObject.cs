@@ -95,15 +95,8 @@ namespace haxe.lang
 				}
 				return this.floats[h];
 			}
-			if (isCheck)
-			{
-				return Runtime.undefined;
-			}
-			if (throwErrors)
-			{
-				throw HaxeException.wrap("Field not found: " + field);
-			}
-			return null;
+			// An absent field of an anonymous object reads as null, as an optional field does.
+			return isCheck ? Runtime.undefined : null;
 		}
 
 		public override double __hx_lookupField_f(string field, int hash, bool throwErrors)

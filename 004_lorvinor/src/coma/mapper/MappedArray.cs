@@ -1,5 +1,4 @@
 using System;
-using coma.reflect;
 using haxe.format;
 using haxe.lang;
 using momo.cs;

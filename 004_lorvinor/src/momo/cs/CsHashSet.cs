@@ -5,7 +5,7 @@ namespace momo.cs
 	/// <summary>
 	/// Items are bucketed by hash code in intMap; each bucket is an array scanned with equals.
 	/// </summary>
-	public class CsHashSet<T> : IEqualityComparer<T>
+	public class CsHashSet<T> : haxe.lang.HxObject, IEqualityComparer<T>
 	{
 		public haxe.ds.IntMap<object> intMap;
 		public IEqualityComparer<T> _comparer;
@@ -103,5 +103,16 @@ namespace momo.cs
 		}
 
 		public virtual object iterator() { return new _CsHashSet.CsHashSetIterator<T>(this); }
+
+		/// <summary>
+		/// A set for other type arguments shares the buckets; its comparer is used as it is.
+		/// </summary>
+		public virtual object momo_IEqualityComparer_cast<T_c>()
+		{
+			if( haxe.lang.Runtime.eq(typeof(T), typeof(T_c)) ) return this;
+			var copy = new CsHashSet<T_c>((IEqualityComparer<T_c>)(object)_comparer);
+			copy.intMap = intMap;
+			return copy;
+		}
 	}
 }

@@ -1,6 +1,6 @@
 namespace momo.cs
 {
-	public class DefaultDtoFormatter : IDtoFormatter
+	public class DefaultDtoFormatter : global::haxe.lang.HxObject, IDtoFormatter
 	{
 		public DefaultDtoFormatter()
 		{

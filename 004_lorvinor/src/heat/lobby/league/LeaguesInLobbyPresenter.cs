@@ -8,7 +8,7 @@ namespace heat.lobby.league {
 		static LeaguesInLobbyPresenter() {
 			#line 16 "heat/lobby/league/LeaguesInLobbyPresenter.hx"
 			// One logger shared by every instance, created once when the type is first used.
-			global::heat.lobby.league.LeaguesInLobbyPresenter._log = global::xlog.LogManager.get_instance().getLogger("LeaguesInLobbyPresenter", default(global::haxe.lang.Null<string>));
+			global::heat.lobby.league.LeaguesInLobbyPresenter._log = global::xlog.LogManager.get_instance().getLogger("LeaguesInLobbyPresenter", null);
 		}
 		
 		

@@ -290,7 +290,7 @@ namespace sydenor.common.resources
 		/// There is one logger for all instances, created when the type is first used.
 		/// </summary>
 		static ResourceManager() {
-			global::sydenor.common.resources.ResourceManager._log = ((global::xlog.Logger) (global::xlog.LogManager.get_instance().getLogger("ResourceManager", default(global::haxe.lang.Null<global::momo.Level>))) );
+			global::sydenor.common.resources.ResourceManager._log = ((global::xlog.Logger) (global::xlog.LogManager.get_instance().getLogger("ResourceManager", null)) );
 		}
 		
 	}

@@ -12,7 +12,7 @@ namespace sydenor.common.ui {
     public class SceneFactory : global::hxautofac.IInjectable {
         
         static SceneFactory() {
-            global::sydenor.common.ui.SceneFactory._log = global::xlog.LogManager.get_instance().getLogger("SceneFactory", default(global::xlog.Level));
+            global::sydenor.common.ui.SceneFactory._log = global::xlog.LogManager.get_instance().getLogger("SceneFactory", null);
         }
         
         public SceneFactory(ResourceManager resMgr, screen.GameScreen screenController, string platformSuffix) {

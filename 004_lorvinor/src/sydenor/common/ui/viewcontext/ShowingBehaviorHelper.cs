@@ -22,7 +22,7 @@ namespace sydenor.common.ui.viewcontext
 		
 		static ShowingBehaviorHelper()
 		{
-			global::sydenor.common.ui.viewcontext.ShowingBehaviorHelper._log = global::xlog.LogManager.get_instance().getLogger("ShowingBehavior", default(global::xlog.Level));
+			global::sydenor.common.ui.viewcontext.ShowingBehaviorHelper._log = global::xlog.LogManager.get_instance().getLogger("ShowingBehavior", null);
 		}
 		
 		

@@ -96,7 +96,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.models
         /// </summary>
         static SlotGameSpinModel()
         {
-            _log = xlog.LogManager.get_instance().getLogger(("SlotGameSpinModel"), ((xlog.Level[]) (null) ));
+            _log = xlog.LogManager.get_instance().getLogger(("SlotGameSpinModel"), null);
         }
 
         #endregion
