@@ -103,5 +103,16 @@ namespace momo.cs
 		}
 
 		public virtual object iterator() { return new _CsHashSet.CsHashSetIterator<T>(this); }
+
+		/// <summary>
+		/// A set for other type arguments shares the buckets; its comparer is used as it is.
+		/// </summary>
+		public virtual object momo_IEqualityComparer_cast<T_c>()
+		{
+			if( haxe.lang.Runtime.eq(typeof(T), typeof(T_c)) ) return this;
+			var copy = new CsHashSet<T_c>((IEqualityComparer<T_c>)(object)_comparer);
+			copy.intMap = intMap;
+			return copy;
+		}
 	}
 }
