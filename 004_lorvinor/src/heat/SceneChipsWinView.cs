@@ -1,7 +1,5 @@
 using System;
 using haxe.lang;
-using heat.core;
-using hbasis.tools;
 using hxautofac;
 using Evtero.Content;
 using Evtero.Events;

@@ -1,5 +1,4 @@
 using Autofac;
-using Haxe;
 using Evtero;
 using Evtero.Content;
 using Evtero.Events;

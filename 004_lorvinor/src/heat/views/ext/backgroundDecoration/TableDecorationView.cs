@@ -1,14 +1,9 @@
 using Autofac;
-using Haxe;
 using Evtero;
 using Evtero.Content;
 using Evtero.Scene.V3;
 using Evtero.Utils;
 using haxe.lang;
-using heat.c4m.component;
-using heat.events;
-using heat.situations.projections;
-using heat.vo;
 using hxautofac;
 using sydenor.common;
 using sydenor.common.ui;

@@ -10,7 +10,6 @@ namespace heat.views.ext.gamesJumpLeagues
 	using hxautofac;
 	using System.Collections.Generic;
 	using sydenor.common.ui;
-	using hxassets;
 	using Evtero.Components;
 	using Evtero.Scene;
 	using Evtero;

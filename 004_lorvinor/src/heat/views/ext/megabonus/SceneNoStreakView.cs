@@ -2,8 +2,6 @@ using System;
 using haxe.lang;
 using hxautofac;
 using sydenor.common.ui;
-using sydenor.common.ui.events;
-using sydenor.common.ui.widgets;
 
 namespace heat.views.ext.megabonus
 {

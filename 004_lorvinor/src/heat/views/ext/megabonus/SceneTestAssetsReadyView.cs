@@ -1,6 +1,6 @@
 #pragma warning disable 109, 114, 219, 429, 168, 162
 namespace heat.views.ext.megabonus {
-	using Evtero.Scene.V3.Widgets;using Evtero.Scene.V3;using scene.common;using Evtero.Content;using Evtero.Events;using Evtero.Fsm;
+	using Evtero.Scene.V3.Widgets;using Evtero.Scene.V3;using Evtero.Content;using Evtero.Events;using Evtero.Fsm;
 	/// <summary>
 	/// Binds the single marker node from the scene file recorded in __meta__.
 	/// </summary>

@@ -1,8 +1,6 @@
 using System;
-using hx;
 using haxe.lang;
 using sydenor.common.ui;
-using sydenor.common.ui.assets;
 using hxautofac;
 using haxe.ds;
 using Date = System.DateTime;

@@ -9,7 +9,6 @@ namespace heat.views.ext.promotionButton
 	using Evtero.Events;
 	using hxautofac;
 	using sydenor.common.ui;
-	using hxassets;
 	using Evtero.Components;
 	using Evtero.Scene;
 	using Evtero;

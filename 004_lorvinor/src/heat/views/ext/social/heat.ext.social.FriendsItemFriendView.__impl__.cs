@@ -5,14 +5,13 @@ using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using System;
 using hxautofac;
-using sf = global::sf;
 
 namespace heat.views.ext.social {
 	/// <summary>
 	/// Binds one friend list row. Every node is searched inside friendsItem except userImage, which
 	/// is searched inside photoCont.
 	/// </summary>
-	public class FriendsItemFriendView : global::sf.common.ui.UIControl, global::hxautofac.IInjectable {
+	public class FriendsItemFriendView : global::sydenor.common.ui.UIControl, global::hxautofac.IInjectable {
 		
 		public static object __meta__;
 		

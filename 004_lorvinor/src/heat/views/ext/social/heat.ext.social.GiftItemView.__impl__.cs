@@ -5,14 +5,13 @@ using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using System;
 using hxautofac;
-using sf = global::sf;
 
 namespace heat.views.ext.social {
 	/// <summary>
 	/// Binds one gift list row. Most nodes are searched inside giftItem, but txtTimer lives under
 	/// btnGift and userImage under photoCont, so the layout must keep that nesting.
 	/// </summary>
-	public class GiftItemView : global::sf.common.ui.UIControl, global::hxautofac.IInjectable {
+	public class GiftItemView : global::sydenor.common.ui.UIControl, global::hxautofac.IInjectable {
 		
 		public static object __meta__;
 		

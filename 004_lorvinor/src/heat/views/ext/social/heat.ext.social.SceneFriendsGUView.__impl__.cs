@@ -5,13 +5,12 @@ using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using System;
 using hxautofac;
-using sf = global::sf;
 
 namespace heat.views.ext.social {
 	/// <summary>
 	/// Binds the friends connect popup: a popup node and the btnConnect button found inside it.
 	/// </summary>
-	public class SceneFriendsGUView : global::sf.common.ui.UIControl, global::hxautofac.IInjectable {
+	public class SceneFriendsGUView : global::sydenor.common.ui.UIControl, global::hxautofac.IInjectable {
 		
 		public static object __meta__;
 		

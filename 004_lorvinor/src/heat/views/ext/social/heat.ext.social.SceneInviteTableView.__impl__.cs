@@ -5,7 +5,6 @@ using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using System;
 using hxautofac;
-using sf = global::sf;
 
 namespace heat.views.ext.social {
 	/// <summary>
@@ -13,7 +12,7 @@ namespace heat.views.ext.social {
 	/// animation state. Every node except inviteTable is searched inside inviteTable, so the layout
 	/// asset must keep them under it.
 	/// </summary>
-	public class SceneInviteTableView : global::sf.common.ui.UIControl, global::hxautofac.IInjectable {
+	public class SceneInviteTableView : global::sydenor.common.ui.UIControl, global::hxautofac.IInjectable {
 		
 		public static object __meta__;
 		

@@ -6,14 +6,13 @@ using Evtero.Scene.V3.Widgets;
 using System;
 using System.Collections.Generic;
 using hxautofac;
-using sf = global::sf;
 
 namespace heat.views.ext.social {
 	/// <summary>
 	/// Holds the two live-tooltip sound groups. Each sound player is found by type inside its
 	/// control node, not by id.
 	/// </summary>
-	public class SoundsLiveTooltipView : global::sf.common.ui.UIControl, global::hxautofac.IInjectable {
+	public class SoundsLiveTooltipView : global::sydenor.common.ui.UIControl, global::hxautofac.IInjectable {
 		
 		public static object __meta__;
 		

@@ -8,16 +8,6 @@ using Evtero.Utils;
 using Evtero.Fsm;
 using Evtero.Events;
 using hxautofac;
-using heat.models.game;
-using heat.models.bet;
-using heat.server;
-using heat.views.game;
-using heat.views.card;
-using heat.controllers;
-using heat.controllers.bet;
-using heat.config;
-using modules.core;
-using heat.views.effects;
 
 namespace heat.views.lobby.games
 {

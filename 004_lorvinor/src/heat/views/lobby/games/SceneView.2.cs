@@ -1,8 +1,7 @@
 namespace heat.views.lobby.games
 {
-	public class SceneView : global::sydenor.common.ui.UIControl, global::hxautofac.IInjectable
+	public partial class SceneView : global::sydenor.common.ui.UIControl, global::hxautofac.IInjectable
 	{
-		public static object __meta__;
 		/// <summary>
 		/// Runs once before SceneView is first used, so __meta__ is populated before anything reads
 		/// it.

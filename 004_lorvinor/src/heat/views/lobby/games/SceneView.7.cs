@@ -3,15 +3,12 @@
 namespace heat.views.lobby.games
 {
     using sydenor.common.ui;
-    using sydenor.common.gp.models;
-    using events = sydenor.common.ui.events;
     using hxautofac;
     using System;
     using Evtero.Scene.V3;
     using Evtero.Scene.V3.Widgets;
     using Evtero;
     using Evtero.Utils;
-    using Extensions;
     
     
     public partial class SceneView : UIControl, IInjectable

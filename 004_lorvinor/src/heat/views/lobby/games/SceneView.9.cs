@@ -1,5 +1,4 @@
 using Evtero.Scene.V3;
-using heat.comps;
 using Evtero.Components;
 using Evtero.Utils;
 using Evtero.Audio;

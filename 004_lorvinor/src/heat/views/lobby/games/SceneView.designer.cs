@@ -9,26 +9,6 @@ namespace heat.views.lobby.games {
     
     public partial class SceneView : sydenor.common.ui.UIControl, hxautofac.IInjectable {
         
-        public ControlNode opp1;
-        
-        public ControlNode opp1containertag;
-        
-        public ControlNode opp1containerphotoCont;
-        
-        public ButtonNode opp1containerbtnUser;
-        
-        public ControlNode opp1containertxtLeague;
-        
-        public ControlNode opp2showCardscard0;
-        
-        public ControlNode opp2showCardscard1;
-        
-        public ControlNode opp1containertagactionTag;
-        
-        public ControlNode opp1containerphotoContcircleLeagues;
-        
-        public ControlNode opp2containerbtnInviteanimation;
-        
         public virtual void opp2containerbtnInviteanimation_ArrowStatic() {
             this.opp2containerbtnInviteanimation.StateMachine.SendEvent(new ParamEvent<string>("arrow_static"));
         }

@@ -1,7 +1,6 @@
 using System;
 using Evtero.Scene.V3;
 using Evtero.Content;
-using hxtransfer;
 
 namespace heat.views.lobby.leagueLogosDefault
 {

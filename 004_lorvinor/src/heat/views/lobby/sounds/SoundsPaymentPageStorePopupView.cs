@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Evtero.Scene.V3;
 using Evtero.Content;
-using hxtransfer;
 
 namespace heat.views.lobby.sounds
 {

@@ -4,14 +4,7 @@ using Evtero;
 using Evtero.Content;
 using Evtero.Scene.V3;
 using sydenor.common.ui;
-using sydenor.common.mobile.ui;
-using sydenor.common.media;
-using sydenor.common.managers;
 using hxautofac;
-using heat.model;
-using sydenor.common.utils;
-using Ext_Bridge;
-using Poker.Mobile.Infra.GooglePlay;
 using haxe.lang;
 
 namespace heat.views.lobby.sounds {

@@ -3,14 +3,6 @@ using System.Collections.Generic;
 
 using haxe.lang;
 using sydenor.common.ui;
-using dxl.display;
-using dxl.display.animation;
-using dxl.display.constraints;
-using dxl.layout;
-using dxl.popups;
-using dxl.tweening;
-using dxl.tweening.easing;
-using dxl.uimanager;
 using Evtero;
 using Evtero.Components;
 using Evtero.Scene.V3;

@@ -2,7 +2,6 @@ using System;
 using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using Evtero.Content;
-using hxtransfer;
 
 namespace heat.views.lobby.videoPlayer
 {

@@ -1,5 +1,4 @@
 using Autofac;
-using Haxe;
 using Evtero;
 using Evtero.Content;
 using Evtero.Events;
@@ -8,21 +7,9 @@ using Evtero.Scene.V3.Widgets;
 using Evtero.Text;
 using Evtero.Utils;
 using haxe.lang;
-using heat.analytics;
-using heat.assets;
-using heat.common;
-using heat.components;
-using heat.events;
-using heat.model;
-using heat.server.packets.processor;
-using heat.utils;
-using heat.vo;
 using hxautofac;
 using sydenor.common;
-using sydenor.common.assets;
-using sydenor.common.ds;
 using sydenor.common.ui;
-using sf.utils;
 using System;
 namespace heat.views.ext.playoffs.schedule{
 	/// <summary>

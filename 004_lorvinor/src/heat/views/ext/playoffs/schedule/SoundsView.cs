@@ -1,16 +1,11 @@
 using Autofac;
-using Haxe;
 using Evtero;
 using Evtero.Content;
 using Evtero.Scene.V3;
 using Evtero.Utils;
 using haxe.lang;
-using heat.ext.enums;
-using heat.sound;
-using heat.vo;
 using hxautofac;
 using sydenor.common;
-using sydenor.common.sound;
 using sydenor.common.ui;
 using System;
 namespace heat.views.ext.playoffs.schedule{

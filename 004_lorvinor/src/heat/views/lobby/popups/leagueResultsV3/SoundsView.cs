@@ -83,7 +83,7 @@ namespace heat.views.lobby.popups.leagueResultsV3 {
         /// over between calls.
         /// </summary>
         private SoundPlayerNode findSoundPlayer(ControlNode control) {
-            System.Collections.Generic.List<SoundPlayerNode> sounds = new List<SoundPlayerNode>();
+            System.Collections.Generic.List<SoundPlayerNode> sounds = new System.Collections.Generic.List<SoundPlayerNode>();
             ((AbstractNode)control).FindByType<SoundPlayerNode>((ICollection<SoundPlayerNode>)sounds);
             // Takes the first player the search yields and ignores any others. If a holder has no
             // player, the list is empty, so indexing it throws ArgumentOutOfRangeException and

@@ -5,7 +5,6 @@ using Evtero.Events;
 using Evtero.Fsm;
 using Evtero.Content;
 using hxautofac;
-using sydenor.common.assets;
 
 namespace heat.views.lobby.selectTable.roomBackgrounds{
 	/// <summary>
