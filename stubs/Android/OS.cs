@@ -54,8 +54,6 @@ namespace Android.OS
         Honeycomb = 11,
         IceCreamSandwich = 14,
         JellyBean = 16,
-        Lollipop = 21,
-        O = 26,
         P = 28
     }
 
@@ -70,6 +68,7 @@ namespace Android.OS
         public static class VERSION
         {
             public static readonly BuildVersionCodes SdkInt = BuildVersionCodes.P;
+            public static readonly string Release = "9";
         }
     }
 }

@@ -2,32 +2,12 @@ using Autofac;
 using sydenor.common;
 using sydenor.common.ui;
 using Evtero;
-using Evtero.Scene.V3.Containers;
 using Evtero.Scene.V3.Widgets;
-using Evtero.Xml;
-using Evtero.Scene.V3.RenderTrees;
 using Evtero.Scene.V3;
-using Evtero.Tools;
 using Evtero.Utils;
 using Evtero.Fsm;
 using Evtero.Events;
-using Evtero.Components.Sequence;
-using Evtero.Components.Tween;
-using Evtero.Components.Nodes;
-using Evtero.Components.Rise;
-using Evtero.Components.Fly;
-using Evtero.Components.Move;
 using hxautofac;
-using heat.models.game;
-using heat.models.bet;
-using heat.server;
-using heat.views.game;
-using heat.views.card;
-using heat.controllers;
-using heat.controllers.bet;
-using heat.config;
-using modules.core;
-using heat.views.effects;
 
 namespace heat.views.lobby.games
 {

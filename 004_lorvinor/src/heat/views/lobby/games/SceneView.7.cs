@@ -3,20 +3,12 @@
 namespace heat.views.lobby.games
 {
     using sydenor.common.ui;
-    using sydenor.common.gp.models;
-    using events = sydenor.common.ui.events;
     using hxautofac;
     using System;
     using Evtero.Scene.V3;
     using Evtero.Scene.V3.Widgets;
     using Evtero;
     using Evtero.Utils;
-    using SW = Evtero.Utils.SW;
-    using Math = Evtero.Utils.Math;
-    using Extensions;
-    using DateTime = Evtero.DateTime;
-    using Random = Evtero.Utils.Random;
-    using Serializable = Evtero.Utils.Serializable;
     
     
     public partial class SceneView : UIControl, IInjectable

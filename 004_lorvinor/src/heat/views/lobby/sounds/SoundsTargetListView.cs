@@ -3,20 +3,8 @@ using System.Collections.Generic;
 
 using haxe.lang;
 using sydenor.common.ui;
-using dxl.display;
-using dxl.display.animation;
-using dxl.display.constraints;
-using dxl.layout;
-using dxl.popups;
-using dxl.tweening;
-using dxl.tweening.easing;
-using dxl.uimanager;
 using Evtero;
 using Evtero.Components;
-using Evtero.Components.Audio;
-using Evtero.Components.Graphics;
-using Evtero.Components.Media;
-using Evtero.Scene.Common;
 using Evtero.Scene.V3;
 
 namespace heat.views.lobby.sounds {
