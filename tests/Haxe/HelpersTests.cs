@@ -37,6 +37,34 @@ namespace Tests.Haxe
         }
 
         [Fact]
+        public void Uri_is_parsed_checked_against_its_kind_and_written_escaped()
+        {
+            var absolute = global::system.UriKind.absolute;
+            var uri = new global::system.Uri(" HTTP://User@Example.com:80/a b/?q=1#f", absolute, null, null, null);
+            Assert.True(uri.get_isAbsoluteUri());
+            Assert.Equal("http://User@example.com/a%20b/?q=1#f", uri.get_absoluteUri());
+            Assert.Equal("wss://h:8443/s", new global::system.Uri("wss://h:8443/s", absolute, null, null, null).get_absoluteUri());
+
+            var parser = global::system.UriParser.getParser("HTTPS");
+            var secure = new global::system.Uri("https://h:444/p%41th", absolute, null, null, null);
+            Assert.Equal("444", parser.getComponents(secure, 8, 1));
+            Assert.Equal("pAth", parser.getComponents(secure, 16, 2));
+            Assert.Equal(443, global::system.Uri.getDefaultPort("https"));
+            Assert.Equal(-1, global::system.Uri.getDefaultPort("custom"));
+
+            var resolved = new global::system.Uri("c?d", global::system.UriKind.relative, uri, null, null);
+            Assert.Equal("http://User@example.com/a%20b/c?d", resolved.get_absoluteUri());
+
+            var relative = new global::system.Uri("a/b", global::system.UriKind.relativeOrAbsolute, null, null, null);
+            Assert.False(relative.get_isAbsoluteUri());
+            Assert.Throws<HaxeException>(() => relative.get_absoluteUri());
+            var ex = Assert.Throws<HaxeException>(() => new global::system.Uri("http://x", global::system.UriKind.relative, null, null, null));
+            Assert.IsType<global::momo.cs.errors.UriFormatException>(ex.obj);
+            Assert.Throws<HaxeException>(() => new global::system.Uri("/x", absolute, null, null, null));
+            Assert.Throws<HaxeException>(() => new global::system.Uri("http://h:99999/", absolute, null, null, null));
+        }
+
+        [Fact]
         public void Hurlant_utilities_format_numbers_and_move_bits()
         {
             Assert.Equal("ff", Std2.@string(255, 16));

@@ -112,7 +112,7 @@ namespace system
 			
 			global::system.UriParser.createDefaults();
 			string lowered = schemeName.ToLowerInvariant();
-			return ((global::system.UriParser) (((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (global::system.UriParser._table) ))).@get(lowered).value) ) );
+			return ((global::system.UriParser) (((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (global::system.UriParser._table) )))).@get(lowered).value ) );
 		}
 		
 		
