@@ -33,7 +33,7 @@ namespace Evtero.Components
 
         public int DrawOrder { get; set; }
 
-        public bool IsInitialized { get; private set; }
+        internal bool IsInitialized { get; private set; }
 
         public bool IsDisposed { get; private set; }
 

@@ -17,7 +17,7 @@ namespace Evtero.Events
         public object Accepter { get; private set; }
 
         /// <summary>The node that the event was sent to.</summary>
-        public Scene.V3.AbstractNode Target { get; internal set; }
+        internal Scene.V3.AbstractNode Target { get; set; }
 
         /// <summary>Marks the event as handled, so it goes no further.</summary>
         public void Accept()
@@ -49,21 +49,12 @@ namespace Evtero.Events
         public ParamEvent(string name, object param, string target, bool bubbles)
         {
             this.name = name;
-            Param = param;
-            TargetId = target;
-            Bubbles = bubbles;
         }
 
         internal override string Name
         {
             get { return name; }
         }
-
-        public object Param { get; private set; }
-
-        public string TargetId { get; private set; }
-
-        public bool Bubbles { get; private set; }
     }
 
     public class AbstractPointerEvent : Event

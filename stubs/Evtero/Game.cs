@@ -170,11 +170,6 @@ namespace Evtero
         /// <summary>The top of the scene graph: what is under it is on the screen.</summary>
         public ContainerNode RootNode { get; private set; }
 
-        public GameTime GameTime
-        {
-            get { return time; }
-        }
-
         /// <summary>Called once on the game thread before the first frame.</summary>
         public virtual void Initialize()
         {

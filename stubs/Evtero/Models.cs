@@ -23,10 +23,6 @@ namespace Evtero.Models
         private readonly AbstractNode owner;
         private readonly WorldTransform world = new WorldTransform { Transform = Matrix2D.Identity };
 
-        public TransformModel() : this(null)
-        {
-        }
-
         internal TransformModel(AbstractNode owner)
         {
             this.owner = owner;
@@ -70,7 +66,7 @@ namespace Evtero.Models
         }
 
         /// <summary>The local transform: around the origin, scaled, turned, then moved to the position.</summary>
-        public Matrix2D LocalTransform
+        internal Matrix2D LocalTransform
         {
             get
             {

@@ -39,7 +39,7 @@ namespace Evtero.Threading
 
         public TaskScheduler TaskScheduler { get; private set; }
 
-        public bool IsCurrentThread
+        internal bool IsCurrentThread
         {
             get { return Thread.CurrentThread == thread; }
         }
@@ -214,14 +214,11 @@ namespace Evtero.Platform.Android
 
         public Platform(global::Android.Content.Context context, AndroidPlatformOptions options)
         {
-            Options = options;
             AndroidView = new AndroidGameView(context, new Size(1280, 720));
             FileSystem = new Storage.FileSystem();
             SoftInput = new SoftInput();
             GraphicsDevice = new Graphics.GraphicsDevice(AndroidView.Size);
         }
-
-        public AndroidPlatformOptions Options { get; private set; }
 
         public AndroidGameView AndroidView { get; private set; }
 

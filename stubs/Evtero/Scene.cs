@@ -43,17 +43,14 @@ namespace Evtero.Scene
     {
         public BounceableScrollBehavior(IFramePulse framePulse)
         {
-            FramePulse = framePulse;
             Damping = 1f;
         }
 
-        public IFramePulse FramePulse { get; private set; }
-
         public float Damping { get; set; }
 
-        public Size ScrollSize { get; private set; }
+        protected Size ScrollSize { get; private set; }
 
-        public Size ContentSize { get; private set; }
+        protected Size ContentSize { get; private set; }
 
         /// <summary>Told by the scroll area the size of its window and of its content.</summary>
         public virtual void SetParams(Size scrollSize, Size contentSize)
@@ -115,7 +112,7 @@ namespace Evtero.Scene.V3
         public bool BlockEvents { get; set; }
 
         /// <summary>Set on a scene that stands for a scene file, and on the blank nodes made in it.</summary>
-        public bool IsPlaceholder { get; internal set; }
+        internal bool IsPlaceholder { get; set; }
 
         public bool IsInPoint(Point point)
         {
@@ -522,7 +519,7 @@ namespace Evtero.Scene.V3
 
         public SoundModel SoundModel { get; private set; }
 
-        public bool IsPlaying { get; private set; }
+        internal bool IsPlaying { get; private set; }
 
         public void Play()
         {

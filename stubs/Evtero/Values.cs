@@ -101,7 +101,7 @@ namespace Evtero
             get { return new Size(Width, Height); }
         }
 
-        public bool Contains(float x, float y)
+        internal bool Contains(float x, float y)
         {
             return x >= X && y >= Y && x < X + Width && y < Y + Height;
         }
@@ -239,12 +239,12 @@ namespace Evtero
     {
         public float M11, M12, M21, M22, M31, M32;
 
-        public static Matrix2D Identity
+        internal static Matrix2D Identity
         {
             get { return new Matrix2D { M11 = 1f, M22 = 1f }; }
         }
 
-        public static Matrix2D Multiply(Matrix2D a, Matrix2D b)
+        internal static Matrix2D Multiply(Matrix2D a, Matrix2D b)
         {
             // Applies a first, then b.
             return new Matrix2D
@@ -258,12 +258,12 @@ namespace Evtero
             };
         }
 
-        public Vector2D Transform(Vector2D v)
+        internal Vector2D Transform(Vector2D v)
         {
             return new Vector2D(M11 * v.X + M21 * v.Y + M31, M12 * v.X + M22 * v.Y + M32);
         }
 
-        public Matrix2D Invert()
+        internal Matrix2D Invert()
         {
             float det = M11 * M22 - M12 * M21;
             if (det == 0f)
