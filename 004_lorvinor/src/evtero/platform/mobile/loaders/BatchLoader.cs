@@ -10,7 +10,7 @@ namespace evtero.platform.mobile.loaders {
 	/// Runs its child loaders with at most _batchSize (6) in flight and completes once every child
 	/// has completed, whether it succeeded, failed or was cancelled.
 	/// </summary>
-	public class BatchLoader : evtero.platform.mobile.loaders.Loader<Evtero.Unit> {
+	public class BatchLoader : evtero.platform.mobile.loaders.Loader<global::Unit> {
 		public BatchLoader(haxe.lang.EmptyObject empty) : base(haxe.lang.EmptyObject.EMPTY) {
 		}
 		public BatchLoader() : base(haxe.lang.EmptyObject.EMPTY) {
@@ -25,7 +25,7 @@ namespace evtero.platform.mobile.loaders {
 			// The list is set before the base constructor runs; the base constructor does not
 			// touch it.
 			__temp_me18._loaders = new global::Array<object>(new object[]{});
-			evtero.platform.mobile.loaders.Loader<object>.__hx_ctor_evtero_platform_mobile_loaders_Loader<Evtero.Unit>(__temp_me18, default(string));
+			evtero.platform.mobile.loaders.Loader<object>.__hx_ctor_evtero_platform_mobile_loaders_Loader<global::Unit>(__temp_me18, default(string));
 		}
 		public global::Array<object> _loaders;
 		public int _loadersCompleted;
