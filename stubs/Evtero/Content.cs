@@ -32,15 +32,31 @@ namespace Evtero.Storage
 {
     public interface IFileSystem
     {
+        System.IO.Stream OpenRead(string path);
     }
 
     public interface IFileStorage
     {
     }
 
-    /// <summary>The platform's file system.</summary>
+    /// <summary>
+    /// The files that ship with the app, under a root folder. The game's packages (scenes and art)
+    /// are not in the repository: a package that is not there reads as a blank placeholder (empty).
+    /// </summary>
     public class FileSystem : IFileSystem
     {
+        private readonly string root;
+
+        public FileSystem(string root)
+        {
+            this.root = root;
+        }
+
+        public System.IO.Stream OpenRead(string path)
+        {
+            string file = System.IO.Path.Combine(root, path);
+            return System.IO.File.Exists(file) ? (System.IO.Stream)System.IO.File.OpenRead(file) : new System.IO.MemoryStream(new byte[0], false);
+        }
     }
 }
 

@@ -215,7 +215,7 @@ namespace Evtero.Platform.Android
         public Platform(global::Android.Content.Context context, AndroidPlatformOptions options)
         {
             AndroidView = new AndroidGameView(context, new Size(1280, 720));
-            FileSystem = new Storage.FileSystem();
+            FileSystem = new Storage.FileSystem(AppContext.BaseDirectory);
             SoftInput = new SoftInput();
             GraphicsDevice = new Graphics.GraphicsDevice(AndroidView.Size);
         }

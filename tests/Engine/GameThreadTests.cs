@@ -17,62 +17,10 @@ namespace Tests.Engine
     [Collection("TaskUtils")]
     public class GameThreadTests
     {
-        /// <summary>Does what MainActivity does in CreateGame: sets TaskUtils up on the game thread.</summary>
-        private sealed class GameActivity : AndroidActivity
-        {
-            public override Game CreateGame(IPlatform platform)
-            {
-                var game = new Game(platform);
-                TaskUtils.initialize(platform.GameThreadEnvironment, game);
-                return game;
-            }
-        }
-
-        /// <summary>A continuation that notes the thread it runs on and the task it is given.</summary>
-        private sealed class OnThread : global::haxe.lang.Function
-        {
-            public readonly ManualResetEventSlim Ran = new ManualResetEventSlim();
-            public string ThreadName;
-            public object Task;
-
-            public OnThread() : base(1, 0)
-            {
-            }
-
-            public override object __hx_invoke1_o(double f, object d)
-            {
-                ThreadName = Thread.CurrentThread.Name;
-                Task = d;
-                Ran.Set();
-                return null;
-            }
-
-            public override object __hx_invoke0_o()
-            {
-                return __hx_invoke1_o(0, null);
-            }
-        }
-
-        private static void Started(Action<GameActivity> body)
-        {
-            var activity = new GameActivity();
-            var instrumentation = new Android.App.Instrumentation();
-            instrumentation.CallActivityOnCreate(activity, null);
-            try
-            {
-                body(activity);
-            }
-            finally
-            {
-                instrumentation.CallActivityOnDestroy(activity);
-                TaskUtils.initialize(null, null);
-            }
-        }
-
         [Fact]
         public void A_task_result_error_or_cancel_from_another_thread_reaches_haxe_code_on_the_game_thread()
         {
-            Started(activity =>
+            Host.Started(activity =>
             {
                 var done = new System.Threading.Tasks.TaskCompletionSource<int>();
                 global::hxasync.Task<int> result = TaskUtils.toHaxeTask1(done.Task);
@@ -105,7 +53,7 @@ namespace Tests.Engine
         [Fact]
         public void A_zero_delay_timer_runs_on_the_next_frame_and_a_haxe_cancel_reaches_the_dotnet_token()
         {
-            Started(activity =>
+            Host.Started(activity =>
             {
                 var onTimer = new OnThread();
                 bool ranAtOnce = true;
