@@ -20,7 +20,7 @@ namespace hxasync {
         }
         
         public static void __hx_ctor_hxasync_IllegalTaskStateException(global::hxasync.IllegalTaskStateException self, string message) {
-            momo.cs.errors.CsException.__hx_ctor_momo_cs_errors_CsException(self, message, default(object));
+            momo.cs.errors.CsException.__hx_ctor_momo_cs_errors_CsException(self, message, default(momo.cs.errors.CsException));
         }
         
     }

@@ -159,7 +159,7 @@ namespace hxasync {
 			}
 			
 			global::hxasync.TaskCompletionSource<global::Unit> allFinished = new global::hxasync.TaskCompletionSource<global::Unit>(((global::hxasync.cancellation.CancellationTokenSource) (default(global::hxasync.cancellation.CancellationTokenSource)) ));
-			global::Array<T> causes = new global::Array<T>();
+			global::Array<object> causes = new global::Array<object>();
 			// The counter starts at the number of tasks and each continuation decrements it. For
 			// three tasks it goes 3, 2, 1, 0, and only the call that reaches 0 completes the
 			// result.
@@ -988,7 +988,7 @@ namespace hxasync {
 
 namespace hxasync {
 	public class Task_whenAll_355__Fun<T> : global::haxe.lang.Function {
-		public Task_whenAll_355__Fun(bool[] isAnyCancelled, int[] count, global::Array<T> causes, global::hxasync.cancellation.CancellationToken cancellationToken, global::hxasync.TaskCompletionSource<global::Unit> allFinished) : base(1, 0) {
+		public Task_whenAll_355__Fun(bool[] isAnyCancelled, int[] count, global::Array<object> causes, global::hxasync.cancellation.CancellationToken cancellationToken, global::hxasync.TaskCompletionSource<global::Unit> allFinished) : base(1, 0) {
 			this.isAnyCancelled = isAnyCancelled;
 			this.count = count;
 			this.causes = causes;
@@ -1001,8 +1001,9 @@ namespace hxasync {
 			global::hxasync.Task<T> task = ( (((object) (__fn_dyn1) ) == global::haxe.lang.Runtime.undefined) ? (((global::hxasync.Task<T>) (((object) (__fn_float1) )) )) : (((global::hxasync.Task<T>) (__fn_dyn1) )) );
 			if (task.get_isFaulted()) {
 				object error = task.get_error();
-				// Every fault is recorded in completion order, but only the first is reported.
-				this.causes.push(global::haxe.lang.Runtime.genericCast<T>(error));
+				// Every fault is recorded in completion order, but only the first is reported. The
+				// errors are kept as they are, whatever the tasks' result type.
+				this.causes.push(error);
 			}
 			
 			if (task.get_isCancelled()) {
@@ -1036,7 +1037,7 @@ namespace hxasync {
 		
 		public int[] count;
 		
-		public global::Array<T> causes;
+		public global::Array<object> causes;
 		
 		public global::hxasync.cancellation.CancellationToken cancellationToken;
 		

@@ -175,7 +175,7 @@ namespace lorvinor.dynamicconfig
 				// The stored or provided config is chosen first, and the continuation below acts
 				// on it. An exception thrown synchronously is routed to reject by the catch.
 				global::hxasync.Task<global::lorvinor.config.ConfigDto> configTask = this.getConfig(selectConfig).getAwaiter();
-				((global::hxasync.Task<global::lorvinor.config.ConfigDto>) (global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.config.ConfigDto>(configTask)) ).continueWith<object>(new global::lorvinor.dynamicconfig.DynamicConfigWrapper_loadConfig_33__Fun(self, reject, tcs, resolve), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.TaskExecutor)).continueWith<object>(new global::lorvinor.dynamicconfig.DynamicConfigWrapper_loadConfig_39__Fun_0(reject), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.TaskExecutor));
+				((global::hxasync.Task<global::lorvinor.config.ConfigDto>) (global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.config.ConfigDto>(configTask)) ).continueWith<object>(new global::lorvinor.dynamicconfig.DynamicConfigWrapper_loadConfig_33__Fun(self, reject, tcs, resolve), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new global::lorvinor.dynamicconfig.DynamicConfigWrapper_loadConfig_39__Fun_0(reject), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			}
 			catch (global::System.Exception caughtException)
 			{

@@ -90,8 +90,8 @@ namespace lorvinor.purchase
 			{
 				Task<bool> isNpsTask = this._paymentService.isNps(cancellationToken).getAwaiter();
 				AsyncCallStack.csWrap<bool>(isNpsTask)
-					.continueWith<object>(new PurchaseFacade_preloadPromotionItems_33__Fun(popups, cancellationToken, this, finishWith, taskSource, complete), default(CancellationToken), default(TaskContinuationOptions?))
-					.continueWith<object>(new PurchaseFacade_preloadPromotionItems_39__Fun_0(finishWith), default(CancellationToken), default(TaskContinuationOptions?));
+					.continueWith<object>(new PurchaseFacade_preloadPromotionItems_33__Fun(popups, cancellationToken, this, finishWith, taskSource, complete), default(CancellationToken), default(global::hxasync.executors.TaskExecutor))
+					.continueWith<object>(new PurchaseFacade_preloadPromotionItems_39__Fun_0(finishWith), default(CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			}
 			catch (System.Exception caught)
 			{
@@ -122,8 +122,8 @@ namespace lorvinor.purchase
 				StringMap<object> promotionItemsCopy = new StringMap<object>();
 				Task<OptionalResult> pageTask = this._paymentService.getPaymentPage(PromotionPageMessageType, cancellationToken).getAwaiter();
 				AsyncCallStack.csWrap<OptionalResult>(pageTask)
-					.continueWith<object>(new PurchaseFacade_getPromotionItems_33__Fun(promotionItemsCopy, finishWith, taskSource), default(CancellationToken), default(TaskContinuationOptions?))
-					.continueWith<object>(new PurchaseFacade_getPromotionItems_39__Fun(finishWith), default(CancellationToken), default(TaskContinuationOptions?));
+					.continueWith<object>(new PurchaseFacade_getPromotionItems_33__Fun(promotionItemsCopy, finishWith, taskSource), default(CancellationToken), default(global::hxasync.executors.TaskExecutor))
+					.continueWith<object>(new PurchaseFacade_getPromotionItems_39__Fun(finishWith), default(CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			}
 			catch (System.Exception caught)
 			{
@@ -159,8 +159,8 @@ namespace lorvinor.purchase
 					// owner.
 					Task<OptionalResult> pageTask = this._paymentService.getPaymentPage(FastPurchaseExclusiveStarterPackMessageType, owner.get_disposeToken()).getAwaiter();
 					AsyncCallStack.csWrap<OptionalResult>(pageTask)
-						.continueWith<object>(new PurchaseFacade_preloadFastPurchaseItems_33__Fun(owner, this, finishWith, taskSource, complete), default(CancellationToken), default(TaskContinuationOptions?))
-						.continueWith<object>(new PurchaseFacade_preloadFastPurchaseItems_39__Fun_0(finishWith), default(CancellationToken), default(TaskContinuationOptions?));
+						.continueWith<object>(new PurchaseFacade_preloadFastPurchaseItems_33__Fun(owner, this, finishWith, taskSource, complete), default(CancellationToken), default(global::hxasync.executors.TaskExecutor))
+						.continueWith<object>(new PurchaseFacade_preloadFastPurchaseItems_39__Fun_0(finishWith), default(CancellationToken), default(global::hxasync.executors.TaskExecutor));
 				}
 			}
 			catch (System.Exception caught)
@@ -202,8 +202,8 @@ namespace lorvinor.purchase
 					this.purchaseState.startPurchase();
 					Task<PurchaseResult> resultTask = storeController.get_result().getAwaiter();
 					AsyncCallStack.csWrap<PurchaseResult>(resultTask)
-						.continueWith<object>(new PurchaseFacade_showPaymentPage_33__Fun(storeController, owner, this, finishWith, taskSource), default(CancellationToken), default(TaskContinuationOptions?))
-						.continueWith<object>(new PurchaseFacade_showPaymentPage_39__Fun(finishWith), default(CancellationToken), default(TaskContinuationOptions?));
+						.continueWith<object>(new PurchaseFacade_showPaymentPage_33__Fun(storeController, owner, this, finishWith, taskSource), default(CancellationToken), default(global::hxasync.executors.TaskExecutor))
+						.continueWith<object>(new PurchaseFacade_showPaymentPage_39__Fun(finishWith), default(CancellationToken), default(global::hxasync.executors.TaskExecutor));
 				}
 			}
 			catch (System.Exception caught)
@@ -245,8 +245,8 @@ namespace lorvinor.purchase
 					this.purchaseState.startPurchase();
 					Task<PurchaseResult> resultTask = payController.get_result().getAwaiter();
 					AsyncCallStack.csWrap<PurchaseResult>(resultTask)
-						.continueWith<object>(new PurchaseFacade_makeFastPurchase_33__Fun(owner, payController, this, finishWith, taskSource), default(CancellationToken), default(TaskContinuationOptions?))
-						.continueWith<object>(new PurchaseFacade_makeFastPurchase_39__Fun(finishWith), default(CancellationToken), default(TaskContinuationOptions?));
+						.continueWith<object>(new PurchaseFacade_makeFastPurchase_33__Fun(owner, payController, this, finishWith, taskSource), default(CancellationToken), default(global::hxasync.executors.TaskExecutor))
+						.continueWith<object>(new PurchaseFacade_makeFastPurchase_39__Fun(finishWith), default(CancellationToken), default(global::hxasync.executors.TaskExecutor));
 				}
 			}
 			catch (System.Exception caught)
@@ -280,8 +280,8 @@ namespace lorvinor.purchase
 					// meanwhile cancels the lookup.
 					Task<bool> isNpsTask = this._paymentService.isNps(owner.get_disposeToken()).getAwaiter();
 					AsyncCallStack.csWrap<bool>(isNpsTask)
-						.continueWith<object>(new PurchaseFacade_makePromotionItemPurchase_33__Fun(owner, id, this, finishWith, taskSource), default(CancellationToken), default(TaskContinuationOptions?))
-						.continueWith<object>(new PurchaseFacade_makePromotionItemPurchase_39__Fun_1(finishWith), default(CancellationToken), default(TaskContinuationOptions?));
+						.continueWith<object>(new PurchaseFacade_makePromotionItemPurchase_33__Fun(owner, id, this, finishWith, taskSource), default(CancellationToken), default(global::hxasync.executors.TaskExecutor))
+						.continueWith<object>(new PurchaseFacade_makePromotionItemPurchase_39__Fun_1(finishWith), default(CancellationToken), default(global::hxasync.executors.TaskExecutor));
 				}
 			}
 			catch (System.Exception caught)
@@ -315,8 +315,8 @@ namespace lorvinor.purchase
 					// completes.
 					Task<bool> isNpsTask = this._paymentService.isNps(owner.get_disposeToken()).getAwaiter();
 					AsyncCallStack.csWrap<bool>(isNpsTask)
-						.continueWith<object>(new PurchaseFacade_makeDailyStreakPurchase_33__Fun(productId, owner, this, finishWith, taskSource), default(CancellationToken), default(TaskContinuationOptions?))
-						.continueWith<object>(new PurchaseFacade_makeDailyStreakPurchase_39__Fun_3(finishWith), default(CancellationToken), default(TaskContinuationOptions?));
+						.continueWith<object>(new PurchaseFacade_makeDailyStreakPurchase_33__Fun(productId, owner, this, finishWith, taskSource), default(CancellationToken), default(global::hxasync.executors.TaskExecutor))
+						.continueWith<object>(new PurchaseFacade_makeDailyStreakPurchase_39__Fun_3(finishWith), default(CancellationToken), default(global::hxasync.executors.TaskExecutor));
 				}
 			}
 			catch (System.Exception caught)
@@ -351,8 +351,8 @@ namespace lorvinor.purchase
 				owner.addController(purchaseController);
 				Task<PurchaseResult> resultTask = purchaseController.get_result().getAwaiter();
 				AsyncCallStack.csWrap<PurchaseResult>(resultTask)
-					.continueWith<object>(new PurchaseFacade_makePurchase_33__Fun(purchaseController, owner, finishWith, taskSource), default(CancellationToken), default(TaskContinuationOptions?))
-					.continueWith<object>(new PurchaseFacade_makePurchase_39__Fun(finishWith), default(CancellationToken), default(TaskContinuationOptions?));
+					.continueWith<object>(new PurchaseFacade_makePurchase_33__Fun(purchaseController, owner, finishWith, taskSource), default(CancellationToken), default(global::hxasync.executors.TaskExecutor))
+					.continueWith<object>(new PurchaseFacade_makePurchase_39__Fun(finishWith), default(CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			}
 			catch (System.Exception caught)
 			{
@@ -387,8 +387,8 @@ namespace lorvinor.purchase
 					owner.addController(controller);
 					Task<PurchaseResult> resultTask = controller.get_result().getAwaiter();
 					AsyncCallStack.csWrap<PurchaseResult>(resultTask)
-						.continueWith<object>(new PurchaseFacade_restorePurchases_33__Fun(controller, owner, this, finishWith, taskSource, complete), default(CancellationToken), default(TaskContinuationOptions?))
-						.continueWith<object>(new PurchaseFacade_restorePurchases_39__Fun_0(finishWith), default(CancellationToken), default(TaskContinuationOptions?));
+						.continueWith<object>(new PurchaseFacade_restorePurchases_33__Fun(controller, owner, this, finishWith, taskSource, complete), default(CancellationToken), default(global::hxasync.executors.TaskExecutor))
+						.continueWith<object>(new PurchaseFacade_restorePurchases_39__Fun_0(finishWith), default(CancellationToken), default(global::hxasync.executors.TaskExecutor));
 				}
 			}
 			catch (System.Exception caught)
@@ -435,8 +435,8 @@ namespace lorvinor.purchase
 				owner.addController(controller);
 				Task<SystemPopupResult> resultTask = controller.get_result().getAwaiter();
 				AsyncCallStack.csWrap<SystemPopupResult>(resultTask)
-					.continueWith<object>(new PurchaseFacade_showErrorPopup_33__Fun(owner, controller, finishWith, taskSource), default(CancellationToken), default(TaskContinuationOptions?))
-					.continueWith<object>(new PurchaseFacade_showErrorPopup_39__Fun(finishWith), default(CancellationToken), default(TaskContinuationOptions?));
+					.continueWith<object>(new PurchaseFacade_showErrorPopup_33__Fun(owner, controller, finishWith, taskSource), default(CancellationToken), default(global::hxasync.executors.TaskExecutor))
+					.continueWith<object>(new PurchaseFacade_showErrorPopup_39__Fun(finishWith), default(CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			}
 			catch (System.Exception caught)
 			{
