@@ -7,7 +7,6 @@ using hxasync.tools;
 using hxasync;
 using momo.cs.errors;
 using momo.signals;
-using momo.unity.functional;
 using messaging;
 using lorvinor.authentication.services;
 using lorvinor.messaging;
@@ -197,7 +196,7 @@ namespace lorvinor.messaging
                     // Reason 0 is used only by dispose. Pause, logout and session change all pass
                     // 1.
                     global::hxasync.Task<global::messaging.MessagingDisconnectResult> __temp_awaiter595 = this.disconnectWithReason(0, null).getAwaiter();
-                    global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingDisconnectResult>(__temp_awaiter595).continueWith<object>(new MessagingServiceBase_disposeAsync_33__Fun<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(_gthis, doWorkWhenDisconnected), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken)).continueWith<object>(new MessagingServiceBase_disposeAsync_39__Fun(doWorkWhenDisconnected), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken));
+                    global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingDisconnectResult>(__temp_awaiter595).continueWith<object>(new MessagingServiceBase_disposeAsync_33__Fun<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(_gthis, doWorkWhenDisconnected), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new MessagingServiceBase_disposeAsync_39__Fun(doWorkWhenDisconnected), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
                 }
                 catch (global::System.Exception __temp_catchallException604)
                 {
@@ -309,7 +308,7 @@ namespace lorvinor.messaging
                 {
                     this.logInfo("Needs relogin", default(global::haxe.lang.Null<int>), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"handleMessagingErrorExternally", "pf.messaging.MessagingServiceBase", "MessagingServiceBase.hx"}, new int[]{1981972957}, new double[]{173}));
                     global::hxasync.Task<global::lorvinor.messaging.relogin.ReloginResult> __temp_awaiter606 = this.relogin(((global::lorvinor.messaging.relogin.MessagingUnauthorizedException)(unauthorizedException))).getAwaiter();
-                    global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.messaging.relogin.ReloginResult>(__temp_awaiter606).continueWith<object>(new MessagingServiceBase_handleMessagingErrorExternally_33__Fun<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(_gthis, resolveFailed, ((global::hxasync.TaskCompletionSource<Unit>)(__temp_stmt602)), ((global::haxe.lang.Function)(__temp_stmt603))), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken)).continueWith<object>(new MessagingServiceBase_handleMessagingErrorExternally_39__Fun(resolveFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken));
+                    global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.messaging.relogin.ReloginResult>(__temp_awaiter606).continueWith<object>(new MessagingServiceBase_handleMessagingErrorExternally_33__Fun<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(_gthis, resolveFailed, ((global::hxasync.TaskCompletionSource<Unit>)(__temp_stmt602)), ((global::haxe.lang.Function)(__temp_stmt603))), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new MessagingServiceBase_handleMessagingErrorExternally_39__Fun(resolveFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
                 }
                 else
                 {
@@ -404,7 +403,7 @@ namespace lorvinor.messaging
                 // close() is used here and not disconnectWithReason, so no disconnect data is sent
                 // and _desiredState keeps its value.
                 global::hxasync.Task<Unit> __temp_awaiter626 = this.close().getAwaiter();
-                global::hxasync.tools.AsyncCallStack.csWrap<Unit>(__temp_awaiter626).continueWith<object>(new MessagingServiceBase_onNetworkStatusChanged_33__Fun<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(newStatus, _gthis, closeConnectionFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken)).continueWith<object>(new MessagingServiceBase_onNetworkStatusChanged_39__Fun_0(closeConnectionFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken));
+                global::hxasync.tools.AsyncCallStack.csWrap<Unit>(__temp_awaiter626).continueWith<object>(new MessagingServiceBase_onNetworkStatusChanged_33__Fun<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(newStatus, _gthis, closeConnectionFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new MessagingServiceBase_onNetworkStatusChanged_39__Fun_0(closeConnectionFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
             }
             catch (global::System.Exception __temp_catchallException635)
             {
@@ -452,7 +451,7 @@ namespace lorvinor.messaging
                 // A default (null) token is passed, and connectIfNeeded replaces it with a fresh
                 // one.
                 global::hxasync.Task<global::messaging.MessagingConnectResult> __temp_awaiter641 = this.connectIfNeeded(default(global::hxasync.cancellation.CancellationToken)).getAwaiter();
-                global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingConnectResult>(__temp_awaiter641).continueWith<object>(new MessagingServiceBase_onAppResumed_33__Fun(connectIfNeededFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken)).continueWith<object>(new MessagingServiceBase_onAppResumed_39__Fun(connectIfNeededFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken));
+                global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingConnectResult>(__temp_awaiter641).continueWith<object>(new MessagingServiceBase_onAppResumed_33__Fun(connectIfNeededFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new MessagingServiceBase_onAppResumed_39__Fun(connectIfNeededFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
             }
             catch (global::System.Exception __temp_catchallException646)
             {
@@ -497,7 +496,7 @@ namespace lorvinor.messaging
                 // The disconnect must finish before any reconnect. Otherwise the new session's
                 // connect could race with teardown of the old one.
                 global::hxasync.Task<global::messaging.MessagingDisconnectResult> __temp_awaiter653 = this.disconnectWithReason(1, null).getAwaiter();
-                global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingDisconnectResult>(__temp_awaiter653).continueWith<object>(new MessagingServiceBase_onSessionChanged_33__Fun<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(_gthis, reconnectAfterDisconnectFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken)).continueWith<object>(new MessagingServiceBase_onSessionChanged_39__Fun_0(reconnectAfterDisconnectFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken));
+                global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingDisconnectResult>(__temp_awaiter653).continueWith<object>(new MessagingServiceBase_onSessionChanged_33__Fun<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(_gthis, reconnectAfterDisconnectFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new MessagingServiceBase_onSessionChanged_39__Fun_0(reconnectAfterDisconnectFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
             }
             catch (global::System.Exception __temp_catchallException658)
             {
@@ -541,7 +540,7 @@ namespace lorvinor.messaging
             {
                 this.logInfo("App paused, disconnecting and closing connection", new global::haxe.lang.Null<int>(32, true), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onAppPaused", "pf.messaging.MessagingServiceBase", "MessagingServiceBase.hx"}, new int[]{1981972957}, new double[]{213}));
                 global::hxasync.Task<global::messaging.MessagingDisconnectResult> __temp_awaiter665 = this.disconnectWithReason(1, null).getAwaiter();
-                global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingDisconnectResult>(__temp_awaiter665).continueWith<object>(new MessagingServiceBase_onAppPaused_33__Fun(disconnectFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken)).continueWith<object>(new MessagingServiceBase_onAppPaused_39__Fun(disconnectFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken));
+                global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingDisconnectResult>(__temp_awaiter665).continueWith<object>(new MessagingServiceBase_onAppPaused_33__Fun(disconnectFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new MessagingServiceBase_onAppPaused_39__Fun(disconnectFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
             }
             catch (global::System.Exception __temp_catchallException670)
             {
@@ -585,7 +584,7 @@ namespace lorvinor.messaging
             {
                 this.logInfo("User logged out, disconnecting and closing connection", new global::haxe.lang.Null<int>(32, true), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onLoggedOut", "pf.messaging.MessagingServiceBase", "MessagingServiceBase.hx"}, new int[]{1981972957}, new double[]{219}));
                 global::hxasync.Task<global::messaging.MessagingDisconnectResult> __temp_awaiter679 = this.disconnectWithReason(1, null).getAwaiter();
-                global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingDisconnectResult>(__temp_awaiter679).continueWith<object>(new MessagingServiceBase_onLoggedOut_33__Fun(reconnectAfterDisconnectFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken)).continueWith<object>(new MessagingServiceBase_onLoggedOut_39__Fun(reconnectAfterDisconnectFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken));
+                global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingDisconnectResult>(__temp_awaiter679).continueWith<object>(new MessagingServiceBase_onLoggedOut_33__Fun(reconnectAfterDisconnectFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new MessagingServiceBase_onLoggedOut_39__Fun(reconnectAfterDisconnectFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
             }
             catch (global::System.Exception __temp_catchallException684)
             {
@@ -655,14 +654,14 @@ namespace lorvinor.messaging
                     // CancellationToken.NONE is passed, so once started this relogin cannot be
                     // cancelled by the caller. Dispose does not stop it either.
                     global::hxasync.Task<global::lorvinor.messaging.relogin.ReloginResult> __temp_awaiter688 = this._reloginExecutor.relogin(unauthorizedException, global::hxasync.cancellation.CancellationToken.NONE).getAwaiter();
-                    global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.messaging.relogin.ReloginResult>(__temp_awaiter688).continueWith<object>(new MessagingServiceBase_relogin_33__Fun_0<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(_gthis, reloginFailed, ((global::hxasync.TaskCompletionSource<global::lorvinor.messaging.relogin.ReloginResult>)(__temp_stmt686))), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken)).continueWith<object>(new MessagingServiceBase_relogin_39__Fun_1(reloginFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken));
+                    global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.messaging.relogin.ReloginResult>(__temp_awaiter688).continueWith<object>(new MessagingServiceBase_relogin_33__Fun_0<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(_gthis, reloginFailed, ((global::hxasync.TaskCompletionSource<global::lorvinor.messaging.relogin.ReloginResult>)(__temp_stmt686))), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new MessagingServiceBase_relogin_39__Fun_1(reloginFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
                 }
                 else
                 {
                     // The timeout passes through double to int, truncating toward zero. For
                     // example, 1500.9 becomes 1500.
                     global::hxasync.Task<Unit> __temp_awaiter689 = global::hxasync.Task<object>.delay(((int)(((double)(this._settings.get_unauthorizedTimeout())))), null).getAwaiter();
-                    global::hxasync.tools.AsyncCallStack.csWrap<Unit>(__temp_awaiter689).continueWith<object>(new MessagingServiceBase_relogin_33__Fun(reloginFailed, ((global::hxasync.TaskCompletionSource<global::lorvinor.messaging.relogin.ReloginResult>)(__temp_stmt686))), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken)).continueWith<object>(new MessagingServiceBase_relogin_39__Fun(reloginFailed), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken));
+                    global::hxasync.tools.AsyncCallStack.csWrap<Unit>(__temp_awaiter689).continueWith<object>(new MessagingServiceBase_relogin_33__Fun(reloginFailed, ((global::hxasync.TaskCompletionSource<global::lorvinor.messaging.relogin.ReloginResult>)(__temp_stmt686))), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new MessagingServiceBase_relogin_39__Fun(reloginFailed), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
                 }
                 
             }
@@ -716,7 +715,7 @@ namespace lorvinor.messaging
                     // doPostprocess with the error, the same as an asynchronous disconnect
                     // failure.
                     global::hxasync.Task<global::messaging.MessagingDisconnectResult> __temp_awaiter697 = this._messagingConnectStrategy.disconnectAsync(this.getDisconnectData(disconnectReason), cancellationToken).getAwaiter();
-                    global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingDisconnectResult>(__temp_awaiter697).continueWith<object>(new MessagingServiceBase_disconnectWithReason_33__Fun<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(((global::messaging.MessagingDisconnectResult[])(disconnectResult)), _gthis, doPostprocess, ((global::hxasync.TaskCompletionSource<global::messaging.MessagingDisconnectResult>)(__temp_stmt695))), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken)).continueWith<object>(new MessagingServiceBase_disconnectWithReason_39__Fun(doPostprocess), default(global::momo.unity.functional.ContinuationContext), default(global::hxasync.cancellation.CancellationToken));
+                    global::hxasync.tools.AsyncCallStack.csWrap<global::messaging.MessagingDisconnectResult>(__temp_awaiter697).continueWith<object>(new MessagingServiceBase_disconnectWithReason_33__Fun<TDisconnectData,TConnectData,TUnderlyingMessenger,TUnderlyingConnection>(((global::messaging.MessagingDisconnectResult[])(disconnectResult)), _gthis, doPostprocess, ((global::hxasync.TaskCompletionSource<global::messaging.MessagingDisconnectResult>)(__temp_stmt695))), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new MessagingServiceBase_disconnectWithReason_39__Fun(doPostprocess), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
                 }
                 catch (global::System.Exception __temp_catchallException700)
                 {
