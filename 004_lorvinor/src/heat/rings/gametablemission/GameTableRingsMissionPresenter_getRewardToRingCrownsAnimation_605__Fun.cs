@@ -7,10 +7,8 @@ using heat.web.socket.body.json;
 using heat.ext.feature.pvp;
 using Evtero.Scene.V3;
 using heat.infra.EvteroServicesExt;
-using Evtero.EcsFramework;
 using momo.ext.HeatRequestExt;
 using momo.ext.SaveGameExt.Contract;
-using Evtero.EcsFramework.Components;
 using momo.ext.GameContext;
 using heat.ext.feature.presale.box;
 using fun.ext.HeatFunctionExt;
@@ -72,12 +70,6 @@ using wwwx_core_services.Essential.Script;
 using o2h.save.Common;
 using wwwx_core;
 using fun.ext.RGroup.Common;
-<<<<<<< HEAD
-using haxe.root;
-=======
-using Evtero.Scene.V3.Particles.Animations;
-using Evtero.Scene.V3.ParticlesV2.Animations;
->>>>>>> main
 using momo.ext.HeatMapCollectionExt;
 using momo.ext.EventDispatcherExt;
 using wwwx_core_services.Essential.Animators;
