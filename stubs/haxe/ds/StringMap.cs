@@ -30,6 +30,10 @@ namespace haxe.ds
 
 		public object haxe_IMap_cast<K_c, V_c>()
 		{
+			if (typeof(K_c) != typeof(string))
+			{
+				return new MapView<string, T, K_c, V_c>(this);
+			}
 			return this.haxe_ds_StringMap_cast<V_c>();
 		}
 
