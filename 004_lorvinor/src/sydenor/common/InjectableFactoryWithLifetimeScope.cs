@@ -2,18 +2,13 @@ using System;
 using Array = System.Array;
 using Type = System.Type;
 using BitConverter = System.BitConverter;
-using momo.cs.geom;
 using momo.cs.text;
 using momo.cs.errors;
 using Thread = System.Threading.Thread;
 using System.Text;
 using Encoding = System.Text.Encoding;
-using Rectangle = momo.cs.geom.Rectangle;
-using Point = momo.cs.geom.Point;
-using MonoMainView = MonoMainView;
 using Date = System.DateTime;
 using DateTools = DateTools;
-using Color = fairygui.Color;
 namespace sydenor.common{
 	/// <summary>
 	/// Holds an Autofac lifetime scope for the factory to resolve from.
