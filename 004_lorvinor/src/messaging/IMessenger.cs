@@ -9,7 +9,7 @@ namespace messaging
         /// <summary>
         /// replayMode is an int flag; the returned token is what unsubscribes.
         /// </summary>
-        Task<SubscriptionToken<TPayload>> subscribe<TPayload>(System.Type payloadClass, haxe.lang.Function asyncHandler, string messageType, int replayMode);
+        Task<global::lorvinor.messaging.messenger.SubscriptionToken<TPayload>> subscribe<TPayload>(System.Type payloadClass, haxe.lang.Function asyncHandler, string messageType, int replayMode);
 
         /// <summary>
         /// Removal needs the payload type, handler name and handler together.

@@ -43,17 +43,17 @@ namespace messaging {
             // a time.
             this._semaphore = new AsyncSemaphore(1, null);
             this._connectCancellationTokenSource = new RepeatableCancellationTokenSource();
-            this.connecting = _Signal1.Signal1_Impl_._new<TConnectData>();
-            this.connected = _Signal0.Signal0_Impl_._new();
-            this.reconnecting = _Signal0.Signal0_Impl_._new();
-            this.connectAttemptFailed = _Signal1.Signal1_Impl_._new<object>();
-            this.disconnectFailed = _Signal1.Signal1_Impl_._new<object>();
-            this.connectAttemptFailedUnexpectedly = _Signal1.Signal1_Impl_._new<object>();
-            this.connectAttemptCanceled = _Signal1.Signal1_Impl_._new<object>();
-            this.reconnectFailed = _Signal1.Signal1_Impl_._new<object>();
-            this.connectionClosed = _Signal1.Signal1_Impl_._new<object>();
-            this.disconnecting = _Signal0.Signal0_Impl_._new();
-            this.closing = _Signal0.Signal0_Impl_._new();
+            this.connecting = momo.signals._Signal1.Signal1_Impl_._new<TConnectData>();
+            this.connected = momo.signals._Signal0.Signal0_Impl_._new();
+            this.reconnecting = momo.signals._Signal0.Signal0_Impl_._new();
+            this.connectAttemptFailed = momo.signals._Signal1.Signal1_Impl_._new<object>();
+            this.disconnectFailed = momo.signals._Signal1.Signal1_Impl_._new<object>();
+            this.connectAttemptFailedUnexpectedly = momo.signals._Signal1.Signal1_Impl_._new<object>();
+            this.connectAttemptCanceled = momo.signals._Signal1.Signal1_Impl_._new<object>();
+            this.reconnectFailed = momo.signals._Signal1.Signal1_Impl_._new<object>();
+            this.connectionClosed = momo.signals._Signal1.Signal1_Impl_._new<object>();
+            this.disconnecting = momo.signals._Signal0.Signal0_Impl_._new();
+            this.closing = momo.signals._Signal0.Signal0_Impl_._new();
             this._ambientTaskFactory = ambientTaskFactory;
             // The connection must be assigned before its signals are subscribed;
             // onConnectedInternal and onConnectionClosedInternal are driven only by the

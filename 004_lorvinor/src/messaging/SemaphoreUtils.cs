@@ -27,7 +27,7 @@ public sealed class SemaphoreUtils: global::haxe.lang.HxObject {
             global::hxasync.Task<object> t = semaphore.waitAsync(cancellationToken).getAwaiter();
             // The first continuation finishes the lock; the second sends any fault from it to
             // okHandler.
-            global::hxasync.tools.AsyncCallStack.csWrap<object>(t).continueWith<object>(new global::messaging.SemaphoreUtils_lockAsync_33__Fun(semaphore, okHandler, tcs), default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<bool>)).continueWith<object>(new global::messaging.SemaphoreUtils_lockAsync_39__Fun(okHandler), default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<bool>));
+            global::hxasync.tools.AsyncCallStack.csWrap<object>(t).continueWith<object>(new global::messaging.SemaphoreUtils_lockAsync_33__Fun(semaphore, okHandler, tcs), null, null).continueWith<object>(new global::messaging.SemaphoreUtils_lockAsync_39__Fun(okHandler), null, null);
         }
         catch (global::System.Exception __temp_catchallException9) {
             // A synchronous throw during setup goes to okHandler too, so the caller sees it

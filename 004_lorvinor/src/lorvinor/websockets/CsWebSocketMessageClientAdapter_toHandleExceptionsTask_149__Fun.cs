@@ -17,7 +17,7 @@ namespace lorvinor.websockets {
             // Cancelled is checked before faulted; if neither cancelled, faulted nor successful
             // applies, the source is never completed.
             if (task.get_isCancelled()) {
-                this.taskCompletionSource.trySetCancelled(default(global::hxasync.cancellation.CancellationToken));
+                this.taskCompletionSource.trySetCancelled(task.get_error() as global::hxasync.TaskCanceledException);
             }
              else if (task.get_isFaulted()) {
                 object e = task.get_error();

@@ -11,3 +11,28 @@ namespace messaging._RawMessengerBase
         object messaging__RawMessengerBase_MessageQueueItem_cast<TRawMessage_c>();
     }
 }
+
+namespace messaging._RawMessengerBase
+{
+    /// <summary>
+    /// A raw message waiting in the raw messenger's queue.
+    /// </summary>
+    public class MessageQueueItem<TRawMessage> : HxObject, MessageQueueItem
+    {
+        public TRawMessage rawMessage;
+
+        public MessageQueueItem(TRawMessage rawMessage)
+        {
+            this.rawMessage = rawMessage;
+        }
+
+        public virtual object messaging__RawMessengerBase_MessageQueueItem_cast<TRawMessage_c>()
+        {
+            if (Runtime.eq(typeof(TRawMessage), typeof(TRawMessage_c)))
+            {
+                return this;
+            }
+            return new MessageQueueItem<TRawMessage_c>(Runtime.genericCast<TRawMessage_c>(this.rawMessage));
+        }
+    }
+}

@@ -47,7 +47,7 @@ namespace messaging.stomp
 			// The stored key is whatever tryGetStructKey returns for the given key, so it can
 			// differ from the key the caller passed.
 			key1 = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetStructKey<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(headers)) ), key1));
-			((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (headers) ))) ).@set(key1, value);
+			((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this._headers) ))) ).@set(key1, value);
 			// The value is returned unchanged so an indexer or field assignment can yield it.
 			return value;
 		}
@@ -249,9 +249,9 @@ namespace messaging.stomp
 	/// Binds the generic connection to the web socket connect and disconnect data types. The Type
 	/// arguments passed to the base constructor must match the generic arguments above.
 	/// </summary>
-	public class StompOverWebSocketsConnection : global::messaging.stomp.StompConnection<global::messaging.websockets.WebSocketConnectData, global::messaging.websockets.WebSocketDisconnectData>, global::hxautofac.IInjectable, global::messaging.stomp.IStompOverWebSocketsConnection, global::messaging.stomp.IStompConnection<global::messaging.websockets.WebSocketConnectData, global::messaging.websockets.WebSocketDisconnectData>, global::messaging.stomp.IConnection<global::messaging.stomp.StompConnectData<global::messaging.websockets.WebSocketConnectData>, global::messaging.stomp.StompDisconnectData<global::messaging.websockets.WebSocketDisconnectData>>
+	public class StompOverWebSocketsConnection : global::messaging.stomp.StompConnection<global::messaging.websockets.WebSocketConnectData, global::messaging.websockets.WebSocketDisconnectData>, global::hxautofac.IInjectable, global::messaging.stomp.IStompOverWebSocketsConnection, global::messaging.stomp.IStompConnection<global::messaging.websockets.WebSocketConnectData, global::messaging.websockets.WebSocketDisconnectData>, global::messaging.IConnection<global::messaging.stomp.StompConnectData<global::messaging.websockets.WebSocketConnectData>, global::messaging.stomp.StompDisconnectData<global::messaging.websockets.WebSocketDisconnectData>>
 	{
-		public StompOverWebSocketsConnection(global::messaging.stomp.IStompSettings settings, global::messaging.stomp.IStompSender sender, global::messaging.websockets.IWebSocketConnection underlyingConnection, global::messaging.stomp.IAdditionalDataProvider additionalDataProvider) : base(typeof(global::messaging.websockets.WebSocketConnectData), typeof(global::messaging.websockets.WebSocketDisconnectData), settings, sender, underlyingConnection, additionalDataProvider)
+		public StompOverWebSocketsConnection(global::messaging.stomp.IStompSettings settings, global::messaging.stomp.IStompSender sender, global::messaging.websockets.IWebSocketConnection underlyingConnection, global::messaging.IAdditionalDataProvider additionalDataProvider) : base(typeof(global::messaging.websockets.WebSocketConnectData), typeof(global::messaging.websockets.WebSocketDisconnectData), settings, sender, underlyingConnection, additionalDataProvider)
 		{
 		}
 		

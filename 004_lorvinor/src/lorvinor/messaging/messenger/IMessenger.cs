@@ -1,6 +1,5 @@
 using hxasync;
 
-using momo.core;
 using haxe.lang;
 using System;
 

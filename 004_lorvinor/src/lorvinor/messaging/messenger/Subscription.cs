@@ -23,7 +23,7 @@ namespace lorvinor.messaging.messenger
 		{
 			unchecked
 			{
-				lorvinor.messaging.messenger.Subscription<object, object>.__hx_ctor_pf_messaging_messenger_Subscription<TRawMessage, TRawPayload>(((global::lorvinor.messaging.messenger.Subscription<object, object>) (this) ), ((object) (originalHandler) ), ((haxe.lang.Function) (@delegate) ), ((global::System.Type) (payloadRuntimeType) ));
+				lorvinor.messaging.messenger.Subscription<object, object>.__hx_ctor_pf_messaging_messenger_Subscription<TRawMessage, TRawPayload>(((global::lorvinor.messaging.messenger.Subscription<TRawMessage, TRawPayload>) (this) ), ((object) (originalHandler) ), ((haxe.lang.Function) (@delegate) ), ((global::System.Type) (payloadRuntimeType) ));
 			}
 		}
 		
@@ -127,7 +127,7 @@ namespace lorvinor.messaging.messenger
 		{
 			unchecked
 			{
-				throw haxe.lang.HaxeException.wrap(((object) (new momo.cs.errors.NotImplementedException(((string) ("getHashCode") ), default(haxe.lang.Null<int>), default(global::haxe.lang.@null)))) );
+				throw haxe.lang.HaxeException.wrap(((object) (new momo.cs.errors.NotImplementedException(((string) ("getHashCode") )))) );
 			}
 		}
 		

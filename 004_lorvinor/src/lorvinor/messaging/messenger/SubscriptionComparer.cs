@@ -18,7 +18,7 @@ namespace lorvinor.messaging.messenger
 		{
 			unchecked
 			{
-				lorvinor.messaging.messenger.SubscriptionComparer<object, object>.__hx_ctor_pf_messaging_messenger_SubscriptionComparer<TRawMessage, TRawPayload>(((global::lorvinor.messaging.messenger.SubscriptionComparer<object, object>) (this) ));
+				lorvinor.messaging.messenger.SubscriptionComparer<object, object>.__hx_ctor_pf_messaging_messenger_SubscriptionComparer<TRawMessage, TRawPayload>(((global::lorvinor.messaging.messenger.SubscriptionComparer<TRawMessage, TRawPayload>) (this) ));
 			}
 		}
 		

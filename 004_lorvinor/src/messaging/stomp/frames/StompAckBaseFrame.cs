@@ -13,12 +13,12 @@ namespace messaging.stomp.frames
 		}
 		
 		
-		public    StompAckBaseFrame(global::messaging.stomp.frames.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
+		public    StompAckBaseFrame(global::messaging.stomp.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
 			global::messaging.stomp.frames.StompAckBaseFrame.__hx_ctor_messaging_stomp_frames_StompAckBaseFrame(this, headers);
 		}
 		
 		
-		public static    void __hx_ctor_messaging_stomp_frames_StompAckBaseFrame(global::messaging.stomp.frames.StompAckBaseFrame __hx_this, global::messaging.stomp.frames.StompHeaderCollection headers) {
+		public static    void __hx_ctor_messaging_stomp_frames_StompAckBaseFrame(global::messaging.stomp.frames.StompAckBaseFrame __hx_this, global::messaging.stomp.StompHeaderCollection headers) {
 			global::messaging.stomp.frames.StompFrameBase.__hx_ctor_messaging_stomp_frames_StompFrameBase(__hx_this, headers);
 		}
 		

@@ -14,12 +14,12 @@ namespace messaging.stomp.frames
 		/// <summary>
 		/// Headers may be null; the base set-up then supplies an empty collection.
 		/// </summary>
-		public    StompDisconnectFrame(global::messaging.stomp.frames.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
+		public    StompDisconnectFrame(global::messaging.stomp.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
 			global::messaging.stomp.frames.StompDisconnectFrame.__hx_ctor_messaging_stomp_frames_StompDisconnectFrame(this, headers);
 		}
 		
 		
-		public static    void __hx_ctor_messaging_stomp_frames_StompDisconnectFrame(global::messaging.stomp.frames.StompDisconnectFrame __hx_this, global::messaging.stomp.frames.StompHeaderCollection headers) {
+		public static    void __hx_ctor_messaging_stomp_frames_StompDisconnectFrame(global::messaging.stomp.frames.StompDisconnectFrame __hx_this, global::messaging.stomp.StompHeaderCollection headers) {
 			global::messaging.stomp.frames.StompFrameBase.__hx_ctor_messaging_stomp_frames_StompFrameBase(__hx_this, headers);
 		}
 		

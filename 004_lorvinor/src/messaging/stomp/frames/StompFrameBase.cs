@@ -25,7 +25,7 @@ namespace messaging.stomp.frames
 		}
 		
 		
-		public    StompFrameBase(global::messaging.stomp.frames.StompHeaderCollection headers)
+		public    StompFrameBase(global::messaging.stomp.StompHeaderCollection headers)
 		{
 			global::messaging.stomp.frames.StompFrameBase.__hx_ctor_messaging_stomp_frames_StompFrameBase(this, headers);
 		}
@@ -35,9 +35,9 @@ namespace messaging.stomp.frames
 		/// A null header collection is replaced with a new empty one, so frames built on this path
 		/// always have headers to write into.
 		/// </summary>
-		public static    void __hx_ctor_messaging_stomp_frames_StompFrameBase(global::messaging.stomp.frames.StompFrameBase __hx_this, global::messaging.stomp.frames.StompHeaderCollection headers) {
-			if ((headers == default(global::messaging.stomp.frames.StompHeaderCollection))) {
-				headers = new global::messaging.stomp.frames.StompHeaderCollection(default(global::haxe.ds.StringMap<object>));
+		public static    void __hx_ctor_messaging_stomp_frames_StompFrameBase(global::messaging.stomp.frames.StompFrameBase __hx_this, global::messaging.stomp.StompHeaderCollection headers) {
+			if ((headers == default(global::messaging.stomp.StompHeaderCollection))) {
+				headers = new global::messaging.stomp.StompHeaderCollection(default(global::haxe.ds.StringMap<object>));
 			}
 			
 			__hx_this._headers = headers;
@@ -58,7 +58,7 @@ namespace messaging.stomp.frames
 		}
 		
 		
-		public virtual   global::messaging.stomp.frames.StompHeaderCollection get_headers() {
+		public virtual   global::messaging.stomp.StompHeaderCollection get_headers() {
 			return this._headers;
 		}
 		
@@ -99,7 +99,7 @@ namespace messaging.stomp.frames
 				{
 					// The cast throws InvalidCastException for a value that is not a header
 					// collection. Null is accepted and leaves get_headers returning null.
-					this._headers = ((global::messaging.stomp.frames.StompHeaderCollection) (value) );
+					this._headers = ((global::messaging.stomp.StompHeaderCollection) (value) );
 					return value;
 				}
 				
@@ -272,7 +272,7 @@ namespace messaging.stomp.frames
 		
 		public static global::messaging.stomp.frames.StompFrameConverter FRAME_CONVERTER;
 		
-		public global::messaging.stomp.frames.StompHeaderCollection _headers;
+		public global::messaging.stomp.StompHeaderCollection _headers;
 		
 		public string _body;
 		

@@ -28,12 +28,12 @@ namespace messaging.stomp.frames
 		}
 		
 		
-		public    StompMessageFrame(global::messaging.stomp.frames.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
+		public    StompMessageFrame(global::messaging.stomp.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
 			global::messaging.stomp.frames.StompMessageFrame.__hx_ctor_messaging_stomp_frames_StompMessageFrame(this, headers);
 		}
 		
 		
-		public static    void __hx_ctor_messaging_stomp_frames_StompMessageFrame(global::messaging.stomp.frames.StompMessageFrame __hx_this, global::messaging.stomp.frames.StompHeaderCollection headers) {
+		public static    void __hx_ctor_messaging_stomp_frames_StompMessageFrame(global::messaging.stomp.frames.StompMessageFrame __hx_this, global::messaging.stomp.StompHeaderCollection headers) {
 			global::messaging.stomp.frames.StompFrameBase.__hx_ctor_messaging_stomp_frames_StompFrameBase(__hx_this, headers);
 		}
 		

@@ -20,12 +20,12 @@ namespace messaging.stomp.frames
 		/// The base is built in its empty form and then initialised through the static chain, so
 		/// the base set-up runs exactly once.
 		/// </summary>
-		public    StompReceiptFrame(global::messaging.stomp.frames.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
+		public    StompReceiptFrame(global::messaging.stomp.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
 			global::messaging.stomp.frames.StompReceiptFrame.__hx_ctor_messaging_stomp_frames_StompReceiptFrame(this, headers);
 		}
 		
 		
-		public static    void __hx_ctor_messaging_stomp_frames_StompReceiptFrame(global::messaging.stomp.frames.StompReceiptFrame __hx_this, global::messaging.stomp.frames.StompHeaderCollection headers) {
+		public static    void __hx_ctor_messaging_stomp_frames_StompReceiptFrame(global::messaging.stomp.frames.StompReceiptFrame __hx_this, global::messaging.stomp.StompHeaderCollection headers) {
 			global::messaging.stomp.frames.StompFrameBase.__hx_ctor_messaging_stomp_frames_StompFrameBase(__hx_this, headers);
 		}
 		

@@ -16,12 +16,12 @@ namespace messaging.stomp.frames
 		/// A null header collection becomes an empty one in the base set-up, so destination and
 		/// content headers can be added later.
 		/// </summary>
-		public    StompSendFrame(global::messaging.stomp.frames.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
+		public    StompSendFrame(global::messaging.stomp.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
 			global::messaging.stomp.frames.StompSendFrame.__hx_ctor_messaging_stomp_frames_StompSendFrame(this, headers);
 		}
 		
 		
-		public static    void __hx_ctor_messaging_stomp_frames_StompSendFrame(global::messaging.stomp.frames.StompSendFrame __hx_this, global::messaging.stomp.frames.StompHeaderCollection headers) {
+		public static    void __hx_ctor_messaging_stomp_frames_StompSendFrame(global::messaging.stomp.frames.StompSendFrame __hx_this, global::messaging.stomp.StompHeaderCollection headers) {
 			global::messaging.stomp.frames.StompFrameBase.__hx_ctor_messaging_stomp_frames_StompFrameBase(__hx_this, headers);
 		}
 		

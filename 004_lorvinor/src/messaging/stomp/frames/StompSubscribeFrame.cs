@@ -12,7 +12,7 @@ namespace messaging.stomp.frames
 		}
 		
 		
-		public    StompSubscribeFrame(global::messaging.stomp.frames.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
+		public    StompSubscribeFrame(global::messaging.stomp.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
 			global::messaging.stomp.frames.StompSubscribeFrame.__hx_ctor_messaging_stomp_frames_StompSubscribeFrame(this, headers);
 		}
 		
@@ -20,11 +20,11 @@ namespace messaging.stomp.frames
 		/// <summary>
 		/// Base set-up runs first so get_headers is non-null before the ack header is written.
 		/// </summary>
-		public static    void __hx_ctor_messaging_stomp_frames_StompSubscribeFrame(global::messaging.stomp.frames.StompSubscribeFrame __hx_this, global::messaging.stomp.frames.StompHeaderCollection headers) {
+		public static    void __hx_ctor_messaging_stomp_frames_StompSubscribeFrame(global::messaging.stomp.frames.StompSubscribeFrame __hx_this, global::messaging.stomp.StompHeaderCollection headers) {
 			global::messaging.stomp.frames.StompFrameBase.__hx_ctor_messaging_stomp_frames_StompFrameBase(__hx_this, headers);
 			// The default ack mode is added only when the caller passed no headers. A supplied
 			// collection is kept as given, with no ack entry added.
-			if ((headers == default(global::messaging.stomp.frames.StompHeaderCollection))) {
+			if ((headers == default(global::messaging.stomp.StompHeaderCollection))) {
 				__hx_this.set_acknowledgeMode(0);
 			}
 		}
@@ -56,7 +56,7 @@ namespace messaging.stomp.frames
 		/// </summary>
 		public virtual   int set_acknowledgeMode(int value) {
 			{
-				string ackVal = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<int, object>(global::messaging.stomp.frames.StompConstants.ACKNOWLEDGE_MODE_VALUES, value).toDynamic());
+				string ackVal = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<int, object>(global::messaging.stomp.StompConstants.ACKNOWLEDGE_MODE_VALUES, value).toDynamic());
 				// Removing first clears any earlier ack value before the new one is stored.
 				this.get_headers().remove("ack");
 				this.get_headers().__set("ack", ackVal);

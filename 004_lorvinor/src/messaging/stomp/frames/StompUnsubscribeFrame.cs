@@ -12,7 +12,7 @@ namespace messaging.stomp.frames
 		}
 		
 		
-		public    StompUnsubscribeFrame(global::messaging.stomp.frames.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
+		public    StompUnsubscribeFrame(global::messaging.stomp.StompHeaderCollection headers)  : base(global::haxe.lang.EmptyObject.EMPTY) {
 			global::messaging.stomp.frames.StompUnsubscribeFrame.__hx_ctor_messaging_stomp_frames_StompUnsubscribeFrame(this, headers);
 		}
 		
@@ -21,7 +21,7 @@ namespace messaging.stomp.frames
 		/// No default headers are added. The given collection is used as is, or an empty one if
 		/// null.
 		/// </summary>
-		public static    void __hx_ctor_messaging_stomp_frames_StompUnsubscribeFrame(global::messaging.stomp.frames.StompUnsubscribeFrame __hx_this, global::messaging.stomp.frames.StompHeaderCollection headers) {
+		public static    void __hx_ctor_messaging_stomp_frames_StompUnsubscribeFrame(global::messaging.stomp.frames.StompUnsubscribeFrame __hx_this, global::messaging.stomp.StompHeaderCollection headers) {
 			global::messaging.stomp.frames.StompFrameBase.__hx_ctor_messaging_stomp_frames_StompFrameBase(__hx_this, headers);
 		}
 		

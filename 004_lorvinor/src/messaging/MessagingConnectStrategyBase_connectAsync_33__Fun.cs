@@ -1,0 +1,23 @@
+namespace messaging {
+/// <summary>
+/// Runs when the connect, done under the semaphore, has finished: its result is the result of
+/// connectAsync; a failure or cancellation goes to the catch.
+/// </summary>
+public class MessagingConnectStrategyBase_connectAsync_33__Fun: global::haxe.lang.Function {
+    public MessagingConnectStrategyBase_connectAsync_33__Fun(global::haxe.lang.Function catchCancellation, global::hxasync.TaskCompletionSource<global::messaging.MessagingConnectResult> tcs): base(1, 0) {
+        this.catchCancellation = catchCancellation;
+        this.tcs = tcs;
+    }
+    public global::haxe.lang.Function catchCancellation;
+    public global::hxasync.TaskCompletionSource<global::messaging.MessagingConnectResult> tcs;
+    public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+        global::hxasync.Task<global::messaging.MessagingConnectResult> task = (global::hxasync.Task<global::messaging.MessagingConnectResult>) ((__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1);
+        if (task.get_isFaulted() || task.get_isCancelled()) {
+            this.catchCancellation.__hx_invoke1_o(0.0, task.get_error());
+        } else {
+            this.tcs.setResult(task.get_result().@value);
+        }
+        return null;
+    }
+}
+} // end namespace messaging

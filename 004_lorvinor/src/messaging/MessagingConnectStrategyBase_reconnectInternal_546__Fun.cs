@@ -1,0 +1,16 @@
+namespace messaging {
+/// <summary>
+/// The final step of reconnectInternal when it fails: the returned task takes the error.
+/// </summary>
+public class MessagingConnectStrategyBase_reconnectInternal_546__Fun: global::haxe.lang.Function {
+    public MessagingConnectStrategyBase_reconnectInternal_546__Fun(global::hxasync.TaskCompletionSource<global::messaging.MessagingConnectResult> tcs): base(1, 0) {
+        this.tcs = tcs;
+    }
+    public global::hxasync.TaskCompletionSource<global::messaging.MessagingConnectResult> tcs;
+    public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+        object __arg = (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1;
+        this.tcs.setError(__arg);
+        return null;
+    }
+}
+} // end namespace messaging
