@@ -10,6 +10,7 @@ using Xunit;
 
 namespace Tests.Messaging
 {
+    using System.Collections.Generic;
     using System.Threading;
     using System.Threading.Tasks;
     using global::messaging;
@@ -20,8 +21,9 @@ namespace Tests.Messaging
 
     /// <summary>
     /// The STOMP connect strategy as the game puts it together: over a STOMP connection, over the
-    /// WebSocket connection, over the adapter onto the WebSocket client, all run on the game thread
-    /// of a started activity, against a STOMP server in the test on 127.0.0.1.
+    /// WebSocket connection, over the adapter onto the WebSocket client, with the messaging settings
+    /// read from config, all run on the game thread of a started activity, against a STOMP server
+    /// in the test on 127.0.0.1.
     /// </summary>
     [Collection("TaskUtils")]
     public class StompMessagingTests
@@ -46,24 +48,65 @@ namespace Tests.Messaging
             }
         }
 
-        /// <summary>STOMP and WebSocket settings as a config would give them (times in ms, no pings).</summary>
-        private sealed class Settings : global::haxe.lang.HxObject, IStompSettings, global::websockets.IWebSocketMessageClientSettings
+        /// <summary>The dynamic config's messaging keys, as the server's config gives them.</summary>
+        private sealed class Config : global::haxe.lang.HxObject, global::lorvinor.dynamicconfig.IRawDynamicConfig
         {
-            public bool get_sendDisconnect() => true;
-            public bool get_sendUnsubscribe() => true;
-            public bool get_sendSubscribe() => true;
-            public bool get_sendConnect() => true;
-            public bool get_matchSubscriptionIds() => true;
-            public bool get_parseTextPayload() => true;
-            public bool get_parseBinaryPayload() => false;
-            public bool get_answerPings() => true;
-            public bool get_gracefulClose() => true;
-            public double get_connectTimeout() => 10000;
-            public double get_disconnectTimeout() => 10000;
-            public double get_pingInterval() => 0;
-            public double get_pingSendTimeout() => 10000;
-            public double get_sendTimeout() => 10000;
-            public double get_unansweredPingTimeout() => 10000;
+            private readonly Dictionary<string, string> _values = new Dictionary<string, string>
+            {
+                ["messaging:enabled"] = "true",
+                ["messaging:effective_attempt_count"] = "3",
+                ["messaging:max_lockout"] = "00:01.000",
+                ["messaging:handle_pause_resume"] = "true",
+                ["messaging:make_relogin_on_unauthorized"] = "true",
+                ["messaging:unathorized_timeout"] = "00:05.000",
+                ["messaging:stomp_destination"] = "/user/queue/events",
+                ["messaging:acknowledge_everything"] = "true",
+                ["websockets:connect_timeout"] = "00:10.000",
+                ["websockets:send_timeout"] = "00:10.000",
+                ["websockets:disconnect_timeout"] = "00:10.000",
+                ["websockets:ping_interval"] = "00:00.000",
+                ["websockets:ping_timeout"] = "00:10.000",
+                ["websockets:unanswered_ping_timeout"] = "00:10.000",
+                ["websockets:answer_pings"] = "true",
+                ["websockets:graceful_close"] = "true",
+                ["stomp:parse_binary_payload"] = "false",
+                ["stomp:parse_text_payload"] = "true",
+                ["stomp:match_subscription_ids"] = "true",
+                ["stomp:send_connect"] = "true",
+                ["stomp:send_subscribe"] = "true",
+                ["stomp:send_unsubscribe"] = "true",
+                ["stomp:send_disconnect"] = "true",
+                ["rest_messaging:enabled"] = "false",
+                ["rest_messaging:connection_fail_attempt_count"] = "3",
+                ["rest_messaging:request_interval_ms"] = "5000",
+                ["stage_data:rest_messages_server_path"] = "http://127.0.0.1/messages",
+            };
+
+            public Config(string endpoint)
+            {
+                _values["stage_data:stomp_messaging_server_path"] = endpoint;
+            }
+
+            public string getString(string keyPath) => _values[keyPath];
+            public bool getBool(string keyPath) => bool.Parse(_values[keyPath]);
+            public int getInt(string keyPath) => int.Parse(_values[keyPath]);
+            public string getStringOrDefault(string key, string defaultValue) => _values.TryGetValue(key, out string value) ? value : defaultValue;
+            public bool getBoolOrDefault(string key, bool defaultValue) => _values.ContainsKey(key) ? getBool(key) : defaultValue;
+            public int getIntOrDefault(string key, int defaultValue) => _values.ContainsKey(key) ? getInt(key) : defaultValue;
+            public bool tryGetString(string keyPath, global::haxe.lang.Function @out) => TryGet(keyPath, @out, v => v);
+            public bool tryGetInt(string keyPath, global::haxe.lang.Function @out) => TryGet(keyPath, @out, v => int.Parse(v));
+            public bool tryGetFloat(string keyPath, global::haxe.lang.Function @out) => TryGet(keyPath, @out, v => double.Parse(v));
+            public bool tryGetBool(string keyPath, global::haxe.lang.Function @out) => TryGet(keyPath, @out, v => bool.Parse(v));
+
+            private bool TryGet(string keyPath, global::haxe.lang.Function @out, Func<string, object> parse)
+            {
+                if (!_values.TryGetValue(keyPath, out string value))
+                {
+                    return false;
+                }
+                @out.__hx_invoke1_o(0.0, parse(value));
+                return true;
+            }
         }
 
         private sealed class Backoff : IBackoffConfiguration
@@ -132,12 +175,14 @@ namespace Tests.Messaging
             public StompOverWebSocketsConnection Stomp;
             public StompOverWebSocketsConnectStrategy Strategy;
 
-            public Stack(int maxAttempts)
+            public global::lorvinor.messaging.MessagingSettings Settings;
+
+            public Stack(TestWebSocketServer server, int maxAttempts)
             {
                 _instrumentation.CallActivityOnCreate(_activity, null);
                 OnGame(() =>
                 {
-                    var settings = new Settings();
+                    var settings = Settings = new global::lorvinor.messaging.MessagingSettings(new Config(server.Uri.AbsoluteUri));
                     var client = new global::lorvinor.websockets.CsWebSocketMessageClientAdapter(settings, new global::lorvinor.websockets.HttpProxyProvider());
                     var webSocket = new WebSocketConnection(client);
                     Stomp = new StompOverWebSocketsConnection(settings, new StompOverWebSocketsSender(webSocket), webSocket, new NoAdditionalData());
@@ -174,9 +219,9 @@ namespace Tests.Messaging
                 return state;
             }
 
-            public global::hxasync.Task<MessagingConnectResult> Connect(TestWebSocketServer server)
+            public global::hxasync.Task<MessagingConnectResult> Connect()
             {
-                var data = new StompConnectData<WebSocketConnectData>(new WebSocketConnectData(server.Uri.AbsoluteUri), "127.0.0.1", "/user/queue/events");
+                var data = new StompConnectData<WebSocketConnectData>(new WebSocketConnectData(Settings.get_messagingEndpointUri()), "127.0.0.1", Settings.get_messagingStompDestination());
                 return Start(() => Strategy.connectAsync(data, null));
             }
 
@@ -223,7 +268,7 @@ namespace Tests.Messaging
         public void Connecting_sends_CONNECT_and_SUBSCRIBE_and_hands_on_the_subscription_s_MESSAGE()
         {
             using var server = new TestWebSocketServer();
-            using var stack = new Stack(0);
+            using var stack = new Stack(server, 0);
             var messages = new Listener();
             var connected = new Listener();
             stack.OnGame(() =>
@@ -233,7 +278,7 @@ namespace Tests.Messaging
             });
 
             Task<ServerConnection> accept = server.AcceptAsync();
-            global::hxasync.Task<MessagingConnectResult> connect = stack.Connect(server);
+            global::hxasync.Task<MessagingConnectResult> connect = stack.Connect();
             using ServerConnection connection = Within(accept);
 
             Assert.Equal("CONNECT\naccept-version:1.2\nhost:127.0.0.1\n\n\0", ReadText(connection));
@@ -266,7 +311,7 @@ namespace Tests.Messaging
         public void An_ERROR_frame_answering_CONNECT_fails_the_attempt_and_closes_the_socket()
         {
             using var server = new TestWebSocketServer();
-            using var stack = new Stack(0);
+            using var stack = new Stack(server, 0);
             var failed = new Listener();
             var reconnectFailed = new Listener();
             stack.OnGame(() =>
@@ -276,7 +321,7 @@ namespace Tests.Messaging
             });
 
             Task<ServerConnection> accept = server.AcceptAsync();
-            global::hxasync.Task<MessagingConnectResult> connect = stack.Connect(server);
+            global::hxasync.Task<MessagingConnectResult> connect = stack.Connect();
             using ServerConnection connection = Within(accept);
             Assert.StartsWith("CONNECT\n", ReadText(connection));
             SendText(connection, "ERROR\nmessage:Access denied\n\nbad token\0");
@@ -294,7 +339,7 @@ namespace Tests.Messaging
         public void Disconnecting_unsubscribes_and_closes_gracefully_without_a_reconnect()
         {
             using var server = new TestWebSocketServer();
-            using var stack = new Stack(1);
+            using var stack = new Stack(server, 1);
             var closed = new Listener();
             var reconnecting = new Listener();
             stack.OnGame(() =>
@@ -303,7 +348,7 @@ namespace Tests.Messaging
                 stack.Strategy.reconnecting.add(reconnecting);
             });
             Task<ServerConnection> accept = server.AcceptAsync();
-            global::hxasync.Task<MessagingConnectResult> connect = stack.Connect(server);
+            global::hxasync.Task<MessagingConnectResult> connect = stack.Connect();
             using ServerConnection connection = Within(accept);
             AnswerConnect(connection);
             Assert.True(stack.Result(connect).get_isSuccessful());
@@ -330,7 +375,7 @@ namespace Tests.Messaging
         public void An_ERROR_frame_while_connected_is_the_reason_of_the_close_and_a_reconnect_follows()
         {
             using var server = new TestWebSocketServer();
-            using var stack = new Stack(1);
+            using var stack = new Stack(server, 1);
             var closed = new Listener();
             var connected = new Listener();
             stack.OnGame(() =>
@@ -339,7 +384,7 @@ namespace Tests.Messaging
                 stack.Strategy.connected.add(connected);
             });
             Task<ServerConnection> accept = server.AcceptAsync();
-            global::hxasync.Task<MessagingConnectResult> connect = stack.Connect(server);
+            global::hxasync.Task<MessagingConnectResult> connect = stack.Connect();
             ServerConnection first = Within(accept);
             AnswerConnect(first);
             Assert.True(stack.Result(connect).get_isSuccessful());
