@@ -1,13 +1,9 @@
 using hxasync;
-using pf.dto;
 using lorvinor.messaging.messenger;
 
-using pf.dto.messaging;
 
-using coma.deserializer;
 using coma.mapper;
 using lorvinor.servercommunication.@base.data;
-using lorvinor.messaging.messenger.routing;
 
 namespace lorvinor.messaging.rest
 {
