@@ -1,0 +1,30 @@
+namespace momo.ext.actions
+{
+	/// <summary>
+	/// Calls the function once the delay (milliseconds) has passed, and is then done; ended
+	/// earlier, it calls the function then.
+	/// </summary>
+	public class DelayedFuncAction : global::Evtero.Actions.Interval.AbstractIntervalAction
+	{
+		public DelayedFuncAction(global::haxe.lang.Function func, double delay)
+		{
+			this._func = func;
+			this.DurationInMilliseconds = ((int) (delay) );
+		}
+
+
+		public global::haxe.lang.Function _func;
+
+		public override void End()
+		{
+			if (this.IsDone)
+			{
+				return;
+			}
+
+			this._func.__hx_invoke0_o();
+			base.End();
+		}
+
+	}
+}
