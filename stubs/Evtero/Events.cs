@@ -31,7 +31,7 @@ namespace Evtero.Events
             Accepter = accepter;
         }
 
-        internal virtual string Name
+        public virtual string Name
         {
             get { return null; }
         }
@@ -54,7 +54,7 @@ namespace Evtero.Events
             Bubbles = bubbles;
         }
 
-        internal override string Name
+        public override string Name
         {
             get { return name; }
         }

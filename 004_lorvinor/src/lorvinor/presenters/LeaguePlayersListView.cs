@@ -131,7 +131,7 @@ namespace lorvinor.presenters
 				this._scrollSize = ((Evtero.Scene.V3.ISceneObject) (this.Parent) ).BoundingRect.Size;
 				lorvinor.presenters.LeagueTableBinding binding = new lorvinor.presenters.LeagueTableBinding(this._uiFactory, this._listCache);
 				this._table = new momo.widgets.StickyTableNode(this.Game, binding);
-				((Evtero.Scene.V3.Widgets.ScrollAreaNode) (this._table) ).ScrollBehaviour = new momo.system.RestrictedScrollBehavior(((Evtero.Scene.V3.ControlNode) (this._table) ).FramePulse, false, true) {Damping = 8f};
+				((Evtero.Scene.V3.Widgets.ScrollAreaNode) (this._table) ).ScrollBehaviour = new lorvinor.presenters.RestrictedScrollBehavior(((Evtero.Scene.V3.ControlNode) (this._table) ).FramePulse, false, true) {Damping = 8f};
 				((Evtero.Scene.V3.Widgets.AbstractScrollItemNode) (this._table) ).SizeMode = Evtero.Scene.SizeMode.Fixed;
 				((Evtero.Scene.V3.Widgets.WidgetNode) (this._table) ).TouchableArea = new Evtero.Rectangle(this._scrollSize);
 				((Evtero.Scene.V3.AbstractNode) (this._table) ).BoundingRect = new Evtero.Rectangle(this._scrollSize);
