@@ -7,10 +7,8 @@ using momo.cs.errors;
 using Thread = System.Threading.Thread;
 using System.Text;
 using Encoding = System.Text.Encoding;
-using MonoMainView = MonoMainView;
 using Date = System.DateTime;
 using DateTools = DateTools;
-using Color = fairygui.Color;
 namespace sydenor.common{
 	/// <summary>
 	/// Holds an Autofac lifetime scope for the factory to resolve from.
