@@ -31,7 +31,7 @@ namespace Evtero.Events
             Accepter = accepter;
         }
 
-        internal virtual string Name
+        public virtual string Name
         {
             get { return null; }
         }
@@ -51,7 +51,7 @@ namespace Evtero.Events
             this.name = name;
         }
 
-        internal override string Name
+        public override string Name
         {
             get { return name; }
         }
