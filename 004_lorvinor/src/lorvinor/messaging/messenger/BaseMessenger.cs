@@ -192,7 +192,7 @@ namespace lorvinor.messaging.messenger
 		{
 			unchecked
 			{
-				return global::hxasync.Task<object>.forResult<Unit>(new global::haxe.lang.Null<Unit>(Unit.NOTHING, true), default(object));
+				return global::hxasync.Task<object>.forResult<Unit>(new global::haxe.lang.Null<Unit>(Unit.NOTHING, true), null);
 			}
 		}
 		
@@ -390,7 +390,7 @@ namespace lorvinor.messaging.messenger
 						string key3 = messageType;
 						global::Array<object> value3 = ( (unhandledMessages[0] != null) ? unhandledMessages[0] : global::momo.cs._CsQueue.CsQueue_Impl_._new<object>(null, default(global::haxe.lang.Null<int>)) );
 						key3 = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetStructKey<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this4)) ), key3));
-						((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this4) ))) ).@set(key3, ((object) (value3) ));
+						((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this._unhandledMessages) ))) ).@set(key3, ((object) (value3) ));
 						try
 						{
 							taskCompletionSource.setResult(null);
@@ -458,7 +458,7 @@ namespace lorvinor.messaging.messenger
 					return;
 				}
 				
-				global::momo.cs.CsCustomSet<object> subscriptionSet = ((global::momo.cs.CsCustomSet<object>) (global::momo.cs.CsCustomSet<object>.__hx_cast<object>(((global::momo.cs.CsCustomSet) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._subscriptionSets)) ), messageType).value) ))) );
+				global::momo.cs.CsCustomSet<object> subscriptionSet = ((global::momo.cs.CsCustomSet<object>) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._subscriptionSets)) ), messageType).value) );
 				global::haxe.lang.Function isSubscriptionHandler = new global::haxe.lang.Closure(this, "isSubscriptionHandler", 342563939);
 				object handler = asyncHandler;
 				subscriptionSet.removeWhere(new global::lorvinor.messaging.messenger.BaseMessenger_removeSubscription_215__Fun<TRawPayload, TRawMessage>(isSubscriptionHandler, handler));
@@ -603,7 +603,7 @@ namespace lorvinor.messaging.messenger
 					global::haxe.IMap<object, object> this1 = ((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._subscriptionSets)) );
 					string key = subscriptionKey;
 					key = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetStructKey<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this1)) ), key));
-					((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this1) ))) ).@set(key, ((object) (set[0]) ));
+					((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this._subscriptionSets) ))) ).@set(key, ((object) (set[0]) ));
 				}
 				
 				return set[0];
@@ -754,7 +754,7 @@ namespace lorvinor.messaging.messenger
 					global::haxe.IMap<object, object> this1 = ((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._unhandledMessages)) );
 					string key = messageType;
 					key = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetStructKey<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this1)) ), key));
-					((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this1) ))) ).@set(key, ((object) (eventsForType[0]) ));
+					((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this._unhandledMessages) ))) ).@set(key, ((object) (eventsForType[0]) ));
 				}
 				
 				return eventsForType[0];
@@ -938,7 +938,7 @@ namespace lorvinor.messaging.messenger
 					while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(keyIterator, "hasNext", 407283053, default(global::Array))))
 					{
 						string key = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(keyIterator, "next", 1224901875, default(global::Array)));
-						global::momo.cs.CsCustomSet<object> subscriptionsForKey = ((global::momo.cs.CsCustomSet<object>) (global::momo.cs.CsCustomSet<object>.__hx_cast<object>(((global::momo.cs.CsCustomSet) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._subscriptionSets)) ), key).value) ))) );
+						global::momo.cs.CsCustomSet<object> subscriptionsForKey = ((global::momo.cs.CsCustomSet<object>) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._subscriptionSets)) ), key).value) );
 						if (((subscriptionsForKey != null) && (subscriptionsForKey.items.length > 0)))
 						{
 							messageTypes.push(key);
@@ -968,7 +968,7 @@ namespace lorvinor.messaging.messenger
 				object setIterator = global::haxe.lang.Runtime.callField(((object) (this._subscriptionSets) ), "iterator", 328878574, default(global::Array));
 				while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(setIterator, "hasNext", 407283053, default(global::Array))))
 				{
-					global::momo.cs.CsCustomSet<object> item = ((global::momo.cs.CsCustomSet<object>) (global::momo.cs.CsCustomSet<object>.__hx_cast<object>(((global::momo.cs.CsCustomSet) (global::haxe.lang.Runtime.callField(setIterator, "next", 1224901875, default(global::Array))) ))) );
+					global::momo.cs.CsCustomSet<object> item = ((global::momo.cs.CsCustomSet<object>) (global::haxe.lang.Runtime.callField(setIterator, "next", 1224901875, default(global::Array))) );
 					if ((item.items.length > 0))
 					{
 						keepGoing = true;

@@ -4,7 +4,7 @@ namespace lorvinor.messaging.messenger
 	/// Equality comparer for subscriptions that defers to Subscription.equals. It is only usable
 	/// where no hash code is needed, because hashing always throws.
 	/// </summary>
-	public class SubscriptionComparer<TRawMessage, TRawPayload> : haxe.lang.HxObject, SubscriptionComparer
+	public class SubscriptionComparer<TRawMessage, TRawPayload> : haxe.lang.HxObject, SubscriptionComparer, global::momo.IEqualityComparer<object>
 	{
 		public SubscriptionComparer(haxe.lang.EmptyObject empty) : base(empty)
 		{

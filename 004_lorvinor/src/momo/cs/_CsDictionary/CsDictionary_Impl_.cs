@@ -25,6 +25,19 @@ namespace momo.cs._CsDictionary
         }
 
 
+        /// <summary>
+        /// Adds a new key; as with a .NET dictionary, a key that is already present is an error.
+        /// </summary>
+        public static void @add<K, V>(global::haxe.IMap<K, V> this1, K key, V value)
+        {
+            if (this1.exists(key))
+            {
+                throw global::haxe.lang.HaxeException.wrap(new global::momo.cs.errors.ArgumentException("An item with the same key has already been added.", default(string), default(global::momo.cs.errors.CsException)));
+            }
+            this1.@set(key, value);
+        }
+
+
         public static bool @remove<K, V>(global::haxe.IMap<K, V> this1, K key)
         {
             return this1.@remove(key);

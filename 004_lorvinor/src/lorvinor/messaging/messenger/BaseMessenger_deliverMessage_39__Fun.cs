@@ -1,0 +1,24 @@
+namespace lorvinor.messaging.messenger {
+	/// <summary>
+	/// Attached after the continuation of deliverMessage: an error thrown inside it goes to onDeliveryError.
+	/// </summary>
+	public class BaseMessenger_deliverMessage_39__Fun : global::haxe.lang.Function {
+		public BaseMessenger_deliverMessage_39__Fun(global::haxe.lang.Function onDeliveryError) : base(1, 0) {
+			this.onDeliveryError = onDeliveryError;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+			global::hxasync.Task<object> task = ((global::hxasync.Task<object>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (task.get_isFaulted()) {
+				this.onDeliveryError.__hx_invoke1_o(0.0, task.get_error());
+			}
+			
+			return null;
+		}
+		
+		
+		public global::haxe.lang.Function onDeliveryError;
+		
+	}
+}
