@@ -17,6 +17,15 @@ namespace core.network
 		}
 		
 		
+		/// <summary>
+		/// Online is the only status with a network to reach the servers through.
+		/// </summary>
+		public virtual bool get_isConnected()
+		{
+			return this.index == 1;
+		}
+		
+		
 		public static readonly global::core.network.NetworkStatus Offline = new global::core.network.NetworkStatus(0);
 		
 		public static readonly global::core.network.NetworkStatus Online = new global::core.network.NetworkStatus(1);

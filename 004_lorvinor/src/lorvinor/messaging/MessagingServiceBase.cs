@@ -626,7 +626,7 @@ namespace lorvinor.messaging
             this.logInfo(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Connect not needed either due to not being connected (", global::haxe.lang.Runtime.toString(((object)(this._desiredState)))), ") or due to network status ("), global::Std.@string(((object)(this._networkStatusMonitor.get_status())))), ")"), default(global::haxe.lang.Null<int>), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"connectIfNeeded", "pf.messaging.MessagingServiceBase", "MessagingServiceBase.hx"}, new int[]{1981972957}, new double[]{231}));
             // The result is wrapped as a Haxe nullable value with hasValue true, so callers get a
             // real canceled result and not a null.
-            return global::hxasync.Task<object>.forResult<global::messaging.MessagingConnectResult>(new global::haxe.lang.Null<global::messaging.MessagingConnectResult>(global::messaging.MessagingConnectResult.canceled(default(global::core.data.schemes.ErrorDescription)), true), null);
+            return global::hxasync.Task<object>.forResult<global::messaging.MessagingConnectResult>(new global::haxe.lang.Null<global::messaging.MessagingConnectResult>(global::messaging.MessagingConnectResult.canceled(default(global::momo.cs.errors.OperationCanceledException)), true), null);
         }
         
         

@@ -1,0 +1,29 @@
+namespace lorvinor.messaging
+{
+	/// <summary>
+	/// Attached after the continuation of onAppPaused: an error thrown inside it goes to disconnectFailed.
+	/// </summary>
+	public class MessagingServiceBase_onAppPaused_39__Fun : global::haxe.lang.Function
+	{
+		public MessagingServiceBase_onAppPaused_39__Fun(global::haxe.lang.Function disconnectFailed) : base(1, 0)
+		{
+			this.disconnectFailed = disconnectFailed;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<object> task = ((global::hxasync.Task<object>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (task.get_isFaulted())
+			{
+				this.disconnectFailed.__hx_invoke1_o(0.0, task.get_error());
+			}
+			
+			return null;
+		}
+		
+		
+		public global::haxe.lang.Function disconnectFailed;
+		
+	}
+}

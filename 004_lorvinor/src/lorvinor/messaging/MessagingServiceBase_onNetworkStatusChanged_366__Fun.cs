@@ -1,0 +1,25 @@
+namespace lorvinor.messaging
+{
+	/// <summary>
+	/// The catch of onNetworkStatusChanged: an error goes to its end.
+	/// </summary>
+	public class MessagingServiceBase_onNetworkStatusChanged_366__Fun : global::haxe.lang.Function
+	{
+		public MessagingServiceBase_onNetworkStatusChanged_366__Fun(global::haxe.lang.Function closeConnectionDone) : base(1, 0)
+		{
+			this.closeConnectionDone = closeConnectionDone;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			object error = ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 );
+			this.closeConnectionDone.__hx_invoke1_o(0.0, error);
+			return null;
+		}
+		
+		
+		public global::haxe.lang.Function closeConnectionDone;
+		
+	}
+}
