@@ -10,3 +10,23 @@ namespace britevex.shared
         { }
     }
 }
+
+namespace britevex.shared
+{
+    /// <summary>
+    /// A controller with a result that builds its views with the UIFactory it is given.
+    /// </summary>
+    public class UIControllerWithResultBase<T> : sydenor.common.controllers.infra.ControllerWithResultBase<T>
+    {
+        public UIFactory _uiFactory;
+
+        public britevex.shared.common.views.overlays.IOverlayFactory _overlayFactory;
+
+        public UIControllerWithResultBase(UIFactory uiFactory,
+            britevex.shared.common.views.overlays.IOverlayFactory overlayFactory)
+        {
+            this._uiFactory = uiFactory;
+            this._overlayFactory = overlayFactory;
+        }
+    }
+}

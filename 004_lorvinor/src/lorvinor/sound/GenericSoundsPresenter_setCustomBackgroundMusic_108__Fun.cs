@@ -7,7 +7,7 @@ namespace lorvinor.sound
     /// Calls the wrapped function with a1 as its single argument. Here that means
     /// fadeOut(duration), chained after a fade-in.
     /// </summary>
-    [Serializable] [Implements(new string[] {"haxe.lang.IGenericObject"})] 
+    [Serializable]
     public class GenericSoundsPresenter_setCustomBackgroundMusic_108__Fun : Function
 	{
 		public override object __hx_invoke0_o()

@@ -417,10 +417,6 @@ namespace lorvinor.sound
 	/// a later track swap can fade back to the same level.
 	/// </summary>
 	[Serializable]
-	[Implements(new string[]
-	{
-		"haxe.lang.IGenericObject"
-	})]
 	public class SoundPlayer_fadeIn_49__Fun : Function
 	{
 		public override object __hx_invoke0_o()
@@ -446,10 +442,6 @@ namespace lorvinor.sound
 	/// fade can resume it.
 	/// </summary>
 	[Serializable]
-	[Implements(new string[]
-	{
-		"haxe.lang.IGenericObject"
-	})]
 	public class SoundPlayer_fadeOut_58__Fun : Function
 	{
 		public override object __hx_invoke0_o()
@@ -473,10 +465,6 @@ namespace lorvinor.sound
 	/// Adapts a Haxe Function to a no-argument delegate for the PlayingFinished event.
 	/// </summary>
 	[Serializable]
-	[Implements(new string[]
-	{
-		"haxe.lang.IGenericObject"
-	})]
 	public class SoundPlayer_Dispose_79__Fun : Function
 	{
 		public override object __hx_invoke0_o()

@@ -8,10 +8,6 @@ namespace lorvinor.sound
     /// Muted, 3 FadeIn, 4 FadeOut.
     /// </summary>
     [Serializable]
-    [Implements(new string[]
-	{
-		"haxe.lang.IGenericObject"
-	})]
 	public class SoundPlayerState : ParamEnum
 	{
 		public SoundPlayerState(int index, object[] @params) : base(index, @params)

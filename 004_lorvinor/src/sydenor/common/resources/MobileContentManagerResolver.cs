@@ -395,7 +395,7 @@ namespace sydenor.common.resources
 				string k = this.id;
 				Tuple2<object, object> v = this._gthis.createTuple(cm, desc);
 				k = Runtime.toString(CsDictionary_Impl_.tryGetStructKey<object, object>((IMap<object, object>) IMap__Statics_.__hx_cast<object, object>(@this1), k));
-				((StringMap<object>) StringMap<object>.__hx_cast<object>((StringMap) (object) @this1)).@set(k, v);
+				@this1.@set(k, v);
 				Debug._logger.__log(Runtime.concat(Runtime.concat("::load:: `", this.id), "` content loading complete"), 16, new DynamicObject(new int[] {302979532, 1547539107, 1648581351}, new object[] {"buildLoadCallback", "sydenor.common.resources.MobileContentManagerResolver", "MobileContentManagerResolver.hx"}, new int[] {1981972957}, new double[] {96}));
 				this.cb.__hx_invoke1_o(0d, true);
 			}

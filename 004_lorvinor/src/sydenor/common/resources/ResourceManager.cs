@@ -18,7 +18,7 @@ namespace sydenor.common.resources
 			// The default package must be built first, because the next line reads its root from
 			// _rootManagers.
 			this.buildPackage(defaultPackageName, default(string));
-			this._rootContentManager = ((global::Evtero.Content.IHierarchicContentManager) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(global::haxe.IMap__Statics_.__hx_cast<object, object>(this._rootManagers), defaultPackageName).value) );
+			this._rootContentManager = ((global::Evtero.Content.IHierarchicContentManager) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._rootManagers))), defaultPackageName).value) );
 			// The layout height comes only from ResourceSettings.RESOURCE_HEIGHT, parsed as an
 			// integer. It does not depend on the packages that were built.
 			this.coordinateSystemHeight = this.determineCoordinateSystem();
@@ -33,12 +33,12 @@ namespace sydenor.common.resources
 			// with the root key renamed.
 			global::sydenor.common.resources.ResourceHierarchyBuilder resourceHierarchyBuilder = new global::sydenor.common.resources.ResourceHierarchyBuilder(this._game, this._contentManagerResolver);
 			resourceHierarchyBuilder.build(packageName);
-			global::haxe.IMap<object, object> dictionary = global::haxe.IMap__Statics_.__hx_cast<object, object>(this._rootManagers);
+			global::haxe.IMap<object, object> dictionary = ((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._rootManagers)));
 			string key = packageName;
 			global::Evtero.Content.IHierarchicContentManager value = resourceHierarchyBuilder.get_contentMgr();
-			key = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetStructKey<object, object>(global::haxe.IMap__Statics_.__hx_cast<object, object>(dictionary), key));
-			((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (dictionary) ))) ).set(key, value);
-			global::haxe.IMap<object, object> dictionary1 = global::haxe.IMap__Statics_.__hx_cast<object, object>(resourceHierarchyBuilder.get_map());
+			key = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetStructKey<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(dictionary))), key));
+			dictionary.@set(key, value);
+			global::haxe.IMap<object, object> dictionary1 = ((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(resourceHierarchyBuilder.get_map())));
 			object dictionary1_keys__006__ = null;
 			if (dictionary1 == default(global::haxe.IMap)) {
 				throw global::haxe.lang.HaxeException.wrap(((global::momo.cs.errors.ArgumentNullException) (new global::momo.cs.errors.ArgumentNullException("dictionary cannot be null", "dictionary", default(global::momo.cs.errors.CsException))) ));
@@ -55,19 +55,19 @@ namespace sydenor.common.resources
 				// The first registration of a key wins. A new Counter starts at usage 0, and later
 				// builds that reach the same key keep the existing counter, so usage counts taken
 				// earlier survive rebuilding another package.
-				if (!(global::momo.cs._CsDictionary.CsDictionary_Impl_.exists<object, object>(global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map), realKey))) {
-					global::haxe.IMap<object, object> dictionary2 = global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map);
+				if (!(global::momo.cs._CsDictionary.CsDictionary_Impl_.exists<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map))), realKey))) {
+					global::haxe.IMap<object, object> dictionary2 = ((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map)));
 					string key1 = realKey;
-					global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager> value1 = new global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager>(((global::Evtero.Content.IHierarchicContentManager) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(global::haxe.IMap__Statics_.__hx_cast<object, object>(resourceHierarchyBuilder.get_map()), k1).value) ));
-					key1 = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetStructKey<object, object>(global::haxe.IMap__Statics_.__hx_cast<object, object>(dictionary2), key1));
-					((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (dictionary2) ))) ).set(key1, value1);
+					global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager> value1 = new global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager>(((global::Evtero.Content.IHierarchicContentManager) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(resourceHierarchyBuilder.get_map()))), k1).value) ));
+					key1 = global::haxe.lang.Runtime.toString(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetStructKey<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(dictionary2))), key1));
+					dictionary2.@set(key1, value1);
 				}
 				else {
-					global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager> existingCounter = ((global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager>) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map), realKey).value) );
+					global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager> existingCounter = ((global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager>) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map))), realKey).value) );
 					// This is a reference comparison. If a later build produced a different
 					// manager instance for an existing key, it is only logged, and _map keeps
 					// pointing at the first instance.
-					if (((object) (existingCounter.resource) ) != ((object) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(global::haxe.IMap__Statics_.__hx_cast<object, object>(resourceHierarchyBuilder.get_map()), k1).value) )) {
+					if (((object) (existingCounter.resource) ) != ((object) (global::momo.cs._CsDictionary.CsDictionary_Impl_.@get<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(resourceHierarchyBuilder.get_map()))), k1).value) )) {
 						global::momo.debug.Debug._logger.__log(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("ERROR: Trying to override with different content manager: { realKey: ", realKey), ", key: "), k1), ", packageName: "), packageName), ", childPackageName: "), childPackageName), " }"), global::momo.Level.Error, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"buildPackage", "sydenor.common.resources.ResourceManager", "ResourceManager.hx"}, new int[]{1981972957}, new double[]{73}));
 					}
 				}
@@ -106,7 +106,7 @@ namespace sydenor.common.resources
 			// The lookup delivers its value through a callback. The one-element array is the slot
 			// that both the callback and this method read and write, and the dispose action later
 			// uses the same slot.
-			bool exists = !(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetValue<object, object>(global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map), path, new global::sydenor.common.resources.ResourceManager_getOwnedContentManager_95__Fun(contentManager)));
+			bool exists = !(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetValue<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map))), path, new global::sydenor.common.resources.ResourceManager_getOwnedContentManager_95__Fun(contentManager)));
 			// Logged only on the 0 to 1 transition, when the first owner takes the manager.
 			if ((contentManager[0].usageCount == 0)) {
 				global::sydenor.common.resources.ResourceManager._log.trace(new global::haxe.lang.Null<int>(2048, true), global::momo.utils.FormatUtil.formatSingle("Taking \'{0}\'", path), default(global::Array), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"getOwnedContentManager", "sydenor.common.resources.ResourceManager", "ResourceManager.hx"}, new int[]{1981972957}, new double[]{101}));
@@ -124,7 +124,7 @@ namespace sydenor.common.resources
 			this.assertNotDiposed(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("getContentManagerUnsafe", " "), path));
 			global::momo.debug.Debug._logger.__log(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("ResourceManager::getContentManagerUnsafe WAS CALLED with \"", path), "\"(STUB)!"), global::momo.Level.Debug, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"getContentManagerUnsafe", "sydenor.common.resources.ResourceManager", "ResourceManager.hx"}, new int[]{1981972957}, new double[]{115}));
 			global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager>[] contentManager = new global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager>[1];
-			bool exists = !(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetValue<object, object>(global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map), path, new global::sydenor.common.resources.ResourceManager_getContentManagerUnsafe_117__Fun(contentManager)));
+			bool exists = !(global::momo.cs._CsDictionary.CsDictionary_Impl_.tryGetValue<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map))), path, new global::sydenor.common.resources.ResourceManager_getContentManagerUnsafe_117__Fun(contentManager)));
 			return contentManager[0].resource;
 		}
 		
@@ -142,7 +142,7 @@ namespace sydenor.common.resources
 		public virtual bool contentManagerExists(string path) {
 			this.assertNotDiposed(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("contentManagerExists", " "), path));
 			global::momo.debug.Debug._logger.__log(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("ResourceManager::contentManagerExists WAS CALLED with \"", path), "\"(STUB)!"), global::momo.Level.Debug, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"contentManagerExists", "sydenor.common.resources.ResourceManager", "ResourceManager.hx"}, new int[]{1981972957}, new double[]{132}));
-			if (global::momo.cs._CsDictionary.CsDictionary_Impl_.containsKey<object, object>(global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map), path)) {
+			if (global::momo.cs._CsDictionary.CsDictionary_Impl_.containsKey<object, object>(((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map))), path)) {
 				return true;
 			}
 			return false;
@@ -156,7 +156,7 @@ namespace sydenor.common.resources
 		/// guarded.
 		/// </summary>
 		public virtual void Dispose() {
-			global::haxe.IMap<object, object> dictionary = global::haxe.IMap__Statics_.__hx_cast<object, object>(this._rootManagers);
+			global::haxe.IMap<object, object> dictionary = ((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._rootManagers)));
 			object dictionary_keys__006__ = null;
 			if (dictionary == default(global::haxe.IMap)) {
 				throw global::haxe.lang.HaxeException.wrap(((global::momo.cs.errors.ArgumentNullException) (new global::momo.cs.errors.ArgumentNullException("dictionary cannot be null", "dictionary", default(global::momo.cs.errors.CsException))) ));
@@ -208,7 +208,7 @@ namespace sydenor.common.resources
 		/// </summary>
 		public virtual int getUsageCount(global::Evtero.Content.IContentManager cm) {
 			global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager> counter = default(global::sydenor.common.resources.Counter<global::Evtero.Content.IHierarchicContentManager>);
-			global::haxe.IMap<object, object> dictionary = global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map);
+			global::haxe.IMap<object, object> dictionary = ((global::haxe.IMap<object, object>) (global::haxe.IMap__Statics_.__hx_cast<object, object>(this._map)));
 			object dictionary_iterator__006__ = null;
 			if (dictionary == default(global::haxe.IMap)) {
 				throw global::haxe.lang.HaxeException.wrap(((global::momo.cs.errors.ArgumentNullException) (new global::momo.cs.errors.ArgumentNullException("dictionary cannot be null", "dictionary", default(global::momo.cs.errors.CsException))) ));

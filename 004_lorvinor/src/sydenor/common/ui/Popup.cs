@@ -71,7 +71,7 @@ namespace sydenor.common.ui
 				// the popup already layered.
 				this.changeDrawOrder(default(global::Evtero.Scene.V3.AbstractNode));
 				this.playShowSound();
-				this._genericSounds.initButtonsSound(((object) (this) ), this.buttonsWithoutSounds);
+				this._genericSounds.initButtonsSound(this, this.buttonsWithoutSounds);
 				this.onPopupShow.emit();
 			}
 		}
@@ -91,7 +91,7 @@ namespace sydenor.common.ui
 				// Button sounds are released only once; a second Dispose call skips this step.
 				if ((( ! (this.IsDisposed) ) && ( this._genericSounds != default(global::lorvinor.sound.GenericSoundsPresenter) )))
 				{
-					this._genericSounds.disposeButtonsSound(((object) (this) ));
+					this._genericSounds.disposeButtonsSound(this);
 				}
 				
                 base.Dispose(disposing);

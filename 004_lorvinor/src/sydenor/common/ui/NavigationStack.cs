@@ -1,0 +1,62 @@
+namespace sydenor.common.ui
+{
+	/// <summary>
+	/// What the back button closes: the items registered last are cancelled first, one for each
+	/// cancelLast.
+	/// </summary>
+	public class NavigationStack : global::haxe.lang.HxObject, global::core.INavigationStack, global::hxautofac.IInjectable
+	{
+		public NavigationStack(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		
+		public NavigationStack()
+		{
+			global::sydenor.common.ui.NavigationStack.__hx_ctor_sf_common_ui_NavigationStack(this);
+		}
+		
+		
+		public static void __hx_ctor_sf_common_ui_NavigationStack(global::sydenor.common.ui.NavigationStack __hx_this)
+		{
+			__hx_this._items = new global::Array<object>();
+		}
+		
+		
+		public global::Array<object> _items;
+		
+		public virtual int get_length()
+		{
+			return this._items.length;
+		}
+		
+		
+		public virtual void register(global::core.ICancallable item)
+		{
+			this._items.push(item);
+		}
+		
+		
+		public virtual void unregister(global::core.ICancallable item)
+		{
+			this._items.@remove(item);
+		}
+		
+		
+		/// <summary>
+		/// The last item leaves the stack before it is cancelled.
+		/// </summary>
+		public virtual bool cancelLast()
+		{
+			if (( this._items.length == 0 ))
+			{
+				return false;
+			}
+			
+			global::core.ICancallable item = ((global::core.ICancallable) (this._items.pop().@value) );
+			item.cancel();
+			return true;
+		}
+		
+	}
+}
