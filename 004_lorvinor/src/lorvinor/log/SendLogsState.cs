@@ -13,6 +13,15 @@ namespace lorvinor.log
 			this._stateOwner = stateOwner;
 		}
 
+		public SendLogsState(haxe.lang.EmptyObject empty)
+		{
+		}
+
+		public static void __hx_ctor_pf_log_SendLogsState(SendLogsState __hx_this, ISendLogsController stateOwner)
+		{
+			__hx_this._stateOwner = stateOwner;
+		}
+
 		public virtual Task<SendLogsState> process()
 		{
 			throw haxe.lang.HaxeException.wrap("Not implemented");

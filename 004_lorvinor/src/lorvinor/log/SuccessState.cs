@@ -28,7 +28,7 @@ namespace lorvinor.log {
 		/// Finishes with a null next state, which ends the sequence.
 		/// </summary>
 		public override global::hxasync.Task<global::lorvinor.log.SendLogsState> process() {
-			return global::hxasync.Task<object>.forResult<lorvinor.log.SendLogsState>(default(global::haxe.lang.Null<global::lorvinor.log.SendLogsState>), default(global::lorvinor.log.SendLogsState));
+			return global::hxasync.Task<object>.forResult<lorvinor.log.SendLogsState>(default(global::haxe.lang.Null<global::lorvinor.log.SendLogsState>), default(global::hxasync.cancellation.CancellationToken));
 		}
 		
 		
