@@ -34,8 +34,8 @@ namespace lorvinor {
 					
 					__hx_this._uri = uri;
 					__hx_this._apiMethod = apiMethod;
-					__hx_this._headers = new global::lorvinor.servercommunication.builders.RequestHeaders();
-					__hx_this._httpMethod = global::lorvinor.servercommunication.builders.PFRequestMethod.GET;
+					__hx_this._headers = new global::lorvinor.servercommunication.RequestHeaders();
+					__hx_this._httpMethod = global::lorvinor.servercommunication.PFRequestMethod.GET;
 					__hx_this._maxRetryCount = 2;
 					__hx_this._isTrackedOnError = true;
 					__hx_this._timeout = 0;
@@ -46,7 +46,7 @@ namespace lorvinor {
 					__hx_this._noCache = global::Std.@string(global::Std.random(100000000));
 					// No request identifier unless one is set explicitly.
 					__hx_this._requestIdentifier = default(string);
-					__hx_this._bodyDataConvertStrategy = new global::lorvinor.servercommunication.builders.JsonConvertStrategy();
+					__hx_this._bodyDataConvertStrategy = new global::lorvinor.servercommunication.JsonConvertStrategy();
 					__hx_this._isStrictUri = false;
 				}
 				
@@ -95,11 +95,11 @@ namespace lorvinor {
 				
 				public string _apiMethod;
 				
-				public global::lorvinor.servercommunication.builders.PFRequestMethod _httpMethod;
+				public global::lorvinor.servercommunication.PFRequestMethod _httpMethod;
 				
 				public string _contentType;
 				
-				public global::lorvinor.servercommunication.builders.RequestHeaders _headers;
+				public global::lorvinor.servercommunication.RequestHeaders _headers;
 				
 				public int _timeout;
 				
@@ -111,11 +111,11 @@ namespace lorvinor {
 				
 				public string _requestIdentifier;
 				
-				public global::lorvinor.servercommunication.builders.IDataConvertStrategy _bodyDataConvertStrategy;
+				public global::lorvinor.servercommunication.IDataConvertStrategy _bodyDataConvertStrategy;
 				
 				public bool _isStrictUri;
 				
-				public virtual T setHttpMethod(global::lorvinor.servercommunication.builders.PFRequestMethod method) {
+				public virtual T setHttpMethod(global::lorvinor.servercommunication.PFRequestMethod method) {
 					this._httpMethod = method;
 					return global::haxe.lang.Runtime.genericCast<T>(this);
 				}
@@ -137,7 +137,7 @@ namespace lorvinor {
 				}
 				
 				
-				public virtual T setHeaders(global::lorvinor.servercommunication.builders.RequestHeaders headers) {
+				public virtual T setHeaders(global::lorvinor.servercommunication.RequestHeaders headers) {
 					this._headers = headers;
 					return global::haxe.lang.Runtime.genericCast<T>(this);
 				}
@@ -170,7 +170,7 @@ namespace lorvinor {
 				}
 				
 				
-				public virtual global::lorvinor.servercommunication.builders.RequestMessageBuilder<T> setBodyDataConvertStrategy(global::lorvinor.servercommunication.builders.IDataConvertStrategy bodyDataConvertStrategy) {
+				public virtual global::lorvinor.servercommunication.builders.RequestMessageBuilder<T> setBodyDataConvertStrategy(global::lorvinor.servercommunication.IDataConvertStrategy bodyDataConvertStrategy) {
 					this._bodyDataConvertStrategy = bodyDataConvertStrategy;
 					return this;
 				}
@@ -188,22 +188,22 @@ namespace lorvinor {
 				/// assigned after this call. Headers and the strategy object are shared by
 				/// reference.
 				/// </summary>
-				public void fillMessage(global::lorvinor.servercommunication.builders.IRequestMessage requestMessage) {
-					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "httpMethod", 231955593, ((object) (this._httpMethod) ));
-					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "apiMethod", 1070061339, this._apiMethod);
-					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "contentType", 712719507, this._contentType);
-					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "headers", 1661489734, ((object) (this._headers) ));
+				public void fillMessage(global::lorvinor.servercommunication.IRequestMessage requestMessage) {
+					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "httpMethod", 231955593, ((object) (this._httpMethod) ));
+					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "apiMethod", 1070061339, this._apiMethod);
+					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "contentType", 712719507, this._contentType);
+					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "headers", 1661489734, ((object) (this._headers) ));
 					// Integer settings go through the numeric setter as doubles, so the message
 					// side receives floating values.
-					global::haxe.lang.Runtime.setField_f(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "maxRetryCount", 67307531, ((double) (this._maxRetryCount) ));
+					global::haxe.lang.Runtime.setField_f(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "maxRetryCount", 67307531, ((double) (this._maxRetryCount) ));
 					// The builder's uri is written to the message's baseUri field.
-					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "baseUri", 770546651, this._uri);
-					global::haxe.lang.Runtime.setField_f(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "timeout", 1492589217, ((double) (this._timeout) ));
-					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "isTrackedOnError", 381194537, this._isTrackedOnError);
-					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "noCache", 337124929, this._noCache);
-					((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ).set_requestIdentifier(this._requestIdentifier);
-					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "bodyDataConvertStrategy", 2010659066, ((object) (this._bodyDataConvertStrategy) ));
-					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.builders.IRequestMessage) (requestMessage) ), "isStrictUri", 1500474969, this._isStrictUri);
+					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "baseUri", 770546651, this._uri);
+					global::haxe.lang.Runtime.setField_f(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "timeout", 1492589217, ((double) (this._timeout) ));
+					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "isTrackedOnError", 381194537, this._isTrackedOnError);
+					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "noCache", 337124929, this._noCache);
+					((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ).set_requestIdentifier(this._requestIdentifier);
+					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "bodyDataConvertStrategy", 2010659066, ((object) (this._bodyDataConvertStrategy) ));
+					global::haxe.lang.Runtime.setField(((global::lorvinor.servercommunication.IRequestMessage) (requestMessage) ), "isStrictUri", 1500474969, this._isStrictUri);
 				}
 				
 				
@@ -251,7 +251,7 @@ namespace lorvinor {
 						
 						case 1651467387:
 						{
-							this._bodyDataConvertStrategy = ((global::lorvinor.servercommunication.builders.IDataConvertStrategy) (value) );
+							this._bodyDataConvertStrategy = ((global::lorvinor.servercommunication.IDataConvertStrategy) (value) );
 							return value;
 						}
 						
@@ -293,7 +293,7 @@ namespace lorvinor {
 						
 						case 482388935:
 						{
-							this._headers = ((global::lorvinor.servercommunication.builders.RequestHeaders) (value) );
+							this._headers = ((global::lorvinor.servercommunication.RequestHeaders) (value) );
 							return value;
 						}
 						
@@ -307,7 +307,7 @@ namespace lorvinor {
 						
 						case 1616718248:
 						{
-							this._httpMethod = ((global::lorvinor.servercommunication.builders.PFRequestMethod) (value) );
+							this._httpMethod = ((global::lorvinor.servercommunication.PFRequestMethod) (value) );
 							return value;
 						}
 						
@@ -518,7 +518,7 @@ namespace lorvinor {
 					switch (hash) {
 						case 1034728836:
 						{
-							this.fillMessage(((global::lorvinor.servercommunication.builders.IRequestMessage) (dynargs[0]) ));
+							this.fillMessage(((global::lorvinor.servercommunication.IRequestMessage) (dynargs[0]) ));
 							break;
 						}
 						
@@ -531,7 +531,7 @@ namespace lorvinor {
 						
 						case 1983953272:
 						{
-							return this.setBodyDataConvertStrategy(((global::lorvinor.servercommunication.builders.IDataConvertStrategy) (dynargs[0]) ));
+							return this.setBodyDataConvertStrategy(((global::lorvinor.servercommunication.IDataConvertStrategy) (dynargs[0]) ));
 						}
 						
 						
@@ -561,7 +561,7 @@ namespace lorvinor {
 						
 						case 904361668:
 						{
-							return this.setHeaders(((global::lorvinor.servercommunication.builders.RequestHeaders) (dynargs[0]) ));
+							return this.setHeaders(((global::lorvinor.servercommunication.RequestHeaders) (dynargs[0]) ));
 						}
 						
 						
@@ -579,7 +579,7 @@ namespace lorvinor {
 						
 						case 793483979:
 						{
-							return this.setHttpMethod(((global::lorvinor.servercommunication.builders.PFRequestMethod) (dynargs[0]) ));
+							return this.setHttpMethod(((global::lorvinor.servercommunication.PFRequestMethod) (dynargs[0]) ));
 						}
 						
 						
@@ -670,8 +670,8 @@ namespace lorvinor {
 				/// Each call creates a new message from the current builder state. Body and query
 				/// objects are shared by reference, not copied.
 				/// </summary>
-				public virtual global::lorvinor.servercommunication.builders.IRequestMessage build() {
-					global::lorvinor.servercommunication.builders.PFRequestMessage result = new global::lorvinor.servercommunication.builders.PFRequestMessage();
+				public virtual global::lorvinor.servercommunication.IRequestMessage build() {
+					global::lorvinor.servercommunication.PFRequestMessage result = new global::lorvinor.servercommunication.PFRequestMessage();
 					
 					// Base settings are filled first, then body and query data are set on top.
 					this.fillMessage(result);
@@ -903,11 +903,11 @@ namespace lorvinor {
 				public PFCommError(global::haxe.lang.EmptyObject empty) {
 				}
 				
-				public PFCommError(int httpStatus, lorvinor.servercommunication.commerrors.PFCommErrorType type, global::lorvinor.data.dto.PFServerErrorDTO data, lorvinor.servercommunication.builders.IRequestMessage requestData) {
+				public PFCommError(int httpStatus, lorvinor.servercommunication.commerrors.PFCommErrorType type, global::lorvinor.data.dto.PFServerErrorDTO data, lorvinor.servercommunication.IRequestMessage requestData) {
 					lorvinor.servercommunication.commerrors.PFCommError.__hx_ctor_pf_servercommunication_commerrors_PFCommError(this, httpStatus, type, data, requestData);
 				}
 				
-				public static void __hx_ctor_pf_servercommunication_commerrors_PFCommError(lorvinor.servercommunication.commerrors.PFCommError __hx_this, int httpStatus, lorvinor.servercommunication.commerrors.PFCommErrorType type, global::lorvinor.data.dto.PFServerErrorDTO data, lorvinor.servercommunication.builders.IRequestMessage requestData) {
+				public static void __hx_ctor_pf_servercommunication_commerrors_PFCommError(lorvinor.servercommunication.commerrors.PFCommError __hx_this, int httpStatus, lorvinor.servercommunication.commerrors.PFCommErrorType type, global::lorvinor.data.dto.PFServerErrorDTO data, lorvinor.servercommunication.IRequestMessage requestData) {
 					__hx_this.httpStatus = httpStatus;
 					__hx_this.type = type;
 					__hx_this.data = data;
@@ -924,7 +924,7 @@ namespace lorvinor {
 				
 				public global::lorvinor.data.dto.PFServerErrorDTO data;
 				
-				public lorvinor.servercommunication.builders.IRequestMessage requestData;
+				public lorvinor.servercommunication.IRequestMessage requestData;
 				
 				public bool wasHandled;
 				
@@ -960,7 +960,7 @@ namespace lorvinor {
 						
 						case 1539618073:
 						{
-							this.requestData = ((global::lorvinor.servercommunication.builders.IRequestMessage) (value) );
+							this.requestData = ((global::lorvinor.servercommunication.IRequestMessage) (value) );
 							return value;
 						}
 						

@@ -25,7 +25,7 @@ namespace lorvinor.servercommunication{
 		/// The access token travels in the query data, not a header, so the built request carries
 		/// it in its URL.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetMeRequest(string accessToken){
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetMeRequest(string accessToken){
 			return ((global::lorvinor.servercommunication.builders.PFRequestMessageBuilder) (new global::lorvinor.servercommunication.builders.PFRequestMessageBuilder(this.getFacebookApiUrl(), "me").setContentType(global::lorvinor.data.constants.PFWebConstants.CONTENT_TYPE_JSON_UTF8) )).setQueryData(((global::lorvinor.servercommunication._PFRequestFactory.FacebookGetMeQueryData) (new global::lorvinor.servercommunication._PFRequestFactory.FacebookGetMeQueryData(accessToken)) )).build();
 		}
 		
@@ -34,7 +34,7 @@ namespace lorvinor.servercommunication{
 		/// Asks for at most 100 app requests in one call; anything past that limit is not fetched
 		/// here.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetAppRequestsRequest(string accessToken){
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetAppRequestsRequest(string accessToken){
 			return ((global::lorvinor.servercommunication.builders.PFRequestMessageBuilder) (new global::lorvinor.servercommunication.builders.PFRequestMessageBuilder(this.getFacebookApiUrl(), "me/apprequests").setContentType(global::lorvinor.data.constants.PFWebConstants.CONTENT_TYPE_JSON_UTF8) )).setQueryData(new global::lorvinor.servercommunication._PFRequestFactory.FacebookWithLimitQueryData(accessToken, 100)).build();
 		}
 		

@@ -31,13 +31,13 @@ namespace lorvinor.servercommunication{
 		/// Online registration uses its own endpoint, separate from the one used by
 		/// createRegisterGameRequest.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createRegisterOnlineGameRequest(global::lorvinor.data.dto.RegisterOnlineGameRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_REGISTER_ONLINE_GAME, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createRegisterOnlineGameRequest(global::lorvinor.data.dto.RegisterOnlineGameRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_REGISTER_ONLINE_GAME, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createRegisterGameRequest(global::lorvinor.data.dto.RegisterGameRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_REGISTER_GAME, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createRegisterGameRequest(global::lorvinor.data.dto.RegisterGameRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_REGISTER_GAME, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
@@ -45,8 +45,8 @@ namespace lorvinor.servercommunication{
 		/// requestTimeout and retryCount are wrapped as set nullables, so they replace the base
 		/// defaults; units and the meaning of zero depend on the base.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetPokerRoundRequest(global::lorvinor.data.dto.PokerRoundRequestDTO dto, int requestTimeout, int retryCount){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_POKER_ROUND, dto, default(global::haxe.lang.Null<bool>), new global::haxe.lang.Null<int>(requestTimeout, true), new global::haxe.lang.Null<int>(retryCount, true))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetPokerRoundRequest(global::lorvinor.data.dto.PokerRoundRequestDTO dto, int requestTimeout, int retryCount){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_POKER_ROUND, dto, default(global::haxe.lang.Null<bool>), new global::haxe.lang.Null<int>(requestTimeout, true), new global::haxe.lang.Null<int>(retryCount, true))) );
 		}
 		
 		
@@ -54,8 +54,8 @@ namespace lorvinor.servercommunication{
 		/// Same per-call timeout and retry override as the round request, aimed at the
 		/// current-round endpoint.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetCurrentPokerRoundRequest(global::lorvinor.data.dto.CurrentPokerRoundRequestDTO dto, int requestTimeout, int retryCount){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_CURRENT_POKER_ROUND, dto, default(global::haxe.lang.Null<bool>), new global::haxe.lang.Null<int>(requestTimeout, true), new global::haxe.lang.Null<int>(retryCount, true))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetCurrentPokerRoundRequest(global::lorvinor.data.dto.CurrentPokerRoundRequestDTO dto, int requestTimeout, int retryCount){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_CURRENT_POKER_ROUND, dto, default(global::haxe.lang.Null<bool>), new global::haxe.lang.Null<int>(requestTimeout, true), new global::haxe.lang.Null<int>(retryCount, true))) );
 		}
 		
 		
@@ -63,55 +63,55 @@ namespace lorvinor.servercommunication{
 		/// Moves take a caller-chosen retry count; a retry could send the same action again, so the
 		/// count should fit how the server handles repeats.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createMakeActionRequest(global::lorvinor.data.dto.MakeActionRequestDTO dto, int requestTimeout, int retryCount){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_MAKE_ACTION, dto, default(global::haxe.lang.Null<bool>), new global::haxe.lang.Null<int>(requestTimeout, true), new global::haxe.lang.Null<int>(retryCount, true))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createMakeActionRequest(global::lorvinor.data.dto.MakeActionRequestDTO dto, int requestTimeout, int retryCount){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_MAKE_ACTION, dto, default(global::haxe.lang.Null<bool>), new global::haxe.lang.Null<int>(requestTimeout, true), new global::haxe.lang.Null<int>(retryCount, true))) );
 		}
 		
 		
 		/// <summary>
 		/// Leave and join use the base default timeout and retry settings.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createLeaveGameRequest(global::lorvinor.data.dto.LeaveGameRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_LEAVE_GAME, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createLeaveGameRequest(global::lorvinor.data.dto.LeaveGameRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_LEAVE_GAME, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createJoinGameRequest(global::lorvinor.data.dto.JoinGameRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_JOIN_GAME, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createJoinGameRequest(global::lorvinor.data.dto.JoinGameRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_JOIN_GAME, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
 		/// <summary>
 		/// Chat texts and chat history use separate endpoints; both are read-only GETs.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetChatTextsRequest(global::lorvinor.data.dto.GetChatTextsRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_CHAT_TEXTS, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetChatTextsRequest(global::lorvinor.data.dto.GetChatTextsRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_CHAT_TEXTS, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
 		/// <summary>
 		/// Sends to API_SEND_CHAT_MESSAGE; createAddMessageRequest posts to a different endpoint.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createSendChatMessageRequest(global::lorvinor.data.dto.SendChatMessageRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_SEND_CHAT_MESSAGE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createSendChatMessageRequest(global::lorvinor.data.dto.SendChatMessageRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_SEND_CHAT_MESSAGE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createAddMessageRequest(global::lorvinor.data.dto.AddMessageRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_ADD_MESSAGE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createAddMessageRequest(global::lorvinor.data.dto.AddMessageRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_ADD_MESSAGE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetChatRequest(global::lorvinor.data.dto.GetChatRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_CHAT, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetChatRequest(global::lorvinor.data.dto.GetChatRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_CHAT, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
 		/// <summary>
 		/// A POST, because revealing cards changes what the table shows to the other players.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createRevealPlayerCardsRequest(global::lorvinor.data.dto.RevealPlayerCardsRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_REVEAL_PLAYER_CARDS, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createRevealPlayerCardsRequest(global::lorvinor.data.dto.RevealPlayerCardsRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_REVEAL_PLAYER_CARDS, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		

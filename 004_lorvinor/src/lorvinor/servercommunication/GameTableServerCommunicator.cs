@@ -15,21 +15,21 @@ namespace lorvinor.servercommunication {
 		public static int TABLE_COMMUNICATION_API_VERSION = 7;
 		public lorvinor.servercommunication.CalneNorPokerCommunicator _communicator;
 		public lorvinor.servercommunication.GameTableRequestFactory _requestFactory;
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> registerOnlineGameAsync(double userId, double buyIn, bool isNewTable, double networkDelay, string gameMode, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> registerOnlineGameAsync(double userId, double buyIn, bool isNewTable, double networkDelay, string gameMode, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.RegisterOnlineGameRequestDTO dto = new lorvinor.data.dto.RegisterOnlineGameRequestDTO(userId, buyIn, isNewTable, networkDelay, gameMode, lorvinor.servercommunication.GameTableServerCommunicator.TABLE_COMMUNICATION_API_VERSION);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createRegisterOnlineGameRequest(dto);
 			return this.processRequestWithMultisessionErrorHandling<lorvinor.data.dto.RegisterLiveGameResponseDTO>(request, typeof(lorvinor.data.dto.RegisterLiveGameResponseDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> registerGameAsync(double userId, double buyIn, double pokerGameId, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> registerGameAsync(double userId, double buyIn, double pokerGameId, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.RegisterGameRequestDTO dto = new lorvinor.data.dto.RegisterGameRequestDTO(userId, buyIn, pokerGameId, lorvinor.servercommunication.GameTableServerCommunicator.TABLE_COMMUNICATION_API_VERSION);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createRegisterGameRequest(dto);
 			return this.processRequestWithMultisessionErrorHandling<lorvinor.data.dto.RegisterGameResponseDTO>(request, typeof(lorvinor.data.dto.RegisterGameResponseDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> getPokerRoundAsync(double userId, double pokerGameId, double pokerRoundId, string version, int timeOut, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> getPokerRoundAsync(double userId, double pokerGameId, double pokerRoundId, string version, int timeOut, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.PokerRoundRequestDTO dto = new lorvinor.data.dto.PokerRoundRequestDTO(userId, pokerGameId, pokerRoundId, version, lorvinor.servercommunication.GameTableServerCommunicator.TABLE_COMMUNICATION_API_VERSION);
 			// Derived from a 60-second window divided by the timeout; for example a timeout of
 			// 7000 gives ceil(8.57) = 9. A timeout of 0 divides by zero, giving infinity, and the
@@ -40,7 +40,7 @@ namespace lorvinor.servercommunication {
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> getCurrentPokerRoundAsync(double userId, double pokerGameId, int timeOut, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> getCurrentPokerRoundAsync(double userId, double pokerGameId, int timeOut, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.CurrentPokerRoundRequestDTO dto = new lorvinor.data.dto.CurrentPokerRoundRequestDTO(userId, pokerGameId, lorvinor.servercommunication.GameTableServerCommunicator.TABLE_COMMUNICATION_API_VERSION);
 			int timestampMaxArguments = ((int) (global::System.Math.Ceiling((((double) (60000) ) / timeOut))) );
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createGetCurrentPokerRoundRequest(dto, timeOut, timestampMaxArguments);
@@ -48,7 +48,7 @@ namespace lorvinor.servercommunication {
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> makeActionAsync(double userId, double pokerGameId, double pokerRoundId, int actionId, double amount, int timeOut, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> makeActionAsync(double userId, double pokerGameId, double pokerRoundId, int actionId, double amount, int timeOut, hxasync.cancellation.CancellationToken cancellationToken) {
 			{
 				// Action id 9 is sent to the server as action id 3; every other id is sent
 				// unchanged.
@@ -63,59 +63,59 @@ namespace lorvinor.servercommunication {
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> leaveGameAsync(double userId, double pokerGameId, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> leaveGameAsync(double userId, double pokerGameId, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.LeaveGameRequestDTO dto = new lorvinor.data.dto.LeaveGameRequestDTO(userId, pokerGameId);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createLeaveGameRequest(dto);
 			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.LeaveGameResultDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> joinGameAsync(double userId, double pokerGameId, double buyIn, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> joinGameAsync(double userId, double pokerGameId, double buyIn, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.JoinGameRequestDTO dto = new lorvinor.data.dto.JoinGameRequestDTO(userId, pokerGameId, buyIn, lorvinor.servercommunication.GameTableServerCommunicator.TABLE_COMMUNICATION_API_VERSION);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createJoinGameRequest(dto);
 			return this.processRequestWithMultisessionErrorHandling<lorvinor.data.dto.JoinGameResponseDTO>(request, typeof(lorvinor.data.dto.JoinGameResponseDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> getChatTextsAsync(double userId, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> getChatTextsAsync(double userId, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.GetChatTextsRequestDTO dto = new lorvinor.data.dto.GetChatTextsRequestDTO(((double) (userId) ));
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createGetChatTextsRequest(dto);
 			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.ChatTextScreenListDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> sendChatMessageAsync(double userId, double pokerGameId, double pokerRoundId, int messageId, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> sendChatMessageAsync(double userId, double pokerGameId, double pokerRoundId, int messageId, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.SendChatMessageRequestDTO dto = new lorvinor.data.dto.SendChatMessageRequestDTO(userId, pokerGameId, pokerRoundId, messageId);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createSendChatMessageRequest(dto);
 			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.SendChatMessageResponseDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> addMessageAsync(double userId, double pokerGameId, string message, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> addMessageAsync(double userId, double pokerGameId, string message, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.AddMessageRequestDTO dto = new lorvinor.data.dto.AddMessageRequestDTO(userId, pokerGameId, message);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createAddMessageRequest(dto);
 			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.AddMessageResponseDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> getChatAsync(double userId, double pokerGameId, string version, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> getChatAsync(double userId, double pokerGameId, string version, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.GetChatRequestDTO dto = new lorvinor.data.dto.GetChatRequestDTO(userId, pokerGameId, version);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createGetChatRequest(dto);
 			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.GetChatResponseDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> revealCardsAsync(double userId, double pokerGameId, double pokerRoundId, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> revealCardsAsync(double userId, double pokerGameId, double pokerRoundId, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.RevealPlayerCardsRequestDTO dto = new lorvinor.data.dto.RevealPlayerCardsRequestDTO(userId, pokerGameId, pokerRoundId);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createRevealPlayerCardsRequest(dto);
 			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.RevealPlayerCardsResponseDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> processRequestWithMultisessionErrorHandling<TResult>(lorvinor.servercommunication.IRequestMessage request, global::System.Type resultClass, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> processRequestWithMultisessionErrorHandling<TResult>(lorvinor.servercommunication.IRequestMessage request, global::System.Type resultClass, hxasync.cancellation.CancellationToken cancellationToken) {
 			// Table requests that go through here pass errors to the communicator's
 			// checkForMultisession; the leave, chat and reveal requests skip that check.
-			return this._communicator.processDtoRequest<TResult>(request, resultClass, cancellationToken).continueWith<lorvinor.servercommunication.ObsoleteCommunicatorResult>(lorvinor.servercommunication.BaseServerCommunicator.onlyInCaseOfError<TResult>(new haxe.lang.Closure(this._communicator, "checkForMultisession", 1829980862)), null, null);
+			return this._communicator.processDtoRequest<TResult>(request, resultClass, cancellationToken).continueWith<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult>(lorvinor.servercommunication.BaseServerCommunicator.onlyInCaseOfError<TResult>(new haxe.lang.Closure(this._communicator, "checkForMultisession", 1829980862)), null, null);
 		}
 		
 		
@@ -504,12 +504,12 @@ namespace lorvinor.servercommunication {
 		public static int GET_PLAYER_PROFILE_REQUEST_VERSION = 4;
 		public lorvinor.servercommunication.CalneNorPokerCommunicator _communicator;
 		public lorvinor.servercommunication.PlayerRequestFactory _requestFactory;
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> getPlayerProfileAsync(double userId, lorvinor.models.UserId playerId, string playerIdType, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> getPlayerProfileAsync(double userId, lorvinor.models.UserId playerId, string playerIdType, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.GetPlayerProfileRequestDTO dto = new lorvinor.data.dto.GetPlayerProfileRequestDTO(userId, this.getPlayerId(playerId, playerIdType), playerIdType, lorvinor.servercommunication.PlayerServerCommunicator.GET_PLAYER_PROFILE_REQUEST_VERSION);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createGetPlayerProfileRequest(dto);
 			// Profile, claim-reward and multisession errors go to handleMultisession, while the
 			// table communicator uses checkForMultisession.
-			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.PlayerProfileDTO), cancellationToken).continueWith<lorvinor.servercommunication.ObsoleteCommunicatorResult>(lorvinor.servercommunication.BaseServerCommunicator.onlyInCaseOfError<lorvinor.data.dto.PlayerProfileDTO>(new haxe.lang.Closure(this._communicator, "handleMultisession", 1884973509)), null, null);
+			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.PlayerProfileDTO), cancellationToken).continueWith<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult>(lorvinor.servercommunication.BaseServerCommunicator.onlyInCaseOfError<lorvinor.data.dto.PlayerProfileDTO>(new haxe.lang.Closure(this._communicator, "handleMultisession", 1884973509)), null, null);
 		}
 		
 		
@@ -543,26 +543,26 @@ namespace lorvinor.servercommunication {
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> claimRewardAsync(double userId, string rewardId, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> claimRewardAsync(double userId, string rewardId, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.PostClaimRewardRequestDTO dto = new lorvinor.data.dto.PostClaimRewardRequestDTO(userId, rewardId);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createPostClaimReward(dto);
-			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.ClaimRewardResultDTO), cancellationToken).continueWith<lorvinor.servercommunication.ObsoleteCommunicatorResult>(lorvinor.servercommunication.BaseServerCommunicator.onlyInCaseOfError<lorvinor.data.dto.ClaimRewardResultDTO>(new haxe.lang.Closure(this._communicator, "handleMultisession", 1884973509)), null, null);
+			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.ClaimRewardResultDTO), cancellationToken).continueWith<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult>(lorvinor.servercommunication.BaseServerCommunicator.onlyInCaseOfError<lorvinor.data.dto.ClaimRewardResultDTO>(new haxe.lang.Closure(this._communicator, "handleMultisession", 1884973509)), null, null);
 		}
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> postUpdatePopupConsumptionAsync(double userId, double version, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> postUpdatePopupConsumptionAsync(double userId, double version, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.UpdatePopupConsumptionRequestDTO dto = new lorvinor.data.dto.UpdatePopupConsumptionRequestDTO(userId, version);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createPostUpdatePopupConsumption(dto);
 			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.UpdatePopupConsumptionResultDTO), cancellationToken);
 		}
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> getPlayerSettingsAsync(double userId, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> getPlayerSettingsAsync(double userId, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.GetPlayerSettingsRequestDTO dto = new lorvinor.data.dto.GetPlayerSettingsRequestDTO(((double) (userId) ));
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createGetPlayerSettingsRequest(dto);
 			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.PlayerSettingsDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> postClaimSpecialAction(double userId, string actionName, string parameters, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> postClaimSpecialAction(double userId, string actionName, string parameters, hxasync.cancellation.CancellationToken cancellationToken) {
 			// A null token is replaced here only; the other methods pass null through, and
 			// processRequest then skips cancellation registration for them.
 			if (cancellationToken == null) {
@@ -575,21 +575,21 @@ namespace lorvinor.servercommunication {
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> setPlayerSettingAsync(double userId, lorvinor.data.dto.PlayerSettingDTO setting, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> setPlayerSettingAsync(double userId, lorvinor.data.dto.PlayerSettingDTO setting, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.SetPlayerSettingRequestDTO dto = new lorvinor.data.dto.SetPlayerSettingRequestDTO(userId, setting);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createSetPlayerSettingRequest(dto);
 			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.SetPlayerSettingResultDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> getAllGuestAvatarsAsync(double userId, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> getAllGuestAvatarsAsync(double userId, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.GetAllGuestAvatarsRequestDTO dto = new lorvinor.data.dto.GetAllGuestAvatarsRequestDTO(((double) (userId) ));
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createGetAllGuestAvatarsRequest(dto);
 			return this._communicator.processDtoRequest<object>(request, typeof(lorvinor.data.dto.GetAllGuestAvatarsResultDTO), cancellationToken);
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> postUpdateProfileAsync(double userId, string name, string imageUrl, string coverUrl, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> postUpdateProfileAsync(double userId, string name, string imageUrl, string coverUrl, hxasync.cancellation.CancellationToken cancellationToken) {
 			lorvinor.data.dto.UpdateProfileRequestDTO dto = new lorvinor.data.dto.UpdateProfileRequestDTO(userId, name, imageUrl, coverUrl);
 			lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createPostUpdateProfile(dto);
 			// The response body is ignored and any 200 response with a non-empty body resolves to
@@ -653,14 +653,14 @@ namespace lorvinor.servercommunication {
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> processDtoRequest<TResult>(lorvinor.servercommunication.IRequestMessage request, global::System.Type resultClass, hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> processDtoRequest<TResult>(lorvinor.servercommunication.IRequestMessage request, global::System.Type resultClass, hxasync.cancellation.CancellationToken cancellationToken) {
 			return this.processRequest<TResult>(request, resultClass, cancellationToken, lorvinor.servercommunication.PFResponseParserBuilder.objectDataParser<TResult>(resultClass));
 		}
 		
 		
-		public virtual hxasync.Task<lorvinor.servercommunication.ObsoleteCommunicatorResult> processRequest<TResult>(lorvinor.servercommunication.IRequestMessage request, global::System.Type resultClass, hxasync.cancellation.CancellationToken cancellationToken, haxe.lang.Function successParser) {
+		public virtual hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> processRequest<TResult>(lorvinor.servercommunication.IRequestMessage request, global::System.Type resultClass, hxasync.cancellation.CancellationToken cancellationToken, haxe.lang.Function successParser) {
 			lorvinor.servercommunication.BaseServerCommunicator self = this;
-			hxasync.TaskCompletionSource<lorvinor.servercommunication.ObsoleteCommunicatorResult> tcs = new hxasync.TaskCompletionSource<lorvinor.servercommunication.ObsoleteCommunicatorResult>(default(hxasync.cancellation.CancellationTokenSource));
+			hxasync.TaskCompletionSource<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> tcs = new hxasync.TaskCompletionSource<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult>(default(hxasync.cancellation.CancellationTokenSource));
 			lorvinor.servercommunication.PFResponseListener listener = new lorvinor.servercommunication.PFResponseListener();
 			hxasync.cancellation.CancellationTokenRegistration[] registration = new hxasync.cancellation.CancellationTokenRegistration[1];
 			haxe.lang.Function[] completeHandler = new haxe.lang.Function[1];
@@ -692,7 +692,7 @@ namespace lorvinor.servercommunication {
 		}
 		
 		
-		public virtual lorvinor.servercommunication.ObsoleteCommunicatorResult parseResponse<TResult>(lorvinor.servercommunication.PFResponseMessage response, haxe.lang.Function successParser) {
+		public virtual lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult parseResponse<TResult>(lorvinor.servercommunication.PFResponseMessage response, haxe.lang.Function successParser) {
 			if (this.isErrorResponse(response)) {
 				return this.parseErrorResponse<TResult>(response);
 			} else {
@@ -709,9 +709,9 @@ namespace lorvinor.servercommunication {
 		}
 		
 		
-		public virtual lorvinor.servercommunication.ObsoleteCommunicatorResult parseErrorResponse<TResult>(lorvinor.servercommunication.PFResponseMessage response) {
+		public virtual lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult parseErrorResponse<TResult>(lorvinor.servercommunication.PFResponseMessage response) {
 			lorvinor.servercommunication.commerrors.PFCommError data = this.buildErrorData(response);
-			return lorvinor.servercommunication.ObsoleteCommunicatorResult.ERROR(data);
+			return lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult.ERROR(data);
 		}
 		
 		
@@ -739,7 +739,7 @@ namespace lorvinor.servercommunication {
 		}
 		
 		
-		public virtual lorvinor.servercommunication.ObsoleteCommunicatorResult parseSuccessfullResponse<TResult>(lorvinor.servercommunication.PFResponseMessage response, haxe.lang.Function successParser) {
+		public virtual lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult parseSuccessfullResponse<TResult>(lorvinor.servercommunication.PFResponseMessage response, haxe.lang.Function successParser) {
 			// A message with no error text still counts as failed unless the status is exactly 200
 			// and the body is non-empty; for example a 204 or an empty 200 body is reported as an
 			// error.
@@ -767,7 +767,7 @@ namespace lorvinor.servercommunication {
 				// Until the first success it stays at the constructor's 1000.
 				this._pingDuration = response.timestamp - ((double) ( global::haxe.lang.Runtime.getField_f(response.requestMessage, "timestamp", 634311894, true) ) );
 				lorvinor.servercommunication.PerformanceCollector.addDuration(response.requestMessage.get_requestIdentifier(), this._pingDuration);
-				return lorvinor.servercommunication.ObsoleteCommunicatorResult.SUCCESS(((object) (resultData) ));
+				return lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult.SUCCESS(((object) (resultData) ));
 			} else {
 				lorvinor.events.EventDispatcher eventDispatcher = this._eventDispatcher;
 				// The event type combines the request identifier with an "Error_" prefix, so each
@@ -785,7 +785,7 @@ namespace lorvinor.servercommunication {
 				eventDispatcher.dispatchEvent("NETWORK_ERROR", new lorvinor.servercommunication.NetworkErrorEvent(eventType, errorPayload, isTrackedOnError));
 				// pfCommErrorType stays UNKNOWN when the parser returned null without throwing,
 				// and becomes JSON_FORMAT_ERROR only when it threw.
-				return lorvinor.servercommunication.ObsoleteCommunicatorResult.ERROR(new lorvinor.servercommunication.commerrors.PFCommError(response.statusCode, pfCommErrorType, serverError, response.requestMessage));
+				return lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult.ERROR(new lorvinor.servercommunication.commerrors.PFCommError(response.statusCode, pfCommErrorType, serverError, response.requestMessage));
 			}
 			
 		}
@@ -841,7 +841,7 @@ namespace lorvinor.servercommunication
 {
     public class BaseServerCommunicator_processRequest_65__Fun<TResult> : haxe.lang.Function
     {
-        public BaseServerCommunicator_processRequest_65__Fun(hxasync.TaskCompletionSource<lorvinor.servercommunication.ObsoleteCommunicatorResult> tcs, haxe.lang.Function successParser, haxe.lang.Function removeListeners, lorvinor.servercommunication.BaseServerCommunicator _gthis) : base(1, 0)
+        public BaseServerCommunicator_processRequest_65__Fun(hxasync.TaskCompletionSource<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> tcs, haxe.lang.Function successParser, haxe.lang.Function removeListeners, lorvinor.servercommunication.BaseServerCommunicator _gthis) : base(1, 0)
         {
             this.tcs = tcs;
             this.successParser = successParser;
@@ -856,7 +856,7 @@ namespace lorvinor.servercommunication
             // Listeners are detached before parsing, so a second signal from the same listener
             // finds no handler and cannot parse the response twice.
             this.removeListeners.__hx_invoke0_o();
-            lorvinor.servercommunication.ObsoleteCommunicatorResult communicatorResult = this._gthis.parseResponse<TResult>(response, this.successParser);
+            lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult communicatorResult = this._gthis.parseResponse<TResult>(response, this.successParser);
             // trySetResult is used because cancellation may already have completed the task; a
             // response arriving later is then dropped instead of throwing.
             this.tcs.trySetResult(communicatorResult);
@@ -864,7 +864,7 @@ namespace lorvinor.servercommunication
         }
 
 
-        public hxasync.TaskCompletionSource<lorvinor.servercommunication.ObsoleteCommunicatorResult> tcs;
+        public hxasync.TaskCompletionSource<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> tcs;
         public haxe.lang.Function successParser;
         public haxe.lang.Function removeListeners;
         public lorvinor.servercommunication.BaseServerCommunicator _gthis;
@@ -876,7 +876,7 @@ namespace lorvinor.servercommunication
 {
     public class BaseServerCommunicator_processRequest_74__Fun<TResult> : haxe.lang.Function
     {
-        public BaseServerCommunicator_processRequest_74__Fun(hxasync.TaskCompletionSource<lorvinor.servercommunication.ObsoleteCommunicatorResult> tcs, haxe.lang.Function removeListeners) : base(0, 0)
+        public BaseServerCommunicator_processRequest_74__Fun(hxasync.TaskCompletionSource<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> tcs, haxe.lang.Function removeListeners) : base(0, 0)
         {
             this.tcs = tcs;
             this.removeListeners = removeListeners;
@@ -888,12 +888,12 @@ namespace lorvinor.servercommunication
             // Cancellation detaches the listener but does not stop the request in RequestManager;
             // any later response has no handler left to receive it.
             this.removeListeners.__hx_invoke0_o();
-            this.tcs.trySetResult(lorvinor.servercommunication.ObsoleteCommunicatorResult.CANCELLED);
+            this.tcs.trySetResult(lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult.CANCELLED);
             return null;
         }
 
 
-        public hxasync.TaskCompletionSource<lorvinor.servercommunication.ObsoleteCommunicatorResult> tcs;
+        public hxasync.TaskCompletionSource<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> tcs;
         public haxe.lang.Function removeListeners;
     }
 }

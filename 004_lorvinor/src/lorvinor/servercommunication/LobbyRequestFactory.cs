@@ -33,16 +33,16 @@ namespace lorvinor.servercommunication{
 		/// The three default nullables leave the base class defaults in place; those arguments
 		/// appear to be a flag, a timeout and a retry count.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetLobbyRequest(global::lorvinor.data.dto.GetLobbyRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_LOBBY, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetLobbyRequest(global::lorvinor.data.dto.GetLobbyRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_LOBBY, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
 		/// <summary>
 		/// Claiming a bonus changes server state, so it is sent as a POST rather than a GET.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createClaimBonusRequest(global::lorvinor.data.dto.ClaimBonusRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_CLAIM_BONUS, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createClaimBonusRequest(global::lorvinor.data.dto.ClaimBonusRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_CLAIM_BONUS, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		

@@ -35,16 +35,16 @@ namespace lorvinor.servercommunication{
 		/// <summary>
 		/// The three defaults leave the base class values for the flag, timeout and retry count.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetPlayerProfileRequest(global::lorvinor.data.dto.GetPlayerProfileRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_PLAYER_PROFILE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetPlayerProfileRequest(global::lorvinor.data.dto.GetPlayerProfileRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_PLAYER_PROFILE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
 		/// <summary>
 		/// Claiming a reward is a POST because it changes the player's server state.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createPostClaimReward(global::lorvinor.data.dto.PostClaimRewardRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_CLAIM_REWARD, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createPostClaimReward(global::lorvinor.data.dto.PostClaimRewardRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_CLAIM_REWARD, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
@@ -52,21 +52,21 @@ namespace lorvinor.servercommunication{
 		/// Records on the server that a popup has been consumed, so the same DTO should not be sent
 		/// twice without intent.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createPostUpdatePopupConsumption(global::lorvinor.data.dto.UpdatePopupConsumptionRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_UPDATE_POPUP_CONSUMPTION, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createPostUpdatePopupConsumption(global::lorvinor.data.dto.UpdatePopupConsumptionRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_UPDATE_POPUP_CONSUMPTION, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
 		/// <summary>
 		/// GET request, so the DTO fields are presumably sent as query data instead of a body.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetPlayerSettingsRequest(global::lorvinor.data.dto.GetPlayerSettingsRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_PLAYER_SETTINGS, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetPlayerSettingsRequest(global::lorvinor.data.dto.GetPlayerSettingsRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_PLAYER_SETTINGS, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createPostClaimSpecialAction(global::lorvinor.data.dto.ClaimSpecialActionRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_CLAIM_SPECIAL_ACTION, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createPostClaimSpecialAction(global::lorvinor.data.dto.ClaimSpecialActionRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_CLAIM_SPECIAL_ACTION, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
@@ -74,21 +74,21 @@ namespace lorvinor.servercommunication{
 		/// The method name says player setting, but the endpoint constant is
 		/// API_SET_NOTIFICATION_SETTING; the code goes by the constant.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createSetPlayerSettingRequest(global::lorvinor.data.dto.SetPlayerSettingRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_SET_NOTIFICATION_SETTING, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createSetPlayerSettingRequest(global::lorvinor.data.dto.SetPlayerSettingRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_SET_NOTIFICATION_SETTING, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
 		/// <summary>
 		/// Reads only and changes nothing on the server, so it is a GET.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetAllGuestAvatarsRequest(global::lorvinor.data.dto.GetAllGuestAvatarsRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_ALL_GUEST_AVATARS, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetAllGuestAvatarsRequest(global::lorvinor.data.dto.GetAllGuestAvatarsRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_ALL_GUEST_AVATARS, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createPostUpdateProfile(global::lorvinor.data.dto.UpdateProfileRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_UPDATE_PROFILE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createPostUpdateProfile(global::lorvinor.data.dto.UpdateProfileRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_UPDATE_PROFILE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		

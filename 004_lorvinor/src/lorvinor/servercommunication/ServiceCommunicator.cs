@@ -8,7 +8,7 @@ namespace lorvinor.servercommunication {
 		/// <summary>
 		/// The response is read as a string through the converter below, not decoded as a DTO.
 		/// </summary>
-		public virtual global::hxasync.Task<global::lorvinor.servercommunication.ObsoleteCommunicatorResult> updateDeviceTokenAsync(double userId, string deviceToken, string deviceType, global::hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> updateDeviceTokenAsync(double userId, string deviceToken, string deviceType, global::hxasync.cancellation.CancellationToken cancellationToken) {
 			global::lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createUpdateDeviceTokenRequest(new global::lorvinor.authentication.communicators.data.UpdateDeviceTokenRequestDTO(userId, deviceToken, deviceType));
 			// The converter is a stateless function cached in a static field. Each call after the
 			// first reuses one instance instead of allocating a new one.
@@ -25,7 +25,7 @@ namespace lorvinor.servercommunication {
 		/// <summary>
 		/// Ping uses the same string-response path as the device token update.
 		/// </summary>
-		public virtual global::hxasync.Task<global::lorvinor.servercommunication.ObsoleteCommunicatorResult> pingAsync(global::hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> pingAsync(global::hxasync.cancellation.CancellationToken cancellationToken) {
 			global::lorvinor.servercommunication.IRequestMessage request = this._requestFactory.createPingRequest();
 			global::lorvinor.servercommunication.ServiceCommunicator_pingAsync_30__Fun toStringFun = global::lorvinor.servercommunication.ServiceCommunicator_pingAsync_30__Fun.__hx_current;
 			if (toStringFun == null) {
@@ -41,7 +41,7 @@ namespace lorvinor.servercommunication {
 		/// Unlike the other calls, the reply is decoded into a tracking result DTO, so it needs no
 		/// string converter.
 		/// </summary>
-		public virtual global::hxasync.Task<global::lorvinor.servercommunication.ObsoleteCommunicatorResult> postClientTrackOnLaunchAsync(global::lorvinor.data.dto.PostClientTrackingRequestDTO data, global::hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> postClientTrackOnLaunchAsync(global::lorvinor.data.dto.PostClientTrackingRequestDTO data, global::hxasync.cancellation.CancellationToken cancellationToken) {
 			return this._communicator.processDtoRequest<object>(this._requestFactory.createPostClientTrackingDataRequest(data), typeof(global::lorvinor.data.dto.PostClientTrackingResultDTO), cancellationToken);
 		}
 		public global::lorvinor.servercommunication.ServiceRequestFactory _requestFactory;

@@ -31,16 +31,16 @@ namespace lorvinor.servercommunication{
 		/// The DTO type comes from the purchase framework package, not lorvinor.data.dto, unlike the
 		/// other factories.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createGetStoreRequest(global::lorvinor.purchase.framework.ops.communicators.data.GetStoreRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_STORE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createGetStoreRequest(global::lorvinor.purchase.framework.ops.communicators.data.GetStoreRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createGetRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_GET_STORE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		
 		/// <summary>
 		/// Sent as a POST so the purchase proof rides in the request body instead of the URL.
 		/// </summary>
-		public virtual  global::lorvinor.servercommunication.messages.IRequestMessage createVerifyPurchaseRequest(global::lorvinor.purchase.framework.ops.communicators.data.VerifyPurchaseRequestDTO dto){
-			return ((global::lorvinor.servercommunication.messages.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_VERIFY_PURCHASE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
+		public virtual  global::lorvinor.servercommunication.IRequestMessage createVerifyPurchaseRequest(global::lorvinor.purchase.framework.ops.communicators.data.VerifyPurchaseRequestDTO dto){
+			return ((global::lorvinor.servercommunication.IRequestMessage) (this.createPostRequest(this._uriProvider.getGameServerBaseUrl(), global::lorvinor.data.constants.PFWebConstants.API_VERIFY_PURCHASE, dto, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>))) );
 		}
 		
 		

@@ -1,4 +1,3 @@
-using storage;
 
 namespace lorvinor.storage
 {

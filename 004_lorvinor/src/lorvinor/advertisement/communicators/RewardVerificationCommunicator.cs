@@ -33,7 +33,7 @@ namespace lorvinor.advertisement.communicators
         /// VerifyRewardResponseDTO by the communicator; cancellation goes through the token passed
         /// in.
         /// </summary>
-        public virtual Task<global::lorvinor.servercommunication.ObsoleteCommunicatorResult> verifyReward(double userId, string dynamicUserId, CancellationToken cancellationToken)
+        public virtual Task<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> verifyReward(double userId, string dynamicUserId, CancellationToken cancellationToken)
         {
             global::lorvinor.advertisement.communicators.data.VerifyRewardRequestDTO @params = new global::lorvinor.advertisement.communicators.data.VerifyRewardRequestDTO();
             @params.userId = userId;

@@ -30,10 +30,10 @@ namespace lorvinor.authentication.communicators {
 		/// A successful result passes through unchanged. The closure is bound by name and hash, so
 		/// renaming checkForReconnect breaks it without a compile error.
 		/// </summary>
-		public virtual global::hxasync.Task<global::lorvinor.servercommunication.ObsoleteCommunicatorResult> authenticateAsync(global::lorvinor.authentication.communicators.data.AuthRequestDTO dto, global::hxasync.cancellation.CancellationToken cancellationToken) {
+		public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> authenticateAsync(global::lorvinor.authentication.communicators.data.AuthRequestDTO dto, global::hxasync.cancellation.CancellationToken cancellationToken) {
 			unchecked {
 				global::lorvinor.servercommunication.IRequestMessage requestMessage = this._requestFactory.createAuthRequest(dto);
-				return this._communicator.processDtoRequest<object>(requestMessage, typeof(global::lorvinor.data.dto.PokerPlayerDTO), cancellationToken).continueWith<global::lorvinor.servercommunication.ObsoleteCommunicatorResult>(global::lorvinor.servercommunication.BaseServerCommunicator.onlyInCaseOfError<global::lorvinor.data.dto.PokerPlayerDTO>(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this._communicator, "checkForReconnect", 2068407606)) )), default(global::System.Threading.Tasks.TaskScheduler), default(global::haxe.lang.Null<global::hxasync.cancellation.CancellationToken>));
+				return this._communicator.processDtoRequest<object>(requestMessage, typeof(global::lorvinor.data.dto.PokerPlayerDTO), cancellationToken).continueWith<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult>(global::lorvinor.servercommunication.BaseServerCommunicator.onlyInCaseOfError<global::lorvinor.data.dto.PokerPlayerDTO>(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this._communicator, "checkForReconnect", 2068407606)) )), default(global::System.Threading.Tasks.TaskScheduler), default(global::haxe.lang.Null<global::hxasync.cancellation.CancellationToken>));
 			}
 		}
 		

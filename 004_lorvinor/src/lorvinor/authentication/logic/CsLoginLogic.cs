@@ -284,9 +284,9 @@ namespace lorvinor.authentication.logic{
 			// used unless it is the undefined marker.
 			string __temp_accessToken65 = ((__fn_dyn2 != global::haxe.lang.Runtime.undefined) ? global::haxe.lang.Runtime.toString(__fn_dyn2) : global::haxe.lang.Runtime.toString(((object) (__fn_float2) )));
 			string __temp_userID64 = ((__fn_dyn1 != global::haxe.lang.Runtime.undefined) ? global::haxe.lang.Runtime.toString(__fn_dyn1) : global::haxe.lang.Runtime.toString(((object) (__fn_float1) )));
-			// The constructor order is (userId, token, signedRequest), but the access token is
-			// passed first and the user id fills both of the other two slots.
-			this._gthis.onLoginSuccess.emit(new global::lorvinor.authentication.logic.data.FacebookSession(__temp_accessToken65, __temp_userID64, __temp_userID64));
+			// The constructor order is (userId, token, signedRequest); the user id also fills the
+			// signed request slot.
+			this._gthis.onLoginSuccess.emit(new global::lorvinor.authentication.logic.data.FacebookSession(__temp_userID64, __temp_accessToken65, __temp_userID64));
 			return null;
 		}
 	}

@@ -1,6 +1,5 @@
 using global::haxe.lang;
 namespace lorvinor.controllers.analytics{
-	using SingleLogEntry = global::lorvinor.controllers.analytics.data.SingleLogEntry;
 	/// <summary>
 	/// Sends a named report built from the collected log entries.
 	/// </summary>

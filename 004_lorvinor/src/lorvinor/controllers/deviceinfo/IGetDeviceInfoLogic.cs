@@ -2,6 +2,6 @@ using global::haxe.lang;
 namespace lorvinor.controllers.deviceinfo{
 	public interface IGetDeviceInfoLogic : global::haxe.lang.IHxObject
 	{
-		    global::DeviceInfo getDeviceInfo();
+		    global::Poker.Mobile.Infra.Device.DeviceInfo getDeviceInfo();
 	}
 }

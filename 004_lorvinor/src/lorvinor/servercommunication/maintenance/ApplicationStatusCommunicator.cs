@@ -41,7 +41,7 @@ namespace lorvinor.servercommunication.maintenance{
 				#line 30 "../../../src/pf/servercommunication/maintenance/ApplicationStatusCommunicator.hx"
 				global::lorvinor.data.dto.maintenance.GetApplicationStatusRequestDTO requestData = new global::lorvinor.data.dto.maintenance.GetApplicationStatusRequestDTO(((double) (userId) ));
 				#line 31 "../../../src/pf/servercommunication/maintenance/ApplicationStatusCommunicator.hx"
-				global::lorvinor.servercommunication.@base.data.PFRequestMessage request = this._requestFactory.createGetApplicationStatusRequest(requestData);
+				global::lorvinor.servercommunication.PFRequestMessage request = this._requestFactory.createGetApplicationStatusRequest(requestData);
 				#line 33 "../../../src/pf/servercommunication/maintenance/ApplicationStatusCommunicator.hx"
 				return  this._communicator.processDtoRequestWithoutErrorsHandling<object>(request, typeof(global::lorvinor.data.dto.maintenance.ApplicationStatusDTO), cancellationToken).continueWith<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult>(new global::haxe.lang.Closure(this, "handleMaintenance", 569681739), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			}

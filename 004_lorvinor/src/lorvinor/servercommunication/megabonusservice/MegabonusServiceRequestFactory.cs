@@ -68,7 +68,7 @@ namespace lorvinor.servercommunication.megabonusservice{
 		public virtual global::lorvinor.servercommunication.@base.data.TelraniaApiRequestMessage createGetBonusRequest(bool includeNonActiveBonuses){
 			unchecked {
 				#line 82 "../../../src/pf/servercommunication/megabonusservice/MegabonusServiceRequestFactory.hx"
-				return this.createApiRequestWithParameters(this.getMegaBonusServiceApiUrl(), global::lorvinor.servercommunication.megabonusservice.MegabonusServiceRequestFactory.API_GET_BONUS, new global::lorvinor.servercommunication.megabonusservice.data.GetBonusRequestDto(includeNonActiveBonuses), global::lorvinor.servercommunication.@base.data.PFRequestMethod.POST);
+				return this.createApiRequestWithParameters(this.getMegaBonusServiceApiUrl(), global::lorvinor.servercommunication.megabonusservice.MegabonusServiceRequestFactory.API_GET_BONUS, new global::lorvinor.servercommunication.megabonusservice.data.GetBonusRequestDto(includeNonActiveBonuses), global::lorvinor.servercommunication.PFRequestMethod.POST);
 			}
 		}
 		
@@ -80,7 +80,7 @@ namespace lorvinor.servercommunication.megabonusservice{
 		public virtual global::lorvinor.servercommunication.@base.data.TelraniaApiRequestMessage createGetActiveTimestampRequest(){
 			unchecked {
 				#line 86 "../../../src/pf/servercommunication/megabonusservice/MegabonusServiceRequestFactory.hx"
-				return this.createApiRequestWithParameters(this.getMegaBonusServiceApiUrl(), global::lorvinor.servercommunication.megabonusservice.MegabonusServiceRequestFactory.API_GET_ACTIVE_TIMESTAMP, new global::lorvinor.servercommunication.@base.data.TelraniaSessionRequestDTO(), global::lorvinor.servercommunication.@base.data.PFRequestMethod.POST);
+				return this.createApiRequestWithParameters(this.getMegaBonusServiceApiUrl(), global::lorvinor.servercommunication.megabonusservice.MegabonusServiceRequestFactory.API_GET_ACTIVE_TIMESTAMP, new global::lorvinor.servercommunication.@base.data.TelraniaSessionRequestDTO(), global::lorvinor.servercommunication.PFRequestMethod.POST);
 			}
 		}
 		
@@ -92,7 +92,7 @@ namespace lorvinor.servercommunication.megabonusservice{
 		public virtual global::lorvinor.servercommunication.@base.data.TelraniaApiRequestMessage createGetSettingsRequest(){
 			unchecked {
 				#line 90 "../../../src/pf/servercommunication/megabonusservice/MegabonusServiceRequestFactory.hx"
-				return this.createApiRequestWithParameters(this.getMegaBonusServiceApiUrl(), global::lorvinor.servercommunication.megabonusservice.MegabonusServiceRequestFactory.API_GET_SETTINGS, new global::lorvinor.servercommunication.@base.data.TelraniaSessionRequestDTO(), global::lorvinor.servercommunication.@base.data.PFRequestMethod.GET);
+				return this.createApiRequestWithParameters(this.getMegaBonusServiceApiUrl(), global::lorvinor.servercommunication.megabonusservice.MegabonusServiceRequestFactory.API_GET_SETTINGS, new global::lorvinor.servercommunication.@base.data.TelraniaSessionRequestDTO(), global::lorvinor.servercommunication.PFRequestMethod.GET);
 			}
 		}
 		
@@ -103,7 +103,7 @@ namespace lorvinor.servercommunication.megabonusservice{
 		public virtual global::lorvinor.servercommunication.@base.data.TelraniaApiRequestMessage createSpinRequest(){
 			unchecked {
 				#line 94 "../../../src/pf/servercommunication/megabonusservice/MegabonusServiceRequestFactory.hx"
-				return this.createApiRequestWithParameters(this.getMegaBonusServiceApiUrl(), global::lorvinor.servercommunication.megabonusservice.MegabonusServiceRequestFactory.API_SPIN_BONUS, new global::lorvinor.servercommunication.@base.data.TelraniaSessionRequestDTO(), global::lorvinor.servercommunication.@base.data.PFRequestMethod.POST);
+				return this.createApiRequestWithParameters(this.getMegaBonusServiceApiUrl(), global::lorvinor.servercommunication.megabonusservice.MegabonusServiceRequestFactory.API_SPIN_BONUS, new global::lorvinor.servercommunication.@base.data.TelraniaSessionRequestDTO(), global::lorvinor.servercommunication.PFRequestMethod.POST);
 			}
 		}
 		
@@ -111,7 +111,7 @@ namespace lorvinor.servercommunication.megabonusservice{
 		public virtual global::lorvinor.servercommunication.@base.data.TelraniaApiRequestMessage createCollectRequest(){
 			unchecked {
 				#line 98 "../../../src/pf/servercommunication/megabonusservice/MegabonusServiceRequestFactory.hx"
-				return this.createApiRequestWithParameters(this.getMegaBonusServiceApiUrl(), global::lorvinor.servercommunication.megabonusservice.MegabonusServiceRequestFactory.API_COLLECT_BONUS, new global::lorvinor.servercommunication.@base.data.TelraniaSessionRequestDTO(), global::lorvinor.servercommunication.@base.data.PFRequestMethod.POST);
+				return this.createApiRequestWithParameters(this.getMegaBonusServiceApiUrl(), global::lorvinor.servercommunication.megabonusservice.MegabonusServiceRequestFactory.API_COLLECT_BONUS, new global::lorvinor.servercommunication.@base.data.TelraniaSessionRequestDTO(), global::lorvinor.servercommunication.PFRequestMethod.POST);
 			}
 		}
 		

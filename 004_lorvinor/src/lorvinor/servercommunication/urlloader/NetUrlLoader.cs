@@ -14,7 +14,7 @@ namespace lorvinor.servercommunication.urlloader {
 		/// <summary>
 		/// Public constructor; construction passes through the base setup helper.
 		/// </summary>
-		public NetUrlLoader(global::lorvinor.servercommunication.urlloader.IRequestMessage request) : base(haxe.lang.EmptyObject.EMPTY) {
+		public NetUrlLoader(global::lorvinor.servercommunication.IRequestMessage request) : base(haxe.lang.EmptyObject.EMPTY) {
 			unchecked {
 				#line 9 "/Applications/HaxeToolkit/haxe/std/haxe/lang/Runtime.hx"
 				global::lorvinor.servercommunication.urlloader.NetUrlLoader.__hx_ctor_pf_servercommunication_urlloader_NetUrlLoader(this, request);
@@ -22,7 +22,7 @@ namespace lorvinor.servercommunication.urlloader {
 		}
 		
 		
-		public static void __hx_ctor_pf_servercommunication_urlloader_NetUrlLoader(global::lorvinor.servercommunication.urlloader.NetUrlLoader __hx_this, global::lorvinor.servercommunication.urlloader.IRequestMessage request) {
+		public static void __hx_ctor_pf_servercommunication_urlloader_NetUrlLoader(global::lorvinor.servercommunication.urlloader.NetUrlLoader __hx_this, global::lorvinor.servercommunication.IRequestMessage request) {
 			unchecked {
 				global::lorvinor.servercommunication.urlloader.PFUrlLoader.__hx_ctor_pf_servercommunication_urlloader_PFUrlLoader(__hx_this, request);
 			}
@@ -58,7 +58,7 @@ namespace lorvinor.servercommunication.urlloader {
 		public virtual string getHttpMethodString() {
 			unchecked {
 				#line 161 "src/lorvinor/servercommunication/url_loader/NetUrlLoader.hx"
-				if ((((global::lorvinor.servercommunication.urlloader.PFRequestMethod) (global::haxe.lang.Runtime.getField(this.request, "httpMethod", 231955593, true)) ) == global::lorvinor.servercommunication.urlloader.PFRequestMethod.POST)) {
+				if ((((global::lorvinor.servercommunication.PFRequestMethod) (global::haxe.lang.Runtime.getField(this.request, "httpMethod", 231955593, true)) ) == global::lorvinor.servercommunication.PFRequestMethod.POST)) {
 					#line 161 "src/lorvinor/servercommunication/url_loader/NetUrlLoader.hx"
 					return "POST";
 				}
@@ -76,7 +76,7 @@ namespace lorvinor.servercommunication.urlloader {
 		public virtual global::System.Collections.Generic.KeyValuePair<string, string>[] getHttpHeadersCsArray() {
 			unchecked {
 				#line 168 "src/lorvinor/servercommunication/url_loader/NetUrlLoader.hx"
-				if ((((global::lorvinor.servercommunication.urlloader.RequestHeaders) (global::haxe.lang.Runtime.getField(this.request, "headers", 1661489734, true)) ) == null)) {
+				if ((((global::lorvinor.servercommunication.RequestHeaders) (global::haxe.lang.Runtime.getField(this.request, "headers", 1661489734, true)) ) == null)) {
 					#line 168 "src/lorvinor/servercommunication/url_loader/NetUrlLoader.hx"
 					return new global::System.Collections.Generic.KeyValuePair<string, string>[0];
 				}
@@ -84,7 +84,7 @@ namespace lorvinor.servercommunication.urlloader {
 				#line 1 "src/lorvinor/servercommunication/url_loader/NetUrlLoader.hx"
 				// Header names come from the field names of the headers object, and values are
 				// turned into strings.
-				global::haxe.ds.StringMap<object> fieldMap = global::lorvinor.utils.ReflectionUtils.fieldValueMap(((global::lorvinor.servercommunication.urlloader.RequestHeaders) (global::haxe.lang.Runtime.getField(this.request, "headers", 1661489734, true)) ));
+				global::haxe.ds.StringMap<object> fieldMap = global::lorvinor.utils.ReflectionUtils.fieldValueMap(((global::lorvinor.servercommunication.RequestHeaders) (global::haxe.lang.Runtime.getField(this.request, "headers", 1661489734, true)) ));
 				#line 170 "src/lorvinor/servercommunication/url_loader/NetUrlLoader.hx"
 				global::Array<global::System.Collections.Generic.KeyValuePair<string, string>> wrappedHeaders = new global::Array<global::System.Collections.Generic.KeyValuePair<string, string>>(new global::System.Collections.Generic.KeyValuePair<string, string>[]{});
 				#line 170 "src/lorvinor/servercommunication/url_loader/NetUrlLoader.hx"

@@ -14,7 +14,7 @@ namespace lorvinor.servercommunication.urlloader {
 		}
 		
 		
-		public PFUrlLoader(global::lorvinor.servercommunication.urlloader.IRequestMessage request) {
+		public PFUrlLoader(global::lorvinor.servercommunication.IRequestMessage request) {
 			unchecked {
 				#line 10 "/Applications/HaxeToolkit/haxe/std/haxe/lang/Runtime.hx"
 				global::lorvinor.servercommunication.urlloader.PFUrlLoader.__hx_ctor_pf_servercommunication_urlloader_PFUrlLoader(this, request);
@@ -25,7 +25,7 @@ namespace lorvinor.servercommunication.urlloader {
 		/// <summary>
 		/// Resets state to status 0, progress 0 and no error before storing the request.
 		/// </summary>
-		public static void __hx_ctor_pf_servercommunication_urlloader_PFUrlLoader(global::lorvinor.servercommunication.urlloader.PFUrlLoader __hx_this, global::lorvinor.servercommunication.urlloader.IRequestMessage request) {
+		public static void __hx_ctor_pf_servercommunication_urlloader_PFUrlLoader(global::lorvinor.servercommunication.urlloader.PFUrlLoader __hx_this, global::lorvinor.servercommunication.IRequestMessage request) {
 			unchecked {
 				#line 114 "src/lorvinor/servercommunication/url_loader/PFUrlLoader.hx"
 				__hx_this.statusCode = 0;
@@ -43,7 +43,7 @@ namespace lorvinor.servercommunication.urlloader {
 		/// Factory that always returns the .NET HTTP implementation, so callers do not name the
 		/// subclass.
 		/// </summary>
-		public static global::lorvinor.servercommunication.urlloader.PFUrlLoader create(global::lorvinor.servercommunication.urlloader.IRequestMessage request) {
+		public static global::lorvinor.servercommunication.urlloader.PFUrlLoader create(global::lorvinor.servercommunication.IRequestMessage request) {
 			unchecked {
 				#line 166 "src/lorvinor/servercommunication/url_loader/PFUrlLoader.hx"
 				return new global::lorvinor.servercommunication.urlloader.NetUrlLoader(request);
@@ -164,7 +164,7 @@ namespace lorvinor.servercommunication.urlloader {
 		/// </summary>
 		public string error;
 		
-		public global::lorvinor.servercommunication.urlloader.IRequestMessage request;
+		public global::lorvinor.servercommunication.IRequestMessage request;
 		
 		/// <summary>
 		/// Numeric dynamic writes; statusCode is truncated to int.
@@ -286,7 +286,7 @@ namespace lorvinor.servercommunication.urlloader {
 				case 1149558607:
 				{
 					#line 11 "src/lorvinor/servercommunication/url_loader/PFUrlLoader.hx"
-					this.request = ((global::lorvinor.servercommunication.urlloader.IRequestMessage) (value) );
+					this.request = ((global::lorvinor.servercommunication.IRequestMessage) (value) );
 					#line 20 "/Applications/HaxeToolkit/haxe/std/cs/Boot.hx"
 					return value;
 				}

@@ -1,6 +1,5 @@
 using global::haxe.lang;
 namespace lorvinor.controllers.socialnetwork.apprequest{
-	using SocialNetworkRecipientsType = global::pf.clientsocialnetwork.data.SocialNetworkRecipientsType;
 	public interface ISocialNetworkRequestLogic : global::haxe.lang.IHxObject
 	{
 		    /// <summary>
