@@ -25,7 +25,7 @@ namespace Tests.UI
     public class UIFactoryTests
     {
         // One package, "lobby", with the folders of the scenes the tests build.
-        private const string PackageConfig = "{\"lobby\":[{\"path\":\"assets/lobby/CommonPopups\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/Megabonus\",\"hasBip\":true,\"subFolders\":[]}]}";
+        private const string PackageConfig = "{\"lobby\":[{\"path\":\"assets/lobby/CommonPopups\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/Megabonus\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/CommonSounds\",\"hasBip\":true,\"subFolders\":[]}]}";
 
         /// <summary>Loads the package on the game thread and builds the container there.</summary>
         internal static IContainer LoadedGame(GameActivity activity)
@@ -52,6 +52,11 @@ namespace Tests.UI
             builder.RegisterType<UIFactory>().SingleInstance();
             builder.RegisterType<PopupTechnicalView>().ExternallyOwned();
             builder.RegisterType<SceneView>().ExternallyOwned();
+            builder.RegisterType<global::heat.views.common.commonPopups.SceneGenericPopupView>().ExternallyOwned();
+            builder.RegisterType<global::heat.views.common.commonSounds.SoundsGenericView>().ExternallyOwned();
+            builder.RegisterType<global::lorvinor.sound.SoundController>().SingleInstance();
+            builder.RegisterType<global::sydenor.common.ui.NavigationStack>().As<global::core.INavigationStack>().SingleInstance();
+            builder.RegisterType<global::sydenor.common.ui.viewcontext.ViewContextFactory>().SingleInstance();
             return builder.Build();
         }
 
