@@ -64,10 +64,10 @@ namespace lorvinor.utils
 		}
 		
 		
-		public virtual   global::hxasync.Task<global::lorvinor.utils.Unit> pushAndWait(global::Evtero.Actions.AbstractAction action, global::hxasync.cancellation.CancellationToken cancellationToken)
+		public virtual   global::hxasync.Task<global::Unit> pushAndWait(global::Evtero.Actions.AbstractAction action, global::hxasync.cancellation.CancellationToken cancellationToken)
 		{
 			#line 32 "Source/utils/ActionActivator.hx"
-			global::hxasync.TaskCompletionSource<global::lorvinor.utils.Unit> completionSource = new global::hxasync.TaskCompletionSource<global::lorvinor.utils.Unit>(default(global::hxasync.cancellation.CancellationTokenSource));
+			global::hxasync.TaskCompletionSource<global::Unit> completionSource = new global::hxasync.TaskCompletionSource<global::Unit>(default(global::hxasync.cancellation.CancellationTokenSource));
 			#line 33 "Source/utils/ActionActivator.hx"
 			// The linked source fires if either the caller's token or _cleanToken is cancelled.
 			// This means clear() also cancels every pending wait.
@@ -478,7 +478,7 @@ namespace lorvinor.utils
 {
 	public class ActionPlayer_pushAndWait_35__Fun : global::haxe.lang.Function
 	{
-		public    ActionPlayer_pushAndWait_35__Fun(global::hxasync.TaskCompletionSource<global::lorvinor.utils.Unit> completionSource, global::hxasync.cancellation.CancellationTokenRegistration cancellationRegistration1, global::hxasync.cancellation.CancellationTokenSource cancellation) : base(0, 0)
+		public    ActionPlayer_pushAndWait_35__Fun(global::hxasync.TaskCompletionSource<global::Unit> completionSource, global::hxasync.cancellation.CancellationTokenRegistration cancellationRegistration1, global::hxasync.cancellation.CancellationTokenSource cancellation) : base(0, 0)
 		{
 			this.completionSource = completionSource;
 			this.cancellationRegistration1 = cancellationRegistration1;
@@ -486,7 +486,7 @@ namespace lorvinor.utils
 		}
 		
 		
-		public   global::hxasync.TaskCompletionSource<global::lorvinor.utils.Unit> completionSource;
+		public   global::hxasync.TaskCompletionSource<global::Unit> completionSource;
 		
 		public   global::hxasync.cancellation.CancellationTokenRegistration cancellationRegistration1;
 		
@@ -497,7 +497,7 @@ namespace lorvinor.utils
 			// The registration is disposed before the result is set, so a cancellation arriving
 			// now cannot race the completion. The linked source is disposed last.
 			this.cancellationRegistration1.Dispose();
-			this.completionSource.trySetResult(global::lorvinor.utils.Unit.NOTHING);
+			this.completionSource.trySetResult(global::Unit.NOTHING);
 			this.cancellation.Dispose();
 			return null;
 		}

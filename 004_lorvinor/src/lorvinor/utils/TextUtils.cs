@@ -1,5 +1,5 @@
 namespace lorvinor.utils {
-	public unsafe class TextUtils : global::haxe.lang.HxObject {
+	public class TextUtils : global::haxe.lang.HxObject {
 		
 		public TextUtils(global::haxe.lang.EmptyObject empty) {
 		}

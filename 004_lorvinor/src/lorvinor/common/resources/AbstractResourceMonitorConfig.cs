@@ -53,7 +53,7 @@ namespace lorvinor.common.resources{
 		}
 		
 		
-		public virtual lorvinor.mvc.scene.TestScene get_testScene(){
+		public virtual lorvinor.common.resources.TestScene get_testScene(){
 			return null;
 		}
 		
@@ -72,7 +72,7 @@ namespace lorvinor.common.resources{
 				
 				case 1104418714:
 				{
-					return ((lorvinor.mvc.scene.TestScene) (((lorvinor.mvc.scene.TestScene) (((lorvinor.mvc.scene.TestScene) (this.get_testScene()) )) )) );
+					return ((lorvinor.common.resources.TestScene) (((lorvinor.common.resources.TestScene) (((lorvinor.common.resources.TestScene) (this.get_testScene()) )) )) );
 				}
 				
 				

@@ -312,7 +312,7 @@ namespace lorvinor.common.resources
 		/// Resolves a ConfigurableResourceMonitor from the Autofac scope with the config passed as
 		/// positional parameter 0; the monitor is not added to this composite.
 		/// </summary>
-		public virtual global::lorvinor.common.resources.ResourceMonitor createResourceMonitor(string path, global::TestScene testScene)
+		public virtual global::lorvinor.common.resources.ResourceMonitor createResourceMonitor(string path, global::lorvinor.common.resources.TestScene testScene)
 		{
 			global::Array<object> __temp_odecl1 = new global::Array<object>(new object[]{new global::Autofac.PositionalParameter(0, this.config(path, testScene))});
 			if (( __temp_odecl1 == default(global::Array<object>) )) {
@@ -335,7 +335,7 @@ namespace lorvinor.common.resources
 		/// Each monitor config shares this composite's version suffix and raw dynamic config, and
 		/// uses that config for the fallback version suffix provider.
 		/// </summary>
-		public virtual global::lorvinor.common.resources.IResourceMonitorConfig config(string path, global::TestScene testScene)
+		public virtual global::lorvinor.common.resources.IResourceMonitorConfig config(string path, global::lorvinor.common.resources.TestScene testScene)
 		{
 			return new global::lorvinor.common.resources.DefaultResourceMonitorConfig(path, this._versionSuffix, this._config, testScene, new global::lorvinor.common.resources.VersionSuffixProviderWithFallbackToParent(this._config));
 		}
@@ -797,13 +797,13 @@ namespace lorvinor.common.resources
 				
 				case 1204967106:
 				{
-					return this.config(global::haxe.lang.Runtime.toString(dynargs[0]), ((global::TestScene) (dynargs[1]) ));
+					return this.config(global::haxe.lang.Runtime.toString(dynargs[0]), ((global::lorvinor.common.resources.TestScene) (dynargs[1]) ));
 				}
 				
 				
 				case 965228496:
 				{
-					return this.createResourceMonitor(global::haxe.lang.Runtime.toString(dynargs[0]), ((global::TestScene) (dynargs[1]) ));
+					return this.createResourceMonitor(global::haxe.lang.Runtime.toString(dynargs[0]), ((global::lorvinor.common.resources.TestScene) (dynargs[1]) ));
 				}
 				
 				

@@ -52,7 +52,7 @@ namespace lorvinor.common.resources{
 		/// <summary>
 		/// Can be null; the default config returns null.
 		/// </summary>
-		public override lorvinor.mvc.scene.TestScene getTestScene(){
+		public override lorvinor.common.resources.TestScene getTestScene(){
 			return this.config.get_testScene();
 		}
 		

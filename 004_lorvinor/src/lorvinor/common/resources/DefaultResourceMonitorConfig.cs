@@ -7,12 +7,12 @@ namespace lorvinor.common.resources{
 		}
 		
 		
-		public    DefaultResourceMonitorConfig(string packagePath, string configKey, global::lorvinor.dynamicconfig.IRawDynamicConfig config, global::TestScene testScene, global::lorvinor.common.resources.IVersionSuffixProvider versionSuffixProvider) : base(global::haxe.lang.EmptyObject.EMPTY){
+		public    DefaultResourceMonitorConfig(string packagePath, string configKey, global::lorvinor.dynamicconfig.IRawDynamicConfig config, global::lorvinor.common.resources.TestScene testScene, global::lorvinor.common.resources.IVersionSuffixProvider versionSuffixProvider) : base(global::haxe.lang.EmptyObject.EMPTY){
 			global::lorvinor.common.resources.DefaultResourceMonitorConfig.__hx_ctor_pf_common_resources_DefaultResourceMonitorConfig(this, packagePath, configKey, config, testScene, versionSuffixProvider);
 		}
 		
 		
-		public static   void __hx_ctor_pf_common_resources_DefaultResourceMonitorConfig(global::lorvinor.common.resources.DefaultResourceMonitorConfig __hx_this, string packagePath, string configKey, global::lorvinor.dynamicconfig.IRawDynamicConfig config, global::TestScene testScene, global::lorvinor.common.resources.IVersionSuffixProvider versionSuffixProvider){
+		public static   void __hx_ctor_pf_common_resources_DefaultResourceMonitorConfig(global::lorvinor.common.resources.DefaultResourceMonitorConfig __hx_this, string packagePath, string configKey, global::lorvinor.dynamicconfig.IRawDynamicConfig config, global::lorvinor.common.resources.TestScene testScene, global::lorvinor.common.resources.IVersionSuffixProvider versionSuffixProvider){
 			global::lorvinor.common.resources.AbstractResourceMonitorConfig.__hx_ctor_pf_common_resources_AbstractResourceMonitorConfig(__hx_this);
 			__hx_this._packagePath = packagePath;
 			__hx_this._configKey = configKey;
@@ -36,14 +36,14 @@ namespace lorvinor.common.resources{
 		
 		public    global::haxe.lang.Null<bool> _reloadOnValidationError;
 		
-		public    global::TestScene _testScene;
+		public    global::lorvinor.common.resources.TestScene _testScene;
 		
 		public override   string get_packagePath(){
 			return this._packagePath;
 		}
 		
 		
-		public override   global::TestScene get_testScene(){
+		public override   global::lorvinor.common.resources.TestScene get_testScene(){
 			return this._testScene;
 		}
 		
@@ -182,7 +182,7 @@ namespace lorvinor.common.resources{
 			switch (hash) {
 				case 494310235:
 				{
-					this._testScene = ((global::TestScene) (value) );
+					this._testScene = ((global::lorvinor.common.resources.TestScene) (value) );
 					return value;
 				}
 				

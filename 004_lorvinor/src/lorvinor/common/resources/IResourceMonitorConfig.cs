@@ -6,7 +6,7 @@ namespace lorvinor.common.resources{
 	/// </summary>
 	public interface IResourceMonitorConfig : global::haxe.lang.IHxObject
 	{
-		    global::TestScene get_testScene();
+		    global::lorvinor.common.resources.TestScene get_testScene();
 		
 		    bool get_reloadOnValidationError();
 		
