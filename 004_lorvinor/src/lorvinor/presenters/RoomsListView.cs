@@ -61,8 +61,8 @@ namespace lorvinor.presenters
 		{
 			unchecked
 			{
-				global::lorvinor.presenters.lobby.RoomItemsBinding itemsBinding = new global::lorvinor.presenters.lobby.RoomItemsBinding(this._imageCache, this._presenterFactory);
-				this._table = new global::momo.widgets.TableNodeWithItemAccess(((global::Evtero.Game) (this.Game) ), ((global::lorvinor.presenters.lobby.RoomItemsBinding) (itemsBinding) ));
+				global::lorvinor.presenters.RoomItemsBinding itemsBinding = new global::lorvinor.presenters.RoomItemsBinding(this._imageCache, this._presenterFactory);
+				this._table = new global::momo.widgets.TableNodeWithItemAccess(((global::Evtero.Game) (this.Game) ), ((global::lorvinor.presenters.RoomItemsBinding) (itemsBinding) ));
 				this._table.SizeMode = ((global::Evtero.Scene.SizeMode) (global::Evtero.Scene.SizeMode.Fixed) );
 				// The touchable area and bounds are fixed to the scroll size, so touches outside
 				// the visible window are ignored.

@@ -7,7 +7,6 @@ using Evtero.Events;
 using Evtero.Components;
 using Evtero.Actions;
 using lorvinor.data.providers;
-using pf.consts;
 using heat.views.lobby.selectTable;
 using lorvinor.models;
 using lorvinor.formatting.time;

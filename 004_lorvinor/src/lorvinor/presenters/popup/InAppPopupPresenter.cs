@@ -281,7 +281,7 @@ namespace lorvinor.presenters.popup{
 		
 		public global::sydenor.common.ui.controls.WebImageSceneObject _background;
 		
-		public global::lorvinor.presenters.popup.SpinnerOverlay _spinnerOverlay;
+		public global::lorvinor.presenters.SpinnerOverlay _spinnerOverlay;
 		
 		public global::haxe.Timer _timer;
 		

@@ -598,7 +598,7 @@ namespace lorvinor.presenters.popup
     {
         public momo.signals.SignalBase1<double> onSelectedBuyIn;
 
-        public lorvinor.presenters.popup.SlideBarControl _slideBar;
+        public lorvinor.presenters.SlideBarControl _slideBar;
 
         public double _availableChips;
 
@@ -644,7 +644,7 @@ namespace lorvinor.presenters.popup
 			AbstractButtonNode buyInButton = (AbstractButtonNode) (btnContainer); buyInButton.Clicked += (new Action(this.onBuyIn));
 			ButtonNode btnContainer3 = get_buyInPopupView().closeBtn;
 			AbstractButtonNode closeButton = (AbstractButtonNode) (btnContainer3); closeButton.Clicked += (new Action(this.onClose));
-			this._slideBar = new lorvinor.presenters.popup.SlideBarControl(this.popup);
+			this._slideBar = new lorvinor.presenters.SlideBarControl(this.popup);
 			SlideBarControl slideBar = this._slideBar;
 			momo.signals.SignalBase1<double> onChange = slideBar.onChange;
 			onChange.add(((haxe.lang.Function) (new Closure(this, "onChangeBuyIn", 1134995036)) ));

@@ -1,7 +1,4 @@
 using System;
-using sf.interfaces;
-using hxsignals;
-using mnet;
 using momo;
 using momo.widgets;
 using lorvinor.presenters.popup;
@@ -14,7 +11,7 @@ namespace lorvinor.presenters.popup.agegate
 	/// cells, a play button that stays blocked until the wheel first moves, and a countdown shown
 	/// while waiting.
 	/// </summary>
-	public class AgeGatePopupPresenter : lorvinor.presenters.popup.@base.BasePopupPresenter<lorvinor.models.Unit, heat.views.common.commonPopups.SceneAgeGateView>, System.IDisposable, hxautofac.IInjectable
+	public class AgeGatePopupPresenter : lorvinor.presenters.popup.BasePopupPresenter<lorvinor.models.Unit, heat.views.common.commonPopups.SceneAgeGateView>, System.IDisposable, hxautofac.IInjectable
 	{
 		public AgeGatePopupPresenter(lorvinor.presenters.PresenterFactory presenterFactory, Evtero.Game @game) : base()
 		{
@@ -36,7 +33,7 @@ namespace lorvinor.presenters.popup.agegate
 		
 		public Evtero.Scene.V3.SoundPlayerNode _tickSounds;
 		
-		public lorvinor.presenters.popup.agegate.CountDownTimerControl _countDownTimer;
+		public lorvinor.presenters.CountDownTimerControl _countDownTimer;
 		
 		public momo.widgets.TableNodeWithItemAccess _table;
 		
@@ -58,7 +55,7 @@ namespace lorvinor.presenters.popup.agegate
 		{
 			// The timer is attached to the popup view, so it must be created after the view
 			// exists; onInit is the first point where popup.view is available here.
-			this._countDownTimer = new lorvinor.presenters.popup.agegate.CountDownTimerControl(this._game, ((heat.views.common.commonPopups.SceneAgeGateView) (this.popup.view) ).txtTimer);
+			this._countDownTimer = new lorvinor.presenters.CountDownTimerControl(this._game, ((heat.views.common.commonPopups.SceneAgeGateView) (this.popup.view) ).txtTimer);
 			this._countDownTimer.onCountDownFinished.add(((haxe.lang.Function) (new haxe.lang.Closure(this, global::haxe.lang.Runtime.toString("onTimerCountdownFinished"), 1433227325)) ));
 			((Evtero.Scene.V3.ContainerNode) (((heat.views.common.commonPopups.SceneAgeGateView) (this.popup.view) )) ).AddChild(this._countDownTimer);
 			Evtero.Scene.V3.Widgets.AbstractButtonNode playButtonNode = ((heat.views.common.commonPopups.SceneAgeGateView) (this.popup.view) ).btnPlay;

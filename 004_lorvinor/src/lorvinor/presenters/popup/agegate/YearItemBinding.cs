@@ -1,6 +1,5 @@
 using System;
 using hxautofac;
-using mnet;
 using sydenor.common.ui.modelview;
 using momo;
 using momo.widgets;

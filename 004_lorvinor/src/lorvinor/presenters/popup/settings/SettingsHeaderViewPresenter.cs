@@ -6,7 +6,6 @@ using lorvinor.utils;
 using sydenor.common.ui.controls;
 using sydenor.common.network;
 using lorvinor.models;
-using mnet;
 using momo;
 using haxe.lang;
 namespace lorvinor.presenters.popup.settings

@@ -1,7 +1,6 @@
 using System;
 using sydenor.common.ui.modelview;
 using hxautofac;
-using mnet;
 using momo;
 using momo.widgets;
 using lorvinor.models;

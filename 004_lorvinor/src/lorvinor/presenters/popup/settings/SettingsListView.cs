@@ -3,7 +3,6 @@ using lorvinor.presenters.list;
 using sydenor.common.ui.modelview;
 using momo.widgets;
 using momo;
-using mnet;
 using lorvinor.models;
 using haxe.lang;
 namespace lorvinor.presenters.popup.settings
