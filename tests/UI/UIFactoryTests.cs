@@ -52,6 +52,7 @@ namespace Tests.UI
             builder.RegisterType<UIFactory>().SingleInstance();
             builder.RegisterType<PopupTechnicalView>().ExternallyOwned();
             builder.RegisterType<SceneView>().ExternallyOwned();
+            builder.RegisterType<global::heat.views.common.commonPopups.SceneAgeGateView>().ExternallyOwned();
             builder.RegisterType<global::heat.views.common.commonPopups.SceneGenericPopupView>().ExternallyOwned();
             builder.RegisterType<global::heat.views.common.commonSounds.SoundsGenericView>().ExternallyOwned();
             builder.RegisterType<global::lorvinor.sound.SoundController>().SingleInstance();
@@ -85,6 +86,26 @@ namespace Tests.UI
                     // Disposing the view lets its content manager go.
                     view.Dispose();
                     Assert.Equal(0, resources.getUsageCount(resources.getContentManagerUnsafe("CommonPopups")));
+                });
+            });
+        }
+
+        [Fact]
+        public void A_scene_made_for_several_screen_shapes_is_taken_in_the_shape_nearest_the_screen()
+        {
+            Host.Started(activity =>
+            {
+                IContainer container = LoadedGame(activity);
+                ((IMarshaller)activity.Game.Platform.GameThreadEnvironment).Marshal(() =>
+                {
+                    // The headless screen is 1280x720, so of 3x2, 5x3, 16x9 and 2x1 the nearest is
+                    // 16x9, then 5x3.
+                    var screen = container.Resolve<GameScreen>();
+                    Assert.Equal(global::sydenor.common.screen.ScreenDensityType.XHDPI, screen.getCurrentGameScreenAspectRatioType());
+                    Assert.Equal(global::sydenor.common.screen.ScreenDensityType.HDPI, ((global::sydenor.common.screen.AspectRatio)screen.allSupportedScreenRatiosByProximity[1]).get_type());
+
+                    var view = container.Resolve<UIFactory>().createAndInitialize<global::heat.views.common.commonPopups.SceneAgeGateView>(typeof(global::heat.views.common.commonPopups.SceneAgeGateView));
+                    Assert.Equal("sceneAgeGate16x9", view._sceneObject.Id);
                 });
             });
         }

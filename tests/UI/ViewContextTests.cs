@@ -93,5 +93,31 @@ namespace Tests.UI
                 });
             });
         }
+
+        [Fact]
+        public void Showing_behaviours_wrap_the_child_from_the_inside_out_and_undo_it_in_its_remove_mode()
+        {
+            Game game = Host.NewGame();
+            var view = new ContainerNode(game, 0);
+            var child = new ContainerNode(game, 0);
+
+            // A snapshot behind everything, the dim inside it, the scale-in around the child.
+            var snapshotBack = global::sydenor.common.ui.viewcontext.ShowingBehaviorHelper.get_snapshotBackShowingBehavior();
+            System.IDisposable shown = snapshotBack.show(view, child);
+            Assert.IsType<global::sydenor.common.ui.controls.SnapshotBackSceneObject>(System.Linq.Enumerable.Single(view.Children));
+            Assert.IsType<FadeSceneObject>(child.Parent.Parent);
+            Assert.Same(view, child.Parent.Parent.Parent.Parent);
+            shown.Dispose();
+            Assert.Empty(view.Children);
+            Assert.True(child.IsDisposed);
+
+            // Kept by its owner, a child leaves without being disposed.
+            var kept = new ContainerNode(game, 0);
+            System.IDisposable again = global::sydenor.common.ui.viewcontext.ShowingBehaviorHelper.build(view, kept).withChildRemoveMode(global::Evtero.Components.ComponentRemoveMode.Remove).withScale(new global::sydenor.common.ui.viewcontext.ScaleSettings(500, 0.5, 1)).show();
+            again.Dispose();
+            Assert.Empty(view.Children);
+            Assert.Null(kept.Parent);
+            Assert.False(kept.IsDisposed);
+        }
     }
 }
