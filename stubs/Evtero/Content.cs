@@ -99,7 +99,7 @@ namespace Evtero.Resource.Package
     }
 
     /// <summary>A folder in the content tree, with the packages that hold its files.</summary>
-    public class ContentManagerNode : Content.IHierarchicContentManager
+    public class ContentManagerNode : Content.IHierarchicContentManager, IDisposable
     {
         private readonly List<PackageContentManager> contents = new List<PackageContentManager>();
 
@@ -162,6 +162,12 @@ namespace Evtero.Resource.Package
                 child.UnloadHierarchy();
             }
             UnLoad();
+        }
+
+        /// <summary>Unloads the folder and those under it.</summary>
+        public void Dispose()
+        {
+            UnloadHierarchy();
         }
 
         private Game FindGame()

@@ -86,6 +86,10 @@ namespace Tests.UI
                     // Disposing the view lets its content manager go.
                     view.Dispose();
                     Assert.Equal(0, resources.getUsageCount(resources.getContentManagerUnsafe("CommonPopups")));
+
+                    // Ending the container disposes the resource manager, which takes no more work.
+                    container.Dispose();
+                    Assert.ThrowsAny<System.Exception>(() => resources.getOwnedContentManager("CommonPopups"));
                 });
             });
         }
