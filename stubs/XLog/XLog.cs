@@ -160,10 +160,7 @@ namespace XLog.Formatters
 
 namespace XLog.NET.Targets
 {
-    /// <summary>
-    /// Appends each line to a file at once, so that readers see every line written. A log folder
-    /// removed meanwhile is made again.
-    /// </summary>
+    /// <summary>Appends each line to a file at once, so that readers see every line written.</summary>
     public class SyncFileTarget : Target
     {
         private readonly string path;
@@ -176,7 +173,6 @@ namespace XLog.NET.Targets
 
         public override void Write(string line)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
             File.AppendAllText(path, line + Environment.NewLine);
         }
     }

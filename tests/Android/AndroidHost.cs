@@ -11,15 +11,13 @@ namespace Tests.AndroidInfra
 {
     /// <summary>
     /// Plays the device for the Android tests: the app's documents folder is in a fresh temp
-    /// folder (HOME), and the logger is set up as the activity does on create.
+    /// folder (HOME), and the logger is set up as the activity does on create. The folder stays for
+    /// the whole run, since the process-wide logger keeps writing into it.
     /// </summary>
-    public sealed class AndroidHost : IDisposable
+    public sealed class AndroidHost
     {
-        private readonly string previousHome;
-
         public AndroidHost()
         {
-            previousHome = Environment.GetEnvironmentVariable("HOME");
             Home = Path.Combine(Path.GetTempPath(), "android-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Home);
             Environment.SetEnvironmentVariable("HOME", Home);
@@ -29,18 +27,6 @@ namespace Tests.AndroidInfra
         }
 
         public string Home { get; }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("HOME", previousHome);
-            try
-            {
-                Directory.Delete(Home, true);
-            }
-            catch (IOException)
-            {
-            }
-        }
     }
 
     [CollectionDefinition("Android host")]
