@@ -1,7 +1,6 @@
 using System;
 using haxe;
 using haxe.lang;
-using hxautofac.annotations;
 using System.Runtime.CompilerServices;
 namespace heat.leagues{
 	/// <summary>

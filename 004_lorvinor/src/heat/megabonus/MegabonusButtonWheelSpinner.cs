@@ -4,16 +4,8 @@ using Evtero;
 using Evtero.Components;
 using Evtero.Scene.V3;
 using Evtero.Utils;
-using momo.boot;
-using momo.events;
-using momo.locale;
-using momo.net;
-using momo.version;
 using lorvinor.controllers;
-using pf.model;
 using lorvinor.servercommunication.megabonusservice;
-using pf.widget;
-using pf.widget.megabonus_wheel_item_widgets;
 using sydenor.common.screen;
 using britevex.shared;
 

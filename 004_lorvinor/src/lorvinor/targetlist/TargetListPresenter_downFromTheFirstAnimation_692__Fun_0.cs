@@ -2,20 +2,13 @@ using System;
 using haxe.lang;
 using Autofac;
 using Evtero.Fsm;
-using pf.animation;
-using pf.business;
 using lorvinor.events;
 using lorvinor.models;
-using lorvinor.models.profile;
 using lorvinor.utils;
-using pf.ui;
-using pf.resources;
 using Evtero.Actions;
 using Evtero.Actions.Interval;
 using Evtero.Scene.V3;
 using sydenor.common.network;
-using sydenor.common.analytics;
-using pf.network;
 using Evtero;
 
 #pragma warning disable 109, 114, 219, 429, 168, 162

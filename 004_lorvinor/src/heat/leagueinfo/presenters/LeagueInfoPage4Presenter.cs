@@ -12,26 +12,16 @@ using global::Evtero;
 using global::Evtero.MVC;
 using global::Evtero.Scene.V3;
 using global::Evtero.Scene.V3.Widgets;
-using global::om.layout;
 using global::lorvinor.presenters;
-using global::pf.progression;
-using global::pf.services.settings;
-using global::pf.services.settings.data;
-using global::pf.services.showstatus;
-using global::pf.services.showstatus.data;
 using global::lorvinor.sound;
 using global::lorvinor.utils;
 using global::Poker.Mobile.Infra;
-using global::Poker.Mobile.Infra.Cpp;
-using global::Poker.Mobile.Infra.GooglePlay;
 using global::lorvinor.socialcenter;
 using global::lorvinor.leagueservice.data;
 using global::lorvinor.leagueservice.data.leaguegroup;
 using global::sydenor.common.ui;
-using global::heat.hub;
 using global::heat.leagueinfo.models;
 using global::heat.views.ext.leagueInfoDivisions;
-using global::sf.tutorial;
 using global::hxautofac;
 
 namespace heat.leagueinfo.presenters {

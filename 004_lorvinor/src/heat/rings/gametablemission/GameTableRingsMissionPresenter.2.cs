@@ -1,23 +1,14 @@
 using System;
 using System.Collections.Generic;
-using MomoPokerMvvm.Presenters.Navigation;
-using MomoPokerMvvm.Presenters.Primary;
-using Poker.Mobile.Services.Gameplay.Lobby.Tables;
 using Evtero.Actions;
 using momo.ext.actions;
 using Evtero.Actions.Interval;
 using Evtero.Scene.V3;
 using Evtero.Fsm;
-using heat.ctrls.notifications;
-using MomoPokerMvvm.Presenters.Primary.GameTableMisson;
-using heat.views.ext.rings.mission.common;
-using MomoPokerMvvm.Presenters.Facades.SideBanners;
 using heat.rings.dto;
 using heat.rings.gametablemission.timer;
 using hxasync;
-using hxasync.features.stream;
 using hxasync.cancellation;
-using momo.app.flow;
 namespace heat.rings.gametablemission
 {
 	public class GameTableRingsMissionPresenter_get_isMissionProgressTooltipVisible_123__Fun : global::haxe.lang.Function

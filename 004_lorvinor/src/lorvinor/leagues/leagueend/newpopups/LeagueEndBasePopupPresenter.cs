@@ -1,7 +1,6 @@
 namespace lorvinor.leagues.leagueend.newpopups {
 	using System;
 	using haxe.lang;
-	using HaxeProxy.Runtime;
 	using hxasync;
 	using hxasync.cancellation;
 	using Evtero.Events.Filters;
@@ -18,7 +17,6 @@ namespace lorvinor.leagues.leagueend.newpopups {
 	using lorvinor.utils;
 	using britevex.shared;
 	using xlog;
-	using britevex.shared.service;
 	using sydenor.common.ui;
 	using lorvinor.formatting.amount;
 	using Evtero.AudioPlayers;
