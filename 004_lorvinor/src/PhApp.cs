@@ -8,7 +8,6 @@ using Evtero.Content;
 using Evtero.Utils;
 using sydenor.common.resources;
 using lorvinor.bootstrap;
-using pf.loading;
 
 /// <summary>
 /// Platform startup base class. Subclasses must override createContentManageResolver, or initGame

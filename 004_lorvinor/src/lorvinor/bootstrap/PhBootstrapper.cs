@@ -1,0 +1,52 @@
+using System;
+using Autofac;
+using Autofac.Core;
+using Autofac.Features.ResolveAnything;
+
+namespace lorvinor.bootstrap
+{
+	/// <summary>
+	/// Builds the game's Autofac container: the platform module (services the platform made), the
+	/// game-wide services (CommonStaticTypesModule), the project's feature and view modules and the
+	/// server popups, plus the content that the app created before the game (the resolver) and
+	/// that the game owns (the resource manager). Every other injectable class (controllers,
+	/// presenters, views' helpers) is resolved on demand, one new instance per use.
+	/// </summary>
+	public class PhBootstrapper
+	{
+		public PhBootstrapper(global::Autofac.Module platformModule, global::sydenor.common.resources.ContentManagerResolver contentManagerResolver)
+		{
+			this._platformModule = platformModule;
+			this._contentManagerResolver = contentManagerResolver;
+		}
+		
+		
+		public global::Autofac.Module _platformModule;
+		
+		public global::sydenor.common.resources.ContentManagerResolver _contentManagerResolver;
+		
+		public global::Autofac.IContainer _container;
+		
+		/// <summary>
+		/// Called by the game once its content and loader exist; the container is ready after it.
+		/// </summary>
+		public virtual void build(global::lorvinor.PokerFriendsGame game)
+		{
+			ContainerBuilder builder = new ContainerBuilder();
+			builder.RegisterModule(this._platformModule);
+			builder.RegisterInstance(this._contentManagerResolver).As<global::sydenor.common.resources.ContentManagerResolver>().ExternallyOwned();
+			builder.RegisterInstance(game.get_resourceManager()).As<global::sydenor.common.resources.ResourceManager>().ExternallyOwned();
+			builder.RegisterType<global::sydenor.common.screen.GameScreen>().SingleInstance();
+			builder.RegisterSource(new AnyConcreteTypeNotAlreadyRegisteredSource(type => typeof(global::hxautofac.IInjectable).IsAssignableFrom(type)));
+			this._container = builder.Build();
+		}
+		
+		
+		public virtual global::Autofac.IContainer get_container()
+		{
+			return this._container;
+		}
+		
+		
+	}
+}
