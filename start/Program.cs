@@ -1,0 +1,81 @@
+// The start example: plays the Android host's part for VelvaDex.Android.MainActivity, and no more.
+// It creates the activity, runs OnCreate and OnResume through the Android stand-in's
+// Instrumentation (OnCreate makes the platform and the game and starts the game loop), and then
+// reads typed commands that stand in for the screen and the keys. The game's log goes to stderr.
+using System;
+using Android.App;
+using Evtero.Threading;
+using VelvaDex.Android;
+
+namespace Start
+{
+    public static class Program
+    {
+        private const string Help = "commands: scene (the visible nodes: id or id: text), tap <id>, back, quit";
+
+        public static int Main(string[] args)
+        {
+            var instrumentation = new Instrumentation();
+            var activity = new MainActivity();
+            instrumentation.CallActivityOnCreate(activity, null);
+            instrumentation.CallActivityOnResume(activity);
+            Console.WriteLine("started; " + Help);
+
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                string[] words = line.Trim().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
+                if (words.Length == 0)
+                {
+                    continue;
+                }
+                switch (words[0])
+                {
+                    case "scene":
+                        foreach (string node in activity.Game.ListVisibleNodes())
+                        {
+                            Console.WriteLine(node);
+                        }
+                        Console.WriteLine("end of scene");
+                        break;
+                    case "tap":
+                        if (words.Length < 2)
+                        {
+                            Console.WriteLine("tap needs a node id");
+                        }
+                        else
+                        {
+                            Console.WriteLine(activity.Game.Tap(words[1].Trim()) ? "tapped " + words[1].Trim() : "no visible node " + words[1].Trim() + " takes a tap");
+                        }
+                        break;
+                    case "back":
+                        // Keys reach an activity on Android's main thread.
+                        ((IMarshaller)activity.Game.Platform.MainThreadEnvironment).Marshal(activity.OnBackPressed);
+                        Console.WriteLine(activity.IsFinishing ? "back: the activity finished" : "back");
+                        break;
+                    case "quit":
+                        Quit(instrumentation, activity);
+                        return 0;
+                    default:
+                        Console.WriteLine(Help);
+                        break;
+                }
+                if (activity.IsFinishing)
+                {
+                    Quit(instrumentation, activity);
+                    return 0;
+                }
+            }
+            Quit(instrumentation, activity);
+            return 0;
+        }
+
+        private static void Quit(Instrumentation instrumentation, MainActivity activity)
+        {
+            instrumentation.CallActivityOnPause(activity);
+            instrumentation.CallActivityOnStop(activity);
+            instrumentation.CallActivityOnDestroy(activity);
+            Console.WriteLine("quit");
+        }
+    }
+}
