@@ -1,0 +1,16 @@
+namespace lorvinor.dynamicconfig.cache{
+	/// <summary>
+	/// The mobile dynamic config cache; the config is read from its download and the bundled
+	/// file each start (DynamicConfigWrapper), so this cache holds nothing.
+	/// </summary>
+	public class MobileDynamicConfigCache : global::haxe.lang.HxObject, global::lorvinor.dynamicconfig.cache.IDynamicConfigCache, global::hxautofac.IInjectable
+	{
+		public MobileDynamicConfigCache(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		public MobileDynamicConfigCache()
+		{
+		}
+	}
+}
