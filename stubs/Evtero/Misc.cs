@@ -1,6 +1,6 @@
 // Stand-in for the smaller parts of the Evtero engine that the game's code calls: audio with no
 // device (Evtero.Audio, Evtero.AudioPlayers), maths helpers and tweeners (Evtero.Utils), a small
-// entity store (Evtero.Entities), table models (Evtero.MVC), logging hooks (Evtero.Dev) and the
+// entity store with its systems (Evtero.Entities), table models (Evtero.MVC), logging hooks (Evtero.Dev) and the
 // graphics types that only drawing code touches (Evtero.Graphics, Evtero.Renderers, Evtero.Sprite).
 using System;
 using System.Collections.Generic;
@@ -145,10 +145,11 @@ namespace Evtero.Entities
         internal int Slot { get; private set; }
     }
 
-    /// <summary>Holds entities, each a row of components in named slots.</summary>
+    /// <summary>Holds entities, each a row of components in named slots, and the systems that work on them.</summary>
     public class Engine : GameComponent
     {
         private readonly Dictionary<string, int> slots = new Dictionary<string, int>();
+        private readonly List<EntitySystem> systems = new List<EntitySystem>();
 
         public Engine(Game game, int capacity) : base(game)
         {
@@ -156,6 +157,22 @@ namespace Evtero.Entities
         }
 
         public List<Entity> Entities { get; private set; }
+
+        internal void AddSystem(EntitySystem system)
+        {
+            systems.Add(system);
+        }
+
+        /// <summary>Updates the registered systems in ascending UpdateOrder (equal orders in registration order).</summary>
+        public override void Update(GameTime time)
+        {
+            EntitySystem[] ordered = systems.ToArray();
+            Array.Sort(ordered, (a, b) => a.UpdateOrder != b.UpdateOrder ? a.UpdateOrder.CompareTo(b.UpdateOrder) : systems.IndexOf(a).CompareTo(systems.IndexOf(b)));
+            foreach (EntitySystem system in ordered)
+            {
+                system.Update(time);
+            }
+        }
 
         public Index GetComponentIndex(string name)
         {
@@ -198,6 +215,29 @@ namespace Evtero.Entities
         public void Register()
         {
             engine.Entities.Add(this);
+        }
+    }
+
+    /// <summary>Works on the entities of an engine once a frame after it is registered.</summary>
+    public class EntitySystem
+    {
+        public EntitySystem(Engine engine)
+        {
+            Engine = engine;
+        }
+
+        public Engine Engine { get; private set; }
+
+        public int UpdateOrder { get; set; }
+
+        /// <summary>Adds the system to its engine.</summary>
+        public void Register()
+        {
+            Engine.AddSystem(this);
+        }
+
+        public virtual void Update(GameTime time)
+        {
         }
     }
 }

@@ -5,7 +5,6 @@ using reelsengine.components;
 using reelsengine.utils.cache;
 using momo.signals;
 using Evtero;
-using reelsengine._ValueObjects;
 using momo;
 using Evtero.Entities;
 using reelsengine.utils;
@@ -28,7 +27,7 @@ namespace reelsengine
 		}
 		
 		
-		public ReelEngineBase(global::Evtero.Game game, global::reelsengine._ValueObjects.IReelsConfig config, global::reelsengine.utils.IIconEnumerator iconEnumerator, global::haxe.lang.Null<int> entitiesCount)
+		public ReelEngineBase(global::Evtero.Game game, global::reelsengine.IReelsConfig config, global::reelsengine.IIconEnumerator iconEnumerator, global::haxe.lang.Null<int> entitiesCount)
 		{
 			global::reelsengine.ReelEngineBase.__hx_ctor_reelsengine_ReelEngineBase(this, game, config, iconEnumerator, entitiesCount);
 		}
@@ -39,7 +38,7 @@ namespace reelsengine
 		/// existing instance. It only creates the entity engine, the cache and the signals. Systems
 		/// and entities are created later in initialize().
 		/// </summary>
-		public static void __hx_ctor_reelsengine_ReelEngineBase(global::reelsengine.ReelEngineBase __hx_this, global::Evtero.Game game, global::reelsengine._ValueObjects.IReelsConfig config, global::reelsengine.utils.IIconEnumerator iconEnumerator, global::haxe.lang.Null<int> entitiesCount)
+		public static void __hx_ctor_reelsengine_ReelEngineBase(global::reelsengine.ReelEngineBase __hx_this, global::Evtero.Game game, global::reelsengine.IReelsConfig config, global::reelsengine.IIconEnumerator iconEnumerator, global::haxe.lang.Null<int> entitiesCount)
 		{
 			__hx_this._configured = default(bool);
 			__hx_this._directionChangeMask = 0;
@@ -88,11 +87,11 @@ namespace reelsengine
 		
 		public global::Evtero.Entities.Engine _engine;
 		
-		public global::reelsengine.utils.IIconEnumerator _iconEnumerator;
+		public global::reelsengine.IIconEnumerator _iconEnumerator;
 		
-		public global::reelsengine._ValueObjects.IReelsConfig _config;
+		public global::reelsengine.IReelsConfig _config;
 		
-		public global::reelsengine._ValueObjects.InternalReelsConfig _internalConfig;
+		public global::reelsengine.InternalReelsConfig _internalConfig;
 		
 		/// <summary>
 		/// One bit per reel (bit n stands for reel n). A bit is set by start() and cleared when
@@ -111,7 +110,7 @@ namespace reelsengine
 		/// </summary>
 		public int _directionChangeMask;
 		
-		public global::reelsengine.utils.cache.IEntityCache _entityCache;
+		public global::reelsengine.IEntityCache _entityCache;
 		
 		public bool _configured;
 		
@@ -208,9 +207,9 @@ namespace reelsengine
 		/// The config argument is not read. The instance's _config is used instead, with no
 		/// override for the second constructor value.
 		/// </summary>
-		public virtual global::reelsengine._ValueObjects.InternalReelsConfig createInternalConfig(global::reelsengine._ValueObjects.IReelsConfig config)
+		public virtual global::reelsengine.InternalReelsConfig createInternalConfig(global::reelsengine.IReelsConfig config)
 		{
-			return new global::reelsengine._ValueObjects.InternalReelsConfig(this._config, default(global::haxe.lang.Null<int>));
+			return new global::reelsengine.InternalReelsConfig(this._config, default(global::haxe.lang.Null<int>));
 		}
 		
 		
@@ -522,19 +521,19 @@ namespace reelsengine
 		}
 		
 		
-		public virtual global::reelsengine._ValueObjects.InternalReelsConfig get_internalConfig()
+		public virtual global::reelsengine.InternalReelsConfig get_internalConfig()
 		{
 			return this._internalConfig;
 		}
 		
 		
-		public virtual global::reelsengine.utils.IIconEnumerator get_iconEnumerator()
+		public virtual global::reelsengine.IIconEnumerator get_iconEnumerator()
 		{
 			return this._iconEnumerator;
 		}
 		
 		
-		public virtual global::reelsengine._ValueObjects.IReelsConfig get_reelConfig()
+		public virtual global::reelsengine.IReelsConfig get_reelConfig()
 		{
 			return this._config;
 		}
@@ -629,7 +628,7 @@ namespace reelsengine
 				
 				case 1980261920:
 				{
-					this._entityCache = ((global::reelsengine.utils.cache.IEntityCache) (value) );
+					this._entityCache = ((global::reelsengine.IEntityCache) (value) );
 					return value;
 				}
 				
@@ -657,21 +656,21 @@ namespace reelsengine
 				
 				case 908199550:
 				{
-					this._internalConfig = ((global::reelsengine._ValueObjects.InternalReelsConfig) (value) );
+					this._internalConfig = ((global::reelsengine.InternalReelsConfig) (value) );
 					return value;
 				}
 				
 				
 				case 910780513:
 				{
-					this._config = ((global::reelsengine._ValueObjects.IReelsConfig) (value) );
+					this._config = ((global::reelsengine.IReelsConfig) (value) );
 					return value;
 				}
 				
 				
 				case 338260732:
 				{
-					this._iconEnumerator = ((global::reelsengine.utils.IIconEnumerator) (value) );
+					this._iconEnumerator = ((global::reelsengine.IIconEnumerator) (value) );
 					return value;
 				}
 				
@@ -1372,7 +1371,7 @@ namespace reelsengine
 				
 				case 1488878075:
 				{
-					return this.createInternalConfig(((global::reelsengine._ValueObjects.IReelsConfig) (dynargs[0]) ));
+					return this.createInternalConfig(((global::reelsengine.IReelsConfig) (dynargs[0]) ));
 				}
 				
 				

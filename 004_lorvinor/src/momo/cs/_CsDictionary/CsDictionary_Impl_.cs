@@ -25,6 +25,21 @@ namespace momo.cs._CsDictionary
         }
 
 
+        /// <summary>
+        /// Adds a new entry; adding a key that is already there is an error, as with a .NET
+        /// dictionary.
+        /// </summary>
+        public static void @add<K, V>(global::haxe.IMap<K, V> this1, K key, V @value)
+        {
+            if (this1.exists(key))
+            {
+                throw global::haxe.lang.HaxeException.wrap(new global::System.ArgumentException("An item with the same key has already been added."));
+            }
+
+            this1.@set(key, @value);
+        }
+
+
         public static bool @remove<K, V>(global::haxe.IMap<K, V> this1, K key)
         {
             return this1.@remove(key);
