@@ -26,17 +26,15 @@ namespace momo.cs._CsDictionary
 
 
         /// <summary>
-        /// Adds a new entry; adding a key that is already there is an error, as with a .NET
-        /// dictionary.
+        /// Adds a new key; as with a .NET dictionary, a key that is already present is an error.
         /// </summary>
-        public static void @add<K, V>(global::haxe.IMap<K, V> this1, K key, V @value)
+        public static void @add<K, V>(global::haxe.IMap<K, V> this1, K key, V value)
         {
             if (this1.exists(key))
             {
-                throw global::haxe.lang.HaxeException.wrap(new global::System.ArgumentException("An item with the same key has already been added."));
+                throw global::haxe.lang.HaxeException.wrap(new global::momo.cs.errors.ArgumentException("An item with the same key has already been added.", default(string), default(global::momo.cs.errors.CsException)));
             }
-
-            this1.@set(key, @value);
+            this1.@set(key, value);
         }
 
 
