@@ -2,11 +2,9 @@ using System;
 using haxe.lang;
 using hxautofac;
 using xlog;
-using momo.external;
 using momo.signals;
 using Autofac.Core;
 using lorvinor.servercommunication.segmentation;
-using lorvinor.servercommunication.segmentation._FeatureState;
 namespace lorvinor.gametable.slotMachine.models{
 	/// <summary>
 	/// Tracks whether the slot machine feature is enabled for the player and emits stateChanged

@@ -14,7 +14,6 @@ using momo.signals;
 using lorvinor.data.providers;
 using lorvinor.gametable.slotMachine;
 using lorvinor.gametable.slotMachine.communication;
-using lorvinor.gametable.slotMachine.features;
 using lorvinor.gametable.slotMachine.models;
 
 
@@ -29,7 +28,7 @@ namespace lorvinor.gametable.slotMachine.models{
 		}
 		
 		
-		public SlotMachineStartGameModel(global::lorvinor.gametable.slotMachine.models.IGameTableModel gameTableModel, global::lorvinor.gametable.slotMachine.models.ISlotGameIdProvider gameIdProvider, global::lorvinor.gametable.slotMachine.communication.SlotMachineCommunicator communicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.gametable.slotMachine.features.ISlotMachineFeatureEnabledProvider featureEnabledProvider, global::lorvinor.gametable.slotMachine.models.ISlotGameInitialBetSelectorModel initialBetSelector) {
+		public SlotMachineStartGameModel(global::lorvinor.gametable.IGameTableModel gameTableModel, global::lorvinor.gametable.slotMachine.models.ISlotGameIdProvider gameIdProvider, global::lorvinor.gametable.slotMachine.communication.SlotMachineCommunicator communicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.gametable.slotMachine.models.ISlotMachineFeatureEnabledProvider featureEnabledProvider, global::lorvinor.gametable.slotMachine.models.ISlotGameInitialBetSelectorModel initialBetSelector) {
 			unchecked {
 				global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel.__hx_ctor_pf_gametable_slotMachine_models_SlotMachineStartGameModel(this, gameTableModel, gameIdProvider, communicator, userDataProvider, featureEnabledProvider, initialBetSelector);
 			}
@@ -40,7 +39,7 @@ namespace lorvinor.gametable.slotMachine.models{
 		/// Subscribes to the table and feature signals, then loads at once. This way a model
 		/// created while the feature is already on does not wait for the next table event.
 		/// </summary>
-		public static void __hx_ctor_pf_gametable_slotMachine_models_SlotMachineStartGameModel(global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel __hx_this, global::lorvinor.gametable.slotMachine.models.IGameTableModel gameTableModel, global::lorvinor.gametable.slotMachine.models.ISlotGameIdProvider gameIdProvider, global::lorvinor.gametable.slotMachine.communication.SlotMachineCommunicator communicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.gametable.slotMachine.features.ISlotMachineFeatureEnabledProvider featureEnabledProvider, global::lorvinor.gametable.slotMachine.models.ISlotGameInitialBetSelectorModel initialBetSelector) {
+		public static void __hx_ctor_pf_gametable_slotMachine_models_SlotMachineStartGameModel(global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel __hx_this, global::lorvinor.gametable.IGameTableModel gameTableModel, global::lorvinor.gametable.slotMachine.models.ISlotGameIdProvider gameIdProvider, global::lorvinor.gametable.slotMachine.communication.SlotMachineCommunicator communicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.gametable.slotMachine.models.ISlotMachineFeatureEnabledProvider featureEnabledProvider, global::lorvinor.gametable.slotMachine.models.ISlotGameInitialBetSelectorModel initialBetSelector) {
 			__hx_this.startGameInfoChanged = global::momo.signals._Signal0.Signal0_Impl_._new();
 			__hx_this._log = xlog.LogManager.get_instance().getLogger("SlotMachineStartGameModel", default(global::haxe.lang.Null<int>));
 			__hx_this._gameTableModel = gameTableModel;
@@ -309,7 +308,7 @@ namespace lorvinor.gametable.slotMachine.models{
 		
 		public global::lorvinor.data.providers.UserDataProvider _userDataProvider;
 		
-		public global::lorvinor.gametable.slotMachine.models.IGameTableModel _gameTableModel;
+		public global::lorvinor.gametable.IGameTableModel _gameTableModel;
 		
 		public global::hxasync.cancellation.CancellationTokenSource _loadingCTS;
 		
@@ -317,7 +316,7 @@ namespace lorvinor.gametable.slotMachine.models{
 		
 		public global::lorvinor.gametable.slotMachine.communication.SlotMachineCommunicator _communicator;
 		
-		public global::lorvinor.gametable.slotMachine.features.ISlotMachineFeatureEnabledProvider _featureEnabledProvider;
+		public global::lorvinor.gametable.slotMachine.models.ISlotMachineFeatureEnabledProvider _featureEnabledProvider;
 		
 		public global::lorvinor.gametable.slotMachine.models.ISlotGameInitialBetSelectorModel _initialBetSelector;
 		
@@ -356,7 +355,7 @@ namespace lorvinor.gametable.slotMachine.models{
 				
 				case 1290513499:
 				{
-					this._featureEnabledProvider = ((global::lorvinor.gametable.slotMachine.features.ISlotMachineFeatureEnabledProvider) (value) );
+					this._featureEnabledProvider = ((global::lorvinor.gametable.slotMachine.models.ISlotMachineFeatureEnabledProvider) (value) );
 					return value;
 				}
 				
@@ -384,7 +383,7 @@ namespace lorvinor.gametable.slotMachine.models{
 				
 				case 1495616492:
 				{
-					this._gameTableModel = ((global::lorvinor.gametable.slotMachine.models.IGameTableModel) (value) );
+					this._gameTableModel = ((global::lorvinor.gametable.IGameTableModel) (value) );
 					return value;
 				}
 				

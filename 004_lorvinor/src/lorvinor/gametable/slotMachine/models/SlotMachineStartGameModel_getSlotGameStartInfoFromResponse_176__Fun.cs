@@ -1,5 +1,4 @@
 using lorvinor.gametable.slotMachine.communication;
-using lorvinor.gametable.slotMachine.communication.exceptions;
 namespace lorvinor.gametable.slotMachine.models
 {
 	public class SlotMachineStartGameModel_getSlotGameStartInfoFromResponse_176__Fun : haxe.lang.Function

@@ -9,10 +9,8 @@ using hxasync.utils;
 using momo.cs;
 using momo.signals;
 using lorvinor.data.providers;
-using lorvinor.gametable.app.slotMachine.model;
 using lorvinor.gametable.slotMachine;
 using lorvinor.gametable.slotMachine.communication;
-using lorvinor.gametable.slotMachine.features;
 using lorvinor.gametable.slotMachine.models;
 using britevex.shared.common.model;
 
@@ -39,7 +37,7 @@ namespace lorvinor.gametable.slotMachine.models{
 		}
 		
 		
-		public TotalWinModel(global::britevex.shared.common.model.IBalance balance, global::lorvinor.gametable.slotMachine.models.ISlotContainerTotalWinCollectModel slotMachineContainerModel, global::lorvinor.gametable.app.slotMachine.model.IInGameSlotWinListener inGameSlotWinListener) {
+		public TotalWinModel(global::britevex.shared.common.model.IBalance balance, global::lorvinor.gametable.slotMachine.models.ISlotContainerTotalWinCollectModel slotMachineContainerModel, global::lorvinor.gametable.slotMachine.models.IInGameSlotWinListener inGameSlotWinListener) {
 			unchecked {
 				global::lorvinor.gametable.slotMachine.models.TotalWinModel.__hx_ctor_pf_gametable_slotMachine_models_TotalWinModel(this, balance, slotMachineContainerModel, inGameSlotWinListener);
 			}
@@ -50,7 +48,7 @@ namespace lorvinor.gametable.slotMachine.models{
 		/// Constructor body. Every signal must be created here, because the collect and animation
 		/// methods emit on them without any null check.
 		/// </summary>
-		public static void __hx_ctor_pf_gametable_slotMachine_models_TotalWinModel(global::lorvinor.gametable.slotMachine.models.TotalWinModel __hx_this, global::britevex.shared.common.model.IBalance balance, global::lorvinor.gametable.slotMachine.models.ISlotContainerTotalWinCollectModel slotMachineContainerModel, global::lorvinor.gametable.app.slotMachine.model.IInGameSlotWinListener inGameSlotWinListener) {
+		public static void __hx_ctor_pf_gametable_slotMachine_models_TotalWinModel(global::lorvinor.gametable.slotMachine.models.TotalWinModel __hx_this, global::britevex.shared.common.model.IBalance balance, global::lorvinor.gametable.slotMachine.models.ISlotContainerTotalWinCollectModel slotMachineContainerModel, global::lorvinor.gametable.slotMachine.models.IInGameSlotWinListener inGameSlotWinListener) {
 			__hx_this.totalWinAnimationInProgress = false;
 			__hx_this.totalBetAmout = ((double) (0) );
 			__hx_this.outWinBalance = ((double) (0) );
@@ -215,7 +213,7 @@ namespace lorvinor.gametable.slotMachine.models{
 		
 		public global::britevex.shared.common.model.IBalance _balance;
 		
-		public global::lorvinor.gametable.app.slotMachine.model.IInGameSlotWinListener _inGameSlotWinListener;
+		public global::lorvinor.gametable.slotMachine.models.IInGameSlotWinListener _inGameSlotWinListener;
 		
 		/// <summary>
 		/// Haxe reflection setter for the numeric fields. The case numbers are field-name hashes,
@@ -269,7 +267,7 @@ namespace lorvinor.gametable.slotMachine.models{
 			switch (hash) {
 				case 1167109084:
 				{
-					this._inGameSlotWinListener = ((global::lorvinor.gametable.app.slotMachine.model.IInGameSlotWinListener) (value) );
+					this._inGameSlotWinListener = ((global::lorvinor.gametable.slotMachine.models.IInGameSlotWinListener) (value) );
 					return value;
 				}
 				

@@ -1,4 +1,3 @@
-using Poker.Mobile.Infra.Errors;
 using xlog;
 using XLOG = global::xlog;
 

@@ -1,6 +1,4 @@
 using System;
-using xfprotobuf;
-using xserver.messages.types;
 using Int64 = global::haxe.Int64;
 
 namespace lorvinor.gametable.slotMachine.slotGame.models

@@ -2,7 +2,6 @@ using System;
 using momo.cs.errors;
 using momo.signals;
 using lorvinor.gametable.slotMachine.models;
-using lorvinor.gametable.slotMachine.slotGame.models.slot;
 using xlog;
 using XLOG = global::xlog;
 

@@ -7,15 +7,12 @@ using lorvinor.data.providers;
 using heat.views.ext.slotMachine.slot;
 using hxautofac;
 using momo.cs.errors;
-using momo.signals.macros;
 using global::System;
 using global::System.Collections.Generic;
 using global::System.Linq;
 using global::lorvinor.presenters;
 using global::hxautofac;
-using global::momo.macros;
 using global::lorvinor.gametable.slotMachine.slotGame.models;
-using global::momo.macros;
 using global::haxe.lang;
 namespace lorvinor.gametable.slotMachine.slotGame.views{
 	/// <summary>

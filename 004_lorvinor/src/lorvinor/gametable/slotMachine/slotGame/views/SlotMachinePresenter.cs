@@ -7,14 +7,11 @@ using Evtero.Scene.V3.Widgets;
 using lorvinor.gametable.slotMachine.slotGame.reels.views;
 using lorvinor.gametable.slotMachine.slotGame.cheats;
 using hxautofac;
-using momo.signals.macros;
 using global::System;
 using global::System.Collections.Generic;
 using global::System.Linq;
 using global::lorvinor.presenters;
-using global::momo.macros;
 using global::lorvinor.gametable.slotMachine.paytable.models;
-using global::momo.macros;
 using global::haxe.lang;
 namespace lorvinor.gametable.slotMachine.slotGame.views{
 	/// <summary>
