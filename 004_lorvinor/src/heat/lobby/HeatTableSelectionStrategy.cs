@@ -1,7 +1,6 @@
 using System;
 using haxe;
 using haxe.lang;
-using hxautofac.annotations;
 using System.Runtime.CompilerServices;
 namespace heat.lobby{
 	/// <summary>
@@ -23,12 +22,12 @@ namespace heat.lobby{
 		}
 		
 		
-		public    HeatTableSelectionStrategy(global::sm.shared.common.model.IBalance balance, global::lorvinor.storage.IStorage storage, global::lorvinor.data.providers.ABTestProvider abTestProvider) : base(global::haxe.lang.EmptyObject.EMPTY) {
+		public    HeatTableSelectionStrategy(global::britevex.shared.common.model.IBalance balance, global::lorvinor.storage.IStorage storage, global::lorvinor.data.providers.ABTestProvider abTestProvider) : base(global::haxe.lang.EmptyObject.EMPTY) {
 			global::heat.lobby.HeatTableSelectionStrategy.__hx_ctor_heat_lobby_HeatTableSelectionStrategy(this, balance, storage, abTestProvider);
 		}
 		
 		
-		public static   void __hx_ctor_heat_lobby_HeatTableSelectionStrategy(global::heat.lobby.HeatTableSelectionStrategy __hx_this, global::sm.shared.common.model.IBalance balance, global::lorvinor.storage.IStorage storage, global::lorvinor.data.providers.ABTestProvider abTestProvider) {
+		public static   void __hx_ctor_heat_lobby_HeatTableSelectionStrategy(global::heat.lobby.HeatTableSelectionStrategy __hx_this, global::britevex.shared.common.model.IBalance balance, global::lorvinor.storage.IStorage storage, global::lorvinor.data.providers.ABTestProvider abTestProvider) {
 			global::lorvinor.lobby.BaseTableSelectionStrategy.__hx_ctor_pf_lobby_BaseTableSelectionStrategy(__hx_this, balance);
 			__hx_this._storage = storage;
 			__hx_this._abTestProvider = abTestProvider;

@@ -2,7 +2,6 @@ using System;
 using global::haxe.lang;
 namespace lorvinor.lobby{
 	
-	using GameTypeDTO = global::lorvinor.data.dto.GameTypeDTO;
 	using LobbyTableDTO = global::lorvinor.data.dto.LobbyTableDTO;
 	/// <summary>
 	/// Picks lobby tables from the rooms list under a filter, by buy-in or by what the user can

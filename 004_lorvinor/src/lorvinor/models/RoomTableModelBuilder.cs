@@ -4,7 +4,7 @@ namespace lorvinor.models {
 	/// regular or special table model. setTable must be called before build, because build and
 	/// fillTable read _tableDTO without a null check.
 	/// </summary>
-	public unsafe class RoomTableModelBuilder : global::haxe.lang.HxObject {
+	public class RoomTableModelBuilder : global::haxe.lang.HxObject {
 		
 		/// <summary>
 		/// Haxe runtime constructor that skips all initialisation; fields keep their C# defaults.
