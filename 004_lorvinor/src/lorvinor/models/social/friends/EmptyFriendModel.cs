@@ -2,7 +2,7 @@ namespace lorvinor.models.social.friends {
 	/// <summary>
 	/// Data-free placeholder for an empty friends list.
 	/// </summary>
-	public unsafe class EmptyFriendModel : global::haxe.lang.HxObject {
+	public class EmptyFriendModel : global::haxe.lang.HxObject {
 		
 		public EmptyFriendModel(global::haxe.lang.EmptyObject empty) {
 		}

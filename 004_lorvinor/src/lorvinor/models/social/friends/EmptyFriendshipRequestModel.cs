@@ -2,7 +2,7 @@ namespace lorvinor.models.social.friends {
 	/// <summary>
 	/// Placeholder row with no data, used where the friend request list is empty.
 	/// </summary>
-	public unsafe class EmptyFriendshipRequestModel : global::haxe.lang.HxObject {
+	public class EmptyFriendshipRequestModel : global::haxe.lang.HxObject {
 		
 		public EmptyFriendshipRequestModel(global::haxe.lang.EmptyObject empty) {
 		}

@@ -2,7 +2,7 @@ namespace lorvinor.models.social.friends {
 	/// <summary>
 	/// Data-free placeholder for an empty online friends list.
 	/// </summary>
-	public unsafe class EmptyOnlineFriendModel : global::haxe.lang.HxObject {
+	public class EmptyOnlineFriendModel : global::haxe.lang.HxObject {
 		
 		public EmptyOnlineFriendModel(global::haxe.lang.EmptyObject empty) {
 		}

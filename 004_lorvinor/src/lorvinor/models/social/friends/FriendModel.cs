@@ -2,7 +2,7 @@ namespace lorvinor.models.social.friends {
 	/// <summary>
 	/// Friend entry that also records whether the friendship comes from a social network.
 	/// </summary>
-	public unsafe class FriendModel : global::lorvinor.models.social.friends.SocialFriendModel {
+	public class FriendModel : global::lorvinor.models.social.friends.SocialFriendModel {
 		
 		public FriendModel(global::haxe.lang.EmptyObject empty) : base(((global::haxe.lang.EmptyObject) (global::haxe.lang.EmptyObject.EMPTY) )) {
 		}

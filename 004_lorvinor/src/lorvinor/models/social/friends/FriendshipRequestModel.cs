@@ -1,5 +1,5 @@
 namespace lorvinor.models.social.friends {
-	public unsafe class FriendshipRequestModel : global::lorvinor.models.social.friends.SocialFriendModel {
+	public class FriendshipRequestModel : global::lorvinor.models.social.friends.SocialFriendModel {
 		
 		/// <summary>
 		/// Creates the shared TEST_FRIENDSHIP_REQUEST once, when the type is first used; its image

@@ -3,7 +3,7 @@ namespace lorvinor.models.social.friends {
 	/// Friend who is currently online, with details of the table they are at. The table fields are
 	/// not set by the constructor and stay at their defaults until assigned.
 	/// </summary>
-	public unsafe class OnlineFriendModel : global::lorvinor.models.social.friends.SocialFriendModel {
+	public class OnlineFriendModel : global::lorvinor.models.social.friends.SocialFriendModel {
 		
 		/// <summary>
 		/// Runtime constructor that skips initialisation, including the base fields.

@@ -2,7 +2,7 @@ namespace lorvinor.models.social.friends {
 	/// <summary>
 	/// List entry with no data; its type alone marks where a separator goes.
 	/// </summary>
-	public unsafe class SeparatorFriendsModel : global::haxe.lang.HxObject {
+	public class SeparatorFriendsModel : global::haxe.lang.HxObject {
 		
 		public SeparatorFriendsModel(global::haxe.lang.EmptyObject empty) {
 		}

@@ -2,7 +2,7 @@ namespace lorvinor.models.social.friends {
 	/// <summary>
 	/// Common base for friend entries: display data, id and a lowercased name for searching.
 	/// </summary>
-	public unsafe class SocialFriendModel : global::haxe.lang.HxObject, global::lorvinor.models.social.friends.ISocialFriendModel {
+	public class SocialFriendModel : global::haxe.lang.HxObject, global::lorvinor.models.social.friends.ISocialFriendModel {
 		
 		public SocialFriendModel(global::haxe.lang.EmptyObject empty) {
 		}
@@ -30,7 +30,7 @@ namespace lorvinor.models.social.friends {
 				__hx_this.id = id;
 				#line 15 "lorvinor/models/social/friends/SocialFriendModel.hx"
 				// UserId is built with 0 as its first argument and the string id as its second.
-				__hx_this.userId = new global::lorvinor.models.social.friends.UserId(((double) (0) ), id);
+				__hx_this.userId = new global::lorvinor.models.UserId(((double) (0) ), id);
 				#line 17 "lorvinor/models/social/friends/SocialFriendModel.hx"
 				// A null display name gives an empty search key, which avoids calling
 				// ToLowerInvariant on null. Lowercasing with the invariant culture keeps matching
@@ -46,7 +46,7 @@ namespace lorvinor.models.social.friends {
 		
 		public string id;
 		
-		public global::lorvinor.models.social.friends.UserId userId;
+		public global::lorvinor.models.UserId userId;
 		
 		public string searchName;
 		
@@ -68,7 +68,7 @@ namespace lorvinor.models.social.friends {
 					case 1106197254:
 					{
 						#line 3 "lorvinor/models/social/friends/SocialFriendModel.hx"
-						this.userId = ((global::lorvinor.models.social.friends.UserId) (@value) );
+						this.userId = ((global::lorvinor.models.UserId) (@value) );
 						return @value;
 					}
 					

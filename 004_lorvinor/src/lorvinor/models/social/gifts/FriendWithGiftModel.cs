@@ -2,7 +2,7 @@ namespace lorvinor.models.social.gifts {
 	/// <summary>
 	/// Friend row on the gift screen, holding the gift state and an optional token.
 	/// </summary>
-	public unsafe class FriendWithGiftModel : global::haxe.lang.HxObject {
+	public class FriendWithGiftModel : global::haxe.lang.HxObject {
 		
 		static FriendWithGiftModel() {
 			#line 11 "lorvinor/models/social/gifts/FriendWithGiftModel.hx"

@@ -1,0 +1,28 @@
+namespace lorvinor.serverpopup
+{
+	/// <summary>
+	/// Orders the lobby popup queue: popups are shown in the order the server created them, that
+	/// is by id; popups of equal id keep their order.
+	/// </summary>
+	public class ServerPopupSortStrategy : global::haxe.lang.HxObject, global::hxautofac.IInjectable
+	{
+		public ServerPopupSortStrategy(global::haxe.lang.EmptyObject empty)
+		{
+		}
+
+		public ServerPopupSortStrategy()
+		{
+		}
+
+		public virtual global::Array<object> sort(global::Array<object> popups)
+		{
+			global::System.Collections.Generic.List<object> ordered = new global::System.Collections.Generic.List<object>();
+			for (int i = 0; i < popups.length; i++)
+			{
+				ordered.Add(popups[i]);
+			}
+			global::System.Collections.Generic.List<object> sorted = global::System.Linq.Enumerable.ToList(global::System.Linq.Enumerable.OrderBy(ordered, p => ((global::lorvinor.serverpopup.IServerPopup) p).get_id()));
+			return new global::Array<object>(sorted.ToArray());
+		}
+	}
+}
