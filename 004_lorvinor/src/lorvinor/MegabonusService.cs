@@ -68,7 +68,7 @@ namespace lorvinor
 				
 				public bool isDailyStreakActivatedSoundRequired;
 				
-				public global::PromotedDailyStreak promotedDailyStreak;
+				public global::lorvinor.logic.megabonus.PromotedDailyStreak promotedDailyStreak;
 				
 				public bool isHidden;
 				
@@ -442,7 +442,7 @@ namespace lorvinor
 						return;
 					}
 					
-					global::PromotedDailyStreak results = new global::PromotedDailyStreak();
+					global::lorvinor.logic.megabonus.PromotedDailyStreak results = new global::lorvinor.logic.megabonus.PromotedDailyStreak();
 					results.price = dsProduct.productPrice;
 					results.productId = dsProduct.productId;
 					results.duration = metadata.dailyStreakDuration;
@@ -730,7 +730,7 @@ namespace lorvinor
 						
 						case 734918451:
 						{
-							this.promotedDailyStreak = ((global::PromotedDailyStreak) (@value) );
+							this.promotedDailyStreak = ((global::lorvinor.logic.megabonus.PromotedDailyStreak) (@value) );
 							return @value;
 						}
 						

@@ -1,5 +1,97 @@
 namespace heat.bonus
 {
+    /// <summary>
+    /// The player's pending user bonuses from the user bonuses service: the raw list, the bonuses
+    /// shown in the gifts tab, and the collect of one bonus.
+    /// </summary>
+    public class BonusService : haxe.lang.HxObject, hxautofac.IInjectable
+    {
+        public BonusService(haxe.lang.EmptyObject empty)
+        {
+        }
+
+
+        public BonusService(heat.bonus.serverintegration.IBonusServiceCommunicator bonusServiceCommunicator)
+        {
+            heat.bonus.BonusService.__hx_ctor_heat_bonus_BonusService(this, bonusServiceCommunicator);
+        }
+
+
+        public static void __hx_ctor_heat_bonus_BonusService(heat.bonus.BonusService __hx_this, heat.bonus.serverintegration.IBonusServiceCommunicator bonusServiceCommunicator)
+        {
+            __hx_this._communicator = bonusServiceCommunicator;
+        }
+
+
+        public heat.bonus.serverintegration.IBonusServiceCommunicator _communicator;
+
+        /// <summary>
+        /// The pending bonuses as UserBonusDto records; a failed request is the task's error.
+        /// </summary>
+        public virtual hxasync.Task<global::Array<object>> getUserBonusesAsync(hxasync.cancellation.CancellationToken cancellationToken)
+        {
+            return this._communicator.getUserBonuses(cancellationToken).continueWith<global::Array<object>>(new heat.bonus.BonusService_getUserBonusesAsync_38__Fun(), null, null);
+        }
+
+
+        /// <summary>
+        /// The bonuses the gifts tab shows, as BonusData, in the server's order.
+        /// </summary>
+        public virtual hxasync.Task<core.OperationResult<global::Array<object>>> getGiftTabBonusesAsync(hxasync.cancellation.CancellationToken cancellationToken)
+        {
+            hxasync.TaskCompletionSource<core.OperationResult<global::Array<object>>> ___tcs = new hxasync.TaskCompletionSource<core.OperationResult<global::Array<object>>>(null);
+            haxe.lang.Function ___tryCatch = new heat.bonus.BonusService_getGiftTabBonusesAsync_366__Fun(___tcs);
+            try
+            {
+                hxasync.Task<global::Array<object>> awaiter = this.getUserBonusesAsync(cancellationToken).getAwaiter();
+                hxasync.tools.AsyncCallStack.csWrap<global::Array<object>>(awaiter).continueWith<object>(new heat.bonus.BonusService_getGiftTabBonusesAsync_33__Fun(this, ___tryCatch, ___tcs), null, null);
+            }
+            catch (global::System.Exception ex)
+            {
+                haxe.lang.Exceptions.exception = ex;
+                ___tryCatch.__hx_invoke1_o(0.0, (ex is haxe.lang.HaxeException) ? ((haxe.lang.HaxeException) ex).obj : ex);
+            }
+
+            return ___tcs.task;
+        }
+
+
+        public virtual hxasync.Task<lorvinor.servercommunication.@base.data.CommunicatorResult> collectBonusAsync(double bonusId, hxasync.cancellation.CancellationToken cancellationToken)
+        {
+            return this._communicator.collectBonus(bonusId, cancellationToken);
+        }
+
+
+        /// <summary>
+        /// The gifts tab item of a bonus, or null for a bonus the tab does not show.
+        /// </summary>
+        public static heat.bonus.serverintegration.data.BonusData toGiftTabBonus(heat.bonus.serverintegration.data.response.UserBonusDto bonus)
+        {
+            heat.bonus.serverintegration.data.UserBonusTypeDto type = bonus.additionalData;
+            if (type == null)
+            {
+                return null;
+            }
+
+            switch (type.index)
+            {
+                case 1:
+                    return new heat.bonus.serverintegration.data.BonusData(bonus.id, haxe.lang.Runtime.toDouble(type.@params[0]), haxe.lang.Runtime.toString(type.@params[1]), heat.bonus.serverintegration.data.BonusType.PromotionBonus);
+                case 2:
+                    return new heat.bonus.serverintegration.data.BonusData(bonus.id, haxe.lang.Runtime.toDouble(type.@params[0]), "", heat.bonus.serverintegration.data.BonusType.InviteBonus);
+                case 3:
+                    return new heat.bonus.serverintegration.data.BonusData(bonus.id, ((heat.bonus.serverintegration.data.bonus.LeagueEndBonusData) type.@params[0]).prizeAmount, "", heat.bonus.serverintegration.data.BonusType.LeagueEndBonus);
+                case 4:
+                    return new heat.bonus.serverintegration.data.BonusData(bonus.id, haxe.lang.Runtime.toDouble(type.@params[0]), haxe.lang.Runtime.toString(type.@params[1]), heat.bonus.serverintegration.data.BonusType.RingPointsBonus);
+            }
+
+            return null;
+        }
+
+    }
+}
+namespace heat.bonus
+{
     using Array = global::Array<object>;
 
     /// <summary>

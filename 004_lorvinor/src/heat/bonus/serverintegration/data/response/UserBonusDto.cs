@@ -19,7 +19,7 @@ namespace heat.bonus.serverintegration.data.response {
 		
 		public    global::Array<object> skuUnits;
 		
-		public    global::heat.bonus.serverintegration.data.response.UserBonusTypeDto additionalData;
+		public    global::heat.bonus.serverintegration.data.UserBonusTypeDto additionalData;
 		
 		public UserBonusDto(global::haxe.lang.EmptyObject empty) {
 		}
@@ -41,7 +41,7 @@ namespace heat.bonus.serverintegration.data.response {
 		public virtual void __mapParse(global::coma.mapper.DataMapper __context, object __data) {
 			if (this.isKnownBonus(this.bonusTypeId)) {
 				object bonusAdditionalData = __context.__getField(__data, "additionalData");
-				global::heat.bonus.serverintegration.data.response.UserBonusTypeDto bonusType = null;
+				global::heat.bonus.serverintegration.data.UserBonusTypeDto bonusType = null;
 				double typeId = this.bonusTypeId;
 				// For bonus type 87 the payload is wrapped, and the result is the inner bonus
 				// value rather than the RingBonusData object.
@@ -56,17 +56,17 @@ namespace heat.bonus.serverintegration.data.response {
 					// overwrite any bonusId or createdTs that the payload itself carried.
 					leagueEndData.bonusId = this.id;
 					leagueEndData.createdTs = this.createdTs;
-					bonusType = global::heat.bonus.serverintegration.data.response.UserBonusTypeDto.LeagueEnd(leagueEndData);
+					bonusType = global::heat.bonus.serverintegration.data.UserBonusTypeDto.LeagueEnd(leagueEndData);
 				}
 				
 				else if (typeId == 118) {
 					global::heat.bonus.serverintegration.data.bonus.InviteFriendBonusData inviteFriendData = ((global::heat.bonus.serverintegration.data.bonus.InviteFriendBonusData) (__context.@create<object>(bonusAdditionalData, typeof(global::heat.bonus.serverintegration.data.bonus.InviteFriendBonusData))));
-					bonusType = global::heat.bonus.serverintegration.data.response.UserBonusTypeDto.InviteFriendBonus(inviteFriendData.rewardAmount);
+					bonusType = global::heat.bonus.serverintegration.data.UserBonusTypeDto.InviteFriendBonus(inviteFriendData.rewardAmount);
 				}
 				
 				else if (typeId == 122) {
 					global::heat.bonus.serverintegration.data.bonus.PromotionBonusData promotionBonusData = ((global::heat.bonus.serverintegration.data.bonus.PromotionBonusData) (__context.@create<object>(bonusAdditionalData, typeof(global::heat.bonus.serverintegration.data.bonus.PromotionBonusData))));
-					bonusType = global::heat.bonus.serverintegration.data.response.UserBonusTypeDto.PromotionBonus(promotionBonusData.winAmount, promotionBonusData.image);
+					bonusType = global::heat.bonus.serverintegration.data.UserBonusTypeDto.PromotionBonus(promotionBonusData.winAmount, promotionBonusData.image);
 				}
 				
 				else if (typeId == 136) {
@@ -76,7 +76,7 @@ namespace heat.bonus.serverintegration.data.response {
 				}
 				
 				else {
-					bonusType = global::heat.bonus.serverintegration.data.response.UserBonusTypeDto.Unknown;
+					bonusType = global::heat.bonus.serverintegration.data.UserBonusTypeDto.Unknown;
 				}
 				
 				this.additionalData = bonusType;
@@ -90,7 +90,7 @@ namespace heat.bonus.serverintegration.data.response {
 		/// 12. A null or empty list, or no matching unit, gives Unknown, and in that case the
 		/// payload is not mapped at all.
 		/// </summary>
-		public virtual global::heat.bonus.serverintegration.data.response.UserBonusTypeDto parseRingLeagueBonus(global::coma.mapper.DataMapper __context, object bonusAdditionalData) {
+		public virtual global::heat.bonus.serverintegration.data.UserBonusTypeDto parseRingLeagueBonus(global::coma.mapper.DataMapper __context, object bonusAdditionalData) {
 			if (( this.skuUnits != null ) && ( this.skuUnits.length > 0 )) {
 				global::heat.bonus.serverintegration.data.response.SkuUnit ringUnit = null;
 				for (int i = 0; i < this.skuUnits.length; i++) {
@@ -104,11 +104,11 @@ namespace heat.bonus.serverintegration.data.response {
 				
 				if (ringUnit != null) {
 					global::heat.bonus.serverintegration.data.response.LeagueEndRingBonusAdditionalData ringAdditionalData = ((global::heat.bonus.serverintegration.data.response.LeagueEndRingBonusAdditionalData) (__context.@create<object>(bonusAdditionalData, typeof(global::heat.bonus.serverintegration.data.response.LeagueEndRingBonusAdditionalData))));
-					return global::heat.bonus.serverintegration.data.response.UserBonusTypeDto.RingsPointsLeagueEndBonus(((int) (ringUnit.amount) ), ringAdditionalData.subdivisionId);
+					return global::heat.bonus.serverintegration.data.UserBonusTypeDto.RingsPointsLeagueEndBonus(((int) (ringUnit.amount) ), ringAdditionalData.subdivisionId);
 				}
 			}
 			
-			return global::heat.bonus.serverintegration.data.response.UserBonusTypeDto.Unknown;
+			return global::heat.bonus.serverintegration.data.UserBonusTypeDto.Unknown;
 		}
 		
 		
@@ -253,7 +253,7 @@ namespace heat.bonus.serverintegration.data.response {
 			switch (hash) {
 				case 64649905:
 					{
-						this.additionalData = ((global::heat.bonus.serverintegration.data.response.UserBonusTypeDto) (value) );
+						this.additionalData = ((global::heat.bonus.serverintegration.data.UserBonusTypeDto) (value) );
 						return value;
 					}
 				
