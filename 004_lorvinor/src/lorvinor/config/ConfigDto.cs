@@ -1,19 +1,27 @@
-namespace lorvinor.config{
+namespace lorvinor.config
+{
 	/// <summary>
-	/// A server configuration the game can run against: its name, the URL of its dynamic config and
-	/// the name shown in the server picker.
+	/// A server configuration to play against: its name, the URL its config is downloaded from, and
+	/// the name shown when configurations are offered for choice.
 	/// </summary>
 	public class ConfigDto : global::haxe.lang.HxObject
 	{
 		public ConfigDto(global::haxe.lang.EmptyObject empty)
 		{
 		}
-		
+
+
 		public ConfigDto()
 		{
+			global::lorvinor.config.ConfigDto.__hx_ctor_pf_config_ConfigDto(this);
 		}
-		
-		
+
+
+		public static void __hx_ctor_pf_config_ConfigDto(global::lorvinor.config.ConfigDto __hx_this)
+		{
+		}
+
+
 		public static global::lorvinor.config.ConfigDto Create(string name, string url, string visualName)
 		{
 			global::lorvinor.config.ConfigDto config = new global::lorvinor.config.ConfigDto();
@@ -22,13 +30,13 @@ namespace lorvinor.config{
 			config.visualName = visualName;
 			return config;
 		}
-		
-		
+
+
 		public string name;
-		
+
 		public string url;
-		
+
 		public string visualName;
-		
+
 	}
 }
