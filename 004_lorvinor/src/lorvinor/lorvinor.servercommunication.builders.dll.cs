@@ -632,7 +632,7 @@ namespace lorvinor {
 			/// <summary>
 			/// Concrete builder that adds query and body data and produces a PFRequestMessage.
 			/// </summary>
-			public class PFRequestMessageBuilder : global::lorvinor.servercommunication.builders.RequestMessageBuilder<object> {
+			public class PFRequestMessageBuilder : global::lorvinor.servercommunication.builders.RequestMessageBuilder<global::lorvinor.servercommunication.builders.PFRequestMessageBuilder> {
 				public PFRequestMessageBuilder(global::haxe.lang.EmptyObject empty) : base(((global::haxe.lang.EmptyObject) (global::haxe.lang.EmptyObject.EMPTY) )) {
 				}
 				
@@ -648,9 +648,8 @@ namespace lorvinor {
 						apiMethod = "";
 					}
 					
-					// Runs the base initialisation on this same instance. The cast returns the
-					// instance unchanged because the type argument is object.
-					lorvinor.servercommunication.builders.RequestMessageBuilder<object> .__hx_ctor_pf_servercommunication_builders_RequestMessageBuilder<object>(((lorvinor.servercommunication.builders.RequestMessageBuilder<object>) (lorvinor.servercommunication.builders.RequestMessageBuilder<object>.__hx_cast<object>(( (global::lorvinor.servercommunication.builders.RequestMessageBuilder) (__hx_this) ))) ), uri, apiMethod);
+					// Runs the base initialisation on this same instance.
+					lorvinor.servercommunication.builders.RequestMessageBuilder<object> .__hx_ctor_pf_servercommunication_builders_RequestMessageBuilder<global::lorvinor.servercommunication.builders.PFRequestMessageBuilder>(__hx_this, uri, apiMethod);
 				}
 				
 				

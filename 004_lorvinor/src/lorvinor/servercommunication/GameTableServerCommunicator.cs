@@ -151,14 +151,14 @@ namespace lorvinor.servercommunication {
 			switch (hash) {
 				case 157772329:
 				{
-					this.onError = momo.signals.SignalBase1<object>.__hx_cast<object>(((momo.signals.SignalBase1) (value) ));
+					this.onError = ((momo.signals.SignalBase1<object>) (momo.signals.SignalBase1<object>.__hx_cast<object>(((momo.signals.SignalBase1) (value) ))) );
 					return value;
 				}
 				
 				
 				case 1568593144:
 				{
-					this.onComplete = momo.signals.SignalBase1<object>.__hx_cast<object>(((momo.signals.SignalBase1) (value) ));
+					this.onComplete = ((momo.signals.SignalBase1<object>) (momo.signals.SignalBase1<object>.__hx_cast<object>(((momo.signals.SignalBase1) (value) ))) );
 					return value;
 				}
 				

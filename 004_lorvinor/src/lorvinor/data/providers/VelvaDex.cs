@@ -252,7 +252,7 @@ namespace lorvinor.data.providers
 		public virtual int get_playerMode()
 		{
 			int mode = 0;
-			if (( ( this.get_userData() != default(global::lorvinor.data.dto.PokerPlayerDTO) ) && ( this.get_userData().getAuthData() != default(global::lorvinor.data.dto.AuthDataDTO) ) ))
+			if (( ( this.get_userData() != default(global::lorvinor.data.dto.PokerPlayerDTO) ) && ( this.get_userData().getAuthData() != default(global::lorvinor.data.dto.AuthInfoDTO) ) ))
 			{
 				mode = this.get_userData().getAuthData().PlayerMode;
 			}

@@ -11,7 +11,7 @@ namespace lorvinor.servercommunication.@base.builders{
 	/// Fluent builder for session-aware request messages; the body and query DTOs are held until
 	/// build copies them onto a new message.
 	/// </summary>
-	public class TelraniaApiRequestMessageBuilder : global::lorvinor.servercommunication.builders.RequestMessageBuilder<object>{
+	public class TelraniaApiRequestMessageBuilder : global::lorvinor.servercommunication.builders.RequestMessageBuilder<global::lorvinor.servercommunication.@base.builders.TelraniaApiRequestMessageBuilder>{
 		
 		public TelraniaApiRequestMessageBuilder(global::haxe.lang.EmptyObject empty) : base(global::haxe.lang.EmptyObject.EMPTY){
 		}
@@ -31,7 +31,7 @@ namespace lorvinor.servercommunication.@base.builders{
 				apiMethod = "";
 			}
 			
-			global::lorvinor.servercommunication.builders.RequestMessageBuilder<object>.__hx_ctor_pf_servercommunication_builders_RequestMessageBuilder<object>(((global::lorvinor.servercommunication.builders.RequestMessageBuilder<object>) (global::lorvinor.servercommunication.builders.RequestMessageBuilder<object>.__hx_cast<object>(__hx_this)) ), uri, apiMethod);
+			global::lorvinor.servercommunication.builders.RequestMessageBuilder<object>.__hx_ctor_pf_servercommunication_builders_RequestMessageBuilder<global::lorvinor.servercommunication.@base.builders.TelraniaApiRequestMessageBuilder>(__hx_this, uri, apiMethod);
 		}
 		
 		
