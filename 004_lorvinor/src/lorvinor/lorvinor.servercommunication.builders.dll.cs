@@ -648,7 +648,8 @@ namespace lorvinor {
 						apiMethod = "";
 					}
 					
-					// Runs the base initialisation on this same instance.
+					// Runs the base initialisation on this same instance; the builder is its own type
+					// argument, so the setters return it for chaining.
 					lorvinor.servercommunication.builders.RequestMessageBuilder<object> .__hx_ctor_pf_servercommunication_builders_RequestMessageBuilder<global::lorvinor.servercommunication.builders.PFRequestMessageBuilder>(__hx_this, uri, apiMethod);
 				}
 				

@@ -1,48 +1,24 @@
-namespace lorvinor.servercommunication
-{
+namespace lorvinor.servercommunication {
 	/// <summary>
-	/// Collects how long the successful poker server requests took, per request identifier.
+	/// Collects how long the successful server calls took, per request identifier: the count and
+	/// the total duration in milliseconds.
 	/// </summary>
-	public class PerformanceCollector : global::haxe.lang.HxObject
-	{
-		static PerformanceCollector()
-		{
-			global::lorvinor.servercommunication.PerformanceCollector.durations = new global::haxe.ds.StringMap<object>();
+	public class PerformanceCollector : haxe.lang.HxObject {
+		
+		public PerformanceCollector(haxe.lang.EmptyObject empty) {
 		}
-
-
-		public PerformanceCollector(global::haxe.lang.EmptyObject empty)
-		{
+		
+		public static haxe.ds.StringMap<object> _counts = new haxe.ds.StringMap<object>();
+		
+		public static haxe.ds.StringMap<object> _totals = new haxe.ds.StringMap<object>();
+		
+		public static void addDuration(string requestIdentifier, double duration) {
+			int count = _counts.exists(requestIdentifier) ? global::haxe.lang.Runtime.toInt(_counts.@get(requestIdentifier).value) : 0;
+			double total = _totals.exists(requestIdentifier) ? global::haxe.lang.Runtime.toDouble(_totals.@get(requestIdentifier).value) : 0.0;
+			_counts.@set(requestIdentifier, count + 1);
+			_totals.@set(requestIdentifier, total + duration);
 		}
-
-
-		public PerformanceCollector()
-		{
-			global::lorvinor.servercommunication.PerformanceCollector.__hx_ctor_pf_servercommunication_PerformanceCollector(this);
-		}
-
-
-		public static void __hx_ctor_pf_servercommunication_PerformanceCollector(global::lorvinor.servercommunication.PerformanceCollector __hx_this)
-		{
-		}
-
-
-		/// <summary>
-		/// Durations in milliseconds by request identifier, in the order they came.
-		/// </summary>
-		public static global::haxe.ds.StringMap<object> durations;
-
-		public static void addDuration(string requestIdentifier, double duration)
-		{
-			global::Array<double> list = ((global::Array<double>) (global::lorvinor.servercommunication.PerformanceCollector.durations.@get(requestIdentifier).@value) );
-			if (( list == null ))
-			{
-				list = new global::Array<double>();
-				global::lorvinor.servercommunication.PerformanceCollector.durations.@set(requestIdentifier, list);
-			}
-
-			list.push(duration);
-		}
+		
 
 	}
 }

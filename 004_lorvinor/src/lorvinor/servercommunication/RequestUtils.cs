@@ -1,146 +1,87 @@
-namespace lorvinor.servercommunication
-{
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace lorvinor.servercommunication {
 	/// <summary>
-	/// Builds the parts of a request address (path, query string, cache-busting value) and signs
-	/// text for the Authorization header.
+	/// Helpers of the request messages: the request path (API method, query string and the
+	/// cache-busting value), joining it to the service URL, the query string of an object, and the
+	/// signature of a request.
 	/// </summary>
-	public class RequestUtils : global::haxe.lang.HxObject
-	{
-		public RequestUtils(global::haxe.lang.EmptyObject empty)
-		{
+	public class RequestUtils : haxe.lang.HxObject {
+		
+		public RequestUtils(haxe.lang.EmptyObject empty) {
 		}
-
-
-		public RequestUtils()
-		{
-			global::lorvinor.servercommunication.RequestUtils.__hx_ctor_pf_servercommunication_RequestUtils(this);
-		}
-
-
-		public static void __hx_ctor_pf_servercommunication_RequestUtils(global::lorvinor.servercommunication.RequestUtils __hx_this)
-		{
-		}
-
-
-		public static string NO_CACHE_PARAMETER = "noCache";
-
+		
+		
 		/// <summary>
-		/// A random number from 0 to 99999999 as text, so that two equal requests differ.
+		/// A fresh value each call (the current time in milliseconds), so no cache between the game
+		/// and the server answers a request with an earlier reply.
 		/// </summary>
-		public static string generateNoCacheHeader()
-		{
-			return global::Std.@string(global::Std.random(100000000));
+		public static string generateNoCacheHeader() {
+			return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds().ToString();
 		}
-
-
+		
+		
 		/// <summary>
-		/// The API method followed by the query data and the noCache value as parameters, for
-		/// example "GetLobby?userId=7&amp;noCache=123". Without parameters it is the API method alone.
+		/// "apiMethod?query&amp;noCache=value": the query data's fields, URL-encoded, then the
+		/// cache-busting value; without query data only the latter follows the method.
 		/// </summary>
-		public static string createPathFromApiMethod(string apiMethod, object queryData, string noCache)
-		{
-			string path = ( (apiMethod == null) ? ("") : (apiMethod) );
-			string query = global::lorvinor.servercommunication.RequestUtils.objectToQueryString(queryData, new global::haxe.lang.Null<bool>(true, true));
-			if (( noCache != null ) && ( noCache != "" ))
-			{
-				string noCacheParameter = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::lorvinor.servercommunication.RequestUtils.NO_CACHE_PARAMETER, "="), noCache);
-				query = ( (query == "") ? (noCacheParameter) : (global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(query, "&"), noCacheParameter)) );
+		public static string createPathFromApiMethod(string apiMethod, object queryData, string noCache) {
+			string query = ( queryData == null ) ? "" : objectToQueryString(queryData, new haxe.lang.Null<bool>(true, true));
+			if (!string.IsNullOrEmpty(noCache)) {
+				query = ( query.Length == 0 ) ? ( "noCache=" + noCache ) : ( query + "&noCache=" + noCache );
 			}
-
-			if (query == "")
-			{
-				return path;
-			}
-
-			return global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(path, ( (path.IndexOf("?") >= 0) ? ("&") : ("?") )), query);
+			return ( query.Length == 0 ) ? apiMethod : ( apiMethod + "?" + query );
 		}
-
-
+		
+		
 		/// <summary>
-		/// Joins the base url and the path. A strict url is joined as it is; otherwise exactly one
-		/// slash is put between them, so "http://h/api/" and "/Ping" give "http://h/api/Ping".
+		/// Joins the service URL and the path with exactly one "/" between them; a strict URI is
+		/// taken as it is written, the path appended directly.
 		/// </summary>
-		public static string addPathToUrl(string url, string path, global::haxe.lang.Null<bool> isStrict)
-		{
-			string baseUrl = ( (url == null) ? ("") : (url) );
-			string pathPart = ( (path == null) ? ("") : (path) );
-			if (( isStrict.hasValue && isStrict.@value ) || ( pathPart == "" ) || ( baseUrl == "" ))
-			{
-				return global::haxe.lang.Runtime.concat(baseUrl, pathPart);
+		public static string addPathToUrl(string url, string path, haxe.lang.Null<bool> isStrict) {
+			if (( isStrict.hasValue && isStrict.value ) || string.IsNullOrEmpty(path)) {
+				return url + path;
 			}
-
-			if (pathPart.StartsWith("?"))
-			{
-				return global::haxe.lang.Runtime.concat(baseUrl, pathPart);
-			}
-
-			if (baseUrl.EndsWith("/"))
-			{
-				baseUrl = baseUrl.Substring(0, ( baseUrl.Length - 1 ));
-			}
-
-			if (pathPart.StartsWith("/"))
-			{
-				pathPart = pathPart.Substring(1);
-			}
-
-			return global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(baseUrl, "/"), pathPart);
+			return url.TrimEnd('/') + "/" + path.TrimStart('/');
 		}
-
-
+		
+		
 		/// <summary>
-		/// The fields of the object as name=value pairs joined by "&amp;"; fields that hold null are left
-		/// out. With encode the names and values are percent-encoded. A null object gives "".
+		/// "field=value" pairs of the object's fields joined with "&amp;"; null fields are left out,
+		/// and with encode set names and values are URL-encoded.
 		/// </summary>
-		public static string objectToQueryString(object data, global::haxe.lang.Null<bool> encode)
-		{
-			if (data == null)
-			{
-				return "";
-			}
-
-			bool doEncode = ( ! (encode.hasValue) || encode.@value );
-			global::Array<object> pairs = new global::Array<object>();
+		public static string objectToQueryString(object data, haxe.lang.Null<bool> encode) {
+			bool doEncode = !encode.hasValue || encode.value;
 			global::Array<object> fields = global::Reflect.fields(data);
-			int i = 0;
-			while (( i < fields.length ))
-			{
+			StringBuilder query = new StringBuilder();
+			for (int i = 0; i < fields.length; i++) {
 				string name = global::haxe.lang.Runtime.toString(fields[i]);
-				++ i;
 				object value = global::Reflect.field(data, name);
-				if (( value == null ) || ( value is global::haxe.lang.Function ))
-				{
+				if (value == null) {
 					continue;
 				}
-
-				string text = global::Std.@string(value);
-				if (doEncode)
-				{
-					pairs.push(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::System.Uri.EscapeDataString(name), "="), global::System.Uri.EscapeDataString(text)));
+				string text = global::haxe.lang.Runtime.toString(value);
+				if (query.Length > 0) {
+					query.Append('&');
 				}
-				else
-				{
-					pairs.push(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(name, "="), text));
-				}
-
+				query.Append(doEncode ? Uri.EscapeDataString(name) : name).Append('=').Append(doEncode ? Uri.EscapeDataString(text) : text);
 			}
-
-			return pairs.join("&");
+			return query.ToString();
 		}
-
-
+		
+		
 		/// <summary>
-		/// The HMAC-SHA256 of the text under the key, in Base64. A missing key signs with an empty one.
+		/// The signature of a text with the player's secret key: HMAC-SHA256, Base64. The server
+		/// computes the same over the date and path it received.
 		/// </summary>
-		public static string encryptString(string key, string text)
-		{
-			byte[] keyBytes = global::System.Text.Encoding.UTF8.GetBytes(( (key == null) ? ("") : (key) ));
-			byte[] textBytes = global::System.Text.Encoding.UTF8.GetBytes(( (text == null) ? ("") : (text) ));
-			using (global::System.Security.Cryptography.HMACSHA256 hmac = new global::System.Security.Cryptography.HMACSHA256(keyBytes))
-			{
-				return global::System.Convert.ToBase64String(hmac.ComputeHash(textBytes));
+		public static string encryptString(string key, string text) {
+			using (HMACSHA256 hmac = new HMACSHA256(Encoding.UTF8.GetBytes(key ?? ""))) {
+				return Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(text)));
 			}
 		}
-
+		
+		
 	}
 }

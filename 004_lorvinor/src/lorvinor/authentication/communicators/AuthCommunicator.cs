@@ -33,7 +33,7 @@ namespace lorvinor.authentication.communicators {
 		public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> authenticateAsync(global::lorvinor.authentication.communicators.data.AuthRequestDTO dto, global::hxasync.cancellation.CancellationToken cancellationToken) {
 			unchecked {
 				global::lorvinor.servercommunication.IRequestMessage requestMessage = this._requestFactory.createAuthRequest(dto);
-				return this._communicator.processDtoRequest<object>(requestMessage, typeof(global::lorvinor.data.dto.PokerPlayerDTO), cancellationToken).continueWith<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult>(global::lorvinor.servercommunication.BaseServerCommunicator.onlyInCaseOfError<global::lorvinor.data.dto.PokerPlayerDTO>(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this._communicator, "checkForReconnect", 2068407606)) )), default(global::System.Threading.Tasks.TaskScheduler), default(global::haxe.lang.Null<global::hxasync.cancellation.CancellationToken>));
+				return this._communicator.processDtoRequest<object>(requestMessage, typeof(global::lorvinor.data.dto.PokerPlayerDTO), cancellationToken).continueWith<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult>(global::lorvinor.servercommunication.BaseServerCommunicator.onlyInCaseOfError<global::lorvinor.data.dto.PokerPlayerDTO>(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this._communicator, "checkForReconnect", 2068407606)) )), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			}
 		}
 		

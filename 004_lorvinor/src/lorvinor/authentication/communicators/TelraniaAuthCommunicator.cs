@@ -48,13 +48,13 @@ namespace lorvinor.authentication.communicators {
             global::lorvinor.servercommunication.IRequestMessage message = this._requestFactory.createPreLoginRequest(dto);
             // The default dispatcher argument passes null, so no per-request event dispatcher is
             // attached to this call.
-            return this.processRequest<object>(message, typeof(global::lorvinor.authentication.communicators.data.TelraniaAuthResponseDTO), cancellationToken, default(global::lorvinor.events.RequestedEventDispatcher));
+            return this.processRequest<object>(message, typeof(global::lorvinor.authentication.communicators.data.TelraniaAuthResponseDTO), cancellationToken, default(global::lorvinor.events.IEventDispatcher));
         }
         
         
         public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.CommunicatorResult> login(global::lorvinor.authentication.communicators.data.TelraniaAuthRequestDTO dto, global::hxasync.cancellation.CancellationToken cancellationToken) {
             global::lorvinor.servercommunication.IRequestMessage message = this._requestFactory.createLoginRequest(dto);
-            return this.processRequest<object>(message, typeof(global::lorvinor.authentication.communicators.data.TelraniaAuthResponseDTO), cancellationToken, default(global::lorvinor.events.RequestedEventDispatcher));
+            return this.processRequest<object>(message, typeof(global::lorvinor.authentication.communicators.data.TelraniaAuthResponseDTO), cancellationToken, default(global::lorvinor.events.IEventDispatcher));
         }
         
         
@@ -64,7 +64,7 @@ namespace lorvinor.authentication.communicators {
         /// </summary>
         public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.CommunicatorResult> getMergeInfo(global::lorvinor.authentication.communicators.data.TelraniaMergeRequestDTO dto, global::hxasync.cancellation.CancellationToken cancellationToken) {
             global::lorvinor.servercommunication.IRequestMessage message = this._requestFactory.createGetMergeInfoRequest(dto);
-            return this.processRequest<object>(message, typeof(global::lorvinor.servercommunication.@base.data.TelraniaResponseDTO), cancellationToken, default(global::lorvinor.events.RequestedEventDispatcher));
+            return this.processRequest<object>(message, typeof(global::lorvinor.servercommunication.@base.data.TelraniaResponseDTO), cancellationToken, default(global::lorvinor.events.IEventDispatcher));
         }
         
         
@@ -74,13 +74,13 @@ namespace lorvinor.authentication.communicators {
         /// </summary>
         public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.CommunicatorResult> getToken(string userId, string sessionId, global::hxasync.cancellation.CancellationToken cancellationToken) {
             global::lorvinor.servercommunication.@base.data.TelraniaApiRequestMessage message = this._requestFactory.createGetTokenRequest(userId, sessionId);
-            return this.processRequest<object>(message, typeof(global::lorvinor.authentication.communicators.data.TelraniaTokenResponseDTO), cancellationToken, default(global::lorvinor.events.RequestedEventDispatcher));
+            return this.processRequest<object>(message, typeof(global::lorvinor.authentication.communicators.data.TelraniaTokenResponseDTO), cancellationToken, default(global::lorvinor.events.IEventDispatcher));
         }
         
         
         public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.CommunicatorResult> merge(global::lorvinor.authentication.communicators.data.TelraniaMergeRequestDTO dto, global::hxasync.cancellation.CancellationToken cancellationToken) {
             global::lorvinor.servercommunication.IRequestMessage message = this._requestFactory.createMergeRequest(dto);
-            return this.processRequest<object>(message, typeof(global::lorvinor.servercommunication.@base.data.TelraniaResponseDTO), cancellationToken, default(global::lorvinor.events.RequestedEventDispatcher));
+            return this.processRequest<object>(message, typeof(global::lorvinor.servercommunication.@base.data.TelraniaResponseDTO), cancellationToken, default(global::lorvinor.events.IEventDispatcher));
         }
         
         

@@ -1,7 +1,5 @@
 using global::haxe.lang;
 namespace lorvinor.authentication.helpers{
-	using AuthRequestData = global::lorvinor.authentication.communicators.data.AuthRequestData;
-	using AuthResponseData = global::lorvinor.authentication.communicators.data.AuthResponseData;
 	/// <summary>
 	/// Keeps the signed-in user's id, names and email; the Facebook token is stored only as a
 	/// has-token flag.

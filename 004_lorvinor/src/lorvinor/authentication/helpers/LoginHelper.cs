@@ -14,7 +14,7 @@ namespace lorvinor.authentication.helpers
 	/// Keeps the player's id, token flag and social-network profile fields in device storage,
 	/// falling back to the restore service when a value was never stored.
 	/// </summary>
-	public class LoginHelper : global::haxe.lang.HxObject, global::lorvinor.authentication.logic.IAuthDataStorage, hxautofac.IInjectable
+	public class LoginHelper : global::haxe.lang.HxObject, global::lorvinor.authentication.helpers.IAuthDataStorage, hxautofac.IInjectable
 	{
 		/// <summary>
 		/// These strings are storage keys; changing one leaves data saved under the old key

@@ -1,4 +1,4 @@
-using System;using Poker.Mobile.Infra.Core;using Poker.Mobile.Infra.Android;using Evtero.Scene.V3;using Evtero.Utils;using Poker.Mobile.Infra.GooglePlay;using Evtero;
+using System;using Poker.Mobile.Infra.Android;using Evtero.Scene.V3;using Evtero.Utils;using Evtero;
 namespace lorvinor.authentication.communicators.builders
 {
 	/// <summary>

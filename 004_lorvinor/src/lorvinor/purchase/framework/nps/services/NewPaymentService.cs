@@ -189,7 +189,7 @@ namespace lorvinor.purchase.framework.nps.services {
 		/// </summary>
 		public virtual global::hxasync.Task<global::haxe.ds.IntMap<object>> getAssets(global::lorvinor.purchase.framework.nps.communicators.data.PaymentPageResponseDTO paymentPageResponse, global::hxasync.cancellation.CancellationToken cancellationToken) {
 			unchecked {
-				if (( paymentPageResponse.result.paymentPage.localizedImagesUrls == default(global::lorvinor.purchase.framework.nps.communicators.data.LocalizedImagesUrlsDTO) )) {
+				if (( paymentPageResponse.result.paymentPage.localizedImagesUrls == default(global::lorvinor.purchase.framework.nps.communicators.data.PaymentPageImagesDTO) )) {
 					global::lorvinor.log.PFLog.w(global::haxe.lang.Runtime.concat("WARNING| Payment page has no assets: ", global::Std.@string(paymentPageResponse.result.paymentPage)), default(global::Array<object>), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"getAssets", "lorvinor.purchase.framework.nps.services.NewPaymentService", "NewPaymentService.hx"}, new int[]{1981972957}, new double[]{140}));
 					return global::hxasync.Task<object>.forResult<global::haxe.ds.IntMap<object>>(new global::haxe.lang.Null<global::haxe.ds.IntMap<object>>(new global::haxe.ds.IntMap<object>(), true), default(global::hxasync.cancellation.CancellationToken));
 				}
