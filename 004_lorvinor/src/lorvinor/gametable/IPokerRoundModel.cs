@@ -1,8 +1,7 @@
-using global::haxe.lang;
-namespace lorvinor.gametable{
+namespace lorvinor.gametable
+{
 	/// <summary>
-	/// A poker round as the game table model holds it (the round the server reports,
-	/// PokerRoundInfoDTO).
+	/// The current poker round as the table model holds it; its fields are read dynamically.
 	/// </summary>
 	public interface IPokerRoundModel : global::haxe.lang.IHxObject
 	{
