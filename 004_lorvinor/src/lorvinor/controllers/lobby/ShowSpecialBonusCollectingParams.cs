@@ -1,0 +1,23 @@
+namespace lorvinor.controllers.lobby
+{
+	/// <summary>
+	/// What the special bonus collecting animation needs: the balance it ends at, and the function
+	/// that sets the balance once the animation has shown it.
+	/// </summary>
+	public class ShowSpecialBonusCollectingParams : global::haxe.lang.HxObject
+	{
+		public ShowSpecialBonusCollectingParams(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		
+		public ShowSpecialBonusCollectingParams()
+		{
+		}
+		
+		
+		public double newBalance;
+		
+		public global::haxe.lang.Function balanceUpdatedCallback;
+	}
+}
