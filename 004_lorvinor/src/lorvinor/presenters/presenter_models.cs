@@ -72,7 +72,7 @@ namespace lorvinor.presenters
 		
 		public  lorvinor.formatting.gametable.IGameTableFormatter _gameTableFormatter;
 		
-		public    void showButton()
+		public virtual void showButton()
 		{
 			((Evtero.Scene.V3.Widgets.WidgetNode) (this._button) ).Disabled = false;
 			this._buttonControl.StateMachine.SendEvent(((Evtero.Events.Event) (new Evtero.Events.ParamEvent<string>("show")) ));
@@ -83,7 +83,7 @@ namespace lorvinor.presenters
 		/// A missing force counts as false and plays the animated "hide". The button is disabled in
 		/// both cases so it can't be clicked while it disappears.
 		/// </summary>
-		public    void hideButton(haxe.lang.Null<bool> force)
+		public virtual void hideButton(haxe.lang.Null<bool> force)
 		{
 			bool force1 = ( (force.hasValue) ? (force.value) : (false) );
 			((Evtero.Scene.V3.Widgets.WidgetNode) (this._button) ).Disabled = true;
@@ -98,13 +98,13 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public    void showCheckBox()
+		public virtual void showCheckBox()
 		{
 			this._checkboxControl.StateMachine.SendEvent(((Evtero.Events.Event) (new Evtero.Events.ParamEvent<string>("show")) ));
 		}
 		
 		
-		public    void hideCheckBox(haxe.lang.Null<bool> force)
+		public virtual void hideCheckBox(haxe.lang.Null<bool> force)
 		{
 			bool force1 = ( (force.hasValue) ? (force.value) : (false) );
 			if (force1)
@@ -326,7 +326,7 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public    void selectPendingAction(int selectedIndex)
+		public virtual void selectPendingAction(int selectedIndex)
 		{
 			// The box is cleared first and then checked only for index 0. Any other index, such as
 			// -1 from deselectPendingAction, leaves it unchecked.
@@ -372,7 +372,7 @@ namespace lorvinor.presenters
 		/// Removes the click handlers added in the constructor. Equal delegates on the same method
 		/// and instance match, so removal works.
 		/// </summary>
-		public    void dispose()
+		public virtual void dispose()
 		{
 			Evtero.Scene.V3.Widgets.AbstractButtonNode button = this._button;
 			button.Clicked -= new System.Action(this.buttonClicked);
