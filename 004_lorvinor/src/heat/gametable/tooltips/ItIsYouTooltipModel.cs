@@ -1,0 +1,35 @@
+namespace heat.gametable.tooltips
+{
+	/// <summary>
+	/// Whether the "it is you" tooltip that points at the player's own seat is still to be shown: it is shown once per user, the first time the table
+	/// asks.
+	/// </summary>
+	public class ItIsYouTooltipModel : global::haxe.lang.HxObject, global::hxautofac.IInjectable
+	{
+		public ItIsYouTooltipModel(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		
+		public ItIsYouTooltipModel(global::lorvinor.storage.IStorage storage)
+		{
+			this._storage = storage;
+		}
+		
+		
+		public static string SHOWN_KEY = "itIsYouTooltipShown";
+		
+		public global::lorvinor.storage.IStorage _storage;
+		
+		public virtual bool needDisplayTooltip()
+		{
+			return ! (this._storage.has(global::heat.gametable.tooltips.ItIsYouTooltipModel.SHOWN_KEY, global::lorvinor.storage.StorageMode.UserSpecific)) ;
+		}
+		
+		
+		public virtual void startDisplaying()
+		{
+			this._storage.save(global::heat.gametable.tooltips.ItIsYouTooltipModel.SHOWN_KEY, true, global::lorvinor.storage.StorageMode.UserSpecific);
+		}
+	}
+}
