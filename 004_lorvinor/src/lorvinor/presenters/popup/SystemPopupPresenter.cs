@@ -6,23 +6,13 @@ using Evtero.Scene.V3;
 using Evtero.Events;
 using Evtero.Fsm;
 using lorvinor.sound;
-using lorvinor.data.game;
 using core;
-using lorvinor.platform;
-using momo.core;
-using momo.tasksys.chains;
 using momo.ext;
 using momo.signals;
 using momo.system;
-using common.http;
-using lorvinor.data.ads;
-using lorvinor.uicomponents.mission;
-using lorvinor.rewards;
-using lorvinor.data.mission;
 using lorvinor.presenters.popup;
 using lorvinor.utils;
 using hxautofac;
-using hxgiven;
 using haxe.lang;
 using heat.views.common.commonPopups;
 using heat.views.lobby.popups;
@@ -608,7 +598,7 @@ namespace lorvinor.presenters.popup
     {
         public momo.signals.SignalBase1<double> onSelectedBuyIn;
 
-        public lorvinor.presenters.popup.SlideBarControl _slideBar;
+        public lorvinor.presenters.SlideBarControl _slideBar;
 
         public double _availableChips;
 
@@ -654,7 +644,7 @@ namespace lorvinor.presenters.popup
 			AbstractButtonNode buyInButton = (AbstractButtonNode) (btnContainer); buyInButton.Clicked += (new Action(this.onBuyIn));
 			ButtonNode btnContainer3 = get_buyInPopupView().closeBtn;
 			AbstractButtonNode closeButton = (AbstractButtonNode) (btnContainer3); closeButton.Clicked += (new Action(this.onClose));
-			this._slideBar = new lorvinor.presenters.popup.SlideBarControl(this.popup);
+			this._slideBar = new lorvinor.presenters.SlideBarControl(this.popup);
 			SlideBarControl slideBar = this._slideBar;
 			momo.signals.SignalBase1<double> onChange = slideBar.onChange;
 			onChange.add(((haxe.lang.Function) (new Closure(this, "onChangeBuyIn", 1134995036)) ));
