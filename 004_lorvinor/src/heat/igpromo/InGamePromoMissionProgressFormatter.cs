@@ -1,0 +1,27 @@
+namespace heat.igpromo
+{
+	/// <summary>
+	/// The mission progress as its text format asks: "prc" as a percentage of the goal, anything
+	/// else ("frct", the default) as progress over goal, both in short amounts.
+	/// </summary>
+	public class InGamePromoMissionProgressFormatter : global::haxe.lang.HxObject
+	{
+		public InGamePromoMissionProgressFormatter(global::haxe.lang.EmptyObject empty)
+		{
+		}
+
+		public InGamePromoMissionProgressFormatter()
+		{
+		}
+
+		public virtual string formatProgress(double progress, double goal, string format)
+		{
+			if (format == "prc")
+			{
+				int percent = ( goal > 0 ) ? (int) global::System.Math.Floor(progress * 100 / goal) : 0;
+				return global::haxe.lang.Runtime.concat(global::Std.@string(percent), "%");
+			}
+			return global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::lorvinor.utils.TextUtils.amountToShortString(global::System.Math.Floor(progress), false, false), "/"), global::lorvinor.utils.TextUtils.amountToShortString(goal, false, false));
+		}
+	}
+}
