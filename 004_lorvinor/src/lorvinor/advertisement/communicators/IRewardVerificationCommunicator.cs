@@ -1,7 +1,7 @@
 using haxe.lang;
 using hxasync;
 using hxasync.cancellation;
-using lorvinor.servercommunication;
+using lorvinor.servercommunication.@base.data;
 
 namespace lorvinor.advertisement.communicators
 {
