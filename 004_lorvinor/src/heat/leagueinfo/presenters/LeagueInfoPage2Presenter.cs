@@ -10,7 +10,7 @@ namespace heat.leagueinfo.presenters {
 	/// and as a request to move on to the next page; a separate page controller drives its slide
 	/// transitions.
 	/// </summary>
-	public class LeagueInfoPage2Presenter : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::lorvinor.presenters.IPresenter<object>, global::haxe.lang.IHxObject, global::lorvinor.presenters.IPresenter, global::haxe.lang.IGenericObject, global::heat.leagueinfo.presenters.ILeagueInfoPage {
+	public class LeagueInfoPage2Presenter : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::lorvinor.presenters.IPresenter<object>, global::haxe.lang.IHxObject, global::lorvinor.presenters.IPresenter, global::haxe.lang.IGenericObject, global::heat.leagueinfo.ILeagueInfoPage {
 		
 		
 		public global::heat.views.ext.leagueInfoDivisions.ScenePage2View view;

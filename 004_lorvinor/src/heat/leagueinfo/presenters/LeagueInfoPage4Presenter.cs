@@ -25,7 +25,7 @@ using global::heat.views.ext.leagueInfoDivisions;
 using global::hxautofac;
 
 namespace heat.leagueinfo.presenters {
-	public class LeagueInfoPage4Presenter : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::lorvinor.presenters.IPresenter<object>, global::haxe.lang.IHxObject, global::lorvinor.presenters.IPresenter, global::haxe.lang.IGenericObject, global::heat.leagueinfo.presenters.ILeagueInfoPage {
+	public class LeagueInfoPage4Presenter : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::lorvinor.presenters.IPresenter<object>, global::haxe.lang.IHxObject, global::lorvinor.presenters.IPresenter, global::haxe.lang.IGenericObject, global::heat.leagueinfo.ILeagueInfoPage {
 		static LeagueInfoPage4Presenter() {
 			unchecked {
 				// Longest scroll animation, used when scrolling the full height.

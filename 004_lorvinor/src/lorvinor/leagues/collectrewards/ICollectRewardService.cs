@@ -5,6 +5,6 @@ namespace lorvinor.leagues.collectrewards{
 		    /// <summary>
 		    /// Collects one reward by id; the call can be cancelled.
 		    /// </summary>
-		    global::hxasync.Task<global::lorvinor.leagues.collectrewards.data.CollectRewardResult> collect(string rewardId, global::hxasync.cancellation.CancellationToken cancellationToken);
+		    global::hxasync.Task<global::lorvinor.targetlist.leaguejump.CollectRewardResult> collect(string rewardId, global::hxasync.cancellation.CancellationToken cancellationToken);
 	}
 }
