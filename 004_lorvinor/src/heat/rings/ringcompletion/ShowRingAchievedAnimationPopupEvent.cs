@@ -1,0 +1,19 @@
+namespace heat.rings.ringcompletion
+{
+	/// <summary>
+	/// Marker event, passed down to the ring achieved controller: show its popup now.
+	/// </summary>
+	public class ShowRingAchievedAnimationPopupEvent : global::haxe.lang.HxObject, global::core.controllers.infra.events.IEvent
+	{
+		public ShowRingAchievedAnimationPopupEvent(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		
+		public ShowRingAchievedAnimationPopupEvent()
+		{
+		}
+		
+		
+	}
+}
