@@ -56,7 +56,7 @@ namespace lorvinor
 						this._currentBalanceValue = 0.0;
 						this._showCardsVisible = false;
 						this._model = new lorvinor.models.PokerPlayerModel();
-						this._playerState = lorvinor.models.PlayerViewState.EMPTY;
+						this._playerState = lorvinor.gametable.players.PlayerViewState.EMPTY;
 						this._game = dependencies.game;
 						this._uiFactory = dependencies.uiFactory;
 						this._gameTableFormatter = dependencies.gameTableFormatter;
@@ -507,7 +507,7 @@ namespace lorvinor
 				}
 				
 				
-				public virtual lorvinor.models.PlayerViewState get_playerState()
+				public virtual lorvinor.gametable.players.PlayerViewState get_playerState()
 				{
 					unchecked
 					{
@@ -516,7 +516,7 @@ namespace lorvinor
 				}
 				
 				
-				public virtual lorvinor.models.PlayerViewState set_playerState(lorvinor.models.PlayerViewState state)
+				public virtual lorvinor.gametable.players.PlayerViewState set_playerState(lorvinor.gametable.players.PlayerViewState state)
 				{
 					unchecked
 					{
@@ -534,7 +534,7 @@ namespace lorvinor
 				}
 				
 				
-				public virtual void  switchState(lorvinor.models.PlayerViewState state)
+				public virtual void  switchState(lorvinor.gametable.players.PlayerViewState state)
 				{
 					unchecked
 					{
@@ -547,7 +547,7 @@ namespace lorvinor
 				}
 				
 				
-				public virtual string stateNameFromState(lorvinor.models.PlayerViewState state)
+				public virtual string stateNameFromState(lorvinor.gametable.players.PlayerViewState state)
 				{
 					unchecked
 					{
@@ -617,7 +617,7 @@ namespace lorvinor
 				}
 				
 				
-				public virtual global::momo.ext.actions.SingleFrameSequence playerStateAnimation(lorvinor.models.PlayerViewState playerState)
+				public virtual global::momo.ext.actions.SingleFrameSequence playerStateAnimation(lorvinor.gametable.players.PlayerViewState playerState)
 				{
 					unchecked
 					{
@@ -630,20 +630,20 @@ namespace lorvinor
 				}
 				
 				
-				public virtual global::Evtero.Actions.AbstractAction playerTransitionAnimation(lorvinor.models.PlayerViewState fromState)
+				public virtual global::Evtero.Actions.AbstractAction playerTransitionAnimation(lorvinor.gametable.players.PlayerViewState fromState)
 				{
 					unchecked
 					{
 						global::Evtero.Actions.AbstractAction animation = null;
-						if (fromState == lorvinor.models.PlayerViewState.WIN)
+						if (fromState == lorvinor.gametable.players.PlayerViewState.WIN)
 						{
 							animation = lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._rootScene, "win_to_regular");
 						}
-						else if (fromState == lorvinor.models.PlayerViewState.WIN_SMALL)
+						else if (fromState == lorvinor.gametable.players.PlayerViewState.WIN_SMALL)
 						{
 							animation = lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._rootScene, "win_alone_to_regular");
 						}
-						else if (fromState == lorvinor.models.PlayerViewState.SHOWDOWN)
+						else if (fromState == lorvinor.gametable.players.PlayerViewState.SHOWDOWN)
 						{
 							animation = lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._rootScene, "open_to_regular");
 						}
@@ -1215,7 +1215,7 @@ namespace lorvinor
 						global::Array<object> _g = new global::Array<object>();
 						global::Evtero.Actions.FuncAction state = global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new lorvinor.gametable.players.GameTableDefaultPlayerViewController_showCardsAnimation_744__Fun(cards, _gthis), default(haxe.lang.Null<bool>));
 						_g.push(state);
-						string onstate = this.stateNameFromState(lorvinor.models.PlayerViewState.SHOWDOWN);
+						string onstate = this.stateNameFromState(lorvinor.gametable.players.PlayerViewState.SHOWDOWN);
 						global::Evtero.Actions.Interval.AbstractIntervalAction onstateAction = lorvinor.utils.ControlNodeExtensions.stateEnterAction(this._rootScene, onstate);
 						global::Evtero.Actions.FuncAction state1 = global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new lorvinor.gametable.players.GameTableDefaultPlayerViewController_showCardsAnimation_759__Fun(onstate, _gthis), default(haxe.lang.Null<bool>));
 						global::Evtero.Actions.AbstractAction _g1 = onstateAction;
@@ -1800,7 +1800,7 @@ namespace lorvinor
 				
 				public object _onBetDisappeared;
 				
-				public lorvinor.models.PlayerViewState _playerState;
+				public lorvinor.gametable.players.PlayerViewState _playerState;
 				
 				public lorvinor.models.PokerPlayerModel _model;
 				
@@ -1836,7 +1836,7 @@ namespace lorvinor
 				
 				public global::momo.system.ParamEventFilter _showCardsEventFilter;
 				
-				public lorvinor.models.PlayerViewState _currentState;
+				public lorvinor.gametable.players.PlayerViewState _currentState;
 				
 				public heat.views.lobby.games.SceneView _gameTableView;
 				

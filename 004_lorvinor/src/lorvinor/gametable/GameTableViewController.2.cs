@@ -141,13 +141,13 @@ namespace lorvinor.gametable
 		/// Dependencies are resolved by the container; the work is done in the static constructor
 		/// body so the runtime's empty-object path can create an instance without it.
 		/// </summary>
-		public GameTableModel(global::lorvinor.data.PlayerModel playerModel, global::lorvinor.data.providers.IUserDataProvider userDataProvider, global::lorvinor.gametable.players.PlayersTrackingLogic playersTrackingLogic) : this(haxe.lang.EmptyObject.EMPTY)
+		public GameTableModel(global::lorvinor.gametable.PlayerModel playerModel, global::lorvinor.data.providers.IUserDataProvider userDataProvider, global::lorvinor.gametable.players.PlayersTrackingLogic playersTrackingLogic) : this(haxe.lang.EmptyObject.EMPTY)
 		{
 			global::lorvinor.gametable.GameTableModel.__hx_ctor_pf_gametable_GameTableModel(this, playerModel, userDataProvider, playersTrackingLogic);
 		}
 
 		
-		public static void __hx_ctor_pf_gametable_GameTableModel(global::lorvinor.gametable.GameTableModel __hx_this, global::lorvinor.data.PlayerModel playerModel, global::lorvinor.data.providers.IUserDataProvider userDataProvider, global::lorvinor.gametable.players.PlayersTrackingLogic playersTrackingLogic)
+		public static void __hx_ctor_pf_gametable_GameTableModel(global::lorvinor.gametable.GameTableModel __hx_this, global::lorvinor.gametable.PlayerModel playerModel, global::lorvinor.data.providers.IUserDataProvider userDataProvider, global::lorvinor.gametable.players.PlayersTrackingLogic playersTrackingLogic)
 		{
 			// All signals are created here, so subscribers can attach right after construction and
 			// never see a null signal.
@@ -239,7 +239,7 @@ namespace lorvinor.gametable
 		
 		public global::lorvinor.gametable.players.PlayersTrackingLogic _playersTrackingLoginc;
 		
-		public global::lorvinor.data.PlayerModel player;
+		public global::lorvinor.gametable.PlayerModel player;
 		
 		public global::momo.signals.SignalBase1<object> onForceUpdate;
 		
@@ -333,7 +333,7 @@ namespace lorvinor.gametable
 				
 				case 934865761:
 				{
-					this.player = ((global::lorvinor.data.PlayerModel) (@value) );
+					this.player = ((global::lorvinor.gametable.PlayerModel) (@value) );
 					return @value;
 				}
 				

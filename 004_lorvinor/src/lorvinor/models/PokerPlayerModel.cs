@@ -3,8 +3,6 @@ using System;
 namespace lorvinor.models
 {
     using momo.cs;
-    using momo.cs._Function;
-    using momo.cs._Array;
     
     
     /// <summary>

@@ -4,8 +4,6 @@ using Evtero.MVC;
 namespace lorvinor.models
 {
     using momo.cs;
-    using momo.cs._Function;
-    using momo.cs._Array;
     
     
     /// <summary>
