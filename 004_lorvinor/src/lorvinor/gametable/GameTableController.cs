@@ -22,6 +22,7 @@ using lorvinor.data.providers;
 using lorvinor.data.providers.playerhands;
 using lorvinor.dynamicconfig;
 using lorvinor.events;
+using lorvinor.gametable.data;
 using lorvinor.gametable.features;
 using lorvinor.gametable.players;
 using lorvinor.invitefriends.controllers;
