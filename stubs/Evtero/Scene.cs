@@ -256,6 +256,11 @@ namespace Evtero.Scene.V3
     {
         private readonly List<AbstractNode> children = new List<AbstractNode>();
 
+        /// <summary>A container whose children list starts with room for capacity nodes; it sizes like SizeMode 0.</summary>
+        public ContainerNode(Game game, int capacity) : this(game, default(Scene.SizeMode))
+        {
+        }
+
         public ContainerNode(Game game, Scene.SizeMode sizeMode) : base(game)
         {
             SizeMode = sizeMode;

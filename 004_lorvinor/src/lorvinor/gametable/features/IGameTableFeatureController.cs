@@ -8,6 +8,6 @@ namespace lorvinor.gametable.features{
 	/// </summary>
 	public interface IGameTableFeatureController : global::haxe.lang.IHxObject, IController, global::System.IDisposable
 	{
-		    void setGameScene(global::telrania.gametable.GameTableViewController scene);
+		    void setGameScene(global::lorvinor.gametable.GameTableViewController scene);
 	}
 }
