@@ -15,6 +15,9 @@ namespace Tests.Table
     using SlotGameSymbolRenderNode = global::lorvinor.gametable.slotMachine.slotGame.reels.render.SlotGameSymbolRenderNode;
     using SlotGameAnimatedSymbolRenderNode = global::lorvinor.gametable.slotMachine.slotGame.reels.render.SlotGameAnimatedSymbolRenderNode;
     using SymbolModel = global::lorvinor.gametable.slotMachine.slotGame.reels.render.SymbolModel;
+    using SlotGameReelsModel = global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameReelsModel;
+    using SlotGameReelsState = global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameReelsState;
+    using SlotGameSpinType = global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameSpinType;
 
     /// <summary>
     /// The slot machine's reels as the reels presenter puts them together: the engine on the icons
@@ -177,6 +180,47 @@ namespace Tests.Table
             Assert.Equal(new[] { 1 }, reels.ReelsStopped);
             Assert.Equal(tape, reels.Shown(1));
             Assert.Equal(new[] { 1, 4, 7, 3, 6 }, reels.Shown(0));
+        }
+    
+        private static SymbolModel[] Drawn(Reels3x5 reels, Array<int> indexes)
+        {
+            return Enumerable.Range(0, indexes.length).Select(i => reels.Symbols.drawableSymbols[indexes[i]]).ToArray();
+        }
+
+        [Fact]
+        public void A_spin_of_the_reels_model_ends_showing_the_drawn_symbols_of_its_win_line_and_scatters()
+        {
+            var reels = new Reels3x5(InitialLines(), SpinTapes());
+            var model = new SlotGameReelsModel(InitialLines(), SpinTapes());
+            var states = new List<string>();
+            model.stateChanged.add(new Fn(() => states.Add(model.state.getTag())));
+            Host.Run(reels.Game, 16);
+            model.viewInitialized();
+
+            model.spin(SlotGameSpinType.SpinRegular);
+            int[][] result = { new[] { 7, 6, 5, 4, 3 }, new[] { 1, 6, 2, 2, 4 }, new[] { 5, 6, 1, 2, 1 } };
+            var tapes = new Array<object>(result.Select(r => (object)new Array<int>(r)).ToArray());
+            // Line 1 runs through the second row (cells 3, 4, 5); the scatter (icon 1) counts on the inner rows only.
+            var winLines = (Array<object>)new haxe.format.JsonParser("[{\"lineID\":1,\"symbols\":[3,4,5]}]").parseRec();
+            model.spinResultReceived(tapes, winLines);
+            model.startingAnimationFinished();
+            model.normalAnimationTimeFinished();
+            for (int reel = 0; reel < Reels; reel++)
+            {
+                reels.Engine.start(reel, new Vector2D(0f, 1240f), 260);
+                reels.Engine.stop(reel, tapes[reel]);
+            }
+            Host.Run(reels.Game, 3000);
+            model.drawableSymbols = new Array<object>(Enumerable.Range(0, reels.Symbols.drawableSymbols.length).Select(i => (object)reels.Symbols.drawableSymbols[i]).ToArray());
+            model.stoppingAnimationFinished();
+
+            Assert.Equal(new[] { "AnimationIdle", "AnimationSpinStarting", "AnimationSpinStartingResultReceived", "AnimationSpinInProgress",
+                "AnimationSpinWaitingForTimerEnd", "AnimationSpinStopping", "AnimationSpinResultDisplaying" }, states);
+            Assert.Equal(2, model.winSymbols.length);
+            SymbolModel[] line = Drawn(reels, (Array<int>)model.winSymbols[0]);
+            Assert.Equal(new[] { (0, 1, 6), (1, 1, 6), (2, 1, 6) }, line.Select(m => (m.reelIndex, m.lineIndex, m.iconId)));
+            SymbolModel[] scatters = Drawn(reels, (Array<int>)model.winSymbols[1]);
+            Assert.Equal(new[] { (2, 2, 1) }, scatters.Select(m => (m.reelIndex, m.lineIndex, m.iconId)));
         }
     }
 }

@@ -39,20 +39,20 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 		public virtual void initWithView(SceneSlotMachineView view)
 		{
 			this.view = view;
-			_model.onHideAll.add(hideWinLines);
-			_reelModel.stateChanged.add(onReelsStateChanged);
+			_model.onHideAll.add(new global::haxe.lang.Closure(this, "hideWinLines", 1765229349));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_reelModel, "stateChanged", 174503651, true))).add(new global::haxe.lang.Closure(this, "onReelsStateChanged", 806125757));
 		}
 
 		public virtual void onReelsStateChanged()
 		{
-			switch (_reelModel.state)
+			SlotGameReelsState state = (SlotGameReelsState) global::haxe.lang.Runtime.getField(_reelModel, "state", 67859985, true);
+			if (state == SlotGameReelsState.AnimationSpinStopping)
 			{
-				case SlotGameReelsState.ReelsStop:
-					hideWinLines();
-					break;
-				case SlotGameReelsState.LinesReveal:
-					showWinLines();
-					break;
+				hideWinLines();
+			}
+			else if (state == SlotGameReelsState.AnimationSpinResultDisplaying)
+			{
+				showWinLines();
 			}
 		}
 
@@ -90,8 +90,8 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 
 		public virtual void Dispose()
 		{
-			_model.onHideAll.remove(hideWinLines);
-			_reelModel.stateChanged.remove(onReelsStateChanged);
+			_model.onHideAll.remove(new global::haxe.lang.Closure(this, "hideWinLines", 1765229349));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_reelModel, "stateChanged", 174503651, true))).remove(new global::haxe.lang.Closure(this, "onReelsStateChanged", 806125757));
 		}
 	}
 }
