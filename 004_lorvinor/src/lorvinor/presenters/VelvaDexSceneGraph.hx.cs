@@ -199,15 +199,15 @@ namespace lorvinor.presenters{
 		/// These return an action for the event instead of sending it now.
 		/// </summary>
 		public virtual Evtero.Actions.AbstractAction showAnimation(){
-			return this._sceneCards.sendStateMachineEventAction("show");
+			return lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._sceneCards, "show");
 		}
 		
 		public virtual Evtero.Actions.AbstractAction fallDownAnimation(){
-			return this._sceneCards.sendStateMachineEventAction("fall");
+			return lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._sceneCards, "fall");
 		}
 		
 		public virtual Evtero.Actions.AbstractAction flipAnimation(){
-			return this._sceneCards.sendStateMachineEventAction("flip");
+			return lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._sceneCards, "flip");
 		}
 		
 		/// <summary>
@@ -219,15 +219,15 @@ namespace lorvinor.presenters{
 		}
 		
 		public virtual Evtero.Actions.AbstractAction hideSmallAnimation(){
-			return this._sceneCards.sendStateMachineEventAction("hide_small");
+			return lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._sceneCards, "hide_small");
 		}
 		
 		public virtual Evtero.Actions.AbstractAction hideWinAnimation(){
-			return this._sceneCards.sendStateMachineEventAction("hide_win");
+			return lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._sceneCards, "hide_win");
 		}
 		
 		public virtual Evtero.Actions.AbstractAction hideDimmedAnimation(){
-			return this._sceneCards.sendStateMachineEventAction("hide_dimmed");
+			return lorvinor.utils.ControlNodeExtensions.sendStateMachineEventAction(this._sceneCards, "hide_dimmed");
 		}
 	}
 }

@@ -5,7 +5,6 @@ using global::haxe.lang;
 namespace lorvinor.gametable.players{
 	
 	using IController = global::sydenor.common.controllers.infra.IController;
-	using ChipsView = global::lorvinor.gametable.players.battleview.ChipsView;
 	using ContainerNode = global::Evtero.Scene.V3.ContainerNode;
 	using AbstractNode = global::Evtero.Scene.V3.AbstractNode;
 	using PokerPlayerModel = global::lorvinor.models.PokerPlayerModel;
