@@ -234,9 +234,9 @@ namespace lorvinor.purchase.framework.nps.communicators
 			data.apiVersion = global::lorvinor.purchase.framework.nps.communicators.NewPaymentServerCommunicator.API_VERSION;
 			// The body is form url encoded and always sent with POST, whatever the endpoint.
 			global::lorvinor.servercommunication.@base.data.TelraniaApiRequestMessage message = ((global::lorvinor.servercommunication.@base.builders.TelraniaApiRequestMessageBuilder) (((global::lorvinor.servercommunication.@base.builders.TelraniaApiRequestMessageBuilder) (new global::lorvinor.servercommunication.@base.builders.TelraniaApiRequestMessageBuilder(this.get_paymentsApiUrl(), endpoint).setBodyData(data).setBodyDataConvertStrategy(new global::lorvinor.servercommunication.FormEncodedConvertStrategy()).setContentType(global::lorvinor.data.constants.PFWebConstants.CONTENT_TYPE_FORM_URL_ENCODED))).setHttpMethod(global::lorvinor.servercommunication.PFRequestMethod.POST))).build();
-			// The 3 passed here is forwarded as is to processApiRequest; the trailing optional
-			// flag is left unset so its default applies. The reply is parsed into the given type.
-			return this.processApiRequest<TResult>(message, type, new global::haxe.lang.Null<int>(3, true), cancellationToken, default(global::haxe.lang.Null<bool>));
+			// The 3 passed here is forwarded as is to processApiRequest; no state injector is given,
+			// so the player's session is stamped in. The reply is parsed into the given type.
+			return this.processApiRequest<TResult>(message, type, new global::haxe.lang.Null<int>(3, true), cancellationToken, default(global::lorvinor.servercommunication.IStateInjector));
 		}
 		/// <summary>
 		/// Dynamic field access for the Haxe runtime. The switch keys are hashes of the field

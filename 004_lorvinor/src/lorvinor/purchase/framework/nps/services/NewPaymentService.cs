@@ -1,7 +1,6 @@
 using System;
 using hxasync.cancellation;
 using hxasync.tools;
-using lorvinor.tools;
 using lorvinor.purchase.framework.nps;
 using lorvinor.storage;
 using lorvinor.purchase.framework.common.services.data;
@@ -17,9 +16,6 @@ using lorvinor.controllers.analytics;
 using lorvinor.log;
 using haxe.ds;
 using lorvinor.purchase.framework.store;
-using lorvinor.core.logger;
-using utils;
-using lorvinor.serialization.json;
 using lorvinor.analytics;
 using lorvinor.analytics.eventstreaming;
 using haxe.lang;

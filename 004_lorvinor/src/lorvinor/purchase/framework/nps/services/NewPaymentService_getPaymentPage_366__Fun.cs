@@ -1,0 +1,25 @@
+namespace lorvinor.purchase.framework.nps.services
+{
+	/// <summary>
+	/// The catch of getPaymentPage: any error, thrown or from an awaited step, goes to the final failure step.
+	/// </summary>
+	public class NewPaymentService_getPaymentPage_366__Fun : global::haxe.lang.Function
+	{
+		public NewPaymentService_getPaymentPage_366__Fun(global::haxe.lang.Function fail) : base(1, 0)
+		{
+			this.fail = fail;
+		}
+
+
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			object __arg = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((object) (__fn_float1) )) : (__fn_dyn1) );
+			this.fail.__hx_invoke1_o(0.0, __arg);
+			return null;
+		}
+
+
+		public global::haxe.lang.Function fail;
+
+	}
+}
