@@ -1,0 +1,22 @@
+namespace lorvinor.serverpopup
+{
+	/// <summary>
+	/// The catch of showNextLobbyPopup: an error goes on to the end of the method.
+	/// </summary>
+	public class ServerPopupController_showNextLobbyPopup_366__Fun : global::haxe.lang.Function
+	{
+		public ServerPopupController_showNextLobbyPopup_366__Fun(global::haxe.lang.Function removeSwf) : base(1, 0)
+		{
+			this.removeSwf = removeSwf;
+		}
+
+		public global::haxe.lang.Function removeSwf;
+
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			object __arg = ( __fn_dyn1 == global::haxe.lang.Runtime.undefined ) ? ((object) (__fn_float1)) : __fn_dyn1;
+			this.removeSwf.__hx_invoke1_o(0.0, __arg);
+			return null;
+		}
+	}
+}

@@ -1,0 +1,26 @@
+namespace lorvinor.serverpopup.roomunlocked
+{
+	/// <summary>
+	/// The room a popup unlocked, from its "roomId" field; none when the popup names no room.
+	/// </summary>
+	public class UnlockedRoomIdExtractor : global::haxe.lang.HxObject, global::lorvinor.serverpopup.roomunlocked.IUnlockedRoomIdExtractor, global::hxautofac.IInjectable
+	{
+		public UnlockedRoomIdExtractor(global::haxe.lang.EmptyObject empty)
+		{
+		}
+
+		public UnlockedRoomIdExtractor()
+		{
+		}
+
+		public virtual global::haxe.lang.Null<double> getUnlockedRoomId(global::lorvinor.serverpopup.IServerPopup serverPopup)
+		{
+			string roomId = serverPopup.getField("roomId", "");
+			if (roomId == null || roomId == "")
+			{
+				return default(global::haxe.lang.Null<double>);
+			}
+			return new global::haxe.lang.Null<double>(global::Std.parseFloat(roomId), true);
+		}
+	}
+}
