@@ -28,7 +28,7 @@ namespace heat.serverpopup.mission.instantreward
             // The typeof argument repeats the third generic argument. Change both together so they
             // name the same presenter type.
             var presenter = _presenterFactory
-                .createAndInitializePopup<MissionPopupResult, SceneIGBadBeatBigView, InstantRewardBigMissionPopupPresenter>(typeof(InstantRewardBigMissionPopupPresenter));
+                .createAndInitializePopup_pf_serverpopup_mission_MissionPopupResult_heat_views_lobby_popups_mission_SceneIGBadBeatBigView_heat_serverpopup_mission_instantreward_InstantRewardBigMissionPopupPresenter(typeof(InstantRewardBigMissionPopupPresenter));
 
             return presenter;
         }
@@ -54,7 +54,7 @@ namespace heat.serverpopup.mission.instantreward
             // Same pairing rule as the big controller: typeof and the third generic argument name
             // one type.
             var presenter = _presenterFactory
-                .createAndInitializePopup<MissionPopupResult, SceneIGBadBeatSmallView, InstantRewardSmallMissionPopupPresenter>(typeof(InstantRewardSmallMissionPopupPresenter));
+                .createAndInitializePopup_pf_serverpopup_mission_MissionPopupResult_heat_views_lobby_popups_mission_SceneIGBadBeatSmallView_heat_serverpopup_mission_instantreward_InstantRewardSmallMissionPopupPresenter(typeof(InstantRewardSmallMissionPopupPresenter));
 
             return presenter;
         }

@@ -28,7 +28,7 @@ namespace heat.serverpopup.mission.instantreward {
 			// The presenter made by this controller has to implement IInstantRewardPresenter, or
 			// this cast throws.
 			var presenter = (IInstantRewardPresenter)this._popupPresenter;
-			presenter.showTopPanelAnimation.add(onShowRewardAnimation);
+			presenter.showTopPanelAnimation.add(new global::haxe.lang.Closure(this, "onShowRewardAnimation", 1303006009));
 		}
 
 		public override void setupPopupData(MissionPopupDataModel data, IViewContext viewContext) {
@@ -50,7 +50,7 @@ namespace heat.serverpopup.mission.instantreward {
 			// Removes the handler before base disposal, so the presenter's signal does not keep
 			// calling this controller.
 			var presenter = (IInstantRewardPresenter)_popupPresenter;
-			presenter.showTopPanelAnimation.remove(onShowRewardAnimation);
+			presenter.showTopPanelAnimation.remove(new global::haxe.lang.Closure(this, "onShowRewardAnimation", 1303006009));
 			base.onDispose();
 		}
 

@@ -30,7 +30,7 @@ namespace heat.serverpopup.mission.instantreward {
 		/// Fires with the reward amount when the view's showTopPanel event arrives; the controller
 		/// subscribes to it to start the balance animation.
 		/// </summary>
-		public SignalBase1<double> showTopPanelAnimation;
+		public SignalBase1<double> showTopPanelAnimation { get; set; }
 
 		public InstantRewardMissionPopupPresenter(Evtero.Game game, WebImageLoader webImageLoader, UIFactory uiFactory, MissionPopupConfigWrapper config, IAmountFormatter formatter) : base(game, webImageLoader, uiFactory, config) {
 			this.showTopPanelAnimation = momo.signals._Signal1.Signal1_Impl_._new<double>();
@@ -39,9 +39,9 @@ namespace heat.serverpopup.mission.instantreward {
 
 		public override void onInit() {
 			base.onInit();
-			_missionEventFilter.addEventListener("amountBurns", onBurnSoundEvent);
-			_missionEventFilter.addEventListener("bonusAdded", onCollectSoundEvent);
-			_missionEventFilter.addEventListener("showTopPanel", onShowTopPanelEvent);
+			_missionEventFilter.addEventListener("amountBurns", new global::haxe.lang.Closure(this, "onBurnSoundEvent", 1882528633));
+			_missionEventFilter.addEventListener("bonusAdded", new global::haxe.lang.Closure(this, "onCollectSoundEvent", 1662069494));
+			_missionEventFilter.addEventListener("showTopPanel", new global::haxe.lang.Closure(this, "onShowTopPanelEvent", 239022607));
 		}
 
 		public virtual SoundsView get_soundsView() {

@@ -21,7 +21,7 @@ namespace heat.serverpopup.mission.reward {
 		public override IMissionPopupPresenter createPopupPresenter() {
 			// The factory also initializes the presenter, so its onInit listeners are in place
 			// before setup is called.
-			var presenter = _presenterFactory.createAndInitializePopup<CollectRewardMissionPopupPresenter>(typeof(CollectRewardMissionPopupPresenter));
+			var presenter = _presenterFactory.createAndInitializePopup_pf_serverpopup_mission_MissionPopupResult_heat_views_lobby_popups_mission_SceneMissionRewardAutocollectView_heat_serverpopup_mission_reward_CollectRewardMissionPopupPresenter(typeof(CollectRewardMissionPopupPresenter));
 			return presenter;
 		}
 	}

@@ -51,8 +51,8 @@ namespace heat.serverpopup.mission.reward {
 			// label follows the chips rather than jumping straight to the final total.
 			_chipAnimWrapper = new ChipAnimationWrapper(8, setTotalBalance);
 			this.get_popupView().topPanel.EventFilters.Add(_chipAnimWrapper.eventFilter);
-			_missionEventFilter.addEventListener("amountBurns", onBurnSoundEvent);
-			_missionEventFilter.addEventListener("bonusAdded", onCollectSoundEvent);
+			_missionEventFilter.addEventListener("amountBurns", new global::haxe.lang.Closure(this, "onBurnSoundEvent", 1882528633));
+			_missionEventFilter.addEventListener("bonusAdded", new global::haxe.lang.Closure(this, "onCollectSoundEvent", 1662069494));
 		}
 
 		public virtual SceneMissionRewardAutocollectView get_popupView() {
@@ -137,7 +137,7 @@ namespace heat.serverpopup.mission.reward {
 					popup.mission_CollectMissionA();
 					// The show timer starts only once the view reports that collecting is
 					// finished, so the hide is never cut short by the timer.
-					_missionEventFilter.addEventListener("collectedFinished", onPopupCollectFinishedEvent);
+					_missionEventFilter.addEventListener("collectedFinished", new global::haxe.lang.Closure(this, "onPopupCollectFinishedEvent", 1680693355));
 					break;
 				case 1:
 					_showTimer.Start();

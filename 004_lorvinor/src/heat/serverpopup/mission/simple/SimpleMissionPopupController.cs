@@ -13,7 +13,7 @@ namespace heat.serverpopup.mission.simple {
 		}
 
 		public override IMissionPopupPresenter createPopupPresenter() {
-			SimpleMissionPopupPresenter presenter = _presenterFactory.createAndInitializePopup<SimpleMissionPopupPresenter>(typeof(SimpleMissionPopupPresenter));
+			SimpleMissionPopupPresenter presenter = _presenterFactory.createAndInitializePopup_pf_serverpopup_mission_MissionPopupResult_heat_views_lobby_popups_mission_SceneMissionInfoView_heat_serverpopup_mission_simple_SimpleMissionPopupPresenter(typeof(SimpleMissionPopupPresenter));
 			return presenter;
 		}
 	}

@@ -14,7 +14,7 @@ namespace heat.serverpopup.mission.special {
 		}
 
 		public override IMissionPopupPresenter createPopupPresenter() {
-			var presenter = _presenterFactory.createAndInitializePopup<SpecialMissionPopupPresenter>(typeof(SpecialMissionPopupPresenter));
+			var presenter = _presenterFactory.createAndInitializePopup_pf_serverpopup_mission_MissionPopupResult_heat_views_lobby_popups_mission_SceneMissionInfoSpecialView_heat_serverpopup_mission_special_SpecialMissionPopupPresenter(typeof(SpecialMissionPopupPresenter));
 			return presenter;
 		}
 	}

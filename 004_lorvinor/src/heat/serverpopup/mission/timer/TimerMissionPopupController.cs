@@ -13,7 +13,7 @@ namespace heat.serverpopup.mission.timer {
 		}
 
 		public override IMissionPopupPresenter createPopupPresenter() {
-			TimerMissionPopupPresenter presenter = _presenterFactory.createAndInitializePopup<TimerMissionPopupPresenter>(typeof(TimerMissionPopupPresenter));
+			TimerMissionPopupPresenter presenter = _presenterFactory.createAndInitializePopup_pf_serverpopup_mission_MissionPopupResult_heat_views_lobby_popups_mission_SceneMissionTimerView_heat_serverpopup_mission_timer_TimerMissionPopupPresenter(typeof(TimerMissionPopupPresenter));
 			return presenter;
 		}
 	}

@@ -23,9 +23,9 @@ namespace heat.serverpopup.mission.timer {
 			// the whole life of the presenter.
 			this._counter = new SimpleCounter(game.FramePulse);
 			SignalBase1<double> onUpdate = this._counter.onUpdate;
-			onUpdate.add(onCounterUpdate);
+			onUpdate.add(new global::haxe.lang.Closure(this, "onCounterUpdate", 1863284102));
 			SignalBase0 onFinished = this._counter.onFinished;
-			onFinished.add(onCounterEnded);
+			onFinished.add(new global::haxe.lang.Closure(this, "onCounterEnded", 1750439965));
 		}
 
 		public override System.Type getViewType() {
