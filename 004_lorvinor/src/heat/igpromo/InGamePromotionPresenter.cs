@@ -250,8 +250,8 @@ namespace heat.igpromo{
 				// the idle state machine. "promotionClosed" marks the end of a hide animation.
 				this._promotionEventFilter = new momo.system.ParamEventFilter();
 				((momo.signals.SignalBase1<object>) (this._promotionEventFilter.onParamEvent) ).add(new haxe.lang.Closure(this, "onPromotionViewEvent", 1117072849));
-				this._promotionEventFilter.addEventListener("promotionOpened", new haxe.lang.Closure(this, "onPromotionBecameIdle", 1259063953), default(haxe.lang.Null<int>), default(haxe.lang.Null<int>));
-				this._promotionEventFilter.addEventListener("promotionClosed", new haxe.lang.Closure(this, "onPromotionHidden", 245938062), default(haxe.lang.Null<int>), default(haxe.lang.Null<int>));
+				this._promotionEventFilter.addEventListener("promotionOpened", new haxe.lang.Closure(this, "onPromotionBecameIdle", 1259063953));
+				this._promotionEventFilter.addEventListener("promotionClosed", new haxe.lang.Closure(this, "onPromotionHidden", 245938062));
 				((Evtero.Scene.V3.ContainerNode) (view.promotion) ).EventFilters.Add(((Evtero.Events.Filters.AbstractEventFilter) (this._promotionEventFilter) ));
 				((Evtero.Scene.V3.ContainerNode) (view.promotion) ).AddChild(((Evtero.Scene.V3.AbstractNode) (this._sounds) ));
 				((Evtero.Scene.V3.ContainerNode) (view.promotion) ).AddChild(((Evtero.Scene.V3.AbstractNode) (this._rewardSounds) ));
@@ -608,7 +608,7 @@ namespace heat.igpromo{
 			unchecked
 			{
 				this._promotionEventFilter.removeEventListener("sndPromoProgressShow", new haxe.lang.Closure(this, "onPromoProgressShowSoundEvent", 23105541));
-				this._promotionEventFilter.addOnceEventListener("sndPromoProgressShow", new haxe.lang.Closure(this, "onPromoProgressShowSoundEvent", 23105541), default(haxe.lang.Null<int>), default(haxe.lang.Null<int>));
+				this._promotionEventFilter.addOnceEventListener("sndPromoProgressShow", new haxe.lang.Closure(this, "onPromoProgressShowSoundEvent", 23105541));
 		}}
 		
 		
@@ -1361,7 +1361,7 @@ namespace heat.igpromo{
 			unchecked
 			{
 				this._rewardAnimator = new InGamePromoAmountAnimator(this._gameFramePulse, prevAmount, newAmount, ((haxe.lang.Function) (new haxe.lang.Closure(this, "setRewardAmount", 1312567657)) ), default(haxe.lang.Function), ((haxe.lang.Function) (new haxe.lang.Closure(this, "onRewardAmountUpdated", 353920117)) ));
-				this._promotionEventFilter.addOnceEventListener("grow_cashback_reward", new haxe.lang.Closure(this, "onRewardAmountGrowEvent", 1362222017), default(haxe.lang.Null<int>), default(haxe.lang.Null<int>));
+				this._promotionEventFilter.addOnceEventListener("grow_cashback_reward", new haxe.lang.Closure(this, "onRewardAmountGrowEvent", 1362222017));
 				this.view.promotion_CashbackRewardTooltipShow();
 				this._rewardTooltipShown = true;
 		}}
@@ -1397,7 +1397,7 @@ namespace heat.igpromo{
 				heat.igpromo.InGamePromotionPresenter __temp_me162 = this;
 				// The closure waits for the "upgrade_record_amount" cue and receives the new
 				// amount.
-				this._promotionEventFilter.addOnceEventListener("upgrade_record_amount", new heat.igpromo.InGamePromotionPresenter_showNewRecordRewardAnimation_740__Fun(newAmount, __temp_me162), default(haxe.lang.Null<int>), default(haxe.lang.Null<int>));
+				this._promotionEventFilter.addOnceEventListener("upgrade_record_amount", new heat.igpromo.InGamePromotionPresenter_showNewRecordRewardAnimation_740__Fun(newAmount, __temp_me162));
 				this.view.promotion_NewRecordTooltipShow();
 				this._rewardTooltipShown = true;
 		}}
@@ -1740,7 +1740,7 @@ namespace heat.igpromo{
 				this._isPromotionFinished = true;
 				this._ignoreHideCommand = true;
 				this._promotionTimer.showDefaultState();
-				this._promotionEventFilter.addOnceEventListener("showTopPanel", new haxe.lang.Closure(this, "onShowTopPanelEvent", 239022607), default(haxe.lang.Null<int>), default(haxe.lang.Null<int>));
+				this._promotionEventFilter.addOnceEventListener("showTopPanel", new haxe.lang.Closure(this, "onShowTopPanelEvent", 239022607));
 				this.view.promotion_CashbackRewardCollect();
 		}}
 		
@@ -1802,7 +1802,7 @@ namespace heat.igpromo{
 				this._hasRewardToCollect = this._data.missionProgress.get_hasChipsReward();
 				this._isPromotionFinished = !(this._hasRewardToCollect);
 				this._ignoreHideCommand = true;
-				this._promotionEventFilter.addOnceEventListener("changeImage", new haxe.lang.Closure(this, "onChangeImageEvent", 1717042062), default(haxe.lang.Null<int>), default(haxe.lang.Null<int>));
+				this._promotionEventFilter.addOnceEventListener("changeImage", new haxe.lang.Closure(this, "onChangeImageEvent", 1717042062));
 				this.view.promotion_PromotionMissionCompleted();
 		}}
 		

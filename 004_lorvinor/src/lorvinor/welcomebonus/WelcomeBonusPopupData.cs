@@ -36,7 +36,7 @@ namespace lorvinor.welcomebonus
 		/// </summary>
 		public static global::lorvinor.welcomebonus.WelcomeBonusPopupData createFromServerPopup(global::lorvinor.serverpopup.IServerPopup serverPopup)
 		{
-			string rewardString = serverPopup.getField("ra", default(global::haxe.lang.Null<double>));
+			string rewardString = serverPopup.getField("ra", null);
 			double rewardValue = global::Std.parseFloat(rewardString);
 			return new global::lorvinor.welcomebonus.WelcomeBonusPopupData(rewardValue, default(string));
 		}
