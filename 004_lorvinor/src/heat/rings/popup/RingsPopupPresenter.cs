@@ -2,7 +2,7 @@ namespace heat.rings.popup
 {
 	public class RingsPopupPresenter : global::lorvinor.presenters.popup.BasePopupPresenter<global::Unit,global::heat.views.ext.rings.popup.mainScreen.SceneRingsPopupView>, global::System.IDisposable
 	{
-		public RingsPopupPresenter(global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.rings.resources.IRingsScenePathProvider scenePathProvider, global::heat.rings.popup.RingsService ringsService, global::lorvinor.sound.SoundController soundsController, global::lorvinor.controllers.analytics.IAnalyticsTracker analyticsTracker) : base()
+		public RingsPopupPresenter(global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.rings.resources.IRingsScenePathProvider scenePathProvider, global::heat.rings.RingsService ringsService, global::lorvinor.sound.SoundController soundsController, global::lorvinor.controllers.analytics.IAnalyticsTracker analyticsTracker) : base()
 		{
 			unchecked
 			{
@@ -1287,7 +1287,7 @@ namespace heat.rings.popup
 		public static int NEXT_RING_DRAW_ORDER;
 		public global::lorvinor.presenters.PresenterFactory _presenterFactory;
 		public global::heat.rings.resources.IRingsScenePathProvider _scenePathProvider;
-		public global::heat.rings.popup.RingsService _ringsService;
+		public global::heat.rings.RingsService _ringsService;
 		public global::lorvinor.controllers.analytics.IAnalyticsTracker _analyticsTracker;
 		public global::lorvinor.utils.ActionPlayer _actionPlayer;
 		public global::heat.rings.popup.PopupRingPresenter _currentRing;

@@ -154,7 +154,7 @@ namespace heat.rings.gametablemission.timer{
 		
 		public global::heat.rings.gametablemission.formatting.IGameTableRingsMissionFormatter _formatter;
 		
-		public global::heat.rings.gametablemission.timer.GameTableMisisonSoundsPresenter _sounds;
+		public global::heat.rings.gametablemission.GameTableMisisonSoundsPresenter _sounds;
 		
 		/// <summary>
 		/// Sets the colour on every call, ticks only while visible, then writes the formatted text.
@@ -243,7 +243,7 @@ namespace heat.rings.gametablemission.timer{
 		
 		public object view;
 		
-		public virtual void initializeSounds(global::heat.rings.gametablemission.timer.GameTableMisisonSoundsPresenter sounds) {
+		public virtual void initializeSounds(global::heat.rings.gametablemission.GameTableMisisonSoundsPresenter sounds) {
 			this._sounds = sounds;
 		}
 		
@@ -293,7 +293,7 @@ namespace heat.rings.gametablemission.timer{
 				
 				case 547732067:
 				{
-					this._sounds = ((global::heat.rings.gametablemission.timer.GameTableMisisonSoundsPresenter) (value) );
+					this._sounds = ((global::heat.rings.gametablemission.GameTableMisisonSoundsPresenter) (value) );
 					return value;
 				}
 				
@@ -562,7 +562,7 @@ namespace heat.rings.gametablemission.timer{
 				
 				case 741222964:
 				{
-					this.initializeSounds(((global::heat.rings.gametablemission.timer.GameTableMisisonSoundsPresenter) (dynargs[0]) ));
+					this.initializeSounds(((global::heat.rings.gametablemission.GameTableMisisonSoundsPresenter) (dynargs[0]) ));
 					break;
 				}
 				
