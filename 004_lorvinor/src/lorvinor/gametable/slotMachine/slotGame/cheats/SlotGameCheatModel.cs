@@ -7,7 +7,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.cheats
     /// lines mapped onto them. It listens to the reels model's stateChanged signal for its whole
     /// life, so Dispose must be called to detach it.
     /// </summary>
-    public class SlotGameCheatModel: haxe.lang.HxObject, hxautofac.IInjectable, System.IDisposable
+    public class SlotGameCheatModel: haxe.lang.HxObject, hxautofac.IInjectable, System.IDisposable, lorvinor.gametable.slotMachine.slotGame.cheats.ISlotGameReelsCheatProviderModel
     {
         /// <summary>
         /// Allocation-only constructor used by the Haxe runtime; it leaves every field at its
@@ -69,6 +69,20 @@ namespace lorvinor.gametable.slotMachine.slotGame.cheats
         {
             this.isCheatDataReady = true;
             this._reelsModel.showPresetData(this.symbolsReelsData);
+        }
+        
+        /// <summary>
+        /// The cheat a spin is sent with: the tester's preset reels, once, when cheats are on and
+        /// a preset is ready; no cheat otherwise.
+        /// </summary>
+        public virtual lorvinor.gametable.slotMachine.communication.SlotGameCheat getCheatValue(int reelsCount, int rowsCount)
+        {
+            if (!this.isCheatsEnabled || !this.isCheatDataReady)
+            {
+                return lorvinor.gametable.slotMachine.communication.SlotGameCheat.NoCheat;
+            }
+
+            return lorvinor.gametable.slotMachine.communication.SlotGameCheat.CheatConfig(this.getDataInCheatFormat());
         }
         
         /// <summary>
