@@ -1,8 +1,8 @@
 namespace lorvinor.leagues.prize.increaseanimation
 {
 	/// <summary>
-	/// The prize of one league position while the prize pool grows: it starts at the animation's
-	/// start amount and, on each tick of the prize pool timer, grows by the amount for one interval
+	/// The prize of one league position while the prize pool grows: it starts where the animation
+	/// is by now and, on each tick of the prize pool timer, grows by the amount for one interval
 	/// until it reaches the final amount. prizeChanged tells the row that shows it.
 	/// </summary>
 	public class PrizeModel : global::haxe.lang.HxObject, global::hxautofac.IInjectable
@@ -46,8 +46,9 @@ namespace lorvinor.leagues.prize.increaseanimation
 				return;
 			}
 			
-			this.prize = animationParams.startAmount;
-			if (( ( timer != null ) && ( animationParams.startAmount < animationParams.finalAmount ) ))
+			// An animation that started before goes on from where it is by now.
+			this.prize = global::lorvinor.leagues.prize.increaseanimation.PrizeIncreaseAnimationStrategy.getAmountAt(global::lorvinor.leagues.prize.increaseanimation.PrizeIncreaseAnimationState.initFromParams(animationParams), global::system._DateTime.DateTime_Impl_.get_now().get_timestamp());
+			if (( ( timer != null ) && ( this.prize < animationParams.finalAmount ) ))
 			{
 				timer.Elapsed += this.onTimerElapsed;
 			}

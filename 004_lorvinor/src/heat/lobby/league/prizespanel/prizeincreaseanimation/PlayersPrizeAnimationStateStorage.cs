@@ -55,7 +55,7 @@ namespace heat.lobby.league.prizespanel.prizeincreaseanimation
 					stateParams.@set(paramKey, ((object) (global::lorvinor.leagues.prize.increaseanimation.PrizeIncreaseAnimationState.initFromParams(param)) ));
 				}
 				
-				this._storage.save(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYERS_PRIZE_ANIMATION_STATE, global::momo.cs.JsonConvert.serializeObject(stateParams), default(global::haxe.lang.Null<bool>));
+				this._storage.save(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYERS_PRIZE_ANIMATION_STATE, global::momo.cs.JsonConvert.serializeObject(stateParams), default(global::lorvinor.storage.StorageMode));
 			}
 		}
 		
@@ -69,7 +69,7 @@ namespace heat.lobby.league.prizespanel.prizeincreaseanimation
 			unchecked
 			{
 				global::haxe.ds.StringMap<object> data = default(global::haxe.ds.StringMap<object>);
-				string stateFromStorege = global::haxe.lang.Runtime.toString(this._storage.@get(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYERS_PRIZE_ANIMATION_STATE, default(global::haxe.lang.Null<bool>)));
+				string stateFromStorege = global::haxe.lang.Runtime.toString(this._storage.@get(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYERS_PRIZE_ANIMATION_STATE, default(global::lorvinor.storage.StorageMode)));
 				if (( ( ( ! (string.Equals(stateFromStorege, default(string))) ) && ( ! (string.Equals(stateFromStorege, "null")) ) ) && ( ! (string.Equals(stateFromStorege, "")) ) ))
 				{
 					global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersAnimtionStates playerStates = ((global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersAnimtionStates) (global::momo.cs.JsonConvert.deserializeObject<object>(stateFromStorege, typeof(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersAnimtionStates), null, null)) );
@@ -88,8 +88,8 @@ namespace heat.lobby.league.prizespanel.prizeincreaseanimation
 		{
 			unchecked
 			{
-				this._storage.save(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYERS_PRIZE_ANIMATION_STATE, "", default(global::haxe.lang.Null<bool>));
-				this._storage.save(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYER_SUBLEAGUE_ID, "", default(global::haxe.lang.Null<bool>));
+				this._storage.save(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYERS_PRIZE_ANIMATION_STATE, "", default(global::lorvinor.storage.StorageMode));
+				this._storage.save(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYER_SUBLEAGUE_ID, "", default(global::lorvinor.storage.StorageMode));
 			}
 		}
 		
@@ -102,7 +102,7 @@ namespace heat.lobby.league.prizespanel.prizeincreaseanimation
 		{
 			unchecked
 			{
-				string subleagueIdStr = global::haxe.lang.Runtime.toString(this._storage.@get(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYER_SUBLEAGUE_ID, default(global::haxe.lang.Null<bool>)));
+				string subleagueIdStr = global::haxe.lang.Runtime.toString(this._storage.@get(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYER_SUBLEAGUE_ID, default(global::lorvinor.storage.StorageMode)));
 				if (( ( ( ! (string.Equals(subleagueIdStr, default(string))) ) && ( ! (string.Equals(subleagueIdStr, "null")) ) ) && ( ! (string.Equals(subleagueIdStr, "")) ) ))
 				{
 					return new global::haxe.lang.Null<double>(global::Std.parseFloat(subleagueIdStr), true);
@@ -119,7 +119,7 @@ namespace heat.lobby.league.prizespanel.prizeincreaseanimation
 			{
 				// The id is passed as a boxed double, so the stored text is whatever form the
 				// storage gives that double.
-				this._storage.save(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYER_SUBLEAGUE_ID, ((object) (subleagueId) ), default(global::haxe.lang.Null<bool>));
+				this._storage.save(global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayersPrizeAnimationStateStorage.PLAYER_SUBLEAGUE_ID, ((object) (subleagueId) ), default(global::lorvinor.storage.StorageMode));
 			}
 		}
 		

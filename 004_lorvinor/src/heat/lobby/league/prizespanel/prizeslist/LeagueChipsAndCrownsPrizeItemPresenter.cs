@@ -87,7 +87,7 @@ namespace heat.lobby.league.prizespanel.prizeslist
 				global::Evtero.Scene.V3.UiTextLineNode chipsPrizeOwner = view.txtChipsPrize;
 				global::Evtero.Scene.V3.AbstractTextRendererNode chipsPrizeRenderer = ((global::Evtero.Scene.V3.AbstractTextRendererNode) (chipsPrizeOwner) );
 				object chipsPrizeLine = chipsPrizeRenderer.FormattedTextLine;
-				((global::Evtero.Text.FormattedTextLine) (chipsPrizeLine) ).Text = this._amountFormatter.format(((int) (global::System.Math.Round(amount)) ), default(global::haxe.lang.Null<bool>));
+				((global::Evtero.Text.FormattedTextLine) (chipsPrizeLine) ).Text = this._amountFormatter.format(((int) (global::System.Math.Round(amount)) ), default(global::lorvinor.formatting.amount.AmountFormatOptions));
 			}
 		}
 		
