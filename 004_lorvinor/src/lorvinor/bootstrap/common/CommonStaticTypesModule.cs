@@ -6,12 +6,12 @@ namespace lorvinor.bootstrap.common {
 	/// instance and platform-owned objects can be registered as existing instances.
 	/// </summary>
 	public class CommonStaticTypesModule : global::Autofac.Module, global::hxautofac.IInjectable {
-		public global::PokerFriendsGame _game;
+		public global::lorvinor.PokerFriendsGame _game;
 		/// <summary>
 		/// The game must already exist and have its platform and resource loader ready, since Load
 		/// reads them when the container is built.
 		/// </summary>
-		public CommonStaticTypesModule(global::PokerFriendsGame game) {
+		public CommonStaticTypesModule(global::lorvinor.PokerFriendsGame game) {
 			{
 				this._game = game;
 			}
@@ -23,9 +23,9 @@ namespace lorvinor.bootstrap.common {
 		/// types into a System.Type array because Autofac's As takes a params Type array.
 		/// </summary>
 		protected override void Load(global::Autofac.ContainerBuilder builder) {
-			global::PokerFriendsGame game = this._game;
-			global::Autofac.Builder.IRegistrationBuilder<global::PokerFriendsGame,global::Autofac.Builder.SimpleActivatorData,global::Autofac.Builder.SingleRegistrationStyle> gameRegistration = global::Autofac.RegistrationExtensions.RegisterInstance<global::PokerFriendsGame>(builder, game);
-			global::Array<object> gameTypes = new global::Array<object>(new object[]{typeof(global::Evtero.Game), typeof(global::sydenor.common.PokerGame), typeof(global::PokerFriendsGame)});
+			global::lorvinor.PokerFriendsGame game = this._game;
+			global::Autofac.Builder.IRegistrationBuilder<global::lorvinor.PokerFriendsGame,global::Autofac.Builder.SimpleActivatorData,global::Autofac.Builder.SingleRegistrationStyle> gameRegistration = global::Autofac.RegistrationExtensions.RegisterInstance<global::lorvinor.PokerFriendsGame>(builder, game);
+			global::Array<object> gameTypes = new global::Array<object>(new object[]{typeof(global::Evtero.Game), typeof(global::sydenor.common.PokerGame), typeof(global::lorvinor.PokerFriendsGame)});
 			global::System.Type[] gameServices = new global::System.Type[gameTypes.length];
 			{
 				int index = 0;
