@@ -3,7 +3,6 @@ using global::haxe.lang;
 namespace lorvinor.invitefriends.presenters{
 	
 	using IDisposable = global::System.IDisposable;
-	using IInvitesFriendsPresenter = global::lorvinor.invitefriends.presenters.IInvitesFriendsPresenter;
 	/// <summary>
 	/// Adds access to the popup on top of the base presenter.
 	/// </summary>

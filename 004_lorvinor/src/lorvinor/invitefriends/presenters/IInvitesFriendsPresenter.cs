@@ -2,7 +2,6 @@ using System;
 using global::haxe.lang;
 namespace lorvinor.invitefriends.presenters{
 	
-	using InviteMethodBundle = global::pf.client.invites.data.InviteMethodBundle;
 	using IDisposable = global::System.IDisposable;
 	public interface IInvitesFriendsPresenter : IDisposable
 	{

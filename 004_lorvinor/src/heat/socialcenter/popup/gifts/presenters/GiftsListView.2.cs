@@ -719,19 +719,19 @@ namespace heat.socialcenter.popup.gifts.presenters
         /// Both checks use indexOf, which matches the same instance. A model in neither list, such
         /// as EMPTY_MODEL or one already removed, gives NONE.
         /// </summary>
-        public virtual global::heat.socialcenter.popup.gifts.data.SocialGiftsColumnType getColumnType(global::lorvinor.models.social.gifts.FriendWithGiftModel model)
+        public virtual global::heat.socialcenter.popup.gifts.models.SocialGiftsColumnType getColumnType(global::lorvinor.models.social.gifts.FriendWithGiftModel model)
         {
             if (( this._leftColumn.indexOf(model, default(global::haxe.lang.Null<int>)) != -1 )) 
             {
-                return global::heat.socialcenter.popup.gifts.data.SocialGiftsColumnType.LEFT;
+                return global::heat.socialcenter.popup.gifts.models.SocialGiftsColumnType.LEFT;
             }
             
             if (( this._rightColumn.indexOf(model, default(global::haxe.lang.Null<int>)) != -1 )) 
             {
-                return global::heat.socialcenter.popup.gifts.data.SocialGiftsColumnType.RIGHT;
+                return global::heat.socialcenter.popup.gifts.models.SocialGiftsColumnType.RIGHT;
             }
             
-            return global::heat.socialcenter.popup.gifts.data.SocialGiftsColumnType.NONE;
+            return global::heat.socialcenter.popup.gifts.models.SocialGiftsColumnType.NONE;
         }
 
 
@@ -740,7 +740,7 @@ namespace heat.socialcenter.popup.gifts.presenters
         /// makes the result a row count for that column, not a count of gifts. NONE or any other
         /// type throws.
         /// </summary>
-        public virtual int getColumnLength(global::heat.socialcenter.popup.gifts.data.SocialGiftsColumnType column)
+        public virtual int getColumnLength(global::heat.socialcenter.popup.gifts.models.SocialGiftsColumnType column)
         {
             int _g = column.index;
             switch (_g)
@@ -769,7 +769,7 @@ namespace heat.socialcenter.popup.gifts.presenters
         /// Returns null when the column has no gifts. Reward rows are never returned here. NONE
         /// throws.
         /// </summary>
-        public virtual global::lorvinor.models.social.gifts.FriendWithGiftModel getLastElement(global::heat.socialcenter.popup.gifts.data.SocialGiftsColumnType column)
+        public virtual global::lorvinor.models.social.gifts.FriendWithGiftModel getLastElement(global::heat.socialcenter.popup.gifts.models.SocialGiftsColumnType column)
         {
             int _g = column.index;
             switch (_g)
@@ -855,7 +855,7 @@ namespace heat.socialcenter.popup.gifts.presenters
         /// A null model is ignored, so callers can pass an empty slot directly. A non-null model
         /// with NONE or any other type throws. The model is appended at the end of the column.
         /// </summary>
-        public virtual void addItemToColumn(global::heat.socialcenter.popup.gifts.data.SocialGiftsColumnType column, global::lorvinor.models.social.gifts.FriendWithGiftModel model)
+        public virtual void addItemToColumn(global::heat.socialcenter.popup.gifts.models.SocialGiftsColumnType column, global::lorvinor.models.social.gifts.FriendWithGiftModel model)
         {
             if (( model != default(global::lorvinor.models.social.gifts.FriendWithGiftModel) )) 
             {

@@ -4,37 +4,16 @@ using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using Evtero.MVC;
 using lorvinor.models.social.gifts;
-using MOMOEvents;
-using heat.feature;
-using heat.popup;
-using heat.ui.data;
 using lorvinor.presenters;
-using heat.ui.tab;
 using momo.ext.actions;
-using lorvinor.models.navigation;
-using heat.events.navigation;
-using heat.events.socialcenter;
-using lorvinor.models.notification;
-using heat.events.gifts;
 using heat.socialcenter.popup.gifts.models;
 using heat.socialcenter.sounds;
-using sf.bonus.bank;
-using sf.utils.facebook;
-using heat.network;
-using sydenor.common.localization;
-using heat.sounds;
 using heat.bonus.serverintegration.data;
 using lorvinor.events;
-using heat.socialcenter.icons;
-using heat.widgets;
 using momo.widgets;
 using lorvinor.utils;
-using heat.socialcenter.shopcategories;
-using sydenor.common.facebook;
-using heat.popup.gener;
 using lorvinor.log;
 using sydenor.common.ui.controls;
-using pf.managers;
 namespace heat.socialcenter.popup.gifts.presenters{
 	 /// <summary>
 	 /// Two-column scrolling list of friend gifts and system bonuses. Every collect or send
@@ -713,8 +692,8 @@ namespace heat.socialcenter.popup.gifts.presenters{
 		}
 		
 		
-		public virtual  global::heat.socialcenter.popup.gifts.models.GiftsListModel getModel(){
-			return ( (global::heat.socialcenter.popup.gifts.models.GiftsListModel) (this._table.DataModel) );
+		public virtual  global::heat.socialcenter.popup.gifts.presenters.GiftsListModel getModel(){
+			return ( (global::heat.socialcenter.popup.gifts.presenters.GiftsListModel) (this._table.DataModel) );
 		}
 		
 		

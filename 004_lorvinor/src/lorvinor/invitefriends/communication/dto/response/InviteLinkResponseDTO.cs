@@ -1,5 +1,4 @@
 using System;
-using helper.HaxeCSharpSmallHelper.Scope;
 using coma.mapper;
 using lorvinor.servercommunication.@base.data;
 

@@ -1,5 +1,4 @@
 using System;
-using helper.HaxeCSharpSmallHelper.Scope;
 using coma.mapper;
 
 namespace lorvinor.invitefriends.communication.dto.response

@@ -1,6 +1,4 @@
 using System;
-using helper.HaxeCSharpSmallHelper.Scope;
-using system.scope;
 using coma.mapper;
 using lorvinor.servercommunication.@base.data;
 

@@ -14,32 +14,22 @@ using Evtero.Scene.V3;
 using Evtero.Scene.V3.Widgets;
 using Evtero.Text;
 using Evtero.Utils;
-using momo.ext.signals;
 using momo.utils;
 using momo.widgets;
 using lorvinor.events;
-using pf.managers;
-using pf.managers.account;
 using lorvinor.models;
-using lorvinor.models.account;
 using lorvinor.models.social.friends;
 using lorvinor.presenters;
-using lorvinor.presenters.ext;
 using lorvinor.presenters.list;
 using lorvinor.sound;
-using pf.ui;
-using pf.ui.controls;
 using lorvinor.utils;
 using sydenor.common.network;
 using sydenor.common.ui.controls;
 using sydenor.common.ui.modelview;
 using britevex.shared;
 using heat.views.ext.social;
-using lorvinor.models.settings;
 using momo.ext.actions;
 using momo.ext.actions._FuncAction;
-using heat.popups.ext.workingbreak;
-using sydenor.common.settings;
 
 namespace heat.socialcenter.popup.friends.presenters.list
 {
