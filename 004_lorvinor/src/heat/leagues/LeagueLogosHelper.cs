@@ -13,7 +13,7 @@ namespace heat.leagues{
 	{
 		public    global::heat.assets.LeagueLogosGeneralResourceMonitor _generalResourceMonitor;
 		public    global::heat.assets.LeagueLogosResourceMonitor _additionalResourceMonitor;
-		public    global::sm.shared.UIFactory _uiFactory;
+		public    global::britevex.shared.UIFactory _uiFactory;
 		public    global::momo.signals.SignalBase0 _onGeneralAssetsReady;
 		public    global::momo.signals.SignalBase0 _onAdditionalAssetsReady;
 		/// <summary>
@@ -24,7 +24,7 @@ namespace heat.leagues{
 		}
 		
 		
-		public    LeagueLogosHelper(global::heat.assets.LeagueLogosGeneralResourceMonitor generalResourceMonitor, global::heat.assets.LeagueLogosResourceMonitor additionalResourceMonitor, global::sm.shared.UIFactory uiFactory) {
+		public    LeagueLogosHelper(global::heat.assets.LeagueLogosGeneralResourceMonitor generalResourceMonitor, global::heat.assets.LeagueLogosResourceMonitor additionalResourceMonitor, global::britevex.shared.UIFactory uiFactory) {
 			global::heat.leagues.LeagueLogosHelper.__hx_ctor_heat_leagues_LeagueLogosHelper(this, generalResourceMonitor, additionalResourceMonitor, uiFactory);
 		}
 		
@@ -33,7 +33,7 @@ namespace heat.leagues{
 		/// The two signals are created before any listener is added, so a monitor that reports
 		/// finished during construction still finds them set.
 		/// </summary>
-		public static   void __hx_ctor_heat_leagues_LeagueLogosHelper(global::heat.leagues.LeagueLogosHelper __hx_this, global::heat.assets.LeagueLogosGeneralResourceMonitor generalResourceMonitor, global::heat.assets.LeagueLogosResourceMonitor additionalResourceMonitor, global::sm.shared.UIFactory uiFactory) {
+		public static   void __hx_ctor_heat_leagues_LeagueLogosHelper(global::heat.leagues.LeagueLogosHelper __hx_this, global::heat.assets.LeagueLogosGeneralResourceMonitor generalResourceMonitor, global::heat.assets.LeagueLogosResourceMonitor additionalResourceMonitor, global::britevex.shared.UIFactory uiFactory) {
 			__hx_this._onAdditionalAssetsReady = global::momo.signals._Signal0.Signal0_Impl_._new();
 			__hx_this._onGeneralAssetsReady = global::momo.signals._Signal0.Signal0_Impl_._new();
 			__hx_this._generalResourceMonitor = generalResourceMonitor;
@@ -292,7 +292,7 @@ namespace heat.leagues{
 				
 				case 785484951:
 				{
-					this._uiFactory = ((global::sm.shared.UIFactory) (value) );
+					this._uiFactory = ((global::britevex.shared.UIFactory) (value) );
 					return value;
 				}
 				

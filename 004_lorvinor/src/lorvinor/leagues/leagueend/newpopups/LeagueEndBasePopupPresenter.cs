@@ -28,6 +28,7 @@ namespace lorvinor.leagues.leagueend.newpopups {
 	using heat.rings.collectringspoints.ringstooltipcontainer;
 	using heat.views.ext.rings.collectRingPoints;
 	using heat.rings.formatting;
+	using SoundsView = global::heat.views.lobby.popups.leagueResultsV3.SoundsView;
 
 	
 	public class LeagueEndBasePopupPresenter<TPopupView> : BasePopupPresenter<LeagueEndedPopupResult, TPopupView>, INewLeagueEndPopup, IRingPointsBonusView where TPopupView:AbstractNode {
@@ -41,7 +42,7 @@ namespace lorvinor.leagues.leagueend.newpopups {
 			LeagueEndBasePopupPresenter<object>.CROWNS_COLLECT_ERROR_APPEARS_FOR_MILLISECONDS = 2000;
 		}
 		
-		public LeagueEndBasePopupPresenter(UIFactory uiFactory, [InjectAs(ServiceNames.play_theme3_LeagueLogosHelper)] LeagueLogosHelper leagueLogosHelper, [InjectAs(ServiceNames.IChipsAmountFormatter)] IAmountFormatter chipsAmountFormatter, LeagueEndPositiveMultiplierFormatter leagueMultiplierFormatter, CollectRingsPointsAnimation collectRingPointsAnimation, IRingsPointsFormatter ringPointsFormatter) {
+		public LeagueEndBasePopupPresenter(UIFactory uiFactory, LeagueLogosHelper leagueLogosHelper, IAmountFormatter chipsAmountFormatter, LeagueEndPositiveMultiplierFormatter leagueMultiplierFormatter, CollectRingsPointsAnimation collectRingPointsAnimation, IRingsPointsFormatter ringPointsFormatter) {
 			this.onShowTopPanel = momo.signals._Signal1.Signal1_Impl_._new<double>();
 			this.onShow = momo.signals._Signal0.Signal0_Impl_._new();
 			this._popupFinished = momo.signals._Signal0.Signal0_Impl_._new();
