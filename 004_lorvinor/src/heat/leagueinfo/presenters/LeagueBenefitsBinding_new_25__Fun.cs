@@ -1,0 +1,22 @@
+namespace heat.leagueinfo.presenters
+{
+	/// <summary>
+	/// Makes the presenter of a benefits row through the presenter factory.
+	/// </summary>
+	public class LeagueBenefitsBinding_new_25__Fun : global::haxe.lang.Function
+	{
+		public LeagueBenefitsBinding_new_25__Fun(global::heat.leagueinfo.presenters.LeagueBenefitsBinding _gthis) : base(0, 0)
+		{
+			this._gthis = _gthis;
+		}
+		
+		
+		public override object __hx_invoke0_o()
+		{
+			return this._gthis._presenterFactory.createAndInitializeListItem_heat_leagueinfo_presenters_LeagueBenefitsItemPresenter(typeof(global::heat.leagueinfo.presenters.LeagueBenefitsItemPresenter));
+		}
+		
+		
+		public global::heat.leagueinfo.presenters.LeagueBenefitsBinding _gthis;
+	}
+}
