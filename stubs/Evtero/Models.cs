@@ -1,6 +1,7 @@
 // Stand-in for the Evtero engine's node models (Evtero.Models) and text (Evtero.Text): a node's
 // transform (position, origin, scale, angle in radians, colour) with its world transform worked out
-// from its parents, and the plain values that sound, colour-correction and progress nodes hold.
+// from its parents, the plain values that sound, colour-correction and progress nodes hold, and a text
+// line with its width at a fixed advance per character.
 using System;
 using Evtero.Scene.V3;
 
@@ -134,6 +135,12 @@ namespace Evtero.Text
 {
     public class FormattedTextLine
     {
+        /// <summary>Every character advances this far: the stand-in lays out no glyphs.</summary>
+        private const float CharacterAdvance = 10f;
+
         public string Text { get; set; }
+
+        /// <summary>The laid-out width of the line: its characters at a fixed advance each.</summary>
+        public float Width => (Text ?? string.Empty).Length * CharacterAdvance;
     }
 }

@@ -36,7 +36,11 @@ namespace lorvinor.bootstrap
 			builder.RegisterModule(this._platformModule);
 			builder.RegisterInstance(this._contentManagerResolver).As<global::sydenor.common.resources.ContentManagerResolver>().ExternallyOwned();
 			builder.RegisterInstance(game.get_resourceManager()).As<global::sydenor.common.resources.ResourceManager>().ExternallyOwned();
-			builder.RegisterType<global::sydenor.common.screen.GameScreen>().SingleInstance();
+			builder.RegisterType<global::sydenor.common.screen.GameScreen>().AsSelf().As<global::sydenor.common.screen.IGetCurrentAspectRatio>().SingleInstance();
+			builder.RegisterType<global::sydenor.common.ui.NavigationStack>().As<global::core.INavigationStack>().SingleInstance();
+			builder.RegisterType<global::sydenor.common.ui.viewcontext.ViewContextFactory>();
+			builder.RegisterType<global::britevex.shared.UIFactory>();
+			builder.RegisterType<global::britevex.shared.ControllerFactory>().AsSelf().As<global::britevex.shared.IControllerFactory>();
 			builder.RegisterSource(new AnyConcreteTypeNotAlreadyRegisteredSource(type => typeof(global::hxautofac.IInjectable).IsAssignableFrom(type)));
 			this._container = builder.Build();
 		}
