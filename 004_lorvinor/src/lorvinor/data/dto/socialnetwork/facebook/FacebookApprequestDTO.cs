@@ -50,7 +50,7 @@ namespace lorvinor.data.dto.socialnetwork.facebook
 		/// when mapping fails. Invalid JSON in data raises an error from the parser and is not
 		/// caught here.
 		/// </summary>
-		public virtual lorvinor.data.dto.SocialNetworkApprequestMetaData parseMetaData()
+		public virtual lorvinor.data.dto.socialnetwork.SocialNetworkApprequestMetaData parseMetaData()
 		{
 			unchecked 
 			{
@@ -71,7 +71,7 @@ namespace lorvinor.data.dto.socialnetwork.facebook
 							lorvinor.data.dto.socialnetwork.facebook.FacebookInviteApprequestMetaData inviteData = ((lorvinor.data.dto.socialnetwork.facebook.FacebookInviteApprequestMetaData) (mapper.create<object>(jsonData, typeof(lorvinor.data.dto.socialnetwork.facebook.FacebookInviteApprequestMetaData))) );
 							if (inviteData != default(lorvinor.data.dto.socialnetwork.facebook.FacebookInviteApprequestMetaData))
 							{
-								return lorvinor.data.dto.SocialNetworkApprequestMetaData.Invite(inviteData.inviterId);
+								return lorvinor.data.dto.socialnetwork.SocialNetworkApprequestMetaData.Invite(inviteData.inviterId);
 							}
 							
 						}
@@ -80,7 +80,7 @@ namespace lorvinor.data.dto.socialnetwork.facebook
 					
 				}
 				
-				return default(lorvinor.data.dto.SocialNetworkApprequestMetaData);
+				return default(lorvinor.data.dto.socialnetwork.SocialNetworkApprequestMetaData);
 			}
 		}
 		
@@ -183,7 +183,7 @@ namespace lorvinor.data.dto.socialnetwork.facebook
 					{
 						// Setting metaData directly bypasses parsing and does not sync it with
 						// data.
-						this.metaData = ((lorvinor.data.dto.SocialNetworkApprequestMetaData) (value) );
+						this.metaData = ((lorvinor.data.dto.socialnetwork.SocialNetworkApprequestMetaData) (value) );
 						return value;
 					}
 					
@@ -398,7 +398,7 @@ namespace lorvinor.data.dto.socialnetwork.facebook
 		
 		public string data;
 		
-		public lorvinor.data.dto.SocialNetworkApprequestMetaData metaData;
+		public lorvinor.data.dto.socialnetwork.SocialNetworkApprequestMetaData metaData;
 		
 	}
 }
