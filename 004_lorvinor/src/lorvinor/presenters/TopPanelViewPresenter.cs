@@ -259,11 +259,11 @@ namespace lorvinor.presenters {
 					// visibility. After any reward animation has hidden that button, clicks are
 					// reported as game-scene clicks.
 					eventId = ( (this.isFromLobby()) ? "Lobby_TopBar_MuteButton_ClickedToMute" : "GameScene_MuteButton_ClickedToMute" );
-					this._analyticsTracker.trackEvent(eventId, default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+					this._analyticsTracker.trackEvent(eventId, default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
 				}
 				else {
 					string eventId1 = ( (this.isFromLobby()) ? "Lobby_TopBar_MuteButton_ClickedToEnable" : "GameScene_MuteButton_ClickedToEnable" );
-					this._analyticsTracker.trackEvent(eventId1, default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+					this._analyticsTracker.trackEvent(eventId1, default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
 				}
 			}
 		}
@@ -279,11 +279,11 @@ namespace lorvinor.presenters {
 				string eventId;
 				if (this._isFullScreen) {
 					eventId = ( (this.isFromLobby()) ? "Lobby_TopBar_FullScreenButton_ClickedToFullScreen" : "GameScene_FullScreenButton_ClickedToFullScreen" );
-					this._analyticsTracker.trackEvent(eventId, default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+					this._analyticsTracker.trackEvent(eventId, default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
 				}
 				else {
 					string eventId1 = ( (this.isFromLobby()) ? "Lobby_TopBar_FullScreenButton_ClickedToNormal" : "GameScene_FullScreenButton_ClickedToNormal" );
-					this._analyticsTracker.trackEvent(eventId1, default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+					this._analyticsTracker.trackEvent(eventId1, default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
 				}
 			}
 		}
@@ -304,7 +304,7 @@ namespace lorvinor.presenters {
 			unchecked {
 				this.getChipsClicked.emit();
 				this.hideMenu(((global::lorvinor.presenters.MenuCloseReason) (global::lorvinor.presenters.MenuCloseReason.GetChipsSelected) ));
-				this._analyticsTracker.trackEvent("Lobby_Menu_GetChips_Clicked", default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+				this._analyticsTracker.trackEvent("Lobby_Menu_GetChips_Clicked", default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
 			}
 		}
 		
@@ -312,7 +312,7 @@ namespace lorvinor.presenters {
 			unchecked {
 				this.supportClicked.emit();
 				this.hideMenu(((global::lorvinor.presenters.MenuCloseReason) (global::lorvinor.presenters.MenuCloseReason.SupportSelected) ));
-				this._analyticsTracker.trackEvent("Lobby_Menu_SupportButton_Clicked", default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+				this._analyticsTracker.trackEvent("Lobby_Menu_SupportButton_Clicked", default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
 			}
 		}
 		
@@ -349,7 +349,7 @@ namespace lorvinor.presenters {
 				// This is checked after the toggle, so the event is only tracked when the tap
 				// opened the menu.
 				if (this._isMenuShown) {
-					this._analyticsTracker.trackEvent("Lobby_TopBar_MenuButton_Clicked", default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+					this._analyticsTracker.trackEvent("Lobby_TopBar_MenuButton_Clicked", default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
 				}
 			}
 		}
@@ -477,7 +477,7 @@ namespace lorvinor.presenters {
 						// On show, the signal and analytics fire before the view animates. On
 						// hide, the signal fires last, after the view and the stack are updated.
 						this.levelInfoTooltipShown.emit();
-						this._analyticsTracker.trackEvent("Lobby_TopBar_LevelInfo_Reached", default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+						this._analyticsTracker.trackEvent("Lobby_TopBar_LevelInfo_Reached", default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
 						this.view.tooltip_ShowLevelInfo();
 						this._navigationStack.register(this._levelInfoTooltipHandler);
 					}
@@ -819,7 +819,7 @@ namespace lorvinor.presenters {
 			unchecked {
 				this.inviteFriendsClicked.emit();
 				this.hideMenu(((global::lorvinor.presenters.MenuCloseReason) (global::lorvinor.presenters.MenuCloseReason.InviteSelected) ));
-				this._analyticsTracker.trackEvent("Lobby_Menu_InviteButton_Clicked", default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+				this._analyticsTracker.trackEvent("Lobby_Menu_InviteButton_Clicked", default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
 			}
 		}
 		

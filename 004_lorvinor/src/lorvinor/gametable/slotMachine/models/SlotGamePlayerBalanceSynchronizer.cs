@@ -65,7 +65,7 @@ namespace lorvinor.gametable.slotMachine.models {
 		public override object __hx_setField(string @field, int hash, object value, bool handleProperties) {
 			switch (hash) {
 				case 128006442: {
-					this.onSlotCollectAnimationStarted = SignalBase1<object>.__hx_cast<object>((SignalBase1) value);
+					this.onSlotCollectAnimationStarted = (SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) value);
 					return value;
 				}
 				

@@ -15,7 +15,7 @@ namespace lorvinor.gametable.slotMachine.models{
 		
 		static SlotMachineFeatureEnabledProvider()
 		{
-			global::lorvinor.gametable.slotMachine.models.SlotMachineFeatureEnabledProvider._log = global::xlog.LogManager.get_instance().getLogger("SlotMachineFeatureEnabledProvider", default(global::haxe.lang.Null<int>));
+			global::lorvinor.gametable.slotMachine.models.SlotMachineFeatureEnabledProvider._log = global::xlog.LogManager.get_instance().getLogger("SlotMachineFeatureEnabledProvider", null);
 		}
 		
 		

@@ -25,7 +25,7 @@ namespace lorvinor.gametable.slotMachine.models{
 		public static xlog.Logger _log;
 		
 		static TotalWinModel(){
-			lorvinor.gametable.slotMachine.models.TotalWinModel._log = xlog.LogManager.get_instance().getLogger("TotalWinModel", default(global::haxe.lang.Null<int>));
+			lorvinor.gametable.slotMachine.models.TotalWinModel._log = xlog.LogManager.get_instance().getLogger("TotalWinModel", null);
 		}
 		
 		

@@ -71,7 +71,7 @@ namespace lorvinor.presenters.popup.friendmessages{
 		/// after onInit has run.
 		/// </summary>
 		public virtual    void setupPlayerImage(global::sydenor.common.network.WebImageLoader webImageLoader){
-			this._playerImageView = new global::sydenor.common.ui.controls.WebImageSceneObject(this._game, this._webImageLoader, default(string));
+			this._playerImageView = new global::sydenor.common.ui.controls.WebImageSceneObject(this._game, this._webImageLoader, default(global::sydenor.common.ui.controls.IWebImageCache));
 			heat.views.ext.social.SceneFriendRequestView view = this.get_gameTableFriendshipRequestView();
 			if (view == null) throw new global::System.NullReferenceException();
 			if (view.userImage == null) throw new global::System.NullReferenceException();
@@ -157,12 +157,11 @@ namespace lorvinor.presenters.popup.friendmessages{
 			tmp2.Text = this.formatName(playerName);
 			heat.views.ext.social.SceneFriendRequestView view1 = this.get_gameTableFriendshipRequestView();
 			if (view1 == null) throw new global::System.NullReferenceException();
-			global::Evtero.Scene.V3.ViewportNode tmp3 = view1.userImage;
+			global::Evtero.Scene.V3.ContainerNode tmp3 = view1.userImage;
 			global::Evtero.Scene.V3.AbstractNode node = ((global::Evtero.Scene.V3.AbstractNode) (tmp3) );
 			if (((global::Evtero.Scene.V3.AbstractNode) (tmp3) ) == null) throw new global::System.NullReferenceException();
-			// The Null<int> with false as its second argument is a Haxe optional argument left
-			// unset, so getPlayerImageUri uses its own default for that parameter.
-			this._playerImageView.set_url(global::lorvinor.utils.NetworkUtils.getPlayerImageUri(imageUrl, new global::haxe.lang.Null<int>(default(int), false), node.BoundingRect.Size));
+			// No Facebook id is passed: the link comes from the image URL alone.
+			this._playerImageView.set_url(global::lorvinor.utils.NetworkUtils.getPlayerImageUri(imageUrl, default(string), node.BoundingRect.Size));
 		}
 		
 		

@@ -90,7 +90,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views{
 		/// text is shown later.
 		/// </summary>
 		public virtual void updateBalance(){
-			((global::Evtero.Text.FormattedTextLine) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.view.txtTotalBalance) ).FormattedTextLine) ).Text = this._formatter.format(haxe.lang.Runtime.getField_f(((object) (this._model) ), "currentBalance", 824316387, true), default(global::haxe.lang.Null<int> ));
+			((global::Evtero.Text.FormattedTextLine) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.view.txtTotalBalance) ).FormattedTextLine) ).Text = this._formatter.format(haxe.lang.Runtime.getField_f(((object) (this._model) ), "currentBalance", 824316387, true), default(global::lorvinor.formatting.amount.AmountFormatOptions));
 		}
 		
 		

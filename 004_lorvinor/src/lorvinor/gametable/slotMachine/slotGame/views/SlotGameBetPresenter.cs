@@ -44,21 +44,21 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 		public virtual void initWithView(SceneSlotMachineView view)
 		{
 			this.view = view;
-			_model.currentBetChanged.add(onCurrentBetChanged);
-			_model.betUpAvailabilityChanged.add(onBetUpAvailabilityChanged);
-			_model.betDownAvailabilityChanged.add(onBetDownAvailabilityChanged);
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_model, "currentBetChanged", 837771580, true))).add(new global::haxe.lang.Closure(this, "onCurrentBetChanged", 1796312349));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_model, "betUpAvailabilityChanged", 302593709, true))).add(new global::haxe.lang.Closure(this, "onBetUpAvailabilityChanged", 1604892908));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_model, "betDownAvailabilityChanged", 1699823302, true))).add(new global::haxe.lang.Closure(this, "onBetDownAvailabilityChanged", 2072317637));
 
 			// A tap steps the bet by one level; a long tap jumps to the maximum or minimum bet.
 			this._betUpTouchFilter = new LongTapEventFilter(view.btnPlus);
-			this._betUpTouchFilter.onTap.add(onBetUpClicked);
-			this._betUpTouchFilter.onLongTap.add(onBetUpLongTouch);
+			this._betUpTouchFilter.onTap.add(new global::haxe.lang.Closure(this, "onBetUpClicked", 644702650));
+			this._betUpTouchFilter.onLongTap.add(new global::haxe.lang.Closure(this, "onBetUpLongTouch", 1840486006));
 
 			this._betDownTouchFilter = new LongTapEventFilter(view.btnMinus);
-			this._betDownTouchFilter.onTap.add(onBetDownClicked);
-			this._betDownTouchFilter.onLongTap.add(onBetDownLongTouch);
+			this._betDownTouchFilter.onTap.add(new global::haxe.lang.Closure(this, "onBetDownClicked", 1730156051));
+			this._betDownTouchFilter.onLongTap.add(new global::haxe.lang.Closure(this, "onBetDownLongTouch", 1203688207));
 
-			_spinButtonModel.spinButtonStateChanged.add(onSpinButtonStateChanged);
-			_freeSpinModel.freeSpinCountChanged.add(onFreeSpinCountChanged);
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_spinButtonModel, "spinButtonStateChanged", 611198551, true))).add(new global::haxe.lang.Closure(this, "onSpinButtonStateChanged", 1591495382));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_freeSpinModel, "freeSpinCountChanged", 743683475, true))).add(new global::haxe.lang.Closure(this, "onFreeSpinCountChanged", 1431792722));
 			// Runs the spin-state check before the first update, so a presenter opened during free
 			// spins starts with the bet buttons locked.
 			onSpinButtonStateChanged();
@@ -72,26 +72,26 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 
 		public virtual void Dispose()
 		{
-			_model.currentBetChanged.remove(onCurrentBetChanged);
-			_model.betUpAvailabilityChanged.remove(onBetUpAvailabilityChanged);
-			_model.betDownAvailabilityChanged.remove(onBetDownAvailabilityChanged);
-			_spinButtonModel.spinButtonStateChanged.remove(onSpinButtonStateChanged);
-			_freeSpinModel.freeSpinCountChanged.remove(onFreeSpinCountChanged);
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_model, "currentBetChanged", 837771580, true))).remove(new global::haxe.lang.Closure(this, "onCurrentBetChanged", 1796312349));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_model, "betUpAvailabilityChanged", 302593709, true))).remove(new global::haxe.lang.Closure(this, "onBetUpAvailabilityChanged", 1604892908));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_model, "betDownAvailabilityChanged", 1699823302, true))).remove(new global::haxe.lang.Closure(this, "onBetDownAvailabilityChanged", 2072317637));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_spinButtonModel, "spinButtonStateChanged", 611198551, true))).remove(new global::haxe.lang.Closure(this, "onSpinButtonStateChanged", 1591495382));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_freeSpinModel, "freeSpinCountChanged", 743683475, true))).remove(new global::haxe.lang.Closure(this, "onFreeSpinCountChanged", 1431792722));
 			// The touch filters exist only after initWithView, so they are torn down only when a
 			// view was set.
 			if (view != null)
 			{
 				if (this._betUpTouchFilter != null)
 				{
-					this._betUpTouchFilter.onTap.remove(onBetUpClicked);
-					this._betUpTouchFilter.onLongTap.remove(onBetUpLongTouch);
+					this._betUpTouchFilter.onTap.remove(new global::haxe.lang.Closure(this, "onBetUpClicked", 644702650));
+					this._betUpTouchFilter.onLongTap.remove(new global::haxe.lang.Closure(this, "onBetUpLongTouch", 1840486006));
 					this._betUpTouchFilter.Dispose();
 					this._betUpTouchFilter = null;
 				}
 				if (this._betDownTouchFilter != null)
 				{
-					this._betDownTouchFilter.onTap.remove(onBetDownClicked);
-					this._betDownTouchFilter.onLongTap.remove(onBetDownLongTouch);
+					this._betDownTouchFilter.onTap.remove(new global::haxe.lang.Closure(this, "onBetDownClicked", 1730156051));
+					this._betDownTouchFilter.onLongTap.remove(new global::haxe.lang.Closure(this, "onBetDownLongTouch", 1203688207));
 					this._betDownTouchFilter.Dispose();
 					this._betDownTouchFilter = null;
 				}
@@ -119,12 +119,12 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 			// buttons are left alone.
 			view.txtTotalBet.FormattedTextLine.Text = _amountFormatter.format(_model.get_currentBet().value, null);
 
-			switch (_spinButtonModel.get_spinButtonState())
+			switch (_spinButtonModel.get_spinButtonState().index)
 			{
 				// During free spins the buttons were already disabled by updateViewOnSpinChange,
 				// so availability changes must not enable them again.
-				case SlotGameSpinButtonState.DisFreeSpin:
-				case SlotGameSpinButtonState.FreeSpin:
+				case 3: // FreeSpinDisabled
+				case 4: // FreeSpinEnabled
 					break;
 				default:
 					view.btnPlus.Disabled = !_model.get_isBetUpAvailable();
@@ -165,10 +165,10 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 
 		public virtual void updateViewOnSpinChange()
 		{
-			switch (_spinButtonModel.get_spinButtonState())
+			switch (_spinButtonModel.get_spinButtonState().index)
 			{
-				case SlotGameSpinButtonState.DisFreeSpin:
-				case SlotGameSpinButtonState.FreeSpin:
+				case 3: // FreeSpinDisabled
+				case 4: // FreeSpinEnabled
 					// Both the Disabled flag and the disabled look are set, since the look methods
 					// do not change input handling.
 					view.btnMinus.Disabled = true;

@@ -63,8 +63,8 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 			view.AddChild(_sounds);
 			view.btnSpin.Clicked += onSpinButtonClicked;
 			view.btnSpin.EventOccured += onSpinButtonEvent;
-			_model.spinButtonStateChanged.add(onSpinButtonStateChanged);
-			_freeSpinModel.freeSpinCountChanged.add(onFreeSpinCountChanged);
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_model, "spinButtonStateChanged", 611198551, true))).add(new global::haxe.lang.Closure(this, "onSpinButtonStateChanged", 1591495382));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_freeSpinModel, "freeSpinCountChanged", 743683475, true))).add(new global::haxe.lang.Closure(this, "onFreeSpinCountChanged", 1431792722));
 			// Applies the current state at once, since the model may already be past its initial
 			// state when the view arrives.
 			updateView();
@@ -79,8 +79,8 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 		{
 			view.RemoveChild(_sounds, SoundsRemoveMode);
 			view.btnSpin.EventOccured -= onSpinButtonEvent;
-			_model.spinButtonStateChanged.remove(onSpinButtonStateChanged);
-			_freeSpinModel.freeSpinCountChanged.remove(onFreeSpinCountChanged);
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_model, "spinButtonStateChanged", 611198551, true))).remove(new global::haxe.lang.Closure(this, "onSpinButtonStateChanged", 1591495382));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_freeSpinModel, "freeSpinCountChanged", 743683475, true))).remove(new global::haxe.lang.Closure(this, "onFreeSpinCountChanged", 1431792722));
 		}
 
 		public virtual void onSpinButtonEvent(ContainerNode container, Event e)
@@ -126,35 +126,35 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 		{
 			// Every state sets both the visual frame and Disabled; the two Stop states and the two
 			// DisStop states share one look.
-			switch (_model.get_spinButtonState())
+			switch (_model.get_spinButtonState().index)
 			{
-				case SlotGameSpinButtonState.Spin:
+				case 0: // RegularSpinEnabled
 					view.btnSpin_UpSpin();
 					view.btnSpin.Disabled = false;
 					break;
-				case SlotGameSpinButtonState.NotEnoughChipsForSpin:
+				case 1: // RegularSpinNotEnoughMoneyDisabled
 					view.btnSpin_DisNotEnoughChips();
 					view.btnSpin.Disabled = true;
 					break;
-				case SlotGameSpinButtonState.DisSpin:
+				case 2: // RegularSpinDisabled
 					view.btnSpin_DisSpin();
 					view.btnSpin.Disabled = true;
 					break;
-				case SlotGameSpinButtonState.DisFreeSpin:
+				case 3: // FreeSpinDisabled
 					view.btnSpin_DisFreeSpin();
 					view.btnSpin.Disabled = true;
 					break;
-				case SlotGameSpinButtonState.FreeSpin:
+				case 4: // FreeSpinEnabled
 					view.btnSpin_UpFreeSpin();
 					view.btnSpin.Disabled = false;
 					break;
-				case SlotGameSpinButtonState.Stop:
-				case SlotGameSpinButtonState.StopAll:
+				case 5: // RegularSpinStopEnabled
+				case 6: // FreeSpinStopEnabled
 					view.btnSpin_UpStop();
 					view.btnSpin.Disabled = false;
 					break;
-				case SlotGameSpinButtonState.DisStop:
-				case SlotGameSpinButtonState.DisStopAll:
+				case 7: // RegularSpinStopDisabled
+				case 8: // FreeSpinStopDisabled
 					view.btnSpin_DisStop();
 					view.btnSpin.Disabled = true;
 					break;
