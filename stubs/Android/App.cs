@@ -91,6 +91,7 @@ namespace Android.App
                         : name == NotificationService ? new NotificationManager()
                         : name == AlarmService ? new AlarmManager()
                         : name == TelephonyService ? (Java.Lang.Object)new Android.Telephony.TelephonyManager()
+                        : name == VibratorService ? new Android.OS.Vibrator()
                         : null;
                     services[name] = service;
                 }

@@ -31,6 +31,7 @@ namespace Android.Content
         public const string ConnectivityService = "connectivity";
         public const string NotificationService = "notification";
         public const string TelephonyService = "phone";
+        public const string VibratorService = "vibrator";
 
         public virtual Context ApplicationContext { get { return Application.Context; } }
 

@@ -1,10 +1,21 @@
-// Stand-in for Mono.Android's Android.OS: a Bundle that really keeps its values, and the build
-// facts of the host taken as the device (a recent Android API level, no serial number).
+// Stand-in for Mono.Android's Android.OS: a Bundle that really keeps its values, the build
+// facts of the host taken as the device (a recent Android API level, no serial number), and a
+// vibrator with no motor behind it.
 using System;
 using System.Collections.Generic;
 
 namespace Android.OS
 {
+    /// <summary>The system vibrator; there is no motor here, so a vibration is taken and ends at once.</summary>
+    public class Vibrator : Java.Lang.Object
+    {
+        internal Vibrator() { }
+
+        public void Vibrate(long milliseconds)
+        {
+        }
+    }
+
     /// <summary>Saved state and extras; it really keeps its values.</summary>
     public class Bundle : Java.Lang.Object
     {
