@@ -9,6 +9,7 @@ using Evtero.Events.Filters;
 using Evtero.Events;
 using lorvinor.models;
 using Evtero.Actions;
+using Evtero.Text;
 using momo.ext.actions;
 using lorvinor.text.generated;
 using lorvinor.utils;
