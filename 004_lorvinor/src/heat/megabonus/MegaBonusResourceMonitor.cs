@@ -10,6 +10,7 @@ using momo.utils;
 using lorvinor.common.resources;
 using lorvinor.controllers.analytics;
 using lorvinor.servercommunication.megabonusservice;
+using hxautofac;
 using britevex.shared;
 
 namespace heat.megabonus

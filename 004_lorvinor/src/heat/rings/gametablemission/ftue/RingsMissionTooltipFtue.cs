@@ -2,7 +2,6 @@ using System;
 using lorvinor.data.providers;
 using lorvinor.storage;
 using lorvinor.controllers;
-using lorvinor.storage.v3;
 namespace heat.rings.gametablemission.ftue{
 	/// <summary>
 	/// Decides whether the expanded rings tooltip opens by itself at the game table. It combines an
@@ -66,7 +65,7 @@ namespace heat.rings.gametablemission.ftue{
 		/// </summary>
 		public virtual void fullTooltipWasShown() {
 			this._claimSpecialActionService.claimSpecialAction(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, default(global::Array));
-			this._storage.save(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, ((object) (true) ), default(global::lorvinor.storage.v3.StorageSaveOptions));
+			this._storage.save(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, ((object) (true) ), default(global::lorvinor.storage.StorageMode));
 		}
 		
 		
@@ -89,7 +88,7 @@ namespace heat.rings.gametablemission.ftue{
 		
 		
 		public virtual bool hasUserSeenTooltipOnCurrentDevice() {
-			return this._storage.has(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, default(global::lorvinor.storage.v3.StorageLoadOptions));
+			return this._storage.has(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, default(global::lorvinor.storage.StorageMode));
 		}
 		
 		
