@@ -257,6 +257,22 @@ namespace Evtero.Scene.V3.Widgets
             get { return contentSize; }
         }
 
+        /// <summary>The height the row was laid out with: its tallest cell, or DefaultRowHeight when it has none.</summary>
+        public float RowHeight(int row)
+        {
+            float height = 0f;
+            bool found = false;
+            foreach (Cell cell in cells)
+            {
+                if (cell.Index.Row == row)
+                {
+                    height = Math.Max(height, cell.Rect.Height);
+                    found = true;
+                }
+            }
+            return found ? height : DefaultRowHeight;
+        }
+
         public override RectangleF VisualRect(Index index)
         {
             foreach (Cell cell in cells)

@@ -323,7 +323,7 @@ namespace lorvinor.presenters
 			{
 				Evtero.MVC.IDataModel dataModel = ((Evtero.Scene.V3.Widgets.AbstractScrollItemNode) (this._table) ).DataModel;
 				global::lorvinor.models.LeagueTableModel leagueDataModel = ( (( dataModel is global::lorvinor.models.LeagueTableModel )) ? (( global::lorvinor.models.LeagueTableModel )(dataModel) ) : default(global::lorvinor.models.LeagueTableModel) );
-				Evtero.MVC.Index index = leagueDataModel.indexByItemModel(itemModel);
+				Evtero.MVC.Index index = leagueDataModel.indexByItemModel(((global::lorvinor.models.ILeaguePlayerTableItem) (itemModel) ));
 				if (index.IsValid)
 				{
 					((Evtero.Scene.V3.Widgets.ScrollAreaNode) (this._table) ).ContentOffset = this.scrollPositionForIndex(index);

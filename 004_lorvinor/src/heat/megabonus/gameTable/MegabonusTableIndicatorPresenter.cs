@@ -54,7 +54,7 @@ namespace heat.megabonus.gameTable
 		public bool _isMegabonusMissionTooltipShown;
 		public global::heat.views.lobby.sounds.SoundsMegabonusView _megabonusSounds;
 		public global::momo.system.ParamEventFilter _megabonusEventFilter;
-		public global::heat.megabonus.gameTable.MegabonusButtonWheelSpinner _megabonusWheelSpinner;
+		public global::heat.megabonus.MegabonusButtonWheelSpinner _megabonusWheelSpinner;
 		public global::heat.megabonus.gameTable.MegabonusTooltipViewPresenter _tooltip;
 		public global::heat.megabonus.gameTable.MegabonusLeaveTableConfirmationPresenter _confirmationPopup;
 		public global::lorvinor.utils.ActionPlayer _actionPlayer;
@@ -447,7 +447,7 @@ namespace heat.megabonus.gameTable
 				#line 230 "MegabonusTableIndicatorPresenter.hx"
 				// The spinner is driven by the megabonus node's frame pulse. Its speed is switched
 				// between mission and ready states by the show animations.
-				this._megabonusWheelSpinner = new global::heat.megabonus.gameTable.MegabonusButtonWheelSpinner(( (global::Evtero.Scene.V3.ControlNode) (view.megabonus) ).FramePulse, new Array<object>(new object[]{view.wheelRot}));
+				this._megabonusWheelSpinner = new global::heat.megabonus.MegabonusButtonWheelSpinner(( (global::Evtero.Scene.V3.ControlNode) (view.megabonus) ).FramePulse, new Array<object>(new object[]{view.wheelRot}));
 				#line 232 "MegabonusTableIndicatorPresenter.hx"
 				if (this.isMegabonusIndicatorActive())
 				{
@@ -1636,7 +1636,7 @@ namespace heat.megabonus.gameTable
 					case 583008076:
 					{
 						#line 53 "MegabonusTableIndicatorPresenter.hx"
-						this._megabonusWheelSpinner = ((global::heat.megabonus.gameTable.MegabonusButtonWheelSpinner) (value) );
+						this._megabonusWheelSpinner = ((global::heat.megabonus.MegabonusButtonWheelSpinner) (value) );
 						#line 53 "MegabonusTableIndicatorPresenter.hx"
 						return value;
 					}

@@ -64,7 +64,7 @@ namespace heat.rings.gametablemission.ftue{
 		/// storage entry serves this device. Both use the same key.
 		/// </summary>
 		public virtual void fullTooltipWasShown() {
-			this._claimSpecialActionService.claimSpecialAction(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, default(global::Array));
+			this._claimSpecialActionService.claimSpecialAction(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, default(global::hxasync.cancellation.CancellationToken));
 			this._storage.save(global::heat.rings.gametablemission.ftue.RingsMissionTooltipFtue.USER_HAS_SEEN_RINGS_TOOLTIP_KEY, ((object) (true) ), default(global::lorvinor.storage.StorageMode));
 		}
 		

@@ -62,7 +62,7 @@ namespace heat.rings.gametablemission.timer{
 		/// sure this happens once per run of the timer.
 		/// </summary>
 		public virtual void timeIsOut() {
-			this._analyticsTracker.trackEvent("game_scene_rings_mission_expired", default(object), default(global::haxe.lang.Null<int>));
+			this._analyticsTracker.trackEvent("game_scene_rings_mission_expired", default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
 		}
 		
 		
