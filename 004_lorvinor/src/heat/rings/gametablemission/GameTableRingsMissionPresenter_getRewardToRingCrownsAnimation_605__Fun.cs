@@ -4,7 +4,6 @@ using Evtero.Scene.V3;
 using Evtero.Utils;
 using Evtero.Content;
 using Object = System.Object;
-using GC_SizeUtils = poker.gameContext.SizeUtils;
 using Evtero.Scene.V3.Layout;
 using Evtero.Graphics;
 using Evtero.Actions;

@@ -14,9 +14,9 @@ namespace lorvinor.data.dto.promotions
 		{
 		}
 
-		public double dailyStreakDuration;
+		public string dailyStreakDuration;
 
-		public global::Array<double> multipliers;
+		public global::Array<object> multipliers;
 
 		public global::haxe.ds.StringMap<object> products;
 
@@ -36,7 +36,7 @@ namespace lorvinor.data.dto.promotions
 		{
 			if (global::Reflect.hasField(__data, "DailyStreakDuration"))
 			{
-				this.dailyStreakDuration = global::haxe.lang.Runtime.toDouble(__context.__getField(__data, "DailyStreakDuration"));
+				this.dailyStreakDuration = global::haxe.lang.Runtime.toString(__context.__getField(__data, "DailyStreakDuration"));
 			}
 			if (global::Reflect.hasField(__data, "Multipliers"))
 			{
@@ -47,10 +47,10 @@ namespace lorvinor.data.dto.promotions
 				}
 				else
 				{
-					this.multipliers = new global::Array<double>();
+					this.multipliers = new global::Array<object>();
 					for (int i = 0; i < (int) global::haxe.lang.Runtime.getField_f(values, "length", 520590566, true); i++)
 					{
-						this.multipliers.push(global::haxe.lang.Runtime.toDouble(values[i]));
+						this.multipliers.push(global::haxe.lang.Runtime.toString(values[i]));
 					}
 				}
 			}
