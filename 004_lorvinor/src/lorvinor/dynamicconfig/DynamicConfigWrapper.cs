@@ -273,7 +273,7 @@ namespace lorvinor.dynamicconfig
 				case 1:
 				{
 					string message = global::haxe.lang.Runtime.toString(parseResult.@params[0]);
-					global::lorvinor.log.PFLog.d(message, null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onLoadComplete", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{168}), default(global::haxe.lang.Null<int>));
+					global::lorvinor.log.PFLog.d(message, null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onLoadComplete", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{168}));
 					this._loadTcs.trySetResult(global::Unit.NOTHING);
 					break;
 				}
@@ -286,7 +286,7 @@ namespace lorvinor.dynamicconfig
 		
 		public virtual global::lorvinor.dynamicconfig.ParseConfigResult onSuccessfulLoad(string loadedConfig)
 		{
-			global::lorvinor.log.PFLog.d("Config loaded succesfully", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulLoad", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{178}), default(global::haxe.lang.Null<int>));
+			global::lorvinor.log.PFLog.d("Config loaded succesfully", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulLoad", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{178}));
 			// The embedded config is parsed first, into _configMap itself, so loaded values can
 			// overwrite it later. The loaded config is parsed whether or not the embedded parse
 			// succeeds.
@@ -316,7 +316,7 @@ namespace lorvinor.dynamicconfig
 		
 		public virtual bool parseEmbeddedConfig()
 		{
-			global::lorvinor.log.PFLog.d("Parse embedded config.", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"parseEmbeddedConfig", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{192}), default(global::haxe.lang.Null<int>));
+			global::lorvinor.log.PFLog.d("Parse embedded config.", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"parseEmbeddedConfig", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{192}));
 			string rawEmbeddedConfig = global::haxe.Resource.getString("embedded.dynamicConfig");
 			// The embedded config is written straight into the live maps. Calling this again adds
 			// onto what is already there rather than starting from empty.
@@ -325,7 +325,7 @@ namespace lorvinor.dynamicconfig
 			while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(keyIterator, "hasNext", ((int) (407283053) ), null)))
 			{
 				string key = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(keyIterator, "next", ((int) (1224901875) ), null));
-				global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Embedded config | key \"", key), "\" = "), global::haxe.lang.Runtime.toString(((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this._configMap) ))) ).get(key).toDynamic())), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"parseEmbeddedConfig", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{196}), default(global::haxe.lang.Null<int>));
+				global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Embedded config | key \"", key), "\" = "), global::haxe.lang.Runtime.toString(((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this._configMap) ))) ).get(key).toDynamic())), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"parseEmbeddedConfig", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{196}));
 			}
 			
 			return result;
@@ -334,14 +334,14 @@ namespace lorvinor.dynamicconfig
 		
 		public virtual global::lorvinor.dynamicconfig.ParseConfigResult onSuccessfulEmbeddedConfigParse(string loadedConfig)
 		{
-			global::lorvinor.log.PFLog.d("Embedded config parsed succesfully", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulEmbeddedConfigParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{202}), default(global::haxe.lang.Null<int>));
+			global::lorvinor.log.PFLog.d("Embedded config parsed succesfully", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulEmbeddedConfigParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{202}));
 			return this.parseLoadedConfig(loadedConfig);
 		}
 		
 		
 		public virtual global::lorvinor.dynamicconfig.ParseConfigResult onFailedEmbeddedConfigParse(string loadedConfig)
 		{
-			global::lorvinor.log.PFLog.d("Error on parse embedded config", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onFailedEmbeddedConfigParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{208}), default(global::haxe.lang.Null<int>));
+			global::lorvinor.log.PFLog.d("Error on parse embedded config", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onFailedEmbeddedConfigParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{208}));
 			return this.parseLoadedConfig(loadedConfig);
 		}
 		
@@ -363,7 +363,7 @@ namespace lorvinor.dynamicconfig
 		
 		public virtual global::lorvinor.dynamicconfig.ParseConfigResult onSuccessfulParse(global::haxe.ds.StringMap<object> configMap, global::haxe.ds.StringMap<int> configLoginTypeMap)
 		{
-			global::lorvinor.log.PFLog.d("Parsing Succeed! Merge embedded config with loaded", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{223}), default(global::haxe.lang.Null<int>));
+			global::lorvinor.log.PFLog.d("Parsing Succeed! Merge embedded config with loaded", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{223}));
 			// This is the merge step, and loaded values win. Keys that only the embedded config
 			// has are kept, and each value is stored as its string form, so the getters always
 			// read strings.
@@ -377,7 +377,7 @@ namespace lorvinor.dynamicconfig
 					// overwrite below happens whether the values differ or not.
 					if (! (global::System.String.Equals(global::haxe.lang.Runtime.toString(((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this._configMap) ))) ).get(key).toDynamic()), global::haxe.lang.Runtime.toString(configMap.get(key).toDynamic()))) )
 					{
-						global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Overwrite key ", key), " | embbeded value \""), global::haxe.lang.Runtime.toString(((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this._configMap) ))) ).get(key).toDynamic())), "\" | loaded value \""), global::haxe.lang.Runtime.toString(configMap.get(key).toDynamic())), "\""), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{226}), default(global::haxe.lang.Null<int>));
+						global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Overwrite key ", key), " | embbeded value \""), global::haxe.lang.Runtime.toString(((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (this._configMap) ))) ).get(key).toDynamic())), "\" | loaded value \""), global::haxe.lang.Runtime.toString(configMap.get(key).toDynamic())), "\""), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{226}));
 					}
 					
 				}
@@ -396,7 +396,7 @@ namespace lorvinor.dynamicconfig
 					{
 						if (! (global::haxe.lang.Runtime.eq(((global::haxe.ds.StringMap<int>) (global::haxe.ds.StringMap<object>.__hx_cast<int>(((global::haxe.ds.StringMap) (this._configLoginTypeMap) ))) ).get(key1).toDynamic(), configLoginTypeMap.get(key1).toDynamic())) )
 						{
-							global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("By login type - overwrite key  ", key1), " | embbeded value \""), global::haxe.lang.Runtime.toString(((global::haxe.ds.StringMap<int>) (global::haxe.ds.StringMap<object>.__hx_cast<int>(((global::haxe.ds.StringMap) (this._configLoginTypeMap) ))) ).get(key1).toDynamic())), "\" | loaded value \""), global::haxe.lang.Runtime.toString(configLoginTypeMap.get(key1).toDynamic())), "\""), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{233}), default(global::haxe.lang.Null<int>));
+							global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("By login type - overwrite key  ", key1), " | embbeded value \""), global::haxe.lang.Runtime.toString(((global::haxe.ds.StringMap<int>) (global::haxe.ds.StringMap<object>.__hx_cast<int>(((global::haxe.ds.StringMap) (this._configLoginTypeMap) ))) ).get(key1).toDynamic())), "\" | loaded value \""), global::haxe.lang.Runtime.toString(configLoginTypeMap.get(key1).toDynamic())), "\""), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{233}));
 						}
 						
 					}
@@ -404,7 +404,7 @@ namespace lorvinor.dynamicconfig
 					((global::haxe.ds.StringMap<int>) (global::haxe.ds.StringMap<object>.__hx_cast<int>(((global::haxe.ds.StringMap) (this._configLoginTypeMap) ))) ).set(key1, configLoginTypeMap.get(key1).value);
 				}
 				
-				global::lorvinor.log.PFLog.d("Embedded config merged with loaded config", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{237}), default(global::haxe.lang.Null<int>));
+				global::lorvinor.log.PFLog.d("Embedded config merged with loaded config", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSuccessfulParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{237}));
 				return global::lorvinor.dynamicconfig.ParseConfigResult.Success;
 			}
 		}
@@ -413,7 +413,7 @@ namespace lorvinor.dynamicconfig
 		public virtual global::lorvinor.dynamicconfig.ParseConfigResult onFailedParse()
 		{
 			string errorMessage = "Error on parse loaded config";
-			global::lorvinor.log.PFLog.d(errorMessage, null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onFailedParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{243}), default(global::haxe.lang.Null<int>));
+			global::lorvinor.log.PFLog.d(errorMessage, null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onFailedParse", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{243}));
 			return global::lorvinor.dynamicconfig.ParseConfigResult.Error(errorMessage);
 		}
 		
@@ -426,7 +426,7 @@ namespace lorvinor.dynamicconfig
 		{
 			if (configMap.exists(key))
 			{
-				global::lorvinor.log.PFLog.e(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("WARNING! Duplicate key in embedded config file. Key: ", key), "."), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"embeddedCofigKeyValidateHandler", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{249}), default(global::haxe.lang.Null<int>));
+				global::lorvinor.log.PFLog.e(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("WARNING! Duplicate key in embedded config file. Key: ", key), "."), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"embeddedCofigKeyValidateHandler", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{249}));
 			}
 			
 			return true;
@@ -441,7 +441,7 @@ namespace lorvinor.dynamicconfig
 		{
 			if (configMap.exists(key))
 			{
-				global::lorvinor.log.PFLog.e(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("WARNING! Duplicate key in loaded config file. Key: ", key), "."), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"loadedConfigKeyValidateHandler", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{257}), default(global::haxe.lang.Null<int>));
+				global::lorvinor.log.PFLog.e(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("WARNING! Duplicate key in loaded config file. Key: ", key), "."), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"loadedConfigKeyValidateHandler", "pf.dynamicconfig.DynamicConfigWrapper", "DynamicConfigWrapper.hx"}, new int[]{1981972957}, new double[]{257}));
 			}
 			
 			return true;
