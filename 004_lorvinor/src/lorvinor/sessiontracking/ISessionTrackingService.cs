@@ -1,6 +1,6 @@
 using lorvinor.authentication.communicators.data;
 
-using pf.redirector.data;
+using lorvinor.redirector.data;
 
 using haxe.ds;
 
