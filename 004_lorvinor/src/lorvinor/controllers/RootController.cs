@@ -2752,7 +2752,7 @@ namespace lorvinor.controllers
 		{
 			// Install data is read from the platform provider as an untyped field and cast to a
 			// StringMap.
-			_sessionTrackingService.initialize(deeplink, (StringMap<object>)(StringMap<object>.__hx_cast<object>((StringMap)(Runtime.getField((object)_platformDataProvider, "installData", 1966571749, true)))), default(string));
+			_sessionTrackingService.initialize(deeplink, (StringMap<object>)(StringMap<object>.__hx_cast<object>((StringMap)(Runtime.getField((object)_platformDataProvider, "installData", 1966571749, true)))), default(RedirectorParamsDto));
 			StringMap<object> trackingParams = new StringMap<object>();
 			_sessionTrackingService.fillEventStreamSessionTrackingParameters(trackingParams);
 			_analyticsTracker.trackEvent("INITIAL_TRACKING", trackingParams, default(Null<int>));
