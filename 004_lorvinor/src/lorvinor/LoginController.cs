@@ -1,8 +1,6 @@
 using System;
 using haxe.lang;
 using hxautofac;
-using hxevents;
-using hxevents.generic;
 using Evtero.Components;
 using Evtero;
 using core.ui;
@@ -18,63 +16,30 @@ using lorvinor.presenters.popup;
 using lorvinor.log;
 using lorvinor.presenters;
 using lorvinor.authentication.helpers;
-using pf.warnings.supportedapi;
 using lorvinor.analytics.eventstreaming;
 using lorvinor.controllers.popup;
-using lorvinor.authentication.models;
-using lorvinor.presenters.data;
 using lorvinor.authentication.services.data;
-using lorvinor.servercommunication.protocol.contracts.users;
 using lorvinor.servercommunication.commerrors;
-using pf.commons;
-using lorvinor.data.commons;
 using lorvinor.data.providers;
-using pf.mvc;
-using lorvinor.presenters.alert;
 using lorvinor.presenters.button;
-using lorvinor.presenters.splash;
-using pf.mvc.unitygui;
-using pf.sm.contexts;
-using pf.views.scene;
-using pf.sm.controllers;
-using pf.mvc.presenters;
-using pf.corenative;
 using lorvinor.text;
 using Evtero.Content;
-using pf.views.uielements;
 using Evtero.Utils;
 using hxasync;
 using hxasync.cancellation;
 using hxasync.tools;
 using lorvinor.authentication.services;
-using lorvinor.utils.tasks.core;
 using lorvinor.utils.tasks;
-using pf.lbjsonconverter.ObjectModel;
-using core.presenters.infra;
 using lorvinor.authentication.logic.data;
-using pf.version;
-using pf.types;
 using lorvinor.sessiontracking;
-using pf.errors;
-using lorvinor.servercommunication.protocol;
-using lorvinor.servercommunication.protocol.model;
-using core.analytics;
-using pf.connection.config;
 using core;
-using core.navigation;
-using lorvinor.utils.date;
-using lorvinor.text.managers;
-using lorvinor.text.textEffects.infra;
 using lorvinor.sound;
-using pf.services.popup;
-using lorvinor.sound.ingame;
-using lorvinor.sound.infra;
 
 namespace lorvinor {
 	namespace authentication {
 		namespace controllers
 		{
-			public class LoginController : ControllerWithResultBase1<LoginResult>, IInjectable {
+			public class LoginController : ControllerWithResultBase<LoginResult>, IInjectable {
 				public LoginController(UIFactory uiFactory, ControllerFactory controllerFactory, LoginHelper loginHelper, UserDataProvider userDataProvider, IStorage storage, IAnalyticsTracker analyticsTracker, EventDispatcher eventDispatcher, EventStreamPlatformInitializer eventStreamPlatformInitializer, SpinnerOverlayFactory spinnerOverlayFactory, IAuthService authService, FbAuthService fbAuthService, TelraniaMergeService mergeService, ILoginTransactionService loginTransactionService, PresenterFactory presenterFactory, ISocialNetworkDataService socialNetworkDataService, ISessionTrackingService sessionTrackingService) : base(){
 					this.isConnectToFacebookRequested = false;
 					this._isLoginFbConnectScreenShowing = false;

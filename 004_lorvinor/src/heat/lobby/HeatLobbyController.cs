@@ -39,7 +39,6 @@ namespace heat.lobby {
     using heat.assets;
     using heat.lobby.features;
     using heat.lobby.league;
-    using heat.lobby.megabonus;
     using heat.lobby.presenters;
     using heat.megabonus;
     using heat.rings.ringcompletion;

@@ -11,7 +11,6 @@ using lorvinor.presenters.popup;
 using lorvinor.purchase.framework.common.services.data;
 using lorvinor.purchase.ui.paymentpage.fastpurchase;
 using lorvinor.servercommunication;
-using lorvinor.socialcenter.coupon;
 using lorvinor.sound;
 using lorvinor.utils;
 using core.ui;
