@@ -41,6 +41,7 @@ namespace lorvinor.bootstrap
 			builder.RegisterType<global::sydenor.common.ui.viewcontext.ViewContextFactory>();
 			builder.RegisterType<global::britevex.shared.UIFactory>();
 			builder.RegisterType<global::britevex.shared.ControllerFactory>().AsSelf().As<global::britevex.shared.IControllerFactory>();
+			builder.RegisterType<global::lorvinor.authentication.services.LoginNotificationService>().As<global::lorvinor.authentication.services.ILoginNotificationService>().SingleInstance();
 			builder.RegisterSource(new AnyConcreteTypeNotAlreadyRegisteredSource(type => typeof(global::hxautofac.IInjectable).IsAssignableFrom(type)));
 			this._container = builder.Build();
 		}
