@@ -1,7 +1,7 @@
 namespace lorvinor.purchase.ui.common.controllers.data
 {
 	/// <summary>
-	/// How a purchase screen ended: chips bought, closed by the player, or failed.
+	/// How a purchase screen ended: chips bought, closed by the player, not charged by the store, or failed.
 	/// </summary>
 	public class PurchaseResultType : global::haxe.lang.Enum
 	{
@@ -10,13 +10,15 @@ namespace lorvinor.purchase.ui.common.controllers.data
 		}
 
 
-		public static readonly string[] __hx_constructs = new string[]{"Purchased", "Closed", "Error"};
+		public static readonly string[] __hx_constructs = new string[]{"Purchased", "Closed", "NotCharged", "Error"};
 
 		public static readonly global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType Purchased = new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType(0);
 
 		public static readonly global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType Closed = new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType(1);
 
-		public static readonly global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType Error = new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType(2);
+		public static readonly global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType NotCharged = new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType(2);
+
+		public static readonly global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType Error = new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType(3);
 
 		public override string getTag()
 		{
