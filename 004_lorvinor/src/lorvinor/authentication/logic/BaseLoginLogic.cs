@@ -1,79 +1,74 @@
-namespace lorvinor.authentication.logic
-{
+using haxe.lang;
+using momo.signals;
+
+namespace lorvinor.authentication.logic{
 	/// <summary>
-	/// Base of the social-network login: the platform logic calls its callbacks when a login ends,
-	/// and they tell the listeners (a session, an error message, or a cancel). Failed and cancelled
-	/// logins are tracked.
+	/// Common social-network login logic. It owns the outcome signals that callers subscribe to
+	/// (success with a FacebookSession, error with its message, cancel), and it turns errors into
+	/// analytics plus the error signal. A subclass talks to the SDK.
 	/// </summary>
-	public class BaseLoginLogic : global::haxe.lang.HxObject, global::lorvinor.authentication.logic.ILoginLogic
-	{
-		public BaseLoginLogic(global::haxe.lang.EmptyObject empty)
-		{
+	public class BaseLoginLogic : global::haxe.lang.HxObject, global::lorvinor.authentication.logic.ILoginLogic, global::hxautofac.IInjectable{
+		public BaseLoginLogic(global::haxe.lang.EmptyObject empty){
 		}
 
 
-		public BaseLoginLogic(global::lorvinor.controllers.analytics.IAnalyticsTracker analytics)
-		{
+		public BaseLoginLogic(global::lorvinor.controllers.analytics.IAnalyticsTracker analytics){
 			global::lorvinor.authentication.logic.BaseLoginLogic.__hx_ctor_pf_authentication_logic_BaseLoginLogic(this, analytics);
 		}
 
 
-		public static void __hx_ctor_pf_authentication_logic_BaseLoginLogic(global::lorvinor.authentication.logic.BaseLoginLogic __hx_this, global::lorvinor.controllers.analytics.IAnalyticsTracker analytics)
-		{
-			__hx_this._analytics = analytics;
+		/// <summary>
+		/// The signals are created before anything else runs, so subscribers can attach before the
+		/// first login.
+		/// </summary>
+		public static void __hx_ctor_pf_authentication_logic_BaseLoginLogic(global::lorvinor.authentication.logic.BaseLoginLogic __hx_this, global::lorvinor.controllers.analytics.IAnalyticsTracker analytics){
 			__hx_this.onLoginSuccess = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
 			__hx_this.onLoginError = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
 			__hx_this.onLoginCancelled = global::momo.signals._Signal0.Signal0_Impl_._new();
+			__hx_this._analytics = analytics;
 		}
 
+
+		public SignalBase1<object> onLoginSuccess;
+
+		public SignalBase1<object> onLoginError;
+
+		public SignalBase0 onLoginCancelled;
 
 		public global::lorvinor.controllers.analytics.IAnalyticsTracker _analytics;
 
+		public virtual void initSdk(){
+			throw global::haxe.lang.HaxeException.wrap("method should be overriden in the subclasses");
+		}
+
+
+		public virtual void login(global::Array<object> scopeList, bool force){
+			throw global::haxe.lang.HaxeException.wrap("method should be overriden in the subclasses");
+		}
+
+
+		public virtual global::hxasync.Task<object> shouldEnterCredentials(){
+			throw global::haxe.lang.HaxeException.wrap("method should be overriden in the subclasses");
+		}
+
+
+		public virtual void logout(){
+			throw global::haxe.lang.HaxeException.wrap("method should be overriden in the subclasses");
+		}
+
+
 		/// <summary>
-		/// Emits the FacebookSession of a completed login.
+		/// The error text goes to analytics and to the listeners of onLoginError.
 		/// </summary>
-		public global::momo.signals.SignalBase1<object> onLoginSuccess;
-
-		/// <summary>
-		/// Emits the error message of a failed login.
-		/// </summary>
-		public global::momo.signals.SignalBase1<object> onLoginError;
-
-		public global::momo.signals.SignalBase0 onLoginCancelled;
-
-		public virtual void initSdk()
-		{
+		public virtual void onLoginErrorCb(string error){
+			global::haxe.ds.StringMap<object> data = new global::haxe.ds.StringMap<object>();
+			data.@set("exception_message", error);
+			this._analytics.track3rdPartyError("SOCIAL_NETWORK_LOGIN", data);
+			this.onLoginError.emit(error);
 		}
 
 
-		public virtual void login(global::Array<object> scopeList, bool force)
-		{
-		}
-
-
-		public virtual global::hxasync.Task<object> shouldEnterCredentials()
-		{
-			return global::hxasync.Task<object>.forResult<object>(new global::haxe.lang.Null<object>(new global::haxe.lang.DynamicObject(new int[]{}, new object[]{}, new int[]{}, new double[]{}), true), default(global::hxasync.cancellation.CancellationToken));
-		}
-
-
-		public virtual void logout()
-		{
-		}
-
-
-		public virtual void onLoginErrorCb(string message)
-		{
-			global::haxe.ds.StringMap<object> parameters = new global::haxe.ds.StringMap<object>();
-			parameters.@set("message", message);
-			this._analytics.trackEvent("SOCIAL_NETWORK_LOGIN_ERROR", parameters, default(global::haxe.lang.Null<int>));
-			this.onLoginError.emit(message);
-		}
-
-
-		public virtual void onLoginCancelledCb()
-		{
-			this._analytics.trackEvent("SOCIAL_NETWORK_LOGIN_CANCELLED", default(global::haxe.ds.StringMap<object>), default(global::haxe.lang.Null<int>));
+		public virtual void onLoginCancelledCb(){
 			this.onLoginCancelled.emit();
 		}
 
