@@ -1,0 +1,32 @@
+namespace lorvinor.authentication.services
+{
+	/// <summary>
+	/// Hands the session of a completed login on as CONNECTED.
+	/// </summary>
+	public class FbAuthService_login_44__Fun : global::haxe.lang.Function
+	{
+		public FbAuthService_login_44__Fun(global::hxasync.TaskCompletionSource<global::lorvinor.authentication.services.data.FbAuthServiceResult> tcs, global::haxe.lang.Function[] listeners, global::lorvinor.authentication.services.FbAuthService _gthis) : base(1, 0)
+		{
+			this.tcs = tcs;
+			this.listeners = listeners;
+			this._gthis = _gthis;
+		}
+
+
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			object argument = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((object) (__fn_float1) )) : (__fn_dyn1) );
+			this._gthis.removeListeners(this.listeners);
+			this.tcs.trySetResult(global::lorvinor.authentication.services.data.FbAuthServiceResult.CONNECTED(((global::lorvinor.authentication.logic.data.FacebookSession) (argument) )));
+			return null;
+		}
+
+
+		public global::hxasync.TaskCompletionSource<global::lorvinor.authentication.services.data.FbAuthServiceResult> tcs;
+
+		public global::haxe.lang.Function[] listeners;
+
+		public global::lorvinor.authentication.services.FbAuthService _gthis;
+
+	}
+}
