@@ -55,5 +55,38 @@ namespace Tests.ServerComm
             var broken = Game.Run(() => Ask(server.Url, "broken", dispatcher));
             Assert.Equal(("MALFORMED_RESPONSE_ERROR", 200), (broken.getTag(), (int)broken.@params[0]));
         }
+            [Fact]
+        public void A_session_the_service_calls_expired_is_refreshed_and_the_request_sent_again_with_the_new_one_and_a_failed_refresh_ends_in_the_session_error()
+        {
+            using var server = new LoopbackServer(r => (200, r.PathAndQuery.Contains("sessionId=s-2") ? "{\"resultCode\":0,\"result\":[{\"featureId\":15014}]}" : "{\"resultCode\":-1102}"));
+            var user = new UserDataProvider(new EventDispatcher());
+            user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
+            var refreshes = 0;
+            var refreshed = global::lorvinor.authentication.services.data.SessionResult.SUCCESS;
+            var refresh = Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) =>
+            {
+                refreshes++;
+                if (refreshed == global::lorvinor.authentication.services.data.SessionResult.SUCCESS)
+                {
+                    user.set_telraniaSession(new TelraniaSession("s-2", "u-7", false));
+                }
+                return global::hxasync.Task<object>.forResult<global::lorvinor.authentication.services.data.SessionResult>(new global::haxe.lang.Null<global::lorvinor.authentication.services.data.SessionResult>(refreshed, true), null);
+            });
+            var segmentation = new global::lorvinor.servercommunication.segmentation.SegmentationServiceCommunicator(new RequestManager(), new EventDispatcher(), user, refresh, new TelraniaRequestFactory(), new LoopbackUris(server.Url));
+
+            var result = Game.Run(() => segmentation.getAvailableFeatures(new global::Array<int>(new[] { 15014, 15051 }), null));
+
+            Assert.Equal(("SUCCESS", 1), (result.getTag(), refreshes));
+            Assert.Equal(2, server.Requests.Count);
+            Assert.Contains("sessionId=s-1", server.Requests.First().PathAndQuery);
+            Assert.Contains("15014", server.Requests.Last().PathAndQuery);
+
+            user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
+            refreshed = global::lorvinor.authentication.services.data.SessionResult.ERROR;
+            var expired = Game.Run(() => segmentation.getAvailableFeatures(new global::Array<int>(new[] { 15014 }), null));
+
+            Assert.Equal(("SESSION_EXPIRED", 2), (expired.getTag(), refreshes));
+            Assert.Equal(3, server.Requests.Count);
+        }
     }
 }
