@@ -1,7 +1,8 @@
 namespace lorvinor.purchase.framework.nps.services
 {
 	/// <summary>
-	/// After the status request: its answer goes through the status handling with the tries left.
+	/// After the status request: its answer goes through the status handling with the tries left
+	/// after this one.
 	/// </summary>
 	public class NewPaymentService_getStatus_33__Fun : global::haxe.lang.Function
 	{
@@ -29,7 +30,7 @@ namespace lorvinor.purchase.framework.nps.services
 					return null;
 				}
 
-				global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.purchase.framework.common.services.data.VerifyResult>(this._gthis.processTransactionStatus(task.get_result().@value, this.transactionId, this.product, this.mode, this.cancellationToken, this.tries1[0]).getAwaiter()).continueWith<object>(new global::lorvinor.purchase.framework.nps.services.NewPaymentService_getStatus_33__Fun_0(this.onComplete, this.tcs), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new global::lorvinor.purchase.framework.nps.services.NewPaymentService_getStatus_39__Fun_0(this.onComplete), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
+				global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.purchase.framework.common.services.data.VerifyResult>(this._gthis.processTransactionStatus(task.get_result().@value, this.transactionId, this.product, this.mode, this.cancellationToken, ( this.tries1[0] - 1 )).getAwaiter()).continueWith<object>(new global::lorvinor.purchase.framework.nps.services.NewPaymentService_getStatus_33__Fun_0(this.onComplete, this.tcs), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new global::lorvinor.purchase.framework.nps.services.NewPaymentService_getStatus_39__Fun_0(this.onComplete), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			}
 			catch (global::System.Exception exception)
 			{

@@ -2,7 +2,7 @@ namespace lorvinor.purchase.framework.nps.services
 {
 	/// <summary>
 	/// After the polling delay of a transaction still in process: its status is asked for again
-	/// with one try less, and that outcome is the result.
+	/// with the tries left, and that outcome is the result.
 	/// </summary>
 	public class NewPaymentService_processTransactionStatus_33__Fun : global::haxe.lang.Function
 	{
@@ -33,7 +33,7 @@ namespace lorvinor.purchase.framework.nps.services
 					return null;
 				}
 
-				global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.purchase.framework.common.services.data.VerifyResult>(this._gthis.getStatus(this.transactionId, this.product, this.mode, this.cancellationToken, ( this.tries - 1 )).getAwaiter()).continueWith<object>(new global::lorvinor.purchase.framework.nps.services.NewPaymentService_getStatus_33__Fun_0(this.onComplete, this.tcs), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new global::lorvinor.purchase.framework.nps.services.NewPaymentService_processTransactionStatus_39__Fun_0(this.onComplete), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
+				global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.purchase.framework.common.services.data.VerifyResult>(this._gthis.getStatus(this.transactionId, this.product, this.mode, this.cancellationToken, this.tries).getAwaiter()).continueWith<object>(new global::lorvinor.purchase.framework.nps.services.NewPaymentService_getStatus_33__Fun_0(this.onComplete, this.tcs), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new global::lorvinor.purchase.framework.nps.services.NewPaymentService_processTransactionStatus_39__Fun_0(this.onComplete), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			}
 			catch (global::System.Exception exception)
 			{

@@ -1,0 +1,78 @@
+using System;
+using System.Linq;
+using Tests.Infra;
+using Tests.ServerComm;
+using Xunit;
+
+namespace Tests.Purchase
+{
+    using global::lorvinor.purchase.framework.common.services.data;
+    using global::lorvinor.purchase.framework.nps.communicators;
+    using global::lorvinor.purchase.framework.nps.services;
+    using global::lorvinor.data.providers;
+    using global::lorvinor.servercommunication;
+    using global::lorvinor.events;
+
+    /// <summary>
+    /// A store purchase verified with the payment server on 127.0.0.1: a transaction still in
+    /// process is asked for again after the polling delay until the server settles it, and one
+    /// that never settles within the tries is left for the restore.
+    /// </summary>
+    [Collection("TaskUtils")]
+    public class PaymentTransactionTests
+    {
+        private const string Settled = "{\"resultCode\":0,\"result\":{\"status\":\"OK\",\"transactionInfo\":{\"transactionTicket\":\"t-1\",\"transactionDetails\":{\"cost\":4.99,\"bundleDetails\":{\"0\":{\"quantity\":5000}}}}}}";
+        private const string InProcess = "{\"resultCode\":0,\"result\":{\"status\":\"IN_PROCESS\"}}";
+
+        private static NewPaymentService Payments(string url)
+        {
+            var user = new UserDataProvider(new EventDispatcher());
+            user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
+            var app = new AppDataProvider();
+            app.deviceType = "1";
+            var communicator = new NewPaymentServerCommunicator(new RequestManager(), new EventDispatcher(), user, Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null), app, new LoopbackUris(url));
+            var config = Answering.Make<global::lorvinor.dynamicconfig.IProjectConfig>((m, a) => m.Name switch
+            {
+                "getNpsPollingTriesCount" => 3,
+                "getNpsPollingDelayMilliseconds" => 0,
+                _ => null,
+            });
+            var balance = Answering.Make<global::britevex.shared.common.model.IBalance>((m, a) => m.Name == "get_realBalance" ? 1000.0 : null);
+            return new NewPaymentService(communicator, null, Answering.Storage(), config, balance, null, null, Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null), app, null);
+        }
+
+        private static VerifyResult Verify(NewPaymentService payments)
+        {
+            var product = new Product();
+            product.id = ProductId.fromProductId("chips_100");
+            product.screen = PurchaseScreen.GeneralPaymentPageLobby;
+            var purchase = Answering.Make<global::lorvinor.purchase.framework.store.IPurchase>((m, a) => m.Name == "get_receipt" ? "receipt" : m.Name == "get_signature" ? "signature" : null);
+            return Game.Run(() => payments.verify(purchase, product, PurchaseMode.Regular, "t-1", null));
+        }
+
+        [Fact]
+        public void A_transaction_in_process_is_asked_for_again_until_the_server_grants_the_chips()
+        {
+            using var server = new LoopbackServer(r => (200, r.PathAndQuery.Contains("getTransactionStatus") && r.Body.Contains("t-1") ? Settled : InProcess));
+
+            var result = Verify(Payments(server.Url));
+
+            Assert.Equal("Success", result.getTag());
+            var data = (VerifyData)result.@params[0];
+            Assert.Equal((5000.0, 6000.0, 4.99), (data.chipsAmount, data.totalChips, data.price));
+            Assert.Equal(new[] { "/transaction/updateTransaction.do", "/transaction/getTransactionStatus.do" }, server.Requests.Select(r => r.PathAndQuery.Split('?')[0]));
+            Assert.Contains("signedData=receipt", server.Requests.First().Body);
+        }
+
+        [Fact]
+        public void A_transaction_still_in_process_after_every_try_is_left_for_the_restore()
+        {
+            using var server = new LoopbackServer(r => (200, InProcess));
+
+            var result = Verify(Payments(server.Url));
+
+            Assert.Equal("RestoreNeeded", result.getTag());
+            Assert.Equal(1 + 3, server.Requests.Count);
+        }
+    }
+}
