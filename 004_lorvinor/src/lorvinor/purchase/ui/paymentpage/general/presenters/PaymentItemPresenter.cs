@@ -30,7 +30,7 @@ namespace lorvinor.purchase.ui.paymentpage.general.presenters
 		public override void onInit()
 		{
 			global::heat.views.lobby.popups.paymentPage.SceneItemView itemView = this.view;
-			this._soundController.getGenericSound("POPUP").initButtonsSound(itemView, default(global::haxe.lang.Null<double>));
+			this._soundController.getGenericSound("POPUP").initButtonsSound(itemView, default(global::Array<object>));
 			this.view.sceneItem_Default();
 		}
 
