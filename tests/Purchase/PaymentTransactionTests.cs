@@ -74,5 +74,42 @@ namespace Tests.Purchase
             Assert.Equal("RestoreNeeded", result.getTag());
             Assert.Equal(1 + 3, server.Requests.Count);
         }
+            [Fact]
+        public void A_regular_purchase_opens_a_transaction_buys_in_the_store_within_it_and_ends_with_the_chips_the_server_granted()
+        {
+            using var server = new LoopbackServer(r => (200, r.PathAndQuery.Contains("createTransaction") ? "{\"resultCode\":0,\"result\":{\"transactionTicket\":\"t-1\",\"status\":\"OK\"}}" : Settled));
+            var finished = 0;
+            var purchase = Answering.Make<global::lorvinor.purchase.framework.store.IPurchase>((m, a) =>
+            {
+                if (m.Name == "finish") finished++;
+                return m.Name == "get_receipt" ? "receipt" : m.Name == "get_signature" ? "signature" : null;
+            });
+            string tiedTo = null, bought = null;
+            var store = Answering.Make<global::lorvinor.purchase.framework.store.IPurchaseManager>((m, a) =>
+            {
+                if (m.Name == "setTransactionId") tiedTo = (string)a[0];
+                if (m.Name != "buy") return null;
+                bought = (string)a[0];
+                return global::hxasync.Task<object>.forResult<global::lorvinor.purchase.framework.store.PurchaseManagerResult>(new global::haxe.lang.Null<global::lorvinor.purchase.framework.store.PurchaseManagerResult>(global::lorvinor.purchase.framework.store.PurchaseManagerResult.Success(purchase), true), null);
+            });
+            var product = new Product();
+            product.id = ProductId.fromProductId("chips_100");
+            product.screen = PurchaseScreen.GeneralPaymentPageLobby;
+            var executor = new global::lorvinor.purchase.framework.common.services.PurchaseExecutor();
+            executor.paymentService = Payments(server.Url);
+            executor.purchaseManager = store;
+            executor.analyticsTracker = Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null);
+            executor.finishedBuyingInStore = global::momo.signals._Signal0.Signal0_Impl_._new();
+            executor.product = product;
+            executor.mode = PurchaseMode.Regular;
+
+            var result = Game.Run(() => executor.buy());
+
+            Assert.Equal("Success", result.getTag());
+            Assert.Equal((4.99, 5000.0, 6000.0), ((double)result.@params[0], (double)result.@params[1], (double)result.@params[2]));
+            Assert.Equal(("t-1", "chips_100", 1), (tiedTo, bought, finished));
+            Assert.Equal(new[] { "/transaction/createTransaction.do", "/transaction/updateTransaction.do" }, server.Requests.Select(r => r.PathAndQuery.Split('?')[0]));
+            Assert.Contains("transactionTicket=t-1", server.Requests.Last().Body);
+        }
     }
 }
