@@ -1210,7 +1210,7 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public    void valueChanged(double value)
+		public virtual void valueChanged(double value)
 		{
 			// The model index is rounded from the bar's raw value. It can land one step away from
 			// the clamped index that picked the emitted value.
@@ -1223,7 +1223,7 @@ namespace lorvinor.presenters
 		/// An absent currentIndex means 0. The range runs from 0 to the model's last index, so the
 		/// values must be loaded into the model before SetValues.
 		/// </summary>
-		public    void show(Array<double> values, haxe.lang.Null<int> currentIndex)
+		public virtual void show(Array<double> values, haxe.lang.Null<int> currentIndex)
 		{
 			int currentIndex1 = ( ( ! (currentIndex.hasValue) ) ? (0) : (currentIndex.value) );
 			this.isShown = true;
@@ -1240,13 +1240,13 @@ namespace lorvinor.presenters
 		}
 		
 		
-		public    void hide()
+		public virtual void hide()
 		{
 			this.isShown = false;
 		}
 		
 		
-		public    void dispose()
+		public virtual void dispose()
 		{
 			Evtero.Scene.V3.Widgets.WidgetNode scrollButton = this._scrollButton;
 			// Removes the handler added in the constructor. After this, drag events no longer
