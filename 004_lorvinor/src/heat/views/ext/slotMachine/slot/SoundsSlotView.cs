@@ -8,7 +8,7 @@ namespace heat.views.ext.slotMachine.slot
 	using System.Collections.Generic;
 	/// <summary>
 	/// Binds the slot machine's sound nodes (reel stop, wheel spin, win line, jackpot, spin button
-	/// click and release), each with the sound player under it.
+	/// click and release, chips added and win amount burnt into chips), each with the sound player under it.
 	/// </summary>
 	public class SoundsSlotView : sydenor.common.ui.UIControl, hxautofac.IInjectable
 	{
@@ -42,9 +42,19 @@ namespace heat.views.ext.slotMachine.slot
 			this.sndSpinClick.FindByType<Evtero.Scene.V3.SoundPlayerNode>(sndSpinClickPlayers);
 			this.sndSpinClickSound = sndSpinClickPlayers[0];
 			sndSpinRelease = this._sceneObject.FindById<Evtero.Scene.V3.ControlNode>(@"sndSpinRelease");
+			slotChipsAdded = this._sceneObject.FindById<Evtero.Scene.V3.ControlNode>(@"slotChipsAdded");
+			slotAmountBurnIntoChips = this._sceneObject.FindById<Evtero.Scene.V3.ControlNode>(@"slotAmountBurnIntoChips");
 			List<Evtero.Scene.V3.SoundPlayerNode> sndSpinReleasePlayers = new List<Evtero.Scene.V3.SoundPlayerNode>();
 			this.sndSpinRelease.FindByType<Evtero.Scene.V3.SoundPlayerNode>(sndSpinReleasePlayers);
 			this.sndSpinReleaseSound = sndSpinReleasePlayers[0];
+
+			List<Evtero.Scene.V3.SoundPlayerNode> slotChipsAddedPlayers = new List<Evtero.Scene.V3.SoundPlayerNode>();
+			this.slotChipsAdded.FindByType<Evtero.Scene.V3.SoundPlayerNode>(slotChipsAddedPlayers);
+			this.slotChipsAddedSound = slotChipsAddedPlayers[0];
+
+			List<Evtero.Scene.V3.SoundPlayerNode> slotAmountBurnIntoChipsPlayers = new List<Evtero.Scene.V3.SoundPlayerNode>();
+			this.slotAmountBurnIntoChips.FindByType<Evtero.Scene.V3.SoundPlayerNode>(slotAmountBurnIntoChipsPlayers);
+			this.slotAmountBurnIntoChipsSound = slotAmountBurnIntoChipsPlayers[0];
 			base.initializeComponents();
 		}
 		public Evtero.Scene.V3.ControlNode sndReelStop;
@@ -59,5 +69,9 @@ namespace heat.views.ext.slotMachine.slot
 		public Evtero.Scene.V3.SoundPlayerNode sndSpinClickSound;
 		public Evtero.Scene.V3.ControlNode sndSpinRelease;
 		public Evtero.Scene.V3.SoundPlayerNode sndSpinReleaseSound;
+		public Evtero.Scene.V3.ControlNode slotChipsAdded;
+		public Evtero.Scene.V3.SoundPlayerNode slotChipsAddedSound;
+		public Evtero.Scene.V3.ControlNode slotAmountBurnIntoChips;
+		public Evtero.Scene.V3.SoundPlayerNode slotAmountBurnIntoChipsSound;
 	}
 }

@@ -122,7 +122,7 @@ namespace lorvinor.gametable.slotMachine.paytable.views
 			this._eventFilter = new global::momo.system.ParamEventFilter();
 			this._eventFilter.onParamEvent.add(new global::haxe.lang.Closure(this, "onViewParamEvent", 415739025));
 			((global::Evtero.Scene.V3.ContainerNode) (view.paytable) ).EventFilters.Add(((global::Evtero.Events.Filters.AbstractEventFilter) (this._eventFilter) ));
-			this._genericSounds.initButtonsSound(((global::Evtero.Components.GameComponent) (view) ), null);
+			this._genericSounds.initButtonsSound(((global::Evtero.Scene.V3.ContainerNode) (view) ), null);
 			// Fills the texts once at bind time. Later model changes to the pay table or
 			// multipliers are not redrawn.
 			this.update();
@@ -409,7 +409,7 @@ namespace lorvinor.gametable.slotMachine.paytable.views
 			nextButton.Clicked -= new global::System.Action(this.onNextClicked);
 			global::Evtero.Scene.V3.Widgets.AbstractButtonNode backButton = this.view.btnBack;
 			backButton.Clicked -= new global::System.Action(this.onBackClicked);
-			this._genericSounds.disposeButtonsSound(((global::Evtero.Components.GameComponent) (this.view) ));
+			this._genericSounds.disposeButtonsSound(((global::Evtero.Scene.V3.ContainerNode) (this.view) ));
 			((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._fade) ), ((global::Evtero.Components.ComponentRemoveMode) (1) ));
 			((global::Evtero.Components.GameComponent) (this._fade) ).Dispose();
 			// Clearing the player drops any pending wait, so a completion callback cannot fire on

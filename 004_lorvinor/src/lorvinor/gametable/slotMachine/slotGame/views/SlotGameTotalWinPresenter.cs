@@ -478,13 +478,13 @@ namespace lorvinor.gametable.slotMachine.slotGame.views {
 				// makes the two mutually exclusive for one round.
 				if (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.getField(this._balanceModel, "isLastWinJackpot", 1317114522, true))) {
 					#line 207 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
-					this._actionPlayer.push(this.createCollectJackpotAction(), default(int?));
+					this._actionPlayer.push(this.createCollectJackpotAction(), default(string));
 					#line 208 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
 					return;
 				}
 				
 				#line 210 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
-				this._actionPlayer.push(((global::Evtero.Actions.AbstractAction) (this.createWinAnimationSequence()) ), default(int?));
+				this._actionPlayer.push(((global::Evtero.Actions.AbstractAction) (this.createWinAnimationSequence()) ), default(string));
 			}
 		}
 		
@@ -494,7 +494,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views {
 				#line 214 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
 				if (this.canPlayAdditionalAnimation()) {
 					#line 216 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
-					this._actionPlayer.push(this.createWinAnimationAdditionalSequence(), default(int?));
+					this._actionPlayer.push(this.createWinAnimationAdditionalSequence(), default(string));
 				}
 			}
 		}
@@ -510,7 +510,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views {
 				#line 221 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
 				if (this.collectActions.length != 0) {
 					#line 223 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
-					this._actionPlayer.push(((global::Evtero.Actions.AbstractAction) (this.collectActions.shift().value) ), default(int?));
+					this._actionPlayer.push(((global::Evtero.Actions.AbstractAction) (this.collectActions.shift().value) ), default(string));
 				}
 			}
 		}
@@ -794,7 +794,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views {
 				#line 335 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
 				int roundedValue = global::Math.round(value);
 				#line 335 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
-				this.view.txtJackpot.FormattedTextLine.Text = formatter.format(roundedValue, default(int?));
+				this.view.txtJackpot.FormattedTextLine.Text = formatter.format(roundedValue, default(global::lorvinor.formatting.amount.AmountFormatOptions));
 			}
 		}
 		
@@ -859,7 +859,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views {
 				#line 356 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
 				double roundedValue = this._slotWinRounding.roundWin(value);
 				#line 356 "../lorvinor/gametable/slotMachine/slotGame/views/SlotGameTotalWinPresenter.hx"
-				return formatter.format(roundedValue, default(int?));
+				return formatter.format(roundedValue, default(global::lorvinor.formatting.amount.AmountFormatOptions));
 			}
 		}
 		
