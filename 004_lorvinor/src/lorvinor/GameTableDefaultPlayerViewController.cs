@@ -687,7 +687,7 @@ namespace lorvinor
 				{
 					unchecked
 					{
-						global::lorvinor.log.PFLog.d(((object) ((string) (global::haxe.lang.Runtime.concat(((object) ((string) (global::haxe.lang.Runtime.concat(((object) ((string) (global::haxe.lang.Runtime.concat(((object) ((string) (global::haxe.lang.Runtime.concat(((object) ((string) (global::haxe.lang.Runtime.concat(((object) ((string) "PLAYER: setPlayerInfo for " )) ), ((object) firstName ))) ), ((object) " (s" )) ))) ), ((object) global::haxe.lang.Runtime.toString(((object) this._model.seatId) )) )) ))) ), ((object) ")" )) ))) ), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"setPlayerInfo", "lorvinor.gametable.players.GameTableDefaultPlayerViewController", "GameTableDefaultPlayerViewController.hx"}, new int[]{1981972957}, new double[]{468.0}));
+						global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("PLAYER: setPlayerInfo for ", firstName), " (s"), global::haxe.lang.Runtime.toString(this._model.seatId)), ")"), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"setPlayerInfo", "lorvinor.gametable.players.GameTableDefaultPlayerViewController", "GameTableDefaultPlayerViewController.hx"}, new int[]{1981972957}, new double[]{468.0}));
 						this._model.name = firstName;
 						// The requested image is sized to the avatar container's current bounds,
 						// so the container must already be laid out.
@@ -748,7 +748,7 @@ namespace lorvinor
 						// leaves it hidden and clears the stored url.
 						if (!object.ReferenceEquals(uri, null))
 						{
-							((global::momo.signals.SignalBase1<object>) this._webImageView.loaded ).addOnce(new lorvinor.gametable.players.GameTableDefaultPlayerViewController_updateImageUrl_500__Fun(_gthis));
+							this._webImageView.loaded.addOnce(new lorvinor.gametable.players.GameTableDefaultPlayerViewController_updateImageUrl_500__Fun(_gthis));
 							this._webImageView.set_url(uri);
 						}
 						
@@ -761,7 +761,7 @@ namespace lorvinor
 				{
 					unchecked
 					{
-						global::lorvinor.log.PFLog.d(((object) ((string) (global::haxe.lang.Runtime.concat(((object) ((string) (global::haxe.lang.Runtime.concat(((object) ((string) "PLAYER: clearViews (s" )), ((object) global::haxe.lang.Runtime.toString(((object) this._model.seatId) )) ))) ), ((object) ")" ) ))) ), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"clearViews", "lorvinor.gametable.players.GameTableDefaultPlayerViewController", "GameTableDefaultPlayerViewController.hx"}, new int[]{1981972957}, new double[]{511.0}));
+						global::lorvinor.log.PFLog.d(((string) ((string) (global::haxe.lang.Runtime.concat(((object) ((string) (global::haxe.lang.Runtime.concat(((object) ((string) "PLAYER: clearViews (s" )), ((object) global::haxe.lang.Runtime.toString(((object) this._model.seatId) )) ))) ), ((object) ")" ) ))) ), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"clearViews", "lorvinor.gametable.players.GameTableDefaultPlayerViewController", "GameTableDefaultPlayerViewController.hx"}, new int[]{1981972957}, new double[]{511.0}));
 						this._chatActionPlayer.clear();
 						this.chatMessage_empty();
 						this.resetState();
@@ -845,7 +845,7 @@ namespace lorvinor
 					unchecked
 					{
 						this._model.totalChipsAmount = amount;
-						global::lorvinor.log.PFLog.d(((object) ((string) (global::haxe.lang.Runtime.concat(((object) "FORCE UPDATE BALANCE: " ), ((object) global::haxe.lang.Runtime.toString(((object) amount) )) ))) ), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"forceUpdateTotalChips", "lorvinor.gametable.players.GameTableDefaultPlayerViewController", "GameTableDefaultPlayerViewController.hx"}, new int[]{1981972957}, new double[]{557.0}));
+						global::lorvinor.log.PFLog.d(((string) ((string) (global::haxe.lang.Runtime.concat(((object) "FORCE UPDATE BALANCE: " ), ((object) global::haxe.lang.Runtime.toString(((object) amount) )) ))) ), null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"forceUpdateTotalChips", "lorvinor.gametable.players.GameTableDefaultPlayerViewController", "GameTableDefaultPlayerViewController.hx"}, new int[]{1981972957}, new double[]{557.0}));
 						this.updateBalanceValue(amount);
 						this.balance_default();
 					}

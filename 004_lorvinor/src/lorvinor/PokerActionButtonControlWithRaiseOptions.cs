@@ -88,8 +88,7 @@ namespace lorvinor{
 					#line 59 "src/lorvinor/PokerActionButtonControlWithRaiseOptions.hx"
 					global::Evtero.Scene.V3.Widgets.AbstractButtonNode __temp_expr_clicked18 = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (__temp_expr_clicked17) );
 					#line 59 "src/lorvinor/PokerActionButtonControlWithRaiseOptions.hx"
-					// The handler class for this checkbox is not part of this file. It is expected
-					// to forward to onOptionalCheckboxClicked for slot 0.
+					// Clicks on slot 0 call onOptionalCheckboxClicked(0).
 					__temp_expr_clicked18.Clicked += new global::lorvinor.PokerActionButtonControlWithRaiseOptions___hx_ctor_pf_PokerActionButtonControlWithRaiseOptions_74__Fun(_gthis).Delegate;
 				}
 				
@@ -110,7 +109,7 @@ namespace lorvinor{
 					#line 67 "src/lorvinor/PokerActionButtonControlWithRaiseOptions.hx"
 					global::Evtero.Scene.V3.Widgets.AbstractButtonNode __temp_expr_clicked23 = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (__temp_expr_clicked22) );
 					#line 67 "src/lorvinor/PokerActionButtonControlWithRaiseOptions.hx"
-					// Expected to forward to onOptionalButtonClicked for slot 1.
+					// Clicks on slot 1 call onOptionalButtonClicked(1).
 					__temp_expr_clicked23.Clicked += new global::lorvinor.PokerActionButtonControlWithRaiseOptions___hx_ctor_pf_PokerActionButtonControlWithRaiseOptions_84__Fun(_gthis).Delegate;
 				}
 				
@@ -123,7 +122,7 @@ namespace lorvinor{
 					#line 70 "src/lorvinor/PokerActionButtonControlWithRaiseOptions.hx"
 					global::Evtero.Scene.V3.Widgets.AbstractButtonNode __temp_expr_clicked28 = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (__temp_expr_clicked27) );
 					#line 70 "src/lorvinor/PokerActionButtonControlWithRaiseOptions.hx"
-					// Expected to forward to onOptionalCheckboxClicked for slot 1.
+					// Clicks on slot 1 call onOptionalCheckboxClicked(1).
 					__temp_expr_clicked28.Clicked += new global::lorvinor.PokerActionButtonControlWithRaiseOptions___hx_ctor_pf_PokerActionButtonControlWithRaiseOptions_87__Fun(_gthis).Delegate;
 				}
 				

@@ -39,6 +39,12 @@ namespace lorvinor.models
 		}
 		
 		
+		public virtual double get_lastValue()
+		{
+			return this._values[this.get_lastIndex()];
+		}
+		
+		
 		public virtual double getValueAtIndex(int index)
 		{
 			return this._values[index];
