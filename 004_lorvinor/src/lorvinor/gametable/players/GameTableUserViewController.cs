@@ -178,10 +178,7 @@ namespace lorvinor.gametable.players
 		{
 			GameTableUserViewController _gthis = this;
 			Array<object> actions = new Array<object>();
-			actions.push(momo.ext.actions._FuncAction.FuncAction_Impl_._new(new Func<object>(( () => {
-				_gthis.onSlotWinCollectingStarted();
-				return null;
-			} )), default(haxe.lang.Null<bool>)));
+			actions.push(momo.ext.actions._FuncAction.FuncAction_Impl_._new(new GameTableUserViewController_collectSlotWins_150__Fun(_gthis), default(haxe.lang.Null<bool>)));
 			if (startAmount != endAmount)
 			{
 				// This is a linear count-up over 300 ms, with each frame pushed through
@@ -432,7 +429,7 @@ namespace lorvinor.gametable.players
 			double aMin = this._xpStart;
 			// The eased fraction of the run is applied to the span, so the bar goes from _xpStart
 			// to _xpEnd. Example: start 0.4, end 1 and eased value 0.5 give 0.4 + 0.6 * 0.5 = 0.7.
-			double aMax = ( this._xpEnd - ( this._xpStart ) ) * EasingHelper.defaultGameEasing(((double) ( 0 )), ((double) ( 1 )), value);
+			double aMax = ( this._xpEnd - ( this._xpStart ) ) * PFMathHelper.sinusoidalInterpolationF(((double) ( 0 )), ((double) ( 1 )), value);
 			this._levelProgress.Numeric.Value = ( (float) ( ( aMin + ( aMax ) ) ) );
 		}
 		
@@ -543,18 +540,18 @@ namespace lorvinor.gametable.players
 						return null;
 					} )), default(haxe.lang.Null<bool>));
 			InterpolateIntervalAction<Vector2D> moveCard = new MoveFromToObjectActionV3(closedCard, dealer, this._cardsPoint).WithInterpolateFunction(new Func<Vector2D, Vector2D, float, Vector2D>(( (from, to, t) => {
-						return from + ( to - from ) * t;
+						return PFMathHelper.sinusoidalInterpolation(from, to, t);
 					} )));
 			((AbstractIntervalAction) ( moveCard )).DurationInMilliseconds = GameTableDefaultPlayerViewController.DEAL_ANIM_DURATION;
 			AbstractAction playDealtSound = momo.ext.actions._FuncAction.FuncAction_Impl_._new(new Func<object>(( () => {
-						_gthis._gameTableSound.cardDealtSound.Play();
+						_gthis._gameTableSound.dealingCard1Sound.Play();
 						return null;
 					} )), default(haxe.lang.Null<bool>));
 			AbstractAction swapCards = momo.ext.actions._FuncAction.FuncAction_Impl_._new(new Func<object>(( () => {
 						holder.AddChild(( (AbstractNode) ( openCard ) ));
 						// The open card is added before the flying one is removed, so the seat is
 						// never empty for a frame.
-						closedCard.RemoveFromParentNode(null);
+						closedCard.RemoveFromParentNode(ComponentRemoveMode.Dispose);
 						return null;
 					} )), default(haxe.lang.Null<bool>));
 			return new SingleFrameSequence(new Array<object>(new object[]{placeCard, playDealtSound, moveCard, swapCards, openCard.showAnimation()}));
@@ -568,10 +565,7 @@ namespace lorvinor.gametable.players
 		public virtual AbstractAction notifyWinAnimationStartedAction()
 		{
 			GameTableUserViewController _gthis = this;
-			return momo.ext.actions._FuncAction.FuncAction_Impl_._new(new Func<object>(( () => {
-						_gthis._showWinAnimationStarted = true;
-						return null;
-					} )), default(haxe.lang.Null<bool>));
+			return momo.ext.actions._FuncAction.FuncAction_Impl_._new(new GameTableUserViewController_notifyWinAnimationStartedAction_468__Fun(_gthis), default(haxe.lang.Null<bool>));
 		}
 		
 		public override void playAllInSound()
@@ -922,7 +916,7 @@ namespace lorvinor.gametable.players
 			double aMin = this._hsStart;
 			// This is the same eased interpolation as the level bar, running from _hsStart to
 			// _hsEnd.
-			double aMax = ( this._hsEnd - ( this._hsStart ) ) * EasingHelper.defaultGameEasing(((double) ( 0 )), ((double) ( 1 )), value);
+			double aMax = ( this._hsEnd - ( this._hsStart ) ) * PFMathHelper.sinusoidalInterpolationF(((double) ( 0 )), ((double) ( 1 )), value);
 			this._handStrengthProgress.Numeric.Value = ( (float) ( ( aMin + ( aMax ) ) ) );
 		}
 		

@@ -20,5 +20,21 @@ namespace momo.ext.actions._FuncAction
 			return new global::Evtero.Actions.FuncAction(() => func.__hx_invoke0_o());
 		}
 
+
+		/// <summary>
+		/// The same, for a function written as a C# lambda.
+		/// </summary>
+		public static global::Evtero.Actions.FuncAction _new(global::System.Func<object> func, global::haxe.lang.Null<bool> doOnEnd)
+		{
+			if (( doOnEnd.hasValue && doOnEnd.@value ))
+			{
+				global::Evtero.Actions.FuncAction action = new global::Evtero.Actions.FuncAction(() => { });
+				action.Done += () => func();
+				return action;
+			}
+
+			return new global::Evtero.Actions.FuncAction(() => func());
+		}
+
 	}
 }
