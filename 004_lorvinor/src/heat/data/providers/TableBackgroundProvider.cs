@@ -1,16 +1,8 @@
 using System;
 using haxe.lang;
 using hxautofac;
-using momo.boot;
-using momo.controllers;
-using momo.core;
 using momo.cs;
-using momo.data;
-using momo.locale;
-using momo.model;
-using momo.net;
 using momo.utils;
-using momo.version;
 using lorvinor.data.providers;
 using sydenor.common.screen;
 
@@ -112,7 +104,7 @@ namespace heat.data.providers
 		{
 			// An unknown aspect type leaves _aspectRatio null, and then every table uses the
 			// default background.
-			if (_CsString.CsString_Impl_.isNullOrEmpty(_aspectRatio))
+			if (global::momo.cs._CsString.CsString_Impl_.isNullOrEmpty(_aspectRatio))
 			{
 				return this.getDefaultTableBackgroundScenePath();
 			}
