@@ -1,0 +1,77 @@
+using System;
+using System.Linq;
+using Tests.Infra;
+using Tests.ServerComm;
+using Xunit;
+
+namespace Tests.Leagues
+{
+    using global::lorvinor.logic.megabonus;
+    using global::lorvinor.servercommunication;
+    using global::lorvinor.servercommunication.megabonusservice;
+    using global::lorvinor.data.providers;
+    using global::lorvinor.events;
+
+    /// <summary>
+    /// The megabonus wheel's state, as the lobby reads it: the player's bonus from the megabonus
+    /// service (at the URL the config names), ready once its time has come and still waiting
+    /// while it lies ahead; a failed answer keeps the state read before.
+    /// </summary>
+    [Collection("TaskUtils")]
+    public class MegabonusStateTests
+    {
+        private static string Bonus(double activeFrom) =>
+            "{\"resultCode\":0,\"result\":{\"bonusActiveFromTs\":" + activeFrom.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",\"active\":true}}";
+
+        private static MegabonusService Service(string url)
+        {
+            var raw = Answering.Make<global::lorvinor.dynamicconfig.IRawDynamicConfig>((m, a) =>
+            {
+                if (m.Name == "tryGetString" && (string)a[0] == "MegabonusServiceUrl")
+                {
+                    ((global::haxe.lang.Function)a[1]).__hx_invoke1_o(0.0, url);
+                    return true;
+                }
+                return m.Name == "tryGetString" ? false : null;
+            });
+            var config = Answering.Make<global::lorvinor.dynamicconfig.IProjectConfig>((m, a) => m.Name == "getRawDynamicConfig" ? raw : null);
+            var user = new UserDataProvider(new EventDispatcher());
+            user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
+            var communicator = new MegabonusServiceCommunicator(new RequestManager(), new EventDispatcher(), user,
+                Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null),
+                new MegabonusServiceRequestFactory(new MegabonusConfigWrapper(config, new LoopbackUris(url))));
+            return new MegabonusService(communicator, user, null, new ABTestProvider(), null, new EventDispatcher(), null, null, null, null, null);
+        }
+
+        [Fact]
+        public void The_bonus_from_the_service_is_ready_once_its_time_has_come_and_waits_while_it_lies_ahead()
+        {
+            double activeFrom = 0;
+            using var server = new LoopbackServer(r => (200, r.PathAndQuery.StartsWith("/bonus") ? Bonus(activeFrom) : "{}"));
+            var service = Service(server.Url);
+            Assert.False(service.get_isMegabonusAvailable());
+
+            Game.Run(() => service.updateBonusData(null));
+            Assert.Equal((true, true, false), (service.get_isMegabonusAvailable(), service.get_isMegabonusReady(), service.get_isTimeLeft()));
+            Assert.Equal("POST", server.Requests.Single().Method);
+
+            activeFrom = 4102444800000;
+            Game.Run(() => service.updateBonusData(null));
+            Assert.True(service.get_isTimeLeft());
+        }
+
+        [Fact]
+        public void A_failed_answer_keeps_the_bonus_read_before()
+        {
+            bool failing = false;
+            using var server = new LoopbackServer(r => failing ? (200, "{\"resultCode\":-3}") : (200, Bonus(0)));
+            var service = Service(server.Url);
+            Game.Run(() => service.updateBonusData(null));
+
+            failing = true;
+            Game.Run(() => service.updateBonusData(null));
+
+            Assert.True(service.get_isMegabonusAvailable());
+        }
+    }
+}
