@@ -27,8 +27,10 @@ namespace Tests.Start
             }
         }
 
-        [Fact]
-        public void OnCreateBuildsTheGameAndItsLoopTicks()
+        /// <summary>
+        /// Runs the check on a started game once its container is built, then closes the activity.
+        /// </summary>
+        private static void WithStartedGame(Action<Instrumentation, MainActivity, lorvinor.PokerFriendsGame, IContainer> check)
         {
             var instrumentation = new Instrumentation();
             var activity = new MainActivity();
@@ -40,13 +42,7 @@ namespace Tests.Start
 
                 // The container is built on the game thread once the default package is loaded.
                 WaitUntil(() => game.get_bootstrapper().get_container() != null, "the container");
-                IContainer container = game.get_bootstrapper().get_container();
-                Assert.Same(game.get_resourceManager(), container.Resolve<sydenor.common.resources.ResourceManager>());
-                Assert.NotNull(container.Resolve<Poker.Mobile.Infra.Device.IDeviceInfo>());
-
-                int frames = 0;
-                game.FramePulse.FramePulsate += elapsed => Interlocked.Increment(ref frames);
-                WaitUntil(() => Volatile.Read(ref frames) > 3, "game frames");
+                check(instrumentation, activity, game, game.get_bootstrapper().get_container());
             }
             finally
             {
@@ -54,6 +50,57 @@ namespace Tests.Start
                 instrumentation.CallActivityOnStop(activity);
                 instrumentation.CallActivityOnDestroy(activity);
                 TaskUtils.initialize(null, null);
+            }
+        }
+
+        [Fact]
+        public void OnCreateBuildsTheGameAndItsLoopTicks()
+        {
+            WithStartedGame((instrumentation, activity, game, container) =>
+            {
+                Assert.Same(game.get_resourceManager(), container.Resolve<sydenor.common.resources.ResourceManager>());
+                Assert.NotNull(container.Resolve<Poker.Mobile.Infra.Device.IDeviceInfo>());
+
+                int frames = 0;
+                game.FramePulse.FramePulsate += elapsed => Interlocked.Increment(ref frames);
+                WaitUntil(() => Volatile.Read(ref frames) > 3, "game frames");
+            });
+        }
+
+        [Fact]
+        public void PauseAndResumeOfTheActivityReachTheGameAsBackgroundSignals()
+        {
+            WithStartedGame((instrumentation, activity, game, container) =>
+            {
+                var appState = new lorvinor.service.AppStateNotificator(game);
+                int background = 0, foreground = 0;
+                appState.get_onGoToBackground().add(new Count(() => Interlocked.Increment(ref background)));
+                appState.get_onBackFromBackground().add(new Count(() => Interlocked.Increment(ref foreground)));
+
+                instrumentation.CallActivityOnPause(activity);
+                WaitUntil(() => Volatile.Read(ref background) == 1, "the background signal");
+                instrumentation.CallActivityOnResume(activity);
+                WaitUntil(() => Volatile.Read(ref foreground) == 1, "the foreground signal");
+                Assert.Equal(1, Volatile.Read(ref background));
+            });
+        }
+
+        /// <summary>
+        /// A signal listener that runs the action.
+        /// </summary>
+        private class Count : global::haxe.lang.Function
+        {
+            private readonly Action _action;
+
+            public Count(Action action) : base(0, 0)
+            {
+                _action = action;
+            }
+
+            public override object __hx_invoke0_o()
+            {
+                _action();
+                return null;
             }
         }
     }
