@@ -15,7 +15,7 @@ namespace Tests.Start
     /// <summary>
     /// The game's side of the platform services, over the Android stand-ins.
     /// </summary>
-    [Collection("Android host")]
+    [Collection("TaskUtils")]
     public class PlatformServicesTests
     {
         private static T Await<T>(hxasync.Task<T> task)

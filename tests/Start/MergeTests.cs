@@ -1,0 +1,75 @@
+using System.Linq;
+using Tests.Infra;
+using Tests.ServerComm;
+using Xunit;
+
+namespace Tests.Start
+{
+    using global::lorvinor.authentication.communicators;
+    using global::lorvinor.authentication.communicators.builders;
+    using global::lorvinor.authentication.communicators.data;
+    using global::lorvinor.authentication.services;
+    using global::lorvinor.authentication.services.data.providers;
+
+    /// <summary>
+    /// A guest who connects Facebook has the guest account merged into the Facebook one by the
+    /// user service.
+    /// </summary>
+    [Collection("TaskUtils")]
+    public class MergeTests
+    {
+        private static (TelraniaMergeService, MergeDataProvider) Merge(string url)
+        {
+            var guest = new TelraniaAuthRequestDTO();
+            guest.credentialValue = "guest-1";
+            var mergeData = new MergeDataProvider();
+            var service = new TelraniaMergeService(mergeData, Answering.Make<ITelraniaAuthDataBuilder>((m, a) => guest), new TelraniaMergeDataBuilder(mergeData),
+                new TelraniaAuthCommunicator(new global::lorvinor.servercommunication.RequestManager(), new global::lorvinor.events.EventDispatcher(), new TelraniaAuthRequestFactory(new LoopbackUris(url))));
+            return (service, mergeData);
+        }
+
+        private static void FacebookSignIn(MergeDataProvider mergeData)
+        {
+            var facebook = new TelraniaAuthRequestDTO();
+            facebook.credentialValue = "fb-1";
+            mergeData.saveTargetProfile(facebook);
+        }
+
+        [Fact]
+        public void TheServiceIsAskedAndThenMergesTheGuestIntoTheFacebookAccount()
+        {
+            using var server = new LoopbackServer(r => (200, "{\"service\":{\"statusCode\":0}}"));
+            var (service, mergeData) = Merge(server.Url);
+
+            service.startMerge();
+            FacebookSignIn(mergeData);
+            var result = Game.Run(() => service.performMerge(null));
+
+            Assert.Equal("SUCCESS", result.getTag());
+            Assert.Equal(new[] { "/getMergeInfo.do", "/merge.do" }, server.Requests.Select(r => r.PathAndQuery.Split('?')[0]).ToArray());
+            Assert.All(server.Requests, r => Assert.Contains("guest-1", r.Body));
+            Assert.All(server.Requests, r => Assert.Contains("fb-1", r.Body));
+            service.endMerge();
+            Assert.False(service.isMergeInProgress());
+            Assert.False(mergeData.get_hasMergeData());
+        }
+
+        [Fact]
+        public void NoMergeIsAskedForUnlessStartedAndARefusalEndsItAtItsStep()
+        {
+            using var server = new LoopbackServer(r => (200, "{\"service\":{\"statusCode\":-5,\"errorDescription\":\"Cannot merge\"}}"));
+            var (service, mergeData) = Merge(server.Url);
+
+            Assert.Equal("NOT_STARTED", Game.Run(() => service.performMerge(null)).getTag());
+            Assert.Empty(server.Requests);
+
+            service.startMerge();
+            FacebookSignIn(mergeData);
+            var refused = Game.Run(() => service.performMerge(null));
+
+            Assert.Equal(("ERROR", "getMergeInfo"), (refused.getTag(), (string)refused.@params[1]));
+            Assert.Equal(-5, ((global::lorvinor.authentication.services.data.TelraniaAuthError)refused.@params[0]).errorCode);
+            Assert.Single(server.Requests);
+        }
+    }
+}
