@@ -102,6 +102,7 @@ namespace Tests.Purchase
             executor.finishedBuyingInStore = global::momo.signals._Signal0.Signal0_Impl_._new();
             executor.product = product;
             executor.mode = PurchaseMode.Regular;
+            global::lorvinor.purchase.framework.common.services.PurchaseExecutor_addDelayForNewPayments_33__Fun.NEW_PAYMENTS_DELAY_MILLISECONDS = 0;
 
             var result = Game.Run(() => executor.buy());
 
