@@ -101,7 +101,8 @@ namespace Tests.ServerComm
             var result = Game.Run(() => table.registerGameAsync(7, 100, 3, null));
 
             Assert.Equal("ERROR", result.getTag());
-            Assert.Single(poker.Reconnect.Data);
+            var popup = (global::lorvinor.presenters.popup.SystemPopupData)Assert.Single(poker.Reconnect.Data);
+            Assert.Equal(global::lorvinor.text.generated.LocalizedText_en.multisessionErrorMessage, popup.content);
             Assert.Empty(poker.Maintenance.Data);
         }
     }

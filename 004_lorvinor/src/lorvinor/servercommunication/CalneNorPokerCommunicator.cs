@@ -45,11 +45,11 @@ namespace lorvinor.servercommunication {
 		
 		
 		/// <summary>
-		/// The session was taken over by a login elsewhere: the reconnect popup asks for a refresh.
+		/// The session was taken over by a login elsewhere: the reconnect popup says so.
 		/// </summary>
 		public virtual lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult handleMultisession(lorvinor.servercommunication.commerrors.PFCommError error) {
 			if (lorvinor.servercommunication.NetworkErrorHelper.isMultisession(error)) {
-				this._eventDispatcher.dispatchEvent("SERVER_RECCONECT_ERROR_OCCURED", null);
+				this._eventDispatcher.dispatchEvent("SERVER_RECCONECT_ERROR_OCCURED", new lorvinor.presenters.popup.SystemPopupData(lorvinor.text.generated.LocalizedText_en.multisessionErrorTitle, lorvinor.text.generated.LocalizedText_en.multisessionErrorMessage, default(string), default(string)));
 			}
 			
 			return lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult.ERROR(error);
