@@ -1,0 +1,25 @@
+namespace lorvinor.presenters
+{
+	/// <summary>
+	/// The catch of the build: an error goes to its end.
+	/// </summary>
+	public class PresenterFactory_createAndInitializeAsync_heat_views_lobby_games_league_LeagueView_pf_targetlist_leaguejump_TargetListWithLeagueJumpPresenter_366__Fun : global::haxe.lang.Function
+	{
+		public PresenterFactory_createAndInitializeAsync_heat_views_lobby_games_league_LeagueView_pf_targetlist_leaguejump_TargetListWithLeagueJumpPresenter_366__Fun(global::haxe.lang.Function cont) : base(1, 0)
+		{
+			this.cont = cont;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			object error = ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 );
+			this.cont.__hx_invoke1_o(0.0, error);
+			return null;
+		}
+		
+		
+		public global::haxe.lang.Function cont;
+		
+	}
+}
