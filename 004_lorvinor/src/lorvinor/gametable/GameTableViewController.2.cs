@@ -90,7 +90,7 @@ namespace lorvinor.gametable
 			// undefined marker the value is taken from the float slot, otherwise from the object
 			// slot.
 			global::lorvinor.presenters.GameTableCardView c = ( (global::lorvinor.presenters.GameTableCardView) (( __fn_dyn1 == ((object) (haxe.lang.Runtime.undefined)) ? ((global::lorvinor.presenters.GameTableCardView) (((global::lorvinor.presenters.GameTableCardView) (((object) (__fn_float1)))) )) : ((global::lorvinor.presenters.GameTableCardView) (__fn_dyn1)) )) );
-			global::lorvinor.presenters.common.AbstractPokerCardView _gthis = c;
+			global::lorvinor.presenters.GameTableCardView _gthis = c;
 			return _gthis.hideAnimation();
 		}
 		
