@@ -25,7 +25,6 @@ using lorvinor.controllers.facebook.showlinkslogic;
 using lorvinor.controllers.lobby;
 using lorvinor.controllers.ping;
 using lorvinor.controllers.popup;
-using lorvinor.controllers.popup.update;
 using lorvinor.controllers.urlparams;
 using lorvinor.data.dto;
 using lorvinor.data.providers;
@@ -34,7 +33,7 @@ using lorvinor.deeplink.services;
 using lorvinor.dynamicconfig;
 using lorvinor.events;
 using lorvinor.gametable;
-using pf.genericbackground;
+using lorvinor.genericbackground;
 using lorvinor.leagueservice;
 using lorvinor.logic.gamecenter;
 using lorvinor.logic.megabonus;
@@ -51,8 +50,8 @@ using lorvinor.profile;
 using lorvinor.purchase;
 using lorvinor.purchase.ui.common.controllers;
 using lorvinor.purchase.ui.common.controllers.data;
-using pf.redirector;
-using pf.redirector.data;
+using lorvinor.redirector;
+using lorvinor.redirector.data;
 using lorvinor.serverpopup;
 using lorvinor.serverpopup.myname;
 using lorvinor.servercommunication;
@@ -73,7 +72,6 @@ using sydenor.common.resources;
 using sydenor.common.ui.viewcontext;
 using britevex.shared;
 using britevex.shared.common.model;
-using britevex.shared.compositionmodules;
 using xlog;
 using System;
 using lorvinor.log;
@@ -2752,7 +2750,7 @@ namespace lorvinor.controllers
 		{
 			// Install data is read from the platform provider as an untyped field and cast to a
 			// StringMap.
-			_sessionTrackingService.initialize(deeplink, (StringMap<object>)(StringMap<object>.__hx_cast<object>((StringMap)(Runtime.getField((object)_platformDataProvider, "installData", 1966571749, true)))), default(string));
+			_sessionTrackingService.initialize(deeplink, (StringMap<object>)(StringMap<object>.__hx_cast<object>((StringMap)(Runtime.getField((object)_platformDataProvider, "installData", 1966571749, true)))), default(RedirectorParamsDto));
 			StringMap<object> trackingParams = new StringMap<object>();
 			_sessionTrackingService.fillEventStreamSessionTrackingParameters(trackingParams);
 			_analyticsTracker.trackEvent("INITIAL_TRACKING", trackingParams, default(Null<int>));
