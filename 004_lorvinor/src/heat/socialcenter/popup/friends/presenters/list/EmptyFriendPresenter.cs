@@ -1,0 +1,34 @@
+using Evtero;
+using lorvinor.presenters.list;
+using heat.views.ext.social;
+
+namespace heat.socialcenter.popup.friends.presenters.list
+{
+	using Type = System.Type;
+
+	/// <summary>
+	/// The blank row that closes the friends list after its friends, so the last real row can be
+	/// scrolled clear of the list's bottom edge.
+	/// </summary>
+	public class EmptyFriendPresenter : BaseListItemPresenter<FriendsItemFriendView>
+	{
+		public EmptyFriendPresenter()
+		{
+		}
+
+		public override void onInit()
+		{
+			this.view.friendsItem_StringEmpty();
+		}
+
+		public override Size getItemSize()
+		{
+			return this.view.BoundingRect.Size;
+		}
+
+		public override Type getViewType()
+		{
+			return typeof(FriendsItemFriendView);
+		}
+	}
+}
