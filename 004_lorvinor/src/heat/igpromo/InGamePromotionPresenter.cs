@@ -20,7 +20,6 @@ using hxautofac;
 using heat.views.lobby.games;
 using haxe.lang;
 using lorvinor.presenters;
-using hxm;
 namespace heat.igpromo{
 	/// <summary>
 	/// Presenter for the lobby promotion badge. It moves between states on promo data from the

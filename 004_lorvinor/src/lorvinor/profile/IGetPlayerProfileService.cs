@@ -1,6 +1,5 @@
 using hxasync;
 using hxasync.cancellation;
-using lorvinor.models.dtos;
 using lorvinor.models;
 
 using lorvinor.servercommunication;

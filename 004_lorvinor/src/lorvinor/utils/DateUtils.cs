@@ -30,5 +30,14 @@ namespace lorvinor.utils
 			return global::System.DateTime.UtcNow.ToString("r", global::System.Globalization.CultureInfo.InvariantCulture);
 		}
 
+
+		/// <summary>
+		/// A number of seconds as whole hours, the minutes left over and the seconds left over.
+		/// </summary>
+		public static global::momo.system.Time secondsToTime(int seconds)
+		{
+			return new global::momo.system.Time(seconds / 3600, ( seconds % 3600 ) / 60, ((double) (seconds % 60) ));
+		}
+
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using hxautofac=global::hxautofac;
 using lorvinor=global::lorvinor;
-using momo=global::momo;
 using pf_invitefriends_communication_dto_request=global::lorvinor.invitefriends.communication.dto.request;
 namespace lorvinor.invitefriends.communication {
 	
