@@ -29,7 +29,7 @@ namespace heat.lobby.promotions {
 				__temp_me415._visible = false;
 				// The image node exists before a view is attached, so initWithView can parent it
 				// right away.
-				__temp_me415._promotionButtonImage = new global::sydenor.common.ui.controls.WebImageSceneObject(game, webImageLoader, default(global::haxe.lang.Null<global::Evtero.Scene.V3.NodeAnchor>));
+				__temp_me415._promotionButtonImage = new global::sydenor.common.ui.controls.WebImageSceneObject(game, webImageLoader, default(global::sydenor.common.ui.controls.IWebImageCache));
 				__temp_me415._genericSound = soundController.getGenericSound("LOBBY");
 				__temp_me415._promotionsLogger = promotionsLogger;
 				global::momo.system.ParamEventFilter __temp_eventFilter_inst1094 = new global::momo.system.ParamEventFilter();

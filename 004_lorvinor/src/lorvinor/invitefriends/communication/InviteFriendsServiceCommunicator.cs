@@ -2,7 +2,6 @@ using System;
 using hxautofac=global::hxautofac;
 using lorvinor=global::lorvinor;
 using hxasync=global::hxasync;
-using hxasync_coroutines=global::hxasync.coroutines;
 namespace lorvinor.invitefriends.communication {
 	
 	
