@@ -71,7 +71,7 @@ namespace heat.lobby.promotions {
 		public virtual void initWithView(global::heat.views.ext.promotionButton.PromotionButtonView view) {
 			unchecked {
 				this.view = view;
-				this._genericSound.initButtonsSound(((global::lorvinor.basescene.BaseSceneNode) (view) ), default(global::haxe.lang.Null<bool>));
+				this._genericSound.initButtonsSound(((global::Evtero.Scene.V3.ContainerNode) (view) ), null);
 				view.iconPlaceholder.AddChild(((global::Evtero.Scene.V3.AbstractNode) (this._promotionButtonImage) ));
 				global::Evtero.Scene.V3.Widgets.AbstractButtonNode __temp_method_instance_assign_1096 = view.promotionBtn;
 				{
@@ -128,7 +128,7 @@ namespace heat.lobby.promotions {
 				// Removes the load listener in case initializeAction ran but the image never
 				// finished loading.
 				this._promotionButtonImage.loaded.remove(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "loadedImageEventHandler", 1126060294)) ));
-				this._genericSound.disposeButtonsSound(((global::lorvinor.basescene.BaseSceneNode) (this.view) ));
+				this._genericSound.disposeButtonsSound(((global::Evtero.Scene.V3.ContainerNode) (this.view) ));
 				((global::Evtero.Scene.V3.ContainerNode) (this.view.promotionBtn) ).EventFilters.Remove(((global::Evtero.Events.Filters.AbstractEventFilter) (this._eventFilter) ));
 			}
 		}
