@@ -30,13 +30,37 @@ namespace lorvinor.utils
 			return global::System.DateTime.UtcNow.ToString("r", global::System.Globalization.CultureInfo.InvariantCulture);
 		}
 
-
 		/// <summary>
-		/// A number of seconds as whole hours, the minutes left over and the seconds left over.
+		/// Splits a count of seconds into hours, minutes and seconds.
 		/// </summary>
 		public static global::momo.system.Time secondsToTime(int seconds)
 		{
-			return new global::momo.system.Time(seconds / 3600, ( seconds % 3600 ) / 60, ((double) (seconds % 60) ));
+			return new global::momo.system.Time(seconds / 3600, (seconds % 3600) / 60, seconds % 60);
+		}
+
+
+		/// <summary>
+		/// The seconds in a time the server writes as "hh:mm:ss" (seconds may carry a fraction,
+		/// hours may follow days as "d.hh").
+		/// </summary>
+		public static double secondsFromTimeString(string time)
+		{
+			string[] parts = time.Split(':');
+			double seconds = 0;
+			double unit = 1;
+			for (int i = parts.Length - 1; i >= 0; i--)
+			{
+				string part = parts[i];
+				if (i == 0 && parts.Length == 3 && part.Contains("."))
+				{
+					string[] dayHours = part.Split('.');
+					seconds += double.Parse(dayHours[0], global::System.Globalization.CultureInfo.InvariantCulture) * 86400;
+					part = dayHours[1];
+				}
+				seconds += double.Parse(part, global::System.Globalization.CultureInfo.InvariantCulture) * unit;
+				unit *= 60;
+			}
+			return seconds;
 		}
 
 	}

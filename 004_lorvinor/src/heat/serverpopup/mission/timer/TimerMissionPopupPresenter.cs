@@ -113,7 +113,7 @@ namespace heat.serverpopup.mission.timer {
 		public virtual void startTimerCountdown(double timeLeft) {
 			// Draws the starting time right away, so the label is filled in before the first tick.
 			this.onCounterUpdate(timeLeft);
-			this._counter.start(timeLeft, null);
+			this._counter.start(timeLeft, default(haxe.lang.Null<double>));
 		}
 
 		public virtual void onCounterUpdate(double time) {
