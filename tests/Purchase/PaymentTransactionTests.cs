@@ -1,0 +1,115 @@
+using System;
+using System.Linq;
+using Tests.Infra;
+using Tests.ServerComm;
+using Xunit;
+
+namespace Tests.Purchase
+{
+    using global::lorvinor.purchase.framework.common.services.data;
+    using global::lorvinor.purchase.framework.nps.communicators;
+    using global::lorvinor.purchase.framework.nps.services;
+    using global::lorvinor.data.providers;
+    using global::lorvinor.servercommunication;
+    using global::lorvinor.events;
+
+    /// <summary>
+    /// A store purchase verified with the payment server on 127.0.0.1: a transaction still in
+    /// process is asked for again after the polling delay until the server settles it, and one
+    /// that never settles within the tries is left for the restore.
+    /// </summary>
+    [Collection("TaskUtils")]
+    public class PaymentTransactionTests
+    {
+        private const string Settled = "{\"resultCode\":0,\"result\":{\"status\":\"OK\",\"transactionInfo\":{\"transactionTicket\":\"t-1\",\"transactionDetails\":{\"cost\":4.99,\"bundleDetails\":{\"0\":{\"quantity\":5000}}}}}}";
+        private const string InProcess = "{\"resultCode\":0,\"result\":{\"status\":\"IN_PROCESS\"}}";
+
+        private static NewPaymentService Payments(string url)
+        {
+            var user = new UserDataProvider(new EventDispatcher());
+            user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
+            var app = new AppDataProvider();
+            app.deviceType = "1";
+            var communicator = new NewPaymentServerCommunicator(new RequestManager(), new EventDispatcher(), user, Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null), app, new LoopbackUris(url));
+            var config = Answering.Make<global::lorvinor.dynamicconfig.IProjectConfig>((m, a) => m.Name switch
+            {
+                "getNpsPollingTriesCount" => 3,
+                "getNpsPollingDelayMilliseconds" => 0,
+                _ => null,
+            });
+            var balance = Answering.Make<global::britevex.shared.common.model.IBalance>((m, a) => m.Name == "get_realBalance" ? 1000.0 : null);
+            return new NewPaymentService(communicator, null, Answering.Storage(), config, balance, null, null, Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null), app, null);
+        }
+
+        private static VerifyResult Verify(NewPaymentService payments)
+        {
+            var product = new Product();
+            product.id = ProductId.fromProductId("chips_100");
+            product.screen = PurchaseScreen.GeneralPaymentPageLobby;
+            var purchase = Answering.Make<global::lorvinor.purchase.framework.store.IPurchase>((m, a) => m.Name == "get_receipt" ? "receipt" : m.Name == "get_signature" ? "signature" : null);
+            return Game.Run(() => payments.verify(purchase, product, PurchaseMode.Regular, "t-1", null));
+        }
+
+        [Fact]
+        public void A_transaction_in_process_is_asked_for_again_until_the_server_grants_the_chips()
+        {
+            using var server = new LoopbackServer(r => (200, r.PathAndQuery.Contains("getTransactionStatus") && r.Body.Contains("t-1") ? Settled : InProcess));
+
+            var result = Verify(Payments(server.Url));
+
+            Assert.Equal("Success", result.getTag());
+            var data = (VerifyData)result.@params[0];
+            Assert.Equal((5000.0, 6000.0, 4.99), (data.chipsAmount, data.totalChips, data.price));
+            Assert.Equal(new[] { "/transaction/updateTransaction.do", "/transaction/getTransactionStatus.do" }, server.Requests.Select(r => r.PathAndQuery.Split('?')[0]));
+            Assert.Contains("signedData=receipt", server.Requests.First().Body);
+        }
+
+        [Fact]
+        public void A_transaction_still_in_process_after_every_try_is_left_for_the_restore()
+        {
+            using var server = new LoopbackServer(r => (200, InProcess));
+
+            var result = Verify(Payments(server.Url));
+
+            Assert.Equal("RestoreNeeded", result.getTag());
+            Assert.Equal(1 + 3, server.Requests.Count);
+        }
+            [Fact]
+        public void A_regular_purchase_opens_a_transaction_buys_in_the_store_within_it_and_ends_with_the_chips_the_server_granted()
+        {
+            using var server = new LoopbackServer(r => (200, r.PathAndQuery.Contains("createTransaction") ? "{\"resultCode\":0,\"result\":{\"transactionTicket\":\"t-1\",\"status\":\"OK\"}}" : Settled));
+            var finished = 0;
+            var purchase = Answering.Make<global::lorvinor.purchase.framework.store.IPurchase>((m, a) =>
+            {
+                if (m.Name == "finish") finished++;
+                return m.Name == "get_receipt" ? "receipt" : m.Name == "get_signature" ? "signature" : null;
+            });
+            string tiedTo = null, bought = null;
+            var store = Answering.Make<global::lorvinor.purchase.framework.store.IPurchaseManager>((m, a) =>
+            {
+                if (m.Name == "setTransactionId") tiedTo = (string)a[0];
+                if (m.Name != "buy") return null;
+                bought = (string)a[0];
+                return global::hxasync.Task<object>.forResult<global::lorvinor.purchase.framework.store.PurchaseManagerResult>(new global::haxe.lang.Null<global::lorvinor.purchase.framework.store.PurchaseManagerResult>(global::lorvinor.purchase.framework.store.PurchaseManagerResult.Success(purchase), true), null);
+            });
+            var product = new Product();
+            product.id = ProductId.fromProductId("chips_100");
+            product.screen = PurchaseScreen.GeneralPaymentPageLobby;
+            var executor = new global::lorvinor.purchase.framework.common.services.PurchaseExecutor();
+            executor.paymentService = Payments(server.Url);
+            executor.purchaseManager = store;
+            executor.analyticsTracker = Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null);
+            executor.finishedBuyingInStore = global::momo.signals._Signal0.Signal0_Impl_._new();
+            executor.product = product;
+            executor.mode = PurchaseMode.Regular;
+
+            var result = Game.Run(() => executor.buy());
+
+            Assert.Equal("Success", result.getTag());
+            Assert.Equal((4.99, 5000.0, 6000.0), ((double)result.@params[0], (double)result.@params[1], (double)result.@params[2]));
+            Assert.Equal(("t-1", "chips_100", 1), (tiedTo, bought, finished));
+            Assert.Equal(new[] { "/transaction/createTransaction.do", "/transaction/updateTransaction.do" }, server.Requests.Select(r => r.PathAndQuery.Split('?')[0]));
+            Assert.Contains("transactionTicket=t-1", server.Requests.Last().Body);
+        }
+    }
+}
