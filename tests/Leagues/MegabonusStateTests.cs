@@ -40,7 +40,7 @@ namespace Tests.Leagues
             var communicator = new MegabonusServiceCommunicator(new RequestManager(), new EventDispatcher(), user,
                 Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null),
                 new MegabonusServiceRequestFactory(new MegabonusConfigWrapper(config, new LoopbackUris(url))));
-            return new MegabonusService(communicator, user, null, new ABTestProvider(), null, new EventDispatcher(), null, null, null, null, null);
+            return new MegabonusService(communicator, user, null, new ABTestProvider(), null, new EventDispatcher(), null, null, null, null, new AppDataProvider());
         }
 
         [Fact]
@@ -72,6 +72,26 @@ namespace Tests.Leagues
             Game.Run(() => service.updateBonusData(null));
 
             Assert.True(service.get_isMegabonusAvailable());
+        }
+
+        [Fact]
+        public void The_promoted_daily_streak_is_this_platforms_product_with_the_promotions_multipliers_or_the_default_ones()
+        {
+            var service = Service("http://127.0.0.1:1/");
+            var mapper = new global::coma.mapper.DataMapper(new global::haxe.lang.Null<bool>(true, true));
+            global::lorvinor.data.dto.promotions.MegabonusDailyStreakPromotion Promotion(string json) =>
+                mapper.create<global::lorvinor.data.dto.promotions.MegabonusDailyStreakPromotion>(new global::haxe.format.JsonParser(json).parseRec(), typeof(global::lorvinor.data.dto.promotions.MegabonusDailyStreakPromotion));
+
+            service.setPromotionData(Promotion("{\"DailyStreakDuration\":7,\"Multipliers\":[]," +
+                "\"Products\":{\"ios\":{\"productPrice\":\"$5\",\"productId\":\"ios_ds\"},\"android\":{\"productPrice\":\"$4.99\",\"productId\":\"ds_7\"}}}"));
+            var promoted = service.promotedDailyStreak;
+            Assert.Equal(("7", "$4.99", "ds_7", "10,20,30,50,100"), (promoted.duration, promoted.price, promoted.productId, promoted.multipliers.join(",")));
+
+            service.setPromotionData(Promotion("{\"DailyStreakDuration\":3,\"Multipliers\":[15,25],\"Products\":{\"android\":{\"productPrice\":\"$1\",\"productId\":\"ds_3\"}}}"));
+            Assert.Equal("15,25", service.promotedDailyStreak.multipliers.join(","));
+
+            service.setPromotionData(Promotion("{\"DailyStreakDuration\":3,\"Products\":{\"ios\":{\"productPrice\":\"$1\",\"productId\":\"ios_ds\"}}}"));
+            Assert.Null(service.promotedDailyStreak);
         }
     }
 }
