@@ -163,7 +163,7 @@ namespace heat.megabonus.dailystreak{
 			// rounded first, so 1234.6 is shown as 1235 and the label never shows fractional
 			// amounts mid-count.
 			int b = global::Math.round(((double) ((__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? (__fn_float1) : (((double) (global::haxe.lang.Runtime.toDouble(__fn_dyn1)))))));
-			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(b, default(global::Array))) );
+			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(b, default(global::lorvinor.formatting.amount.AmountFormatOptions))) );
 			return null;
 		}
 		
@@ -187,7 +187,7 @@ namespace heat.megabonus.dailystreak{
 		
 		
 		public override object __hx_invoke0_o() {
-			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(this.startAmount, default(global::Array))) );
+			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(this.startAmount, default(global::lorvinor.formatting.amount.AmountFormatOptions))) );
 			// stopAndPlay is used so a spin sound still playing from an earlier count is restarted
 			// rather than layered.
 			global::lorvinor.sound.SoundPlayerNodeExtensions.stopAndPlay(this._gthis._megabonusSounds.sndDigitSpinSound);
@@ -215,7 +215,7 @@ namespace heat.megabonus.dailystreak{
 		
 		
 		public override object __hx_invoke0_o() {
-			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(this.finalAmount, default(global::Array))) );
+			((global::Evtero.Scene.V3.AbstractTextRendererNode) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.sectorTxtWin)) )).FormattedTextLine.Text = ((string) (this._gthis._amountFormatter.format(this.finalAmount, default(global::lorvinor.formatting.amount.AmountFormatOptions))) );
 			global::Evtero.Scene.V3.SoundPlayerNode a = this._gthis._megabonusSounds.sndDigitSpinSound;
 			// Without this stop the spin sound keeps running after the label settles; it pairs
 			// with the stopAndPlay in the start callback.
