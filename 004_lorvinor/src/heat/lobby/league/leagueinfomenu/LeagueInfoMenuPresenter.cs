@@ -445,7 +445,7 @@ namespace heat.lobby.league.leagueinfomenu {
 		public virtual void initSounds() {
             unchecked {
                 #line 230 "src/heat/lobby/league/leagueinfomenu/LeagueInfoMenuPresenter.hx"
-                this._genericSound.initButtonsSound(((object) (this.view) ), null);
+                this._genericSound.initButtonsSound(((global::Evtero.Scene.V3.ContainerNode) (this.view) ), null);
                 #line 231 "src/heat/lobby/league/leagueinfomenu/LeagueInfoMenuPresenter.hx"
                 // The sounds node is created on every initWithView and added as a child of the
                 // view. disposeSounds only releases the button sounds and leaves this node in
@@ -460,7 +460,7 @@ namespace heat.lobby.league.leagueinfomenu {
 		#line 234 "src/heat/lobby/league/leagueinfomenu/LeagueInfoMenuPresenter.hx"
 		public virtual void disposeSounds() {
 			#line 235 "src/heat/lobby/league/leagueinfomenu/LeagueInfoMenuPresenter.hx"
-			this._genericSound.disposeButtonsSound(((object) (this.view) ));
+			this._genericSound.disposeButtonsSound(((global::Evtero.Scene.V3.ContainerNode) (this.view) ));
 		}
 
 

@@ -197,7 +197,7 @@ namespace heat.lobby.league.prizespanel {
 		public virtual void initSounds() {
 			unchecked {
 				#line 68 "src/heat/lobby/league/prizespanel/ChipsOnlyLeaguePrizesPanelPresenter.hx"
-				this._genericSound.initButtonsSound(this.view, default(global::haxe.lang.Null<int>));
+				this._genericSound.initButtonsSound(this.view, null);
 			}
 		}
 		

@@ -44,6 +44,18 @@ namespace heat.lobby.league.prizespanel.prizeslist
 		}
 		
 		
+		/// <summary>
+		/// Shows the player's chips prize, rounded to whole chips, as the prize changes.
+		/// </summary>
+		public virtual void updatePrize(double amount)
+		{
+			unchecked
+			{
+				((global::Evtero.Text.FormattedTextLine) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.view.txtPrize) ).FormattedTextLine) ).Text = this._amountFormatter.format(((int) (global::System.Math.Round(amount)) ), default(global::lorvinor.formatting.amount.AmountFormatOptions));
+			}
+		}
+		
+		
 		public override global::Evtero.Size getItemSize()
 		{
 			unchecked
