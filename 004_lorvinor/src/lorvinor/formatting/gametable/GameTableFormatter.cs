@@ -1,0 +1,52 @@
+namespace lorvinor.formatting.gametable
+{
+	/// <summary>
+	/// The table's amounts (action buttons, raise bar, bets, the common pot and the players'
+	/// balances), each written as a chips amount.
+	/// </summary>
+	public class GameTableFormatter : global::haxe.lang.HxObject, global::lorvinor.formatting.gametable.IGameTableFormatter, global::hxautofac.IInjectable
+	{
+		public GameTableFormatter(global::haxe.lang.EmptyObject empty)
+		{
+		}
+
+
+		public GameTableFormatter(global::lorvinor.formatting.chips.IChipsAmountFormatter chipsAmountFormatter)
+		{
+			this._chipsAmountFormatter = chipsAmountFormatter;
+		}
+
+
+		public global::lorvinor.formatting.chips.IChipsAmountFormatter _chipsAmountFormatter;
+
+		public virtual string formatActionButtonAmount(double amount)
+		{
+			return this._chipsAmountFormatter.format(amount, null);
+		}
+
+
+		public virtual string formatRaiseBar(double amount)
+		{
+			return this._chipsAmountFormatter.format(amount, null);
+		}
+
+
+		public virtual string formatBet(double amount)
+		{
+			return this._chipsAmountFormatter.format(amount, null);
+		}
+
+
+		public virtual string formatCommonPot(double amount)
+		{
+			return this._chipsAmountFormatter.format(amount, null);
+		}
+
+
+		public virtual string formatUserBalance(double amount)
+		{
+			return this._chipsAmountFormatter.format(amount, null);
+		}
+
+	}
+}
