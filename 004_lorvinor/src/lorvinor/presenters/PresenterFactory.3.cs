@@ -15,7 +15,7 @@ using lorvinor.gametable.slotMachine.slotGame.cheats;
 using lorvinor.gametable.slotMachine.slotGame.reels.views;
 using lorvinor.gametable.slotMachine.slotGame.views;
 using lorvinor.gametable.slotMachine.views;
-using pf.genericbackground;
+using lorvinor.genericbackground;
 using lorvinor.leagues.playoffs.schedule;
 using lorvinor.leagues.playoffs.trophy;
 using lorvinor.profile;

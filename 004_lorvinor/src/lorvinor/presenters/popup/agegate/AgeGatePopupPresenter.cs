@@ -11,7 +11,7 @@ namespace lorvinor.presenters.popup.agegate
 	/// cells, a play button that stays blocked until the wheel first moves, and a countdown shown
 	/// while waiting.
 	/// </summary>
-	public class AgeGatePopupPresenter : lorvinor.presenters.popup.BasePopupPresenter<lorvinor.models.Unit, heat.views.common.commonPopups.SceneAgeGateView>, System.IDisposable, hxautofac.IInjectable
+	public class AgeGatePopupPresenter : lorvinor.presenters.popup.BasePopupPresenter<global::Unit, heat.views.common.commonPopups.SceneAgeGateView>, System.IDisposable, hxautofac.IInjectable
 	{
 		public AgeGatePopupPresenter(lorvinor.presenters.PresenterFactory presenterFactory, Evtero.Game @game) : base()
 		{
