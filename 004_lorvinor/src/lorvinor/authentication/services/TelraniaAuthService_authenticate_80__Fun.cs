@@ -1,0 +1,63 @@
+namespace lorvinor.authentication.services
+{
+	/// <summary>
+	/// After the token: the new session, with its token, becomes the player's session and the
+	/// result.
+	/// </summary>
+	public class TelraniaAuthService_authenticate_80__Fun : global::haxe.lang.Function
+	{
+		public TelraniaAuthService_authenticate_80__Fun(global::lorvinor.authentication.communicators.data.TelraniaAuthResultResponseDTO login, global::lorvinor.authentication.services.TelraniaAuthService _gthis, global::hxasync.TaskCompletionSource<global::lorvinor.authentication.services.data.TelraniaAuthServiceResult> tcs) : base(1, 0)
+		{
+			this.login = login;
+			this._gthis = _gthis;
+			this.tcs = tcs;
+		}
+
+
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::lorvinor.servercommunication.@base.data.CommunicatorResult> task = ((global::hxasync.Task<global::lorvinor.servercommunication.@base.data.CommunicatorResult>) (( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((object) (__fn_float1) )) : (__fn_dyn1) )) );
+			try
+			{
+				if (task.get_isFaulted())
+				{
+					this.tcs.trySetError(task.get_error());
+					return null;
+				}
+
+				global::lorvinor.servercommunication.@base.data.CommunicatorResult result = ( (task.get_isCancelled()) ? (global::lorvinor.servercommunication.@base.data.CommunicatorResult.CANCELLED) : (task.get_result().@value) );
+				if (( result.index == 6 ))
+				{
+					this.tcs.trySetResult(global::lorvinor.authentication.services.data.TelraniaAuthServiceResult.CANCELLED);
+					return null;
+				}
+
+				if (( result.index != 0 ))
+				{
+					this.tcs.trySetResult(global::lorvinor.authentication.services.data.TelraniaAuthServiceResult.ERROR(global::lorvinor.authentication.helpers.ErrorExtractionUtils.extractErrorFromCommunicatorResult<object>(result)));
+					return null;
+				}
+
+				global::lorvinor.data.providers.TelraniaSession session = new global::lorvinor.data.providers.TelraniaSession(this.login.sessionInfo.sessionId, this.login.sessionInfo.userDbId, this.login.firstLogin);
+				session.token = ((global::lorvinor.authentication.communicators.data.TelraniaTokenResponseDTO) (result.@params[0]) ).result.authToken;
+				this._gthis._userDataProvider.set_telraniaSession(session);
+				this.tcs.trySetResult(global::lorvinor.authentication.services.data.TelraniaAuthServiceResult.SUCCESS(session));
+			}
+			catch (global::System.Exception exception)
+			{
+				global::haxe.lang.Exceptions.exception = exception;
+				this.tcs.trySetError(( (( exception is global::haxe.lang.HaxeException )) ? (((global::haxe.lang.HaxeException) (exception) ).obj) : (exception) ));
+			}
+
+			return null;
+		}
+
+
+		public global::lorvinor.authentication.communicators.data.TelraniaAuthResultResponseDTO login;
+
+		public global::lorvinor.authentication.services.TelraniaAuthService _gthis;
+
+		public global::hxasync.TaskCompletionSource<global::lorvinor.authentication.services.data.TelraniaAuthServiceResult> tcs;
+
+	}
+}
