@@ -95,13 +95,8 @@ namespace Tests.Purchase
             var product = new Product();
             product.id = ProductId.fromProductId("chips_100");
             product.screen = PurchaseScreen.GeneralPaymentPageLobby;
-            var executor = new global::lorvinor.purchase.framework.common.services.PurchaseExecutor();
-            executor.paymentService = Payments(server.Url);
-            executor.purchaseManager = store;
-            executor.analyticsTracker = Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null);
-            executor.finishedBuyingInStore = global::momo.signals._Signal0.Signal0_Impl_._new();
-            executor.product = product;
-            executor.mode = PurchaseMode.Regular;
+            var executor = new global::lorvinor.purchase.framework.common.services.PurchaseExecutorBuilder(Payments(server.Url), store, Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null))
+                .setProduct(product).setMode(PurchaseMode.Regular).build();
             global::lorvinor.purchase.framework.common.services.PurchaseExecutor_addDelayForNewPayments_33__Fun.NEW_PAYMENTS_DELAY_MILLISECONDS = 0;
 
             var result = Game.Run(() => executor.buy());
