@@ -14,7 +14,8 @@ namespace Tests.Purchase
     using global::lorvinor.events;
 
     /// <summary>
-    /// A store purchase verified with the payment server on 127.0.0.1: a transaction still in
+    /// The payment page the payment server on 127.0.0.1 gives, with its options' assets; and a store
+    /// purchase verified with it: a transaction still in
     /// process is asked for again after the polling delay until the server settles it, and one
     /// that never settles within the tries is left for the restore.
     /// </summary>
@@ -24,7 +25,7 @@ namespace Tests.Purchase
         private const string Settled = "{\"resultCode\":0,\"result\":{\"status\":\"OK\",\"transactionInfo\":{\"transactionTicket\":\"t-1\",\"transactionDetails\":{\"cost\":4.99,\"bundleDetails\":{\"0\":{\"quantity\":5000}}}}}}";
         private const string InProcess = "{\"resultCode\":0,\"result\":{\"status\":\"IN_PROCESS\"}}";
 
-        private static NewPaymentService Payments(string url)
+        private static NewPaymentService Payments(string url, global::lorvinor.assets.services.IAssetsService assets = null, global::lorvinor.formatting.amount.IAmountFormatter formatter = null)
         {
             var user = new UserDataProvider(new EventDispatcher());
             user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
@@ -38,7 +39,7 @@ namespace Tests.Purchase
                 _ => null,
             });
             var balance = Answering.Make<global::britevex.shared.common.model.IBalance>((m, a) => m.Name == "get_realBalance" ? 1000.0 : null);
-            return new NewPaymentService(communicator, null, Answering.Storage(), config, balance, null, null, Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null), app, null);
+            return new NewPaymentService(communicator, formatter, Answering.Storage(), config, balance, null, assets, Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null), app, new global::lorvinor.purchase.framework.nps.ProductIdResolver());
         }
 
         private static VerifyResult Verify(NewPaymentService payments)
@@ -106,6 +107,40 @@ namespace Tests.Purchase
             Assert.Equal(("t-1", "chips_100", 1), (tiedTo, bought, finished));
             Assert.Equal(new[] { "/transaction/createTransaction.do", "/transaction/updateTransaction.do" }, server.Requests.Select(r => r.PathAndQuery.Split('?')[0]));
             Assert.Contains("transactionTicket=t-1", server.Requests.Last().Body);
+        }
+            [Fact]
+        public void The_page_the_server_gives_comes_with_its_options_assets_and_none_comes_when_the_server_fails()
+        {
+            const string Page = "{\"resultCode\":0,\"result\":{\"paymentPage\":{\"pageId\":3,\"localizedImagesUrls\":{\"assetId\":44},\"options\":["
+                + "{\"optionId\":5,\"cost\":4.99,\"mobileProductName\":\"chips_100\",\"defaultOption\":true,\"bundle\":{\"bundleItems\":[{\"skuId\":0,\"quantity\":5000}]}},"
+                + "{\"optionId\":6,\"cost\":9.99,\"mobileProductName\":\"chips_200\",\"bundle\":{\"bundleItems\":[{\"skuId\":0,\"quantity\":12000}]}}]}}}";
+            using var server = new LoopbackServer(r => r.PathAndQuery.Contains("getPaymentPage") ? (200, Page) : (500, ""));
+            int askedAsset = 0;
+            var assets = Answering.Make<global::lorvinor.assets.services.IAssetsService>((m, a) =>
+            {
+                askedAsset = (int)a[0];
+                var map = new global::haxe.ds.IntMap<object>();
+                var popular = new global::lorvinor.assets.services.data.PaymentOptionAsset();
+                popular.hasMostPopularBadge = true;
+                popular.imageUrl = "http://127.0.0.1/6.png";
+                map.@set(6, popular);
+                return global::hxasync.Task<object>.forResult<global::haxe.ds.IntMap<object>>(new global::haxe.lang.Null<global::haxe.ds.IntMap<object>>(map, true), null);
+            });
+            var formatter = Answering.Make<global::lorvinor.formatting.amount.IAmountFormatter>((m, a) => ((double)a[0] / 1000) + "K");
+            var payments = Payments(server.Url, assets, formatter);
+
+            var page = Game.Run(() => payments.getPaymentPage(7, null));
+
+            Assert.Equal("Some", page.getTag());
+            var shown = (PaymentPage)page.@params[0];
+            Assert.Equal((3, 7, 2, 44), (shown.id, shown.type, shown.options.length, askedAsset));
+            var first = (PaymentOption)shown.options[0];
+            var second = (PaymentOption)shown.options[1];
+            Assert.Equal(("Normal", "5K", true, "chips_100"), (first.promotion, first.description, first.isTargetItem, first.id.productId));
+            Assert.Equal(("Most Popular", "http://127.0.0.1/6.png", 9.99), (second.promotion, second.imageUrl, second.price));
+
+            using var down = new LoopbackServer(r => (500, ""));
+            Assert.Equal("None", Game.Run(() => Payments(down.Url, assets, formatter).getPaymentPage(7, null)).getTag());
         }
     }
 }
