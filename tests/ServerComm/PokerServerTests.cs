@@ -36,7 +36,7 @@ namespace Tests.ServerComm
             {
                 Uris = new LoopbackUris(url);
                 User = new UserDataProvider(Dispatcher);
-                Communicator = new CalneNorPokerCommunicator(new RequestManager(), Dispatcher);
+                Communicator = new CalneNorPokerCommunicator(new RequestManager(Dispatcher), Dispatcher);
                 Dispatcher.addListener("MAINTENANCE_RECEIVED", Maintenance);
                 Dispatcher.addListener("SERVER_RECCONECT_ERROR_OCCURED", Reconnect);
             }
@@ -104,6 +104,26 @@ namespace Tests.ServerComm
             var popup = (global::lorvinor.presenters.popup.SystemPopupData)Assert.Single(poker.Reconnect.Data);
             Assert.Equal(global::lorvinor.text.generated.LocalizedText_en.multisessionErrorMessage, popup.content);
             Assert.Empty(poker.Maintenance.Data);
+        }
+            [Fact]
+        public void The_table_connection_is_rated_by_the_share_of_recent_round_and_action_requests_that_got_through()
+        {
+            var attempts = 0;
+            using var server = new LoopbackServer(r => r.PathAndQuery.StartsWith("/GetCurrentPokerRound") && ++attempts == 1 ? (503, "") : (200, "{}"));
+            var poker = new Poker(server.Url);
+            var quality = new Heard();
+            poker.Dispatcher.addListener("GAME_CONNECTION_QUALITY_STATUS_CHANGED", quality);
+            var rating = new global::lorvinor.logic.ConnectionStatusHelper(poker.Dispatcher, new global::lorvinor.data.providers.ABTestProvider());
+            var table = new GameTableServerCommunicator(poker.Communicator, new GameTableRequestFactory(poker.Credentials, poker.Manifest, poker.User, poker.Uris));
+            var service = new ServiceCommunicator(poker.Communicator, poker.Requests());
+
+            Game.Run(() => table.getCurrentPokerRoundAsync(7, 3, 7000, null));
+            Game.Run(() => service.pingAsync(null));
+            Game.Run(() => table.getCurrentPokerRoundAsync(7, 3, 7000, null));
+            Game.Run(() => table.getCurrentPokerRoundAsync(7, 3, 7000, null));
+            rating.Dispose();
+
+            Assert.Equal(new object[] { "Zero", "Low", "Medium", "High" }, quality.Data.ToArray());
         }
     }
 }

@@ -392,8 +392,8 @@ namespace lorvinor.logic {
         
         
         public virtual void clearOldData() {
-            this._storage.@remove("league_list", default(global::haxe.lang.Null<int>));
-            this._storage.@remove("league_sub_id", default(global::haxe.lang.Null<int>));
+            this._storage.@remove("league_list", default(global::lorvinor.storage.StorageMode));
+            this._storage.@remove("league_sub_id", default(global::lorvinor.storage.StorageMode));
         }
         
         
@@ -480,20 +480,20 @@ namespace lorvinor.logic {
         
         
         public virtual global::haxe.lang.Null<double> getSubLeagueIdFromStorage() {
-            haxe.lang.Null<double> @value = global::haxe.lang.Null<object>.ofDynamic<double>(this._storage.@get("league_sub_id_v2", default(global::haxe.lang.Null<int>)));
+            haxe.lang.Null<double> @value = global::haxe.lang.Null<object>.ofDynamic<double>(this._storage.@get("league_sub_id_v2", default(global::lorvinor.storage.StorageMode)));
             return @value;
         }
         
         
         public virtual void saveSubLeagueIdFromStorage(double subLeagueId) {
-            this._storage.save("league_sub_id_v2", ((object) (subLeagueId) ), default(global::haxe.lang.Null<int>));
+            this._storage.save("league_sub_id_v2", ((object) (subLeagueId) ), default(global::lorvinor.storage.StorageMode));
         }
         
         
         public virtual global::Array getLeagueListFromStorage() {
             // The key is shared with saveLeagueListToStorage; renaming it on one side loses the
             // saved trends.
-            string responseJson = global::haxe.lang.Runtime.toString(this._storage.@get("league_list_v2", default(global::haxe.lang.Null<int>)));
+            string responseJson = global::haxe.lang.Runtime.toString(this._storage.@get("league_list_v2", default(global::lorvinor.storage.StorageMode)));
             if (( responseJson != default(string) )) {
                 global::Array result = default(global::Array);
                 try {
@@ -513,7 +513,7 @@ namespace lorvinor.logic {
         
         public virtual void saveLeagueListToStorage(global::Array<object> leagueList) {
             string json = global::haxe.format.JsonPrinter.print(leagueList, default(object), default(global::haxe.lang.Null<string>));
-            this._storage.save("league_list_v2", ((object) (json) ), default(global::haxe.lang.Null<int>));
+            this._storage.save("league_list_v2", ((object) (json) ), default(global::lorvinor.storage.StorageMode));
         }
         
         

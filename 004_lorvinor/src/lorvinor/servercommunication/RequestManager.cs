@@ -4,7 +4,9 @@ namespace lorvinor.servercommunication
 	/// Sends request messages through the URL loader and answers the listener once per request:
 	/// onComplete with the reply, or onError when the request failed. A request that got no answer
 	/// from the server, or a server failure (5xx), is sent again up to the message's maxRetryCount
-	/// times before the failure is reported.
+	/// times before the failure is reported. Each answer, retry and failure is told to the game
+	/// (REQUEST_MANAGER_SUCCESS, REQUEST_MANAGER_REPEAT, REQUEST_MANAGER_FAILED) with the request's
+	/// API method, which the connection quality rating counts.
 	/// </summary>
 	public class RequestManager : global::haxe.lang.HxObject, global::lorvinor.servercommunication.IRequestManager, global::hxautofac.IInjectable
 	{
@@ -13,15 +15,19 @@ namespace lorvinor.servercommunication
 		}
 
 
-		public RequestManager()
+		public RequestManager(global::lorvinor.events.EventDispatcher eventDispatcher = null)
 		{
-			global::lorvinor.servercommunication.RequestManager.__hx_ctor_pf_servercommunication_RequestManager(this);
+			global::lorvinor.servercommunication.RequestManager.__hx_ctor_pf_servercommunication_RequestManager(this, eventDispatcher);
 		}
 
 
-		public static void __hx_ctor_pf_servercommunication_RequestManager(global::lorvinor.servercommunication.RequestManager __hx_this)
+		public static void __hx_ctor_pf_servercommunication_RequestManager(global::lorvinor.servercommunication.RequestManager __hx_this, global::lorvinor.events.EventDispatcher eventDispatcher)
 		{
+			__hx_this._eventDispatcher = eventDispatcher;
 		}
+
+
+		public global::lorvinor.events.EventDispatcher _eventDispatcher;
 
 
 		public virtual void performRequest(global::lorvinor.servercommunication.IRequestMessage request, global::lorvinor.servercommunication.PFResponseListener listener)
@@ -64,6 +70,7 @@ namespace lorvinor.servercommunication
 		{
 			if (this.shouldRetry(loader, attempt))
 			{
+				this.dispatch("REQUEST_MANAGER_REPEAT", request);
 				this.load(request, listener, ( attempt + 1 ));
 				return;
 			}
@@ -77,11 +84,26 @@ namespace lorvinor.servercommunication
 			listener.responseMessage = response;
 			if (( response.error != null ))
 			{
+				this.dispatch("REQUEST_MANAGER_FAILED", request);
 				listener.onError.emit(response);
 			}
 			else
 			{
+				this.dispatch("REQUEST_MANAGER_SUCCESS", request);
 				listener.onComplete.emit(response);
+			}
+
+		}
+
+
+		/// <summary>
+		/// Made without a dispatcher (as a test may make it), the manager tells no one.
+		/// </summary>
+		public virtual void dispatch(string eventType, global::lorvinor.servercommunication.IRequestMessage request)
+		{
+			if (( this._eventDispatcher != null ))
+			{
+				this._eventDispatcher.dispatchEvent(eventType, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(request, "apiMethod", 1070061339, true)));
 			}
 
 		}
