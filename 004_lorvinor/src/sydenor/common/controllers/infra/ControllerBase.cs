@@ -40,11 +40,14 @@ namespace sydenor.common.controllers.infra
 
 		public CancellationTokenSource _stopTokenSource;
 
+		public CancellationTokenSource _disposeTokenSource;
+
 		public ControllerBase()
 		{
 			this._controllers = new global::Array<object>();
 			this._state = CREATED;
 			this._stopTokenSource = new CancellationTokenSource(default(Null<double>), default(Null<int>));
+			this._disposeTokenSource = new CancellationTokenSource(default(Null<double>), default(Null<int>));
 		}
 
 		public virtual string get_controllerName()
@@ -68,6 +71,14 @@ namespace sydenor.common.controllers.infra
 		public virtual CancellationToken get_stopToken()
 		{
 			return this._stopTokenSource.get_token();
+		}
+
+		/// <summary>
+		/// Cancelled only when the controller is disposed; it outlives stops and restarts.
+		/// </summary>
+		public virtual CancellationToken get_disposeToken()
+		{
+			return this._disposeTokenSource.get_token();
 		}
 
 		public virtual void setCanvas(ContainerNode canvas)
@@ -203,6 +214,7 @@ namespace sydenor.common.controllers.infra
 			}
 			this.onDispose();
 			this._stopTokenSource.cancel();
+			this._disposeTokenSource.cancel();
 			this._state = DISPOSED;
 			if (this._parent != null)
 			{
