@@ -194,7 +194,7 @@ namespace lorvinor.purchase
 				{
 					// The controller is built in the owner's view context and attached to the
 					// owner. This ties its lifetime to the owner.
-					StoreController storeController = this._controllerFactory.createEx<StoreController>(typeof(StoreController), default(Array)).withContext(owner.viewContext).build();
+					StoreController storeController = this._controllerFactory.createEx<StoreController>(typeof(StoreController), null).withContext(owner.viewContext).build();
 					storeController.screen = screen;
 					owner.addController(storeController);
 					// Purchase state is marked after the controller is attached and before its
@@ -235,7 +235,7 @@ namespace lorvinor.purchase
 				}
 				else
 				{
-					FastPurchaseController payController = this._controllerFactory.createEx<FastPurchaseController>(typeof(FastPurchaseController), default(Array)).withContext(owner.viewContext).build();
+					FastPurchaseController payController = this._controllerFactory.createEx<FastPurchaseController>(typeof(FastPurchaseController), null).withContext(owner.viewContext).build();
 					payController.screen = screen;
 					// Both amounts are passed through unchanged. Any check between them is left to
 					// the controller.
@@ -344,7 +344,7 @@ namespace lorvinor.purchase
 			Function finishWith = new PurchaseFacade_makePurchase_366__Fun(complete);
 			try
 			{
-				PurchaseController purchaseController = this._controllerFactory.createEx<PurchaseController>(typeof(PurchaseController), default(Array)).withContext(owner.viewContext).build();
+				PurchaseController purchaseController = this._controllerFactory.createEx<PurchaseController>(typeof(PurchaseController), null).withContext(owner.viewContext).build();
 				purchaseController.product = product;
 				// The spinner overlay is turned off for this controller.
 				purchaseController.withSpinnerOverlay = false;
@@ -383,7 +383,7 @@ namespace lorvinor.purchase
 				}
 				else
 				{
-					RestorePurchaseController controller = this._controllerFactory.createEx<RestorePurchaseController>(typeof(RestorePurchaseController), default(Array)).withContext(owner.viewContext).build();
+					RestorePurchaseController controller = this._controllerFactory.createEx<RestorePurchaseController>(typeof(RestorePurchaseController), null).withContext(owner.viewContext).build();
 					owner.addController(controller);
 					Task<PurchaseResult> resultTask = controller.get_result().getAwaiter();
 					AsyncCallStack.csWrap<PurchaseResult>(resultTask)
@@ -428,7 +428,7 @@ namespace lorvinor.purchase
 			Function finishWith = new PurchaseFacade_showErrorPopup_366__Fun(complete);
 			try
 			{
-				ErrorPopupController controller = this._controllerFactory.createEx<ErrorPopupController>(typeof(ErrorPopupController), default(Array)).withContext(owner.viewContext).build();
+				ErrorPopupController controller = this._controllerFactory.createEx<ErrorPopupController>(typeof(ErrorPopupController), null).withContext(owner.viewContext).build();
 				// setup runs before addController, so the popup has its data when it is attached.
 				controller.setup(errorData);
 				owner.addController(controller);
