@@ -1,6 +1,7 @@
 using System.Linq;
 using Tests.Infra;
 using Tests.ServerComm;
+using Autofac;
 using Xunit;
 
 namespace Tests.Start
@@ -18,14 +19,23 @@ namespace Tests.Start
     [Collection("TaskUtils")]
     public class MergeTests
     {
+        /// <summary>
+        /// The merge as the platform module wires it, against a user service at url.
+        /// </summary>
         private static (TelraniaMergeService, MergeDataProvider) Merge(string url)
         {
             var guest = new TelraniaAuthRequestDTO();
             guest.credentialValue = "guest-1";
-            var mergeData = new MergeDataProvider();
-            var service = new TelraniaMergeService(mergeData, Answering.Make<ITelraniaAuthDataBuilder>((m, a) => guest), new TelraniaMergeDataBuilder(mergeData),
-                new TelraniaAuthCommunicator(new global::lorvinor.servercommunication.RequestManager(), new global::lorvinor.events.EventDispatcher(), new TelraniaAuthRequestFactory(new LoopbackUris(url))));
-            return (service, mergeData);
+            var builder = new ContainerBuilder();
+            builder.RegisterModule(new global::lorvinor.pgp.bootstrap.TelraniaGamingPlatformModule());
+            builder.RegisterInstance(new global::lorvinor.servercommunication.RequestManager()).AsSelf().As<global::lorvinor.servercommunication.IRequestManager>();
+            builder.RegisterInstance(new global::lorvinor.events.EventDispatcher()).As<global::lorvinor.events.IEventDispatcher>();
+            builder.RegisterInstance(new LoopbackUris(url)).As<global::lorvinor.servercommunication.uriprovider.IUriProvider>();
+            builder.RegisterType<TelraniaAuthRequestFactory>();
+            // The guest's own sign-in request, as the platform's sign-in builder gives it.
+            builder.RegisterInstance(Answering.Make<ITelraniaAuthDataBuilder>((m, a) => guest)).As<ITelraniaAuthDataBuilder>();
+            IContainer container = builder.Build();
+            return (container.Resolve<TelraniaMergeService>(), container.Resolve<MergeDataProvider>());
         }
 
         private static void FacebookSignIn(MergeDataProvider mergeData)
