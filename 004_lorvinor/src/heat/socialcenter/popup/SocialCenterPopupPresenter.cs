@@ -3,6 +3,7 @@ using heat.leagues;
 using heat.socialcenter.sounds;
 using heat.views.ext.social;
 using momo.signals;
+using _Signal0 = momo.signals._Signal0;
 using momo.system;
 using Evtero.Components;
 using Evtero.Events.Filters;

@@ -1,5 +1,6 @@
 using lorvinor.formatting.amount;
 using lorvinor.serverpopup.mission;
+using lorvinor.serverpopup.mission.data;
 using Evtero;
 using Evtero.Scene.V3;
 using sydenor.common.network;

@@ -16,8 +16,6 @@ using sydenor.common.network;
 using sydenor.common.ui;
 using britevex.shared;
 using britevex.shared.common.model;
-using britevex.shared.pojo.data.csp;
-using heat.serverpopup.popupevent;
 using heat.views.lobby.popups.mission;
 
 namespace heat.serverpopup.mission.instantreward {

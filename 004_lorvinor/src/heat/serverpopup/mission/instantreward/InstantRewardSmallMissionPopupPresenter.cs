@@ -1,6 +1,7 @@
 using haxe.lang;
 using lorvinor.formatting.amount;
 using lorvinor.serverpopup.mission;
+using lorvinor.serverpopup.mission.data;
 using Evtero;
 using Evtero.Scene.V3;
 using sydenor.common.network;

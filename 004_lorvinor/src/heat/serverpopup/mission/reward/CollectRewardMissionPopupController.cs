@@ -1,12 +1,9 @@
 using hxautofac;
 using lorvinor.presenters;
 using lorvinor.serverpopup.mission;
-using pf.views.widgets.engine.handlers;
 using sydenor.common.ui;
-using Poker.Tools.Interfaces;
 using lorvinor.data.providers;
 using lorvinor.utils;
-using heat.serverpopup.popupevent;
 using heat.serverpopup.mission.instantreward;
 
 namespace heat.serverpopup.mission.reward {

@@ -19,10 +19,8 @@ using sydenor.common.network;
 using sydenor.common.ui;
 using britevex.shared;
 using britevex.shared.common.model;
-using britevex.shared.pojo.data.csp;
 using System;
 using heat.views.lobby.popups.mission;
-using heat.serverpopup.popupevent;
 
 namespace heat.serverpopup.mission.reward {
 	/// <summary>
@@ -49,7 +47,7 @@ namespace heat.serverpopup.mission.reward {
 			base.onInit();
 			// The balance text is pushed through setTotalBalance on each animation step, so the
 			// label follows the chips rather than jumping straight to the final total.
-			_chipAnimWrapper = new ChipAnimationWrapper(8, setTotalBalance);
+			_chipAnimWrapper = new ChipAnimationWrapper(8, new global::haxe.lang.Closure(this, "setTotalBalance", 1799488634));
 			this.get_popupView().topPanel.EventFilters.Add(_chipAnimWrapper.eventFilter);
 			_missionEventFilter.addEventListener("amountBurns", new global::haxe.lang.Closure(this, "onBurnSoundEvent", 1882528633));
 			_missionEventFilter.addEventListener("bonusAdded", new global::haxe.lang.Closure(this, "onCollectSoundEvent", 1662069494));

@@ -1,8 +1,6 @@
-using heat.serverpopup.popupevent;
 using hxautofac;
 using lorvinor.presenters;
 using lorvinor.serverpopup.mission;
-using pf.views.widgets.engine.handlers;
 
 namespace heat.serverpopup.mission.simple {
 	/// <summary>

@@ -1,8 +1,6 @@
 using hxautofac;
 using lorvinor.presenters;
 using lorvinor.serverpopup.mission;
-using pf.views.widgets.engine.handlers;
-using heat.serverpopup.popupevent;
 
 namespace heat.serverpopup.mission.special {
 	/// <summary>

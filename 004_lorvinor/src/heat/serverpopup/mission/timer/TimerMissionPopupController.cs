@@ -1,8 +1,5 @@
 using lorvinor.presenters;
 using lorvinor.serverpopup.mission;
-using pf.views.widgets.engine.handlers;
-using Poker.Mobile.Tools.Interfaces;
-using heat.serverpopup.popupevent;
 
 namespace heat.serverpopup.mission.timer {
 	/// <summary>
