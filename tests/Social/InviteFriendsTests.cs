@@ -13,7 +13,7 @@ namespace Tests.Social
 
     /// <summary>
     /// Inviting friends: the player's invite link and the friends online now, asked of the table
-    /// invite service under the player's external id.
+    /// invite service under the player's external id, and friends invited to the player's table.
     /// </summary>
     [Collection("TaskUtils")]
     public class InviteFriendsTests
@@ -48,6 +48,22 @@ namespace Tests.Social
             var asked = System.Uri.UnescapeDataString(server.Requests.Last().PathAndQuery);
             Assert.StartsWith("/ext-7/onlineFriends?", asked);
             Assert.Contains("Rio,Oslo", asked);
+        }
+
+        [Fact]
+        public void Friends_invited_to_the_players_table_are_posted_with_the_game_in_the_session()
+        {
+            using var server = new LoopbackServer(r => (200, "{\"service\":{\"statusCode\":0},\"result\":\"OK\"}"));
+
+            var sent = Game.Run(() => Invites(server.Url).inviteFriendsToTable("g-5", "ext-7", new global::Array<object>(new object[] { "ext-42", "ext-43" })));
+
+            Assert.Equal(("SUCCESS", "OK"), (sent.getTag(), ((TableInviteFriendsResponseDTO)sent.@params[0]).result));
+            var request = server.Requests.Single();
+            Assert.Equal("POST", request.Method);
+            Assert.StartsWith("/invite?", request.PathAndQuery);
+            Assert.Contains("sessionId=s-1", request.PathAndQuery);
+            Assert.Contains("\"gameId\":\"g-5\"", request.Body);
+            Assert.Contains("ext-43", request.Body);
         }
     }
 }
