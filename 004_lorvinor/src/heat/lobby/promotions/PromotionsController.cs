@@ -57,7 +57,7 @@ namespace heat.lobby.promotions {
 				if (( e is global::lorvinor.controllers.lobby.LobbyUpdatedEvent )) {
 					global::lorvinor.controllers.lobby.LobbyUpdatedEvent __temp_updateEvent1103 = ((global::lorvinor.controllers.lobby.LobbyUpdatedEvent) (e) );
 					// A lobby update without promotion data sends null to the model.
-					global::Array<object> __temp_promotions1104 = ( ( __temp_updateEvent1103.data.promotions != default(global::heat.lobby.promotions.PromotionsData) ) ? __temp_updateEvent1103.data.promotions.lobbyButtonPromotions : default(global::Array<object>) );
+					global::Array<object> __temp_promotions1104 = ( ( __temp_updateEvent1103.data.promotions != default(global::lorvinor.data.dto.promotions.Promotions) ) ? __temp_updateEvent1103.data.promotions.lobbyButtonPromotions : default(global::Array<object>) );
 					this._promotionPanelModel.updateData(__temp_promotions1104);
 				}
 				

@@ -42,7 +42,7 @@ namespace heat.socialcenter.popup.friends.presenters.list
 
 		public UIFactory _uiFactory = null;
 		public PresenterFactory _presenterFactory = null;
-		public Size _scrollSize = null;
+		public Size _scrollSize = default(Size);
 		public IWebImageCache _listCache = null;
 		public TableNodeWithItemAccess _table = null;
 		public Array<object> _onlineFriends = null;
