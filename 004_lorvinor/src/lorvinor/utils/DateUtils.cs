@@ -31,6 +31,23 @@ namespace lorvinor.utils
 		}
 
 		/// <summary>
+		/// The English name of a month counted from 0 (January).
+		/// </summary>
+		public static string monthName(int month)
+		{
+			return global::System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(month + 1);
+		}
+
+
+		/// <summary>
+		/// A day of the month as it is written in a date range.
+		/// </summary>
+		public static string dayOfMonth(int day)
+		{
+			return global::System.Convert.ToString(day);
+		}
+
+		/// <summary>
 		/// Splits a count of seconds into hours, minutes and seconds.
 		/// </summary>
 		public static global::momo.system.Time secondsToTime(int seconds)

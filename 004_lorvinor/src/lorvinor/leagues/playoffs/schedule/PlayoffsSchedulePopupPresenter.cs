@@ -245,7 +245,7 @@ namespace lorvinor.leagues.playoffs.schedule {
             ((global::Evtero.Text.FormattedTextLine) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.get_popupView().txtTitleTop) ).FormattedTextLine) ).Text = titleText;
             ((global::Evtero.Text.FormattedTextLine) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.get_popupView().txtTop) ).FormattedTextLine) ).Text = this.dateTimestampsToString(startDateTs, endDateTs).ToUpperInvariant();
             ((global::Evtero.Text.FormattedTextLine) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.get_popupView().txtTitleBottom) ).FormattedTextLine) ).Text = global::lorvinor.text.generated.LocalizedText_en.playoffsPrizePoolTitle;
-            ((global::Evtero.Text.FormattedTextLine) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.get_popupView().txtBottom) ).FormattedTextLine) ).Text = this._amountFormatter.format(finalStagePrizePool, default(global::haxe.lang.Null<bool>));
+            ((global::Evtero.Text.FormattedTextLine) (((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.get_popupView().txtBottom) ).FormattedTextLine) ).Text = this._amountFormatter.format(finalStagePrizePool, default(global::lorvinor.formatting.amount.AmountFormatOptions));
         }
         
         
