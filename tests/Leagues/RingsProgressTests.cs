@@ -12,26 +12,6 @@ namespace Tests.Leagues
     using global::lorvinor.data.providers;
     using global::lorvinor.events;
 
-    /// <summary>The login state RingsService listens to, as the login flow keeps it.</summary>
-    internal sealed class LoginState : global::haxe.lang.HxObject, global::lorvinor.authentication.services.ILoginNotificationService
-    {
-        public global::momo.signals.SignalBase0 onLogin = global::momo.signals._Signal0.Signal0_Impl_._new();
-        public global::momo.signals.SignalBase0 onLogout = global::momo.signals._Signal0.Signal0_Impl_._new();
-        public bool isLoggedIn;
-
-        public void notifyLogin()
-        {
-            isLoggedIn = true;
-            onLogin.emit();
-        }
-
-        public void notifyLogout()
-        {
-            isLoggedIn = false;
-            onLogout.emit();
-        }
-    }
-
     /// <summary>
     /// The rings missions' progress: read from the rings service once segmentation says the
     /// feature is on for the player; with the feature off nothing is asked and no data comes.
@@ -53,7 +33,7 @@ namespace Tests.Leagues
                 Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null),
                 new RingsServiceRequestFactory(new LoopbackUris(url)));
             var segmentation = new global::lorvinor.servercommunication.segmentation.SegmentationService(new AnsweringSegmentation(AnsweringSegmentation.Features(features)));
-            return (new RingsService(segmentation, null, communicator, null, null, new LoginState(), null), segmentation);
+            return (new RingsService(segmentation, null, communicator, null, null, new global::lorvinor.authentication.services.LoginNotificationService(), null), segmentation);
         }
 
         [Fact]
