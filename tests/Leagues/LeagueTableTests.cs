@@ -21,9 +21,9 @@ namespace Tests.Leagues
     [Collection("TaskUtils")]
     public class LeagueTableTests
     {
-        private const string PackageConfig = "{\"lobby\":[{\"path\":\"assets/lobby/SelectTable\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/CommonSounds\",\"hasBip\":true,\"subFolders\":[]}]}";
+        private const string PackageConfig = "{\"lobby\":[{\"path\":\"assets/lobby/SelectTable\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/ext/Megabonus\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/CommonSounds\",\"hasBip\":true,\"subFolders\":[]}]}";
 
-        private static IContainer Loaded(GameActivity activity)
+        internal static IContainer Loaded(GameActivity activity)
         {
             Game game = activity.Game;
             var loaded = new OnThread();
@@ -47,6 +47,7 @@ namespace Tests.Leagues
             builder.RegisterType<LeaguePlayerView>().ExternallyOwned();
             builder.RegisterType<global::lorvinor.presenters.LeagueSeparatorView>().ExternallyOwned();
             builder.RegisterType<global::heat.views.common.commonSounds.SoundsGenericView>().ExternallyOwned();
+            builder.RegisterType<global::heat.views.ext.megabonus.ScenePopupActivateDSView>().ExternallyOwned();
             builder.RegisterType<global::lorvinor.sound.SoundController>().SingleInstance();
             return builder.Build();
         }

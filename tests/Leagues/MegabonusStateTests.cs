@@ -93,5 +93,53 @@ namespace Tests.Leagues
             service.setPromotionData(Promotion("{\"DailyStreakDuration\":3,\"Products\":{\"ios\":{\"productPrice\":\"$1\",\"productId\":\"ios_ds\"}}}"));
             Assert.Null(service.promotedDailyStreak);
         }
+
+        private sealed class Closed : global::haxe.lang.Function
+        {
+            public readonly System.Collections.Generic.List<object> Results = new System.Collections.Generic.List<object>();
+
+            public Closed() : base(1, 0)
+            {
+            }
+
+            public override object __hx_invoke1_o(double f, object d)
+            {
+                Results.Add(((global::core.OperationResult<global::heat.megabonus.dailystreak.promotion.ActivateDailyStreakPopupResult>)d).value);
+                return null;
+            }
+        }
+
+        [Fact]
+        public void The_activate_daily_streak_popup_offers_the_promotion_and_ends_with_the_players_choice()
+        {
+            Tests.Engine.Host.Started(activity =>
+            {
+                var container = LeagueTableTests.Loaded(activity);
+                var game = activity.Game;
+                var service = Service("http://127.0.0.1:1/");
+                service.promotedDailyStreak = new PromotedDailyStreak();
+                service.promotedDailyStreak.price = "$4.99";
+                service.promotedDailyStreak.duration = "7";
+                service.promotedDailyStreak.multipliers = new global::Array<object>(new object[] { "10", "20", "100" });
+                global::heat.megabonus.dailystreak.promotion.ActivateDailyStreakPromotionPopupPresenter presenter = null;
+                var closed = new Closed();
+                var done = new System.Threading.ManualResetEventSlim();
+                ((global::Evtero.Threading.IMarshaller)game.Platform.GameThreadEnvironment).Marshal(() =>
+                {
+                    var uiFactory = Autofac.ResolutionExtensions.Resolve<global::britevex.shared.UIFactory>(container);
+                    presenter = new global::heat.megabonus.dailystreak.promotion.ActivateDailyStreakPromotionPopupPresenter(service);
+                    var view = uiFactory.createAndInitialize<global::heat.views.ext.megabonus.ScenePopupActivateDSView>(typeof(global::heat.views.ext.megabonus.ScenePopupActivateDSView));
+                    presenter.init(view, view.contentManager, Autofac.ResolutionExtensions.Resolve<global::lorvinor.sound.SoundController>(container));
+                    presenter.popup.close.add(closed);
+                    presenter.onActivateClicked();
+                    done.Set();
+                });
+                Assert.True(done.Wait(10000));
+
+                var view = presenter.get_popupView();
+                Assert.Equal(("$4.99", "7", "100%"), (view.txtPrice.FormattedTextLine.Text, view.txtDaysLeft.FormattedTextLine.Text, view.txtPercent.FormattedTextLine.Text));
+                Assert.Equal(new object[] { global::heat.megabonus.dailystreak.promotion.ActivateDailyStreakPopupResult.Activate }, closed.Results);
+            });
+        }
     }
 }
