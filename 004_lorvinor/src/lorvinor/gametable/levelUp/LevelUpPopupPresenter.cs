@@ -10,7 +10,7 @@ namespace lorvinor.gametable.levelUp {
 		}
 		
 		
-		public LevelUpPopupPresenter(global::PokerFriendsGame game, global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.data.providers.SessionDataProvider sessionDataProvider, global::lorvinor.controllers.analytics.IAnalyticsTracker analyticsTracker, global::lorvinor.gametable.levelUp.ILevelUpPopupFormatter formatter, global::britevex.shared.UIFactory uiFactory, global::lorvinor.onereward.services.update.GettingOneRewardAfterLevelUpModel gettingOneRewardPointsAfterLevelup, global::lorvinor.formatting.amount.IAmountFormatter amountFormatter) : base() {
+		public LevelUpPopupPresenter(global::lorvinor.PokerFriendsGame game, global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.data.providers.SessionDataProvider sessionDataProvider, global::lorvinor.controllers.analytics.IAnalyticsTracker analyticsTracker, global::lorvinor.gametable.levelUp.ILevelUpPopupFormatter formatter, global::britevex.shared.UIFactory uiFactory, global::lorvinor.onereward.services.update.GettingOneRewardAfterLevelUpModel gettingOneRewardPointsAfterLevelup, global::lorvinor.formatting.amount.IAmountFormatter amountFormatter) : base() {
 			{
 				this._timeToAnimationOneRewardNumbers = global::momo.signals._Signal0.Signal0_Impl_._new();
 				this._addTelraniaRewards = global::momo.signals._Signal0.Signal0_Impl_._new();
