@@ -1,0 +1,25 @@
+namespace lorvinor.presenters
+{
+	/// <summary>
+	/// The end of the build when it fails: the returned task takes the error.
+	/// </summary>
+	public class PresenterFactory_createAndInitializePopupAsync_Unit_heat_views_ext_playoffs_win_SceneWinView_pf_leagues_playoffs_trophy_PlayoffsTrophyWonPopupPresenter_546__Fun : global::haxe.lang.Function
+	{
+		public PresenterFactory_createAndInitializePopupAsync_Unit_heat_views_ext_playoffs_win_SceneWinView_pf_leagues_playoffs_trophy_PlayoffsTrophyWonPopupPresenter_546__Fun(global::hxasync.TaskCompletionSource<global::lorvinor.leagues.playoffs.trophy.PlayoffsTrophyWonPopupPresenter> completionSource) : base(1, 0)
+		{
+			this.completionSource = completionSource;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			object error = ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 );
+			this.completionSource.setError(error);
+			return null;
+		}
+		
+		
+		public global::hxasync.TaskCompletionSource<global::lorvinor.leagues.playoffs.trophy.PlayoffsTrophyWonPopupPresenter> completionSource;
+		
+	}
+}
