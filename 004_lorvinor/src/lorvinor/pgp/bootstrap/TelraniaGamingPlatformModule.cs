@@ -8,7 +8,8 @@ using lorvinor.authentication.services.data.providers;
 namespace lorvinor.pgp.bootstrap {
 	/// <summary>
 	/// Autofac module for the Telrania gaming platform's user service: its sign-in and merge
-	/// calls and the requests they send, the sign-in and its refresh, and the account merge.
+	/// calls and the requests they send, the sign-in, its refresh and the session's keep-alive, and
+	/// the account merge.
 	/// </summary>
 	public class TelraniaGamingPlatformModule: Module, IInjectable {
 		protected override void Load( ContainerBuilder builder ) {
@@ -22,6 +23,7 @@ namespace lorvinor.pgp.bootstrap {
 			// transaction service, so each waits for the one running.
 			builder.RegisterType<LoginTransactionService>().As<ILoginTransactionService>().SingleInstance();
 			builder.RegisterType<RefreshSessionService>().As<IRefreshSessionService>().SingleInstance();
+			builder.RegisterType<lorvinor.pgp.services.TelraniaSessionKeepAliveService>().As<lorvinor.pgp.services.ITelraniaSessionKeepAliveService>().SingleInstance();
 			// One merge at a time: the sign-ins that take part in it and the merge share its data.
 			builder.RegisterType<MergeDataProvider>().SingleInstance();
 			builder.RegisterType<TelraniaMergeService>().AsSelf().As<ITelraniaMergeService>().SingleInstance();
