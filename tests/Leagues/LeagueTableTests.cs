@@ -25,31 +25,13 @@ namespace Tests.Leagues
 
         internal static IContainer Loaded(GameActivity activity)
         {
-            Game game = activity.Game;
-            var loaded = new OnThread();
-            global::sydenor.common.resources.ContentManagerResolver resolver = null;
-            ((IMarshaller)game.Platform.GameThreadEnvironment).Marshal(() =>
+            return Tests.UI.UIFactoryTests.LoadedGame(activity, PackageConfig, builder =>
             {
-                resolver = new global::sydenor.common.resources.MobileContentManagerResolver(new global::haxe.format.JsonParser(PackageConfig).parseRec(), null, null, "en");
-                resolver.setupGame(game);
-                resolver.load("lobby", loaded, null, null);
+                builder.RegisterType<global::sydenor.common.network.WebImageLoader>().SingleInstance();
+                builder.RegisterType<LeaguePlayerView>().ExternallyOwned();
+                builder.RegisterType<global::lorvinor.presenters.LeagueSeparatorView>().ExternallyOwned();
+                builder.RegisterType<global::heat.views.ext.megabonus.ScenePopupActivateDSView>().ExternallyOwned();
             });
-            Assert.True(loaded.Ran.Wait(10000));
-
-            var builder = new ContainerBuilder();
-            builder.RegisterInstance(game).As<Game>().ExternallyOwned();
-            builder.RegisterInstance(resolver).As<global::sydenor.common.resources.ContentManagerResolver>();
-            builder.RegisterType<global::sydenor.common.resources.ResourceManager>().WithParameter("defaultPackageName", "lobby").SingleInstance();
-            builder.RegisterType<global::sydenor.common.screen.GameScreen>().SingleInstance();
-            builder.RegisterType<global::sydenor.common.ui.SceneFactory>().WithParameter(new NamedParameter("platformSuffix", null)).SingleInstance();
-            builder.RegisterType<UIFactory>().SingleInstance();
-            builder.RegisterType<global::sydenor.common.network.WebImageLoader>().SingleInstance();
-            builder.RegisterType<LeaguePlayerView>().ExternallyOwned();
-            builder.RegisterType<global::lorvinor.presenters.LeagueSeparatorView>().ExternallyOwned();
-            builder.RegisterType<global::heat.views.common.commonSounds.SoundsGenericView>().ExternallyOwned();
-            builder.RegisterType<global::heat.views.ext.megabonus.ScenePopupActivateDSView>().ExternallyOwned();
-            builder.RegisterType<global::lorvinor.sound.SoundController>().SingleInstance();
-            return builder.Build();
         }
 
         private static LeaguePlayerModel Player(string name, double points, int place, bool isYou) =>

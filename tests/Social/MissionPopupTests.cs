@@ -10,11 +10,6 @@ namespace Tests.Social
     using Answering = Tests.ServerComm.Answering;
     using Game = Evtero.Game;
     using UIFactory = global::britevex.shared.UIFactory;
-    using SceneFactory = global::sydenor.common.ui.SceneFactory;
-    using GameScreen = global::sydenor.common.screen.GameScreen;
-    using ResourceManager = global::sydenor.common.resources.ResourceManager;
-    using ContentManagerResolver = global::sydenor.common.resources.ContentManagerResolver;
-    using MobileContentManagerResolver = global::sydenor.common.resources.MobileContentManagerResolver;
     using SceneMissionTimerView = global::heat.views.lobby.popups.mission.SceneMissionTimerView;
     using MissionSoundsView = global::heat.views.lobby.popups.mission.SoundsView;
     using TimerMissionPopupPresenter = global::heat.serverpopup.mission.timer.TimerMissionPopupPresenter;
@@ -32,29 +27,11 @@ namespace Tests.Social
 
         private static IContainer Loaded(GameActivity activity)
         {
-            Game game = activity.Game;
-            var loaded = new OnThread();
-            ContentManagerResolver resolver = null;
-            ((IMarshaller)game.Platform.GameThreadEnvironment).Marshal(() =>
+            return Tests.UI.UIFactoryTests.LoadedGame(activity, PackageConfig, builder =>
             {
-                resolver = new MobileContentManagerResolver(new global::haxe.format.JsonParser(PackageConfig).parseRec(), null, null, "en");
-                resolver.setupGame(game);
-                resolver.load("lobby", loaded, null, null);
+                builder.RegisterType<SceneMissionTimerView>().ExternallyOwned();
+                builder.RegisterType<MissionSoundsView>().ExternallyOwned();
             });
-            Assert.True(loaded.Ran.Wait(10000));
-
-            var builder = new ContainerBuilder();
-            builder.RegisterInstance(game).As<Game>().ExternallyOwned();
-            builder.RegisterInstance(resolver).As<ContentManagerResolver>();
-            builder.RegisterType<ResourceManager>().WithParameter("defaultPackageName", "lobby").SingleInstance();
-            builder.RegisterType<GameScreen>().SingleInstance();
-            builder.RegisterType<SceneFactory>().WithParameter(new NamedParameter("platformSuffix", null)).SingleInstance();
-            builder.RegisterType<UIFactory>().SingleInstance();
-            builder.RegisterType<SceneMissionTimerView>().ExternallyOwned();
-            builder.RegisterType<MissionSoundsView>().ExternallyOwned();
-            builder.RegisterType<global::heat.views.common.commonSounds.SoundsGenericView>().ExternallyOwned();
-            builder.RegisterType<global::lorvinor.sound.SoundController>().SingleInstance();
-            return builder.Build();
         }
 
         private sealed class Closed : global::haxe.lang.Function

@@ -30,13 +30,31 @@ namespace Tests.UI
         /// <summary>Loads the package on the game thread and builds the container there.</summary>
         internal static IContainer LoadedGame(GameActivity activity)
         {
+            return LoadedGame(activity, PackageConfig, builder =>
+            {
+                builder.RegisterType<PopupTechnicalView>().ExternallyOwned();
+                builder.RegisterType<SceneView>().ExternallyOwned();
+                builder.RegisterType<global::heat.views.common.commonPopups.SceneAgeGateView>().ExternallyOwned();
+                builder.RegisterType<global::heat.views.common.commonPopups.SceneGenericPopupView>().ExternallyOwned();
+                builder.RegisterType<global::sydenor.common.ui.NavigationStack>().As<global::core.INavigationStack>().SingleInstance();
+                builder.RegisterType<global::sydenor.common.ui.viewcontext.ViewContextFactory>().SingleInstance();
+            });
+        }
+
+        /// <summary>
+        /// Loads the "lobby" package of the given package config on the game thread, then builds a
+        /// container with the content services, the UIFactory, the common sounds and the views that
+        /// the caller registers.
+        /// </summary>
+        internal static IContainer LoadedGame(GameActivity activity, string packageConfig, System.Action<ContainerBuilder> registerViews)
+        {
             Game game = activity.Game;
             var gameThread = (IMarshaller)game.Platform.GameThreadEnvironment;
             var loaded = new OnThread();
             ContentManagerResolver resolver = null;
             gameThread.Marshal(() =>
             {
-                resolver = new MobileContentManagerResolver(new global::haxe.format.JsonParser(PackageConfig).parseRec(), null, null, "en");
+                resolver = new MobileContentManagerResolver(new global::haxe.format.JsonParser(packageConfig).parseRec(), null, null, "en");
                 resolver.setupGame(game);
                 resolver.load("lobby", loaded, null, null);
             });
@@ -50,14 +68,9 @@ namespace Tests.UI
             builder.RegisterType<GameScreen>().SingleInstance();
             builder.RegisterType<SceneFactory>().WithParameter(new NamedParameter("platformSuffix", null)).SingleInstance();
             builder.RegisterType<UIFactory>().SingleInstance();
-            builder.RegisterType<PopupTechnicalView>().ExternallyOwned();
-            builder.RegisterType<SceneView>().ExternallyOwned();
-            builder.RegisterType<global::heat.views.common.commonPopups.SceneAgeGateView>().ExternallyOwned();
-            builder.RegisterType<global::heat.views.common.commonPopups.SceneGenericPopupView>().ExternallyOwned();
             builder.RegisterType<global::heat.views.common.commonSounds.SoundsGenericView>().ExternallyOwned();
             builder.RegisterType<global::lorvinor.sound.SoundController>().SingleInstance();
-            builder.RegisterType<global::sydenor.common.ui.NavigationStack>().As<global::core.INavigationStack>().SingleInstance();
-            builder.RegisterType<global::sydenor.common.ui.viewcontext.ViewContextFactory>().SingleInstance();
+            registerViews(builder);
             return builder.Build();
         }
 
