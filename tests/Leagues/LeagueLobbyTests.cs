@@ -46,10 +46,10 @@ namespace Tests.Leagues
             var config = Answering.Make<global::lorvinor.dynamicconfig.IProjectConfig>((m, a) => m.Name == "getRawDynamicConfig" ? raw : null);
             var user = new UserDataProvider(new EventDispatcher());
             user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
-            var communicator = new LeagueServiceCommunicator(new RequestManager(), new EventDispatcher(), user,
+            var communicator = new LeagueServiceCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), user,
                 Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null),
                 new LeagueServiceRequestFactory(new LeagueServiceConfigWrapper(config, new LoopbackUris(url))));
-            var bonuses = new global::heat.bonus.BonusService(new global::heat.bonus.serverintegration.BonusServiceCommunicator(new RequestManager(), new EventDispatcher(), user,
+            var bonuses = new global::heat.bonus.BonusService(new global::heat.bonus.serverintegration.BonusServiceCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), user,
                 Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null),
                 new global::heat.bonus.serverintegration.BonuseServiceRequestFactory(new LoopbackUris(url + "bonuses/"))));
             return new LeagueService(communicator, bonuses, Answering.Storage());

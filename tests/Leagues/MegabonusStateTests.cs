@@ -37,7 +37,7 @@ namespace Tests.Leagues
             var config = Answering.Make<global::lorvinor.dynamicconfig.IProjectConfig>((m, a) => m.Name == "getRawDynamicConfig" ? raw : null);
             var user = new UserDataProvider(new EventDispatcher());
             user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
-            var communicator = new MegabonusServiceCommunicator(new RequestManager(), new EventDispatcher(), user,
+            var communicator = new MegabonusServiceCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), user,
                 Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null),
                 new MegabonusServiceRequestFactory(new MegabonusConfigWrapper(config, new LoopbackUris(url))));
             return new MegabonusService(communicator, user, null, new ABTestProvider(), null, new EventDispatcher(), null, null, null, null, new AppDataProvider());

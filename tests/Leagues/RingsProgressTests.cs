@@ -29,7 +29,7 @@ namespace Tests.Leagues
         {
             var user = new UserDataProvider(new EventDispatcher());
             user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
-            var communicator = new RingsServerCommunicator(new RequestManager(), new EventDispatcher(), user,
+            var communicator = new RingsServerCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), user,
                 Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null),
                 new RingsServiceRequestFactory(new LoopbackUris(url)));
             var segmentation = new global::lorvinor.servercommunication.segmentation.SegmentationService(new AnsweringSegmentation(AnsweringSegmentation.Features(features)));

@@ -31,7 +31,7 @@ namespace Tests.Purchase
             using var server = new LoopbackServer(r => (200, Page));
             var message = new TelraniaRequestFactory().createApiRequest(server.Url, "page/getPaymentPage.do", new global::lorvinor.servercommunication.@base.data.TelraniaSessionRequestDTO());
 
-            var result = Game.Run(() => new TelraniaServiceCommunicator(new RequestManager(), new EventDispatcher()).processRequest<object>(message, typeof(PaymentPageResponseDTO), null, null));
+            var result = Game.Run(() => new TelraniaServiceCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher()).processRequest<object>(message, typeof(PaymentPageResponseDTO), null, null));
 
             Assert.Equal("SUCCESS", result.getTag());
             var page = ((PaymentPageResponseDTO)result.@params[0]).result.paymentPage;

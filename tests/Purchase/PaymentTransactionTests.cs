@@ -31,7 +31,7 @@ namespace Tests.Purchase
             user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
             var app = new AppDataProvider();
             app.deviceType = "1";
-            var communicator = new NewPaymentServerCommunicator(new RequestManager(), new EventDispatcher(), user, Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null), app, new LoopbackUris(url));
+            var communicator = new NewPaymentServerCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), user, Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null), app, new LoopbackUris(url));
             var config = Answering.Make<global::lorvinor.dynamicconfig.IProjectConfig>((m, a) => m.Name switch
             {
                 "getNpsPollingTriesCount" => 3,

@@ -46,8 +46,8 @@ namespace Tests.ServerComm
                     "telraniaLoginEnabledIgnoreErrorsPercentage" => errorsIgnored,
                     _ => null,
                 });
-                Telrania = new TelraniaAuthService(new TelraniaAuthCommunicator(new RequestManager(), new EventDispatcher(), new TelraniaAuthRequestFactory(uris)), new TelraniaAuthDataBuilder(app, platform, User, storage, tracking), User);
-                var poker = new CalneNorPokerCommunicator(new RequestManager(), new EventDispatcher());
+                Telrania = new TelraniaAuthService(new TelraniaAuthCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), new TelraniaAuthRequestFactory(uris)), new TelraniaAuthDataBuilder(app, platform, User, storage, tracking), User);
+                var poker = new CalneNorPokerCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher());
                 var requests = new AuthRequestFactory(Answering.Make<global::lorvinor.data.memprovider.ICredentialsStorage>((m, a) => "secret"), Answering.Make<global::lorvinor.data.memprovider.IApplicationManifest>((m, a) => "VelvaDex/2.0"), User, uris);
                 var builder = new AuthDataBuilder(app, User, storage, Answering.Storage(), Answering.Make<global::lorvinor.controllers.location.IGetUrlLogic>((m, a) => ""), tracking);
                 Auth = new AuthService(new AuthCommunicator(poker, requests), builder, Telrania, new TelraniaAuthFeatureAvailabilityService(config, platform), User);

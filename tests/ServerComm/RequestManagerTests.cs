@@ -24,7 +24,7 @@ namespace Tests.ServerComm
                 .setQueryData(new GetPlayerSettingsRequestDTO(7)).setTimeout(0).setRetryCount(retries).build();
 
         private static global::hxasync.Task<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> Ask(string url, int retries) =>
-            new BaseServerCommunicator(new RequestManager(), new EventDispatcher()).processDtoRequest<PlayerSettingsDTO>(Settings(url, retries), typeof(PlayerSettingsDTO), null);
+            new BaseServerCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher()).processDtoRequest<PlayerSettingsDTO>(Settings(url, retries), typeof(PlayerSettingsDTO), null);
 
         [Fact]
         public void A_request_arrives_with_its_headers_and_query_and_its_reply_comes_back_mapped()

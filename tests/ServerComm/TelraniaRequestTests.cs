@@ -22,7 +22,7 @@ namespace Tests.ServerComm
         {
             TelraniaApiRequestMessage message = new TelraniaRequestFactory().createApiRequestWithParameters(url, method, new TelraniaSessionRequestDTO(), PFRequestMethod.GET);
             message.setSession(new TelraniaSession("s-1", "u-7", false));
-            return new TelraniaServiceCommunicator(new RequestManager(), dispatcher).processRequest<object>(message, typeof(TelraniaResponseDTO), null, dispatcher);
+            return new TelraniaServiceCommunicator(new RequestManager(new EventDispatcher()), dispatcher).processRequest<object>(message, typeof(TelraniaResponseDTO), null, dispatcher);
         }
 
         [Fact]
@@ -72,7 +72,7 @@ namespace Tests.ServerComm
                 }
                 return global::hxasync.Task<object>.forResult<global::lorvinor.authentication.services.data.SessionResult>(new global::haxe.lang.Null<global::lorvinor.authentication.services.data.SessionResult>(refreshed, true), null);
             });
-            var segmentation = new global::lorvinor.servercommunication.segmentation.SegmentationServiceCommunicator(new RequestManager(), new EventDispatcher(), user, refresh, new TelraniaRequestFactory(), new LoopbackUris(server.Url));
+            var segmentation = new global::lorvinor.servercommunication.segmentation.SegmentationServiceCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), user, refresh, new TelraniaRequestFactory(), new LoopbackUris(server.Url));
 
             var result = Game.Run(() => segmentation.getAvailableFeatures(new global::Array<int>(new[] { 15014, 15051 }), null));
 

@@ -25,7 +25,7 @@ namespace Tests.ServerComm
             var dto = new TelraniaAuthRequestDTO();
             dto.credentialValue = "guest-1";
             dto.credentialTypeId = 3;
-            var communicator = new TelraniaAuthCommunicator(new RequestManager(), new EventDispatcher(), new TelraniaAuthRequestFactory(new LoopbackUris(server.Url)));
+            var communicator = new TelraniaAuthCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), new TelraniaAuthRequestFactory(new LoopbackUris(server.Url)));
 
             var result = Game.Run(() => communicator.login(dto, null));
 

@@ -26,7 +26,7 @@ namespace Tests.Social
             var user = new UserDataProvider(dispatcher);
             user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
             var refresh = Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null);
-            return new CouponServiceCommunicator(new RequestManager(), dispatcher, new CouponServiceRequestFactory(new LoopbackUris(url), user), refresh, user);
+            return new CouponServiceCommunicator(new RequestManager(new EventDispatcher()), dispatcher, new CouponServiceRequestFactory(new LoopbackUris(url), user), refresh, user);
         }
 
         [Fact]

@@ -25,7 +25,7 @@ namespace Tests.Social
             user.userId = 7;
             user.set_telraniaSession(new TelraniaSession("s-1", "ext-7", false));
             var refresh = Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null);
-            return new InviteFriendsServiceCommunicator(new RequestManager(), dispatcher, new InviteFriendsServiceRequestFactory(new LoopbackUris(url)), refresh, user);
+            return new InviteFriendsServiceCommunicator(new RequestManager(new EventDispatcher()), dispatcher, new InviteFriendsServiceRequestFactory(new LoopbackUris(url)), refresh, user);
         }
 
         [Fact]

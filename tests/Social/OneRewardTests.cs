@@ -90,7 +90,7 @@ namespace Tests.Social
             });
             var project = Answering.Make<global::lorvinor.dynamicconfig.IProjectConfig>((m, a) => m.Name == "getRawDynamicConfig" ? raw : null);
             var refresh = Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null);
-            var api = new global::lorvinor.servercommunication.@base.TelraniaApiServiceCommunicator(new global::lorvinor.servercommunication.RequestManager(), dispatcher, user, refresh);
+            var api = new global::lorvinor.servercommunication.@base.TelraniaApiServiceCommunicator(new global::lorvinor.servercommunication.RequestManager(dispatcher), dispatcher, user, refresh);
             var gdpr = new global::lorvinor.onereward.communicators.GlobalDataProtectionRegulationCommunicator(api, project);
             return new global::lorvinor.onereward.services.OneRewardService(new global::lorvinor.onereward.widget.OneRewardWidgetAsync(widget.Make()), notifier, gdpr, user, raw);
         }

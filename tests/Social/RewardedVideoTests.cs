@@ -34,7 +34,7 @@ namespace Tests.Social
                 Answering.Make<global::lorvinor.data.memprovider.ICredentialsStorage>((m, a) => "secret"),
                 Answering.Make<global::lorvinor.data.memprovider.IApplicationManifest>((m, a) => "2.0"),
                 user);
-            var verification = new RewardVerificationCommunicator(new CalneNorPokerCommunicator(new RequestManager(), dispatcher), requests, new LoopbackUris(url));
+            var verification = new RewardVerificationCommunicator(new CalneNorPokerCommunicator(new RequestManager(new EventDispatcher()), dispatcher), requests, new LoopbackUris(url));
             var config = Answering.Make<global::lorvinor.dynamicconfig.IProjectConfig>((m, a) => m.Name switch
             {
                 "getVideoRewardPollingTriesCount" => 3,

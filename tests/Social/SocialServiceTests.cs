@@ -24,7 +24,7 @@ namespace Tests.Social
             var user = new UserDataProvider(dispatcher);
             user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
             var refresh = Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null);
-            return new SocialServiceCommunicator(new RequestManager(), dispatcher, new SocialServiceRequestFactory(new LoopbackUris(url)), refresh, user, social);
+            return new SocialServiceCommunicator(new RequestManager(new EventDispatcher()), dispatcher, new SocialServiceRequestFactory(new LoopbackUris(url)), refresh, user, social);
         }
 
         [Fact]

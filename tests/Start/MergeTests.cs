@@ -28,8 +28,9 @@ namespace Tests.Start
             guest.credentialValue = "guest-1";
             var builder = new ContainerBuilder();
             builder.RegisterModule(new global::lorvinor.pgp.bootstrap.TelraniaGamingPlatformModule());
-            builder.RegisterInstance(new global::lorvinor.servercommunication.RequestManager()).AsSelf().As<global::lorvinor.servercommunication.IRequestManager>();
-            builder.RegisterInstance(new global::lorvinor.events.EventDispatcher()).As<global::lorvinor.events.IEventDispatcher>();
+            var dispatcher = new global::lorvinor.events.EventDispatcher();
+            builder.RegisterInstance(new global::lorvinor.servercommunication.RequestManager(dispatcher)).AsSelf().As<global::lorvinor.servercommunication.IRequestManager>();
+            builder.RegisterInstance(dispatcher).As<global::lorvinor.events.IEventDispatcher>();
             builder.RegisterInstance(new LoopbackUris(url)).As<global::lorvinor.servercommunication.uriprovider.IUriProvider>();
             builder.RegisterType<TelraniaAuthRequestFactory>();
             // The guest's own sign-in request, as the platform's sign-in builder gives it.

@@ -20,7 +20,7 @@ namespace Tests.Start
             var app = new global::lorvinor.data.providers.AppDataProvider();
             app.advertisementId = "ad-1";
             app.trackerDeviceId = "af-2";
-            var redirector = new global::lorvinor.redirector.RedirectorService(new global::lorvinor.servercommunication.RequestManager(), new global::lorvinor.events.EventDispatcher(),
+            var redirector = new global::lorvinor.redirector.RedirectorService(new global::lorvinor.servercommunication.RequestManager(new global::lorvinor.events.EventDispatcher()), new global::lorvinor.events.EventDispatcher(),
                 new global::lorvinor.servercommunication.TelraniaRequestFactory(), new LoopbackUris(server.Url), app);
 
             CommunicatorResult result = Game.Run(() => redirector.getParams(null));

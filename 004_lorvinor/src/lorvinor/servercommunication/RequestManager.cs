@@ -15,7 +15,7 @@ namespace lorvinor.servercommunication
 		}
 
 
-		public RequestManager(global::lorvinor.events.EventDispatcher eventDispatcher = null)
+		public RequestManager(global::lorvinor.events.EventDispatcher eventDispatcher)
 		{
 			global::lorvinor.servercommunication.RequestManager.__hx_ctor_pf_servercommunication_RequestManager(this, eventDispatcher);
 		}
@@ -96,16 +96,9 @@ namespace lorvinor.servercommunication
 		}
 
 
-		/// <summary>
-		/// Made without a dispatcher (as a test may make it), the manager tells no one.
-		/// </summary>
 		public virtual void dispatch(string eventType, global::lorvinor.servercommunication.IRequestMessage request)
 		{
-			if (( this._eventDispatcher != null ))
-			{
-				this._eventDispatcher.dispatchEvent(eventType, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(request, "apiMethod", 1070061339, true)));
-			}
-
+			this._eventDispatcher.dispatchEvent(eventType, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(request, "apiMethod", 1070061339, true)));
 		}
 
 
