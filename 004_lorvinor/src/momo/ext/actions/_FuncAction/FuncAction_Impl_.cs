@@ -10,14 +10,7 @@ namespace momo.ext.actions._FuncAction
 		/// </summary>
 		public static global::Evtero.Actions.FuncAction _new(global::haxe.lang.Function func, global::haxe.lang.Null<bool> doOnEnd)
 		{
-			if (( doOnEnd.hasValue && doOnEnd.@value ))
-			{
-				global::Evtero.Actions.FuncAction action = new global::Evtero.Actions.FuncAction(() => { });
-				action.Done += () => func.__hx_invoke0_o();
-				return action;
-			}
-
-			return new global::Evtero.Actions.FuncAction(() => func.__hx_invoke0_o());
+			return global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(() => func.__hx_invoke0_o(), doOnEnd);
 		}
 
 
