@@ -1,0 +1,25 @@
+namespace lorvinor.presenters
+{
+	/// <summary>
+	/// The end of the build when it fails: the returned task takes the error.
+	/// </summary>
+	public class PresenterFactory_createAndInitializePopupAsync_heat_megabonus_dailystreak_promotion_ActivateDailyStreakPopupResult_heat_views_ext_megabonus_ScenePopupActivateDSView_heat_megabonus_dailystreak_promotion_ActivateDailyStreakPromotionPopupPresenter_546__Fun : global::haxe.lang.Function
+	{
+		public PresenterFactory_createAndInitializePopupAsync_heat_megabonus_dailystreak_promotion_ActivateDailyStreakPopupResult_heat_views_ext_megabonus_ScenePopupActivateDSView_heat_megabonus_dailystreak_promotion_ActivateDailyStreakPromotionPopupPresenter_546__Fun(global::hxasync.TaskCompletionSource<global::heat.megabonus.dailystreak.promotion.ActivateDailyStreakPromotionPopupPresenter> promise) : base(1, 0)
+		{
+			this.promise = promise;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			object error = ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 );
+			this.promise.setError(error);
+			return null;
+		}
+		
+		
+		public global::hxasync.TaskCompletionSource<global::heat.megabonus.dailystreak.promotion.ActivateDailyStreakPromotionPopupPresenter> promise;
+		
+	}
+}

@@ -1,0 +1,43 @@
+namespace lorvinor.presenters
+{
+	/// <summary>
+	/// Runs when the view has been made: the popup is set up with it, its content manager and the sound controller, and is the result.
+	/// </summary>
+	public class PresenterFactory_createAndInitializePopupAsync_Unit_heat_views_common_commonPopups_SceneAgeGateView_pf_presenters_popup_agegate_AgeGatePopupPresenter_33__Fun : global::haxe.lang.Function
+	{
+		public PresenterFactory_createAndInitializePopupAsync_Unit_heat_views_common_commonPopups_SceneAgeGateView_pf_presenters_popup_agegate_AgeGatePopupPresenter_33__Fun(global::lorvinor.presenters.popup.agegate.AgeGatePopupPresenter presenter, global::lorvinor.presenters.PresenterFactory _gthis, global::haxe.lang.Function onError, global::hxasync.TaskCompletionSource<global::lorvinor.presenters.popup.agegate.AgeGatePopupPresenter> tcs) : base(1, 0)
+		{
+			this.presenter = presenter;
+			this._gthis = _gthis;
+			this.onError = onError;
+			this.tcs = tcs;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::heat.views.common.commonPopups.SceneAgeGateView> task = ((global::hxasync.Task<global::heat.views.common.commonPopups.SceneAgeGateView>) (( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 )) );
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				this.onError.__hx_invoke1_o(0.0, task.get_error());
+				return null;
+			}
+			
+			global::heat.views.common.commonPopups.SceneAgeGateView view = task.get_result().@value;
+			global::lorvinor.sound.SoundController soundController = ((global::lorvinor.sound.SoundController) (global::Autofac.ResolutionExtensions.Resolve(this._gthis._serviceLocator, typeof(global::lorvinor.sound.SoundController))) );
+			this.presenter.init(view, view.contentManager, soundController);
+			this.tcs.setResult(this.presenter);
+			return null;
+		}
+		
+		
+		public global::lorvinor.presenters.popup.agegate.AgeGatePopupPresenter presenter;
+		
+		public global::lorvinor.presenters.PresenterFactory _gthis;
+		
+		public global::haxe.lang.Function onError;
+		
+		public global::hxasync.TaskCompletionSource<global::lorvinor.presenters.popup.agegate.AgeGatePopupPresenter> tcs;
+		
+	}
+}
