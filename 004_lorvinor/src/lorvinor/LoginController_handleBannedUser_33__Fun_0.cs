@@ -1,0 +1,52 @@
+namespace lorvinor.authentication.controllers
+{
+	/// <summary>
+	/// The ban was shown: the login ends as an error with the server's error.
+	/// </summary>
+	public class LoginController_handleBannedUser_33__Fun_0 : global::haxe.lang.Function
+	{
+		public LoginController_handleBannedUser_33__Fun_0(global::lorvinor.servercommunication.commerrors.PFCommError error, global::lorvinor.authentication.controllers.LoginController _g, global::haxe.lang.Function onError, global::hxasync.TaskCompletionSource<global::Unit> tcs, global::haxe.lang.Function onAborted) : base(1, 0)
+		{
+			this.error = error;
+			this._g = _g;
+			this.onError = onError;
+			this.tcs = tcs;
+			this.onAborted = onAborted;
+		}
+		
+		
+		public global::lorvinor.servercommunication.commerrors.PFCommError error;
+		
+		public global::lorvinor.authentication.controllers.LoginController _g;
+		
+		public global::haxe.lang.Function onError;
+		
+		public global::hxasync.TaskCompletionSource<global::Unit> tcs;
+		
+		public global::haxe.lang.Function onAborted;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::Unit> task = ((global::hxasync.Task<global::Unit>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				this.onError.__hx_invoke1_o(0.0, task.get_error());
+				return null;
+			}
+			
+			this._g.completeController(new global::lorvinor.authentication.controllers.data.LoginResult(this._g, global::lorvinor.authentication.controllers.data.LoginResultType.ERROR, this.error.toString(), this.error));
+			try
+			{
+				this.tcs.setResult(global::Unit.NOTHING);
+			}
+			catch (global::System.Exception ex)
+			{
+				global::haxe.lang.Exceptions.exception = ex;
+				this.onAborted.__hx_invoke1_o(0.0, ( (ex is global::haxe.lang.HaxeException) ? ((global::haxe.lang.HaxeException) (ex)).obj : ex ));
+			}
+			
+			return null;
+		}
+		
+	}
+}

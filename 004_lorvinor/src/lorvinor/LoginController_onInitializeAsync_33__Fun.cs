@@ -1,0 +1,49 @@
+namespace lorvinor.authentication.controllers
+{
+	/// <summary>
+	/// The login screen presenter is made: the controller keeps it, and its initialization ends.
+	/// </summary>
+	public class LoginController_onInitializeAsync_33__Fun : global::haxe.lang.Function
+	{
+		public LoginController_onInitializeAsync_33__Fun(global::lorvinor.authentication.controllers.LoginController _g, global::haxe.lang.Function onError, global::hxasync.TaskCompletionSource<global::Unit> tcs, global::haxe.lang.Function onAborted) : base(1, 0)
+		{
+			this._g = _g;
+			this.onError = onError;
+			this.tcs = tcs;
+			this.onAborted = onAborted;
+		}
+		
+		
+		public global::lorvinor.authentication.controllers.LoginController _g;
+		
+		public global::haxe.lang.Function onError;
+		
+		public global::hxasync.TaskCompletionSource<global::Unit> tcs;
+		
+		public global::haxe.lang.Function onAborted;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::lorvinor.authentication.presenters.LoginScreenPresenter> task = ((global::hxasync.Task<global::lorvinor.authentication.presenters.LoginScreenPresenter>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				this.onError.__hx_invoke1_o(0.0, task.get_error());
+				return null;
+			}
+			
+			this._g._loginScreen = task.get_result().@value;
+			try
+			{
+				this.tcs.setResult(global::Unit.NOTHING);
+			}
+			catch (global::System.Exception ex)
+			{
+				global::haxe.lang.Exceptions.exception = ex;
+				this.onAborted.__hx_invoke1_o(0.0, ( (ex is global::haxe.lang.HaxeException) ? ((global::haxe.lang.HaxeException) (ex)).obj : ex ));
+			}
+			
+			return null;
+		}
+		
+	}
+}

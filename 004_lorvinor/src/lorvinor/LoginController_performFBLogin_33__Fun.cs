@@ -1,0 +1,40 @@
+namespace lorvinor.authentication.controllers
+{
+	/// <summary>
+	/// Facebook answered: the answer is handled.
+	/// </summary>
+	public class LoginController_performFBLogin_33__Fun : global::haxe.lang.Function
+	{
+		public LoginController_performFBLogin_33__Fun(global::lorvinor.authentication.controllers.LoginController _g, global::haxe.lang.Function onError, global::hxasync.TaskCompletionSource<global::Unit> tcs, global::haxe.lang.Function onAborted) : base(1, 0)
+		{
+			this._g = _g;
+			this.onError = onError;
+			this.tcs = tcs;
+			this.onAborted = onAborted;
+		}
+		
+		
+		public global::lorvinor.authentication.controllers.LoginController _g;
+		
+		public global::haxe.lang.Function onError;
+		
+		public global::hxasync.TaskCompletionSource<global::Unit> tcs;
+		
+		public global::haxe.lang.Function onAborted;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::lorvinor.authentication.services.data.FbAuthServiceResult> task = ((global::hxasync.Task<global::lorvinor.authentication.services.data.FbAuthServiceResult>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				this.onError.__hx_invoke1_o(0.0, task.get_error());
+				return null;
+			}
+			
+			global::hxasync.Task<global::Unit> awaiter = this._g.processFBLoginResult(task.get_result().@value).getAwaiter();
+			global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(awaiter).continueWith<object>(new global::lorvinor.authentication.controllers.LoginController_performFBLogin_33__Fun_0(this.onError, this.tcs, this.onAborted), null, null).continueWith<object>(new global::lorvinor.authentication.controllers.LoginController_performFBLogin_39__Fun(this.onError), null, null);
+			return null;
+		}
+		
+	}
+}
