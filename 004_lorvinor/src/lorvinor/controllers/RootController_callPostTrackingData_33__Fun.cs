@@ -1,0 +1,54 @@
+namespace lorvinor.controllers
+{
+	/// <summary>
+	/// The launch tracking data was posted; a post the server refused is tracked. callPostTrackingData
+	/// ends.
+	/// </summary>
+	public class RootController_callPostTrackingData_33__Fun : global::haxe.lang.Function
+	{
+		public RootController_callPostTrackingData_33__Fun(global::lorvinor.controllers.RootController self, global::haxe.lang.Function onErrorAll, global::hxasync.TaskCompletionSource<global::Unit> postTrackingDataCompletion, global::haxe.lang.Function onError) : base(1, 0)
+		{
+			this.self = self;
+			this.onErrorAll = onErrorAll;
+			this.postTrackingDataCompletion = postTrackingDataCompletion;
+			this.onError = onError;
+		}
+		
+		
+		public global::lorvinor.controllers.RootController self;
+		
+		public global::haxe.lang.Function onErrorAll;
+		
+		public global::hxasync.TaskCompletionSource<global::Unit> postTrackingDataCompletion;
+		
+		public global::haxe.lang.Function onError;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<bool> task = ((global::hxasync.Task<bool>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				this.onErrorAll.__hx_invoke1_o(0.0, task.get_error());
+				return null;
+			}
+			
+			if ( ! (task.get_result().@value) )
+			{
+				this.self._analyticsTracker.trackEvent("POST_TRACKING_DATA_ON_LAUNCH_FAILED", null, default(global::haxe.lang.Null<int>));
+			}
+			
+			try
+			{
+				this.postTrackingDataCompletion.setResult(global::Unit.NOTHING);
+			}
+			catch (global::System.Exception ex)
+			{
+				global::haxe.lang.Exceptions.exception = ex;
+				this.onError.__hx_invoke1_o(0.0, ( (ex is global::haxe.lang.HaxeException) ? ((global::haxe.lang.HaxeException) (ex)).obj : ex ));
+			}
+			
+			return null;
+		}
+		
+	}
+}

@@ -1,0 +1,40 @@
+namespace lorvinor.controllers
+{
+	/// <summary>
+	/// The configs are loaded: the server messaging starts.
+	/// </summary>
+	public class RootController_checkLoginResult_33__Fun_1 : global::haxe.lang.Function
+	{
+		public RootController_checkLoginResult_33__Fun_1(global::lorvinor.controllers.RootController self, global::haxe.lang.Function onErrorAll, global::hxasync.TaskCompletionSource<global::Unit> updateCheckCompletion, global::haxe.lang.Function onError) : base(1, 0)
+		{
+			this.self = self;
+			this.onErrorAll = onErrorAll;
+			this.updateCheckCompletion = updateCheckCompletion;
+			this.onError = onError;
+		}
+		
+		
+		public global::lorvinor.controllers.RootController self;
+		
+		public global::haxe.lang.Function onErrorAll;
+		
+		public global::hxasync.TaskCompletionSource<global::Unit> updateCheckCompletion;
+		
+		public global::haxe.lang.Function onError;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::Unit> task = ((global::hxasync.Task<global::Unit>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				this.onErrorAll.__hx_invoke1_o(0.0, task.get_error());
+				return null;
+			}
+			
+			global::hxasync.Task<global::lorvinor.messaging.initialization.MessagingInitializationResult> awaiter = this.self.initializeMessaging().getAwaiter();
+			global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.messaging.initialization.MessagingInitializationResult>(awaiter).continueWith<object>(new global::lorvinor.controllers.RootController_checkLoginResult_33__Fun_2(this.self, this.onErrorAll, this.updateCheckCompletion, this.onError), null, null).continueWith<object>(new global::lorvinor.controllers.RootController_checkLoginResult_39__Fun_3(this.onErrorAll), null, null);
+			return null;
+		}
+		
+	}
+}

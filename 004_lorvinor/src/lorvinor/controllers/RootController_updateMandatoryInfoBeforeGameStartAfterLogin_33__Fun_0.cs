@@ -1,0 +1,40 @@
+namespace lorvinor.controllers
+{
+	/// <summary>
+	/// The features are known: the megabonus starts or stops with its feature.
+	/// </summary>
+	public class RootController_updateMandatoryInfoBeforeGameStartAfterLogin_33__Fun_0 : global::haxe.lang.Function
+	{
+		public RootController_updateMandatoryInfoBeforeGameStartAfterLogin_33__Fun_0(global::lorvinor.controllers.RootController self, global::haxe.lang.Function onError1, global::hxasync.TaskCompletionSource<global::Unit> completion, global::haxe.lang.Function onError) : base(1, 0)
+		{
+			this.self = self;
+			this.onError1 = onError1;
+			this.completion = completion;
+			this.onError = onError;
+		}
+		
+		
+		public global::lorvinor.controllers.RootController self;
+		
+		public global::haxe.lang.Function onError1;
+		
+		public global::hxasync.TaskCompletionSource<global::Unit> completion;
+		
+		public global::haxe.lang.Function onError;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::Unit> task = ((global::hxasync.Task<global::Unit>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				this.onError1.__hx_invoke1_o(0.0, task.get_error());
+				return null;
+			}
+			
+			global::hxasync.Task<global::Unit> awaiter = this.self.onFeaturesAvailabilityReady().getAwaiter();
+			global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(awaiter).continueWith<object>(new global::lorvinor.controllers.RootController_updateMandatoryInfoBeforeGameStartAfterLogin_33__Fun_1(this.self, this.onError1, this.completion, this.onError), null, null).continueWith<object>(new global::lorvinor.controllers.RootController_updateMandatoryInfoBeforeGameStartAfterLogin_39__Fun_0(this.onError1), null, null);
+			return null;
+		}
+		
+	}
+}

@@ -1,0 +1,29 @@
+namespace lorvinor.controllers
+{
+	/// <summary>
+	/// Attached after a continuation of updateMegabonusAfterPurchase: an error thrown inside it goes to
+	/// onFail.
+	/// </summary>
+	public class RootController_updateMegabonusAfterPurchase_39__Fun : global::haxe.lang.Function
+	{
+		public RootController_updateMegabonusAfterPurchase_39__Fun(global::haxe.lang.Function onFail) : base(1, 0)
+		{
+			this.onFail = onFail;
+		}
+		
+		
+		public global::haxe.lang.Function onFail;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<object> task = ((global::hxasync.Task<object>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (task.get_isFaulted())
+			{
+				this.onFail.__hx_invoke1_o(0.0, task.get_error());
+			}
+			
+			return null;
+		}
+		
+	}
+}
