@@ -2,7 +2,10 @@
 // It creates the activity, runs OnCreate and OnResume through the Android stand-in's
 // Instrumentation (OnCreate makes the platform and the game and starts the game loop), and then
 // reads typed commands that stand in for the screen and the keys. The game's log goes to stderr.
+// Before the activity it starts the game servers' stand-in (stubs/GameServer) in this process, on
+// the port of the config the game ships with, unless another program holds that port.
 using System;
+using System.IO;
 using Android.App;
 using Evtero.Threading;
 using VelvaDex.Android;
@@ -15,6 +18,7 @@ namespace Start
 
         public static int Main(string[] args)
         {
+            using Stubs.Servers.GameServer server = StartGameServer();
             var instrumentation = new Instrumentation();
             var activity = new MainActivity();
             instrumentation.CallActivityOnCreate(activity, null);
@@ -68,6 +72,29 @@ namespace Start
             }
             Quit(instrumentation, activity);
             return 0;
+        }
+
+        /// <summary>
+        /// The stand-in on the port of the bundled config's URL; its data folder (popups.json,
+        /// config.json) is stubs/GameServer under the current folder, or the one GAMESERVER_DATA names.
+        /// </summary>
+        private static Stubs.Servers.GameServer StartGameServer()
+        {
+            var url = new Uri(((global::lorvinor.config.ConfigDto)new global::lorvinor.config.ConfigsListProvider().getConfigsList()[0]).url);
+            string data = Environment.GetEnvironmentVariable("GAMESERVER_DATA") ?? Path.Combine(Environment.CurrentDirectory, "stubs", "GameServer");
+            var server = new Stubs.Servers.GameServer(url.Port, data) { Log = Console.Error.WriteLine };
+            try
+            {
+                server.Start();
+                Console.Error.WriteLine("GameServer: the game servers' stand-in answers on " + server.BaseUrl);
+                return server;
+            }
+            catch (System.Net.HttpListenerException e)
+            {
+                Console.Error.WriteLine("GameServer: port " + url.Port + " is taken (" + e.Message + "); the game talks to whatever holds it");
+                server.Dispose();
+                return null;
+            }
         }
 
         private static void Quit(Instrumentation instrumentation, MainActivity activity)

@@ -1,0 +1,192 @@
+// Stand-in for the game servers' data: what the stand-in keeps in memory for the run. Players (a
+// guest found again by its device credential), the lobby's rooms with their tables (the stakes a
+// game is played at), the games being played, and the popups queued for the players, read from
+// popups.json in the data folder. One lock guards it all; a change wakes the requests that wait
+// for one (a round polled for its next version).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text.Json.Nodes;
+using System.Threading;
+
+namespace Stubs.Servers
+{
+    public sealed class Player
+    {
+        public long Id;
+        public string TelraniaId;
+        public string SessionId;
+        public string AuthToken;
+        public string Credential;
+        public string SecretKey;
+        public string Name;
+        public string ImageUrl = "";
+        public bool IsStandIn;
+        public double Chips;
+        public int Level = 1;
+        public int LevelPoints;
+        public int HandsPlayed;
+        public int HandsWon;
+        public double BiggestWin;
+        public long GameId;
+        public double PopupsConsumed;
+        public DateTime NextBonusAt;
+        public readonly HashSet<long> Friends = new HashSet<long>();
+        public readonly List<long> FriendRequests = new List<long>();
+        public readonly Dictionary<int, bool> Notifications = new Dictionary<int, bool> { [1] = true, [2] = true, [3] = true };
+
+        /// <summary>Points a level takes: 100 a level.</summary>
+        public int LevelLimit => Level * 100;
+
+        /// <summary>The hourly bonus: more for a higher level.</summary>
+        public double HourlyBonus => 500 + Level * 100;
+
+        /// <summary>The level as PlayerExperienceDTO reads it.</summary>
+        public JsonObject LevelData() => new JsonObject
+        {
+            ["Lr"] = Level, ["Ln"] = "Level " + Level, ["Ll"] = LevelLimit, ["Ep"] = LevelPoints, ["Nlr"] = Level + 1,
+        };
+
+        /// <summary>Adds level points; a full level moves to the next one.</summary>
+        public void AddPoints(int points)
+        {
+            LevelPoints += points;
+            while (LevelPoints >= LevelLimit)
+            {
+                LevelPoints -= LevelLimit;
+                Level++;
+            }
+        }
+    }
+
+    /// <summary>A lobby table: the stakes and buy-ins a game is played at, in a room.</summary>
+    public sealed class Stakes
+    {
+        public long Id;
+        public long Room;
+        public string Name;
+        public double SmallBlind;
+        public double BigBlind;
+        public double MinBuyIn;
+        public double MaxBuyIn;
+        public int LevelRequirement;
+        public string GameMode = "ph";
+
+        public double DefaultBuyIn => MinBuyIn * 2;
+    }
+
+    public sealed class Room
+    {
+        public long Id;
+        public string Name;
+        public int MinimumLeague;
+        public readonly List<Stakes> Tables = new List<Stakes>();
+    }
+
+    public sealed class State
+    {
+        private readonly GameServer _server;
+        private long _nextId = 1000;
+        private readonly Random _random = new Random();
+
+        public State(GameServer server)
+        {
+            _server = server;
+            AddRoom("Beginners", 0, (25, 50), (50, 100), (100, 200));
+            AddRoom("Pros", 0, (500, 1000), (1000, 2000), (2500, 5000));
+            AddRoom("High Rollers", 3, (10000, 20000), (50000, 100000));
+        }
+
+        public readonly object Lock = new object();
+        public readonly List<Player> Players = new List<Player>();
+        public readonly List<Room> Rooms = new List<Room>();
+        public readonly List<Game> Games = new List<Game>();
+
+        /// <summary>Told of each hand that ends, under the lock (leagues and rings count the points it adds).</summary>
+        public Action<Game, Hand> HandEnded;
+
+        /// <summary>Chips a new player starts with.</summary>
+        public double StartingChips = 20000;
+
+        public long NextId() => Interlocked.Increment(ref _nextId);
+
+        public int Random(int max)
+        {
+            lock (_random)
+            {
+                return _random.Next(max);
+            }
+        }
+
+        public static string Token() => Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
+
+        private void AddRoom(string name, int minimumLeague, params (double small, double big)[] blinds)
+        {
+            var room = new Room { Id = Rooms.Count + 1, Name = name, MinimumLeague = minimumLeague };
+            foreach (var (small, big) in blinds)
+            {
+                room.Tables.Add(new Stakes
+                {
+                    Id = room.Id * 100 + room.Tables.Count + 1, Room = room.Id, Name = small + "/" + big, SmallBlind = small, BigBlind = big,
+                    MinBuyIn = big * 20, MaxBuyIn = big * 100, LevelRequirement = minimumLeague * 5,
+                });
+            }
+            Rooms.Add(room);
+        }
+
+        public IEnumerable<Stakes> AllStakes => Rooms.SelectMany(r => r.Tables);
+
+        public Player Find(long id) => Players.FirstOrDefault(p => p.Id == id);
+
+        public Player FindByTelrania(string telraniaId) => Players.FirstOrDefault(p => p.TelraniaId == telraniaId);
+
+        /// <summary>The player a Telrania call names by its user and session ids, or null when the session is not the player's.</summary>
+        public Player BySession(Call call)
+        {
+            Player player = FindByTelrania(call.Get("userId"));
+            return player != null && player.SessionId == call.Get("sessionId") ? player : null;
+        }
+
+        /// <summary>A new player; a guest is found again by its credential.</summary>
+        public Player AddPlayer(string credential, string name, bool standIn)
+        {
+            var player = new Player
+            {
+                Id = NextId(), Credential = credential, SecretKey = Token(),
+                IsStandIn = standIn, Chips = StartingChips,
+            };
+            // The external (Telrania) id is a number too: the profile asks for a player by it as one.
+            player.TelraniaId = (1000000000 + player.Id).ToString();
+            player.Name = name ?? "Guest " + player.Id;
+            Players.Add(player);
+            return player;
+        }
+
+        /// <summary>Tells the requests waiting for a change that one came.</summary>
+        public void Changed()
+        {
+            Monitor.PulseAll(Lock);
+        }
+
+        /// <summary>The popups queued for the player (popups.json: an array, each entry for everyone or for "UserId"), those not yet consumed, in their Seq order.</summary>
+        public JsonArray PopupsFor(Player player)
+        {
+            var popups = new JsonArray();
+            if (!(_server.ReadDataFile("popups.json") is JsonArray queued))
+            {
+                return popups;
+            }
+            foreach (JsonNode popup in queued)
+            {
+                JsonNode user = popup?["UserId"];
+                double seq = (double?)popup?["Seq"] ?? 0;
+                if ((user == null || (long)user == player.Id) && seq > player.PopupsConsumed)
+                {
+                    popups.Add(popup.DeepClone());
+                }
+            }
+            return popups;
+        }
+    }
+}
