@@ -1,0 +1,116 @@
+using System;
+using System.Linq;
+using Xunit;
+
+namespace Tests.ServerComm
+{
+    using global::lorvinor.authentication.communicators;
+    using global::lorvinor.authentication.communicators.builders;
+    using global::lorvinor.authentication.services;
+    using global::lorvinor.data.dto;
+    using global::lorvinor.data.providers;
+    using global::lorvinor.dynamicconfig;
+    using global::lorvinor.events;
+    using global::lorvinor.servercommunication;
+    using global::lorvinor.servercommunication.uriprovider;
+    using global::Stubs.Servers;
+
+    /// <summary>
+    /// The game against the game servers' stand-in (stubs/GameServer) on a free port: the stored
+    /// config selection points the game at the stand-in, whose config names its services; a guest
+    /// signs in through the Telrania user service and the game server, loads the lobby, and plays a
+    /// hand at a table.
+    /// </summary>
+    [Collection("TaskUtils")]
+    public class StandInServerTests
+    {
+        private sealed class Client : IDisposable
+        {
+            public readonly GameServer Server = new GameServer(GameServer.FreePort(), null);
+            public readonly UserDataProvider User = new UserDataProvider(new EventDispatcher());
+            public readonly CalneNorPokerCommunicator Poker = new CalneNorPokerCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher());
+            public readonly global::lorvinor.data.memprovider.IApplicationManifest Manifest = Answering.Make<global::lorvinor.data.memprovider.IApplicationManifest>((m, a) => "VelvaDex/2.0");
+            public readonly CsUriProvider Uris;
+            private readonly DynamicConfigWrapper _config;
+
+            public Client()
+            {
+                Server.Start();
+                var storage = Answering.Storage();
+                storage.save(DynamicConfigWrapper.SELECTED_CONFIG_URL, Server.BaseUrl + "mobile/config.json", global::lorvinor.storage.StorageMode.ExactKey);
+                storage.save(DynamicConfigWrapper.SELECTED_CONFIG_NAME, "stand-in", global::lorvinor.storage.StorageMode.ExactKey);
+                _config = new DynamicConfigWrapper(new AppDataProvider(), User, new global::lorvinor.config.ConfigsListProvider(), storage, new DynamicConfigParser());
+                Game.Run(() => _config.loadConfig(null));
+                Uris = new CsUriProvider(_config);
+            }
+
+            /// <summary>The login screen's guest sign-in, as the config's rollout picks it.</summary>
+            public void SignIn()
+            {
+                var app = new AppDataProvider();
+                var storage = Answering.Make<global::lorvinor.authentication.helpers.IAuthDataStorage>((m, a) => null);
+                var tracking = Answering.Make<global::lorvinor.sessiontracking.ISessionTrackingService>((m, a) => null);
+                var platform = Answering.Make<IPlatformDataProvider>((m, a) => m.Name.Contains("uid") || m.Name.Contains("Guid") ? "device-7" : null);
+                var telrania = new TelraniaAuthService(new TelraniaAuthCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), new TelraniaAuthRequestFactory(Uris)), new TelraniaAuthDataBuilder(app, platform, User, storage, tracking), User);
+                var builder = new AuthDataBuilder(app, User, storage, Answering.Storage(), Answering.Make<global::lorvinor.controllers.location.IGetUrlLogic>((m, a) => ""), tracking);
+                var auth = new AuthService(new AuthCommunicator(Poker, new AuthRequestFactory(User, Manifest, User, Uris)), builder, telrania, new TelraniaAuthFeatureAvailabilityService(_config, platform), User);
+                Assert.True(Game.Run(() => auth.authenticate(null)).success);
+            }
+
+            public LobbyDTO Lobby()
+            {
+                var request = new LobbyRequestFactory(User, Manifest, User, Uris).createGetLobbyRequest(new GetLobbyRequestDTO(User.userId, "", 0, 1));
+                return (LobbyDTO)Succeeded(Game.Run(() => Poker.processDtoRequest<LobbyDTO>(request, typeof(LobbyDTO), null)));
+            }
+
+            public void Dispose() => Server.Dispose();
+        }
+
+        private static object Succeeded(global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult result)
+        {
+            Assert.Equal("SUCCESS", result.getTag());
+            return result.@params[0];
+        }
+
+        [Fact]
+        public void A_guest_signs_in_to_the_servers_the_config_names_and_loads_the_lobby()
+        {
+            using var client = new Client();
+
+            client.SignIn();
+            LobbyDTO lobby = client.Lobby();
+
+            Assert.NotNull(client.User.get_telraniaSession().token);
+            Assert.Equal(client.User.userId, lobby.player.Id);
+            var table = (LobbyTableDTO)((LobbyRoomDTO)lobby.rooms[0]).tables[0];
+            Assert.True(table.minimumBuyIn > 0 && table.maximumBuyIn > table.minimumBuyIn);
+        }
+
+        [Fact]
+        public void A_hand_played_from_the_seat_to_its_end_moves_the_chips_to_the_winners()
+        {
+            using var client = new Client();
+            client.SignIn();
+            double chips = client.Lobby().player.TotalChips;
+            double me = client.User.userId;
+            var table = new GameTableServerCommunicator(client.Poker, new GameTableRequestFactory(client.User, client.Manifest, client.User, client.Uris));
+
+            PokerRoundInfoDTO round = ((RegisterLiveGameResponseDTO)Succeeded(Game.Run(() => table.registerOnlineGameAsync(me, 1000, false, 0, "ph", null)))).pokerRound;
+            while (round.roundStatus != 4)
+            {
+                // The stand-in opponents move at once, so each answer comes back on the player's turn or at the end.
+                Assert.Equal(me, round.CurrentPlayerTurn);
+                int move = round.OptionalActions.Actions.indexOf(1, default) >= 0 ? 1 : 2;
+                round = ((MakeActionResponseDTO)Succeeded(Game.Run(() => table.makeActionAsync(me, round.GameId, round.id, move, 0, 7000, null)))).pokerRound;
+            }
+            var players = Enumerable.Range(0, round.Players.length).Select(i => (PlayerInTableDTO)round.Players[i]).ToList();
+            PlayerInTableDTO mine = players.Single(p => p.PokerPlayerId == me);
+            Succeeded(Game.Run(() => table.leaveGameAsync(me, round.GameId, null)));
+
+            Assert.Equal(5, round.Cards.length);
+            Assert.Equal(players.Sum(p => p.InitialStack), players.Sum(p => p.Stack));
+            Assert.Equal(1000 - round.BigBlind + mine.TotalWin, mine.Stack);
+            Assert.Equal(chips - 1000 + mine.Stack, client.Lobby().player.TotalChips);
+        }
+    }
+}
