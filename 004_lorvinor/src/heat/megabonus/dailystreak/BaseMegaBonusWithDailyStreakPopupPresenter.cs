@@ -22,6 +22,15 @@ namespace heat.megabonus.dailystreak
 		
 		
 		/// <summary>
+		/// The wheel with the streak panel; the plain wheel and the one offering a streak choose
+		/// their own.
+		/// </summary>
+		public override global::System.Type getViewType() {
+			return typeof(global::heat.views.ext.megabonus.SceneView);
+		}
+		
+		
+		/// <summary>
 		/// Duration passed to the price animator in onStartCountingDailyStreak; set to 2320 in the
 		/// static constructor.
 		/// </summary>

@@ -1,0 +1,208 @@
+namespace lorvinor.controllers
+{
+	/// <summary>
+	/// The top panel over the lobby, the table or a popup: the player's level, experience and
+	/// chips, and the menu. What its buttons ask for that belongs to the screen (connect, the social
+	/// center, the menu and tooltip states) goes out through its signals; the chips button opens the
+	/// payment page and the sound and full screen buttons change the app settings here.
+	/// </summary>
+	public class BaseTopPanelController : global::sydenor.common.controllers.infra.ControllerBase, global::hxautofac.IInjectable
+	{
+		public BaseTopPanelController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.purchase.IPurchaseFacade purchaseFacade, global::lorvinor.data.providers.AppSettingsProvider appSettingsProvider)
+		{
+			this._presenterFactory = presenterFactory;
+			this._purchaseFacade = purchaseFacade;
+			this._appSettingsProvider = appSettingsProvider;
+			this._context = global::lorvinor.onereward.topPanel.TopPanelContext.LOBBY;
+			this.snLoginClicked = global::momo.signals._Signal0.Signal0_Impl_._new();
+			this.logoutClicked = global::momo.signals._Signal0.Signal0_Impl_._new();
+			this.socialCenterClicked = global::momo.signals._Signal0.Signal0_Impl_._new();
+			this.loadSettingStarted = global::momo.signals._Signal0.Signal0_Impl_._new();
+			this.loadSettingEnded = global::momo.signals._Signal0.Signal0_Impl_._new();
+			this.menuShown = global::momo.signals._Signal0.Signal0_Impl_._new();
+			this.menuHidden = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
+			this.settingsPopupHidden = global::momo.signals._Signal0.Signal0_Impl_._new();
+			this.levelInfoTooltipShown = global::momo.signals._Signal0.Signal0_Impl_._new();
+			this.levelInfoTooltipHidden = global::momo.signals._Signal0.Signal0_Impl_._new();
+		}
+
+		public global::lorvinor.presenters.PresenterFactory _presenterFactory;
+
+		public global::lorvinor.purchase.IPurchaseFacade _purchaseFacade;
+
+		public global::lorvinor.data.providers.AppSettingsProvider _appSettingsProvider;
+
+		public global::lorvinor.presenters.TopPanelViewPresenter _presenter;
+
+		public global::lorvinor.onereward.topPanel.TopPanelContext _context;
+
+		public bool _isSocialCenterEnabled;
+
+		public global::momo.signals.SignalBase0 snLoginClicked;
+
+		public global::momo.signals.SignalBase0 logoutClicked;
+
+		public global::momo.signals.SignalBase0 socialCenterClicked;
+
+		public global::momo.signals.SignalBase0 loadSettingStarted;
+
+		public global::momo.signals.SignalBase0 loadSettingEnded;
+
+		public global::momo.signals.SignalBase0 menuShown;
+
+		/// <summary>
+		/// Carries the MenuCloseReason of the closed menu.
+		/// </summary>
+		public global::momo.signals.SignalBase1<object> menuHidden;
+
+		public global::momo.signals.SignalBase0 settingsPopupHidden;
+
+		public global::momo.signals.SignalBase0 levelInfoTooltipShown;
+
+		public global::momo.signals.SignalBase0 levelInfoTooltipHidden;
+
+		/// <summary>
+		/// The panel is built at once, so setupData and the amounts can be set before it starts.
+		/// </summary>
+		public override void onInitialize()
+		{
+			this._presenter = this._presenterFactory.createAndInitialize_heat_views_lobby_selectTable_topPanel_SceneTopPanelView_pf_presenters_TopPanelViewPresenter(typeof(global::lorvinor.presenters.TopPanelViewPresenter));
+			this._presenter.fbLoginClicked.@add(new global::haxe.lang.Closure(this, "onSnLoginClicked", 475164408));
+			this._presenter.getChipsClicked.@add(new global::haxe.lang.Closure(this, "onGetChipsClicked", 1251150743));
+			this._presenter.socialCenterClicked.@add(new global::haxe.lang.Closure(this, "onSocialCenterClicked", 1024358278));
+			this._presenter.menuShown.@add(new global::haxe.lang.Closure(this, "onMenuShown", 960681363));
+			this._presenter.menuHidden.@add(new global::haxe.lang.Closure(this, "onMenuHidden", 123591784));
+			this._presenter.levelInfoTooltipShown.@add(new global::haxe.lang.Closure(this, "onLevelInfoTooltipShown", 717954145));
+			this._presenter.levelInfoTooltipHidden.@add(new global::haxe.lang.Closure(this, "onLevelInfoTooltipHidden", 1829997018));
+			this._presenter.muteSoundsClicked.@add(new global::haxe.lang.Closure(this, "onMuteSoundsClicked", 1491029899));
+			this._presenter.fullScreenClicked.@add(new global::haxe.lang.Closure(this, "onFullScreenClicked", 1238855021));
+		}
+
+		/// <summary>
+		/// The panel goes on the canvas it was given, or on top of its view context when it has none
+		/// (over a popup).
+		/// </summary>
+		public override void onStart()
+		{
+			this.getParentNode().AddChild(this._presenter.view);
+			this._presenter.start();
+			this._presenter.updateSocialButtonState(this._isSocialCenterEnabled);
+			this._presenter.updateSettingsButtons(this._appSettingsProvider.get_muteSounds(), this._appSettingsProvider.get_fullScreen());
+		}
+
+		public override void onStop()
+		{
+			this._presenter.forceCloseMenu();
+			this.getParentNode().RemoveChild(this._presenter.view, global::Evtero.Components.ComponentRemoveMode.Remove);
+		}
+
+		public override void onDispose()
+		{
+			this._presenter.fbLoginClicked.@remove(new global::haxe.lang.Closure(this, "onSnLoginClicked", 475164408));
+			this._presenter.getChipsClicked.@remove(new global::haxe.lang.Closure(this, "onGetChipsClicked", 1251150743));
+			this._presenter.socialCenterClicked.@remove(new global::haxe.lang.Closure(this, "onSocialCenterClicked", 1024358278));
+			this._presenter.menuShown.@remove(new global::haxe.lang.Closure(this, "onMenuShown", 960681363));
+			this._presenter.menuHidden.@remove(new global::haxe.lang.Closure(this, "onMenuHidden", 123591784));
+			this._presenter.levelInfoTooltipShown.@remove(new global::haxe.lang.Closure(this, "onLevelInfoTooltipShown", 717954145));
+			this._presenter.levelInfoTooltipHidden.@remove(new global::haxe.lang.Closure(this, "onLevelInfoTooltipHidden", 1829997018));
+			this._presenter.muteSoundsClicked.@remove(new global::haxe.lang.Closure(this, "onMuteSoundsClicked", 1491029899));
+			this._presenter.fullScreenClicked.@remove(new global::haxe.lang.Closure(this, "onFullScreenClicked", 1238855021));
+			this._presenter.dispose();
+		}
+
+		public virtual global::Evtero.Scene.V3.ContainerNode getParentNode()
+		{
+			if (this._canvas != null)
+			{
+				return this._canvas;
+			}
+			return ((global::core.ui.IViewContext<global::Evtero.Scene.V3.ContainerNode>) (this.viewContext)).get_view();
+		}
+
+		public virtual void setContext(global::lorvinor.onereward.topPanel.TopPanelContext context)
+		{
+			this._context = context;
+		}
+
+		/// <summary>
+		/// Level, experience to the next level, the chips of the next level-up and the level from
+		/// which the hourly bonus grows; a guest is offered the connect button in the menu.
+		/// </summary>
+		public virtual void setupData(global::lorvinor.data.providers.UserInfo userInfo, global::haxe.lang.Null<bool> isGuestUser)
+		{
+			bool isGuest = isGuestUser.hasValue && isGuestUser.@value;
+			global::lorvinor.data.dto.PlayerExperienceDTO experience = userInfo.Experience;
+			double xpProgress = (experience.LevelLimit > 0) ? ((double) (experience.LevelExPoints) ) / experience.LevelLimit : 0.0;
+			this._presenter.setLevelInfo(global::Std.parseInt(userInfo.Level).@value, xpProgress, userInfo.NextReward, experience.HourlyBonusIncreaseLevel);
+			this._presenter.setTotalChipsAmount(userInfo.TotalChips);
+			this._presenter.set_showConnectBtn(isGuest);
+		}
+
+		public virtual void setTotalChipsAmount(double totalChips)
+		{
+			this._presenter.setTotalChipsAmount(totalChips);
+		}
+
+		public virtual bool set_isSocialCenterEnabled(bool isSocialCenterEnabled)
+		{
+			this._isSocialCenterEnabled = isSocialCenterEnabled;
+			this._presenter.updateSocialButtonState(isSocialCenterEnabled);
+			return isSocialCenterEnabled;
+		}
+
+		public virtual void startClaimRewardAnimation(double from, double to)
+		{
+			this._presenter.startClaimRewardAnimation(from, to, default(global::haxe.lang.Null<bool>));
+		}
+
+		public virtual void onSnLoginClicked()
+		{
+			this.snLoginClicked.emit();
+		}
+
+		/// <summary>
+		/// At the table the payment page is the game menu's, in the lobby and over popups the
+		/// lobby's.
+		/// </summary>
+		public virtual void onGetChipsClicked()
+		{
+			global::lorvinor.purchase.framework.common.services.data.PurchaseScreen screen = (this._context == global::lorvinor.onereward.topPanel.TopPanelContext.GAME_TABLE) ? global::lorvinor.purchase.framework.common.services.data.PurchaseScreen.GeneralPaymentPageGameMenu : global::lorvinor.purchase.framework.common.services.data.PurchaseScreen.GeneralPaymentPageLobby;
+			this._purchaseFacade.showPaymentPage(this, screen);
+		}
+
+		public virtual void onSocialCenterClicked()
+		{
+			this.socialCenterClicked.emit();
+		}
+
+		public virtual void onMenuShown()
+		{
+			this.menuShown.emit();
+		}
+
+		public virtual void onMenuHidden(global::lorvinor.presenters.MenuCloseReason closeReason)
+		{
+			this.menuHidden.emit(closeReason);
+		}
+
+		public virtual void onLevelInfoTooltipShown()
+		{
+			this.levelInfoTooltipShown.emit();
+		}
+
+		public virtual void onLevelInfoTooltipHidden()
+		{
+			this.levelInfoTooltipHidden.emit();
+		}
+
+		public virtual void onMuteSoundsClicked(bool mute)
+		{
+			this._appSettingsProvider.set_muteSounds(mute);
+		}
+
+		public virtual void onFullScreenClicked(bool fullScreen)
+		{
+			this._appSettingsProvider.set_fullScreen(fullScreen);
+		}
+	}
+}
