@@ -29,6 +29,53 @@ namespace lorvinor.models
 			__hx_this.winningPoints = winningPoints;
 			__hx_this.imageUrl = imageUrl;
 			__hx_this.isYou = ( isYou.hasValue && isYou.@value );
+			__hx_this.statusId = global::lorvinor.models.CompetitorModel.getStatusId(status);
+		}
+		
+		
+		/// <summary>
+		/// A row for a place of which the list knows no player: no name, user id or picture, only
+		/// the place, the zone and points worked out from the rows around it.
+		/// </summary>
+		public static global::lorvinor.models.CompetitorModel fakePlayer(int position, string status, double winningPoints)
+		{
+			return new global::lorvinor.models.CompetitorModel("", "", position, status, winningPoints, "", new global::haxe.lang.Null<bool>(false, true));
+		}
+		
+		
+		/// <summary>
+		/// The rank of a zone, the best first: promotion 1, safe 2, relegation 3; 0 for an unknown
+		/// zone.
+		/// </summary>
+		public static int getStatusId(string status)
+		{
+			switch (status)
+			{
+				case "PROMOTION_ZONE":
+				{
+					return 1;
+				}
+				
+				
+				case "SAFE_ZONE":
+				{
+					return 2;
+				}
+				
+				
+				case "RELEGATION_ZONE":
+				{
+					return 3;
+				}
+				
+				
+				default:
+				{
+					return 0;
+				}
+				
+			}
+			
 		}
 		
 		
@@ -45,6 +92,11 @@ namespace lorvinor.models
 		public string imageUrl;
 		
 		public bool isYou;
+		
+		/// <summary>
+		/// The rank of the zone the competitor was in when the model was made (getStatusId).
+		/// </summary>
+		public int statusId;
 		
 		/// <summary>
 		/// A separate model with the same values, so an animation can change its position or status

@@ -13,6 +13,6 @@ namespace heat.rings.collectringspoints
 
         ContainerNode getPointsContainer();
 
-        TextRendererNode getPointsText();
+        AbstractTextRendererNode getPointsText();
     }
 }

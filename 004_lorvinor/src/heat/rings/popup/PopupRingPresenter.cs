@@ -327,6 +327,77 @@ namespace heat.rings.popup{
 				public virtual void onTimerTick(){
 					this.updateMission();
 				}
+				/// <summary>
+				/// The ring's points and its target; points with long numbers get the wide panel.
+				/// </summary>
+				public virtual void updateRingPoints(){
+					global::heat.rings.popup.format.RingPointsDisplayFormat displayFormat = this._formatter.getRingsPointsDisplayFormat(this._ring.currentPoints, this._ring.targetPoints);
+					if (displayFormat == global::heat.rings.popup.format.RingPointsDisplayFormat.Long) {
+						this.view.ringPoints_RingPointLong();
+					}
+					else {
+						this.view.ringPoints_RingPointShort();
+					}
+					
+					((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.view.txtCurrentRingPoints) ).FormattedTextLine.Text = this._formatter.formatRingPoints(this._ring.currentPoints);
+					((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.view.txtTargetRingPoints) ).FormattedTextLine.Text = this._formatter.formatRingPoints(this._ring.targetPoints);
+				}
+				public virtual void updateRingPrize(){
+					((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.view.txtRingPrize) ).FormattedTextLine.Text = this._formatter.formatRingPrize(this._ring.chipsPrize);
+				}
+				/// <summary>
+				/// The mission's progress, prize and time left. While its countdown runs the timer
+				/// is started again, so the time left is written every second; it turns red in the
+				/// last five minutes. A run-out or expired mission shows the ended timer, one
+				/// without a countdown (or no mission) none.
+				/// </summary>
+				public virtual void updateMission(){
+					if (this._mission == default(global::heat.rings.dto.MissionDto)) {
+						this.stopTimer();
+						this.view.timer_TimerEmpty();
+						return;
+					}
+					
+					double progress = this._mission.get_progress();
+					this.view.progress.Numeric.Value = ((float) (progress) );
+					((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.view.txtProgress) ).FormattedTextLine.Text = this._formatter.formatMissionProgress(progress);
+					((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.view.txtMissionPrize) ).FormattedTextLine.Text = this._formatter.formatMissionPrize(this._mission.ringPointsPrize);
+					global::heat.rings.dto.RingMissionState missionState = this._mission.get_missionState();
+					switch (missionState.index){
+						case 1:
+						{
+							double timeLeft = global::haxe.lang.Runtime.toDouble(missionState.@params[0]);
+							if (timeLeft < 300000.0) {
+								this.view.timer_TimerRed();
+							}
+							else {
+								this.view.timer_TimerShow();
+							}
+							
+							((global::Evtero.Scene.V3.AbstractTextRendererNode) (this.view.txtTimer) ).FormattedTextLine.Text = this._formatter.formatMissionTime(timeLeft);
+							this.startTimer();
+							break;
+						}
+						
+						
+						case 2:
+						case 3:
+						{
+							this.stopTimer();
+							this.view.timer_TimerEnd();
+							break;
+						}
+						
+						
+						default:
+						{
+							this.stopTimer();
+							this.view.timer_TimerEmpty();
+							break;
+						}
+						
+					}
+				}
 				public override object __hx_setField( string field, int hash, object value, bool handleProperties ){
 					unchecked {
 						switch (hash){

@@ -1041,7 +1041,7 @@ namespace heat.rings.popup
 				#line 607 "heat/rings/popup/RingsPopupPresenter.hx"
 				this._moreInfoPopup = ((global::heat.rings.popup.RingsPopupMoreInfoPresenter) (this._presenterFactory.createAndInitialize_heat_views_ext_rings_popup_infoScreen_SceneInfoScreenView_heat_rings_popup_RingsPopupMoreInfoPresenter(typeof(global::heat.rings.popup.RingsPopupMoreInfoPresenter))) );
 				#line 608 "heat/rings/popup/RingsPopupPresenter.hx"
-				this._genericSounds.initButtonsSound(this._moreInfoPopup.view, default(global::haxe.lang.Function));
+				this._genericSounds.initButtonsSound(this._moreInfoPopup.view, default(global::Array<object>));
 				#line 609 "heat/rings/popup/RingsPopupPresenter.hx"
 				global::Evtero.Scene.V3.ContainerNode popupNode = ((global::Evtero.Scene.V3.ContainerNode) (this.popup) );
 				#line 609 "heat/rings/popup/RingsPopupPresenter.hx"

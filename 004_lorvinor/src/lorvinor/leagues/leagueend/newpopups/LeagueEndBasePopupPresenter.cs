@@ -38,8 +38,8 @@ namespace lorvinor.leagues.leagueend.newpopups {
 		/// through the object instantiation.
 		/// </summary>
 		static LeagueEndBasePopupPresenter() {
-			LeagueEndBasePopupPresenter<object>._log = LogManager.get_instance().getLogger("LeagueEndBasePopupPresenter", null);
-			LeagueEndBasePopupPresenter<object>.CROWNS_COLLECT_ERROR_APPEARS_FOR_MILLISECONDS = 2000;
+			LeagueEndBasePopupPresenter<TPopupView>._log = LogManager.get_instance().getLogger("LeagueEndBasePopupPresenter", null);
+			LeagueEndBasePopupPresenter<TPopupView>.CROWNS_COLLECT_ERROR_APPEARS_FOR_MILLISECONDS = 2000;
 		}
 		
 		public LeagueEndBasePopupPresenter(UIFactory uiFactory, LeagueLogosHelper leagueLogosHelper, IAmountFormatter chipsAmountFormatter, LeagueEndPositiveMultiplierFormatter leagueMultiplierFormatter, CollectRingsPointsAnimation collectRingPointsAnimation, IRingsPointsFormatter ringPointsFormatter) {
@@ -176,7 +176,7 @@ namespace lorvinor.leagues.leagueend.newpopups {
 		}
 		
 		public virtual void onSoundEventOccured(string eventName) {
-			LeagueEndBasePopupPresenter<object>._log.debug_2(default(Null<int>), haxe.lang.Runtime.concat("result event: ", eventName), null, new DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSoundEventOccured", "lorvinor.leagues.leagueend.newpopups.LeagueEndBasePopupPresenter", "LeagueEndBasePopupPresenter.hx"}, new int[]{1981972957}, new double[]{153d}));
+			LeagueEndBasePopupPresenter<TPopupView>._log.debug_2(default(Null<int>), haxe.lang.Runtime.concat("result event: ", eventName), null, new DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSoundEventOccured", "lorvinor.leagues.leagueend.newpopups.LeagueEndBasePopupPresenter", "LeagueEndBasePopupPresenter.hx"}, new int[]{1981972957}, new double[]{153d}));
 			switch (eventName) {
 				case "sndChipsAddedToBalance":
 				{
@@ -289,7 +289,7 @@ namespace lorvinor.leagues.leagueend.newpopups {
 				{
 					// Scene events with no matching sound are only logged, so a misspelled event
 					// name in the view shows up here as a warning.
-					LeagueEndBasePopupPresenter<object>._log.warn_2(default(Null<int>), haxe.lang.Runtime.concat("unhandled result event: ", eventName), null, new DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSoundEventOccured", "lorvinor.leagues.leagueend.newpopups.LeagueEndBasePopupPresenter", "LeagueEndBasePopupPresenter.hx"}, new int[]{1981972957}, new double[]{173d}));
+					LeagueEndBasePopupPresenter<TPopupView>._log.warn_2(default(Null<int>), haxe.lang.Runtime.concat("unhandled result event: ", eventName), null, new DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onSoundEventOccured", "lorvinor.leagues.leagueend.newpopups.LeagueEndBasePopupPresenter", "LeagueEndBasePopupPresenter.hx"}, new int[]{1981972957}, new double[]{173d}));
 					break;
 				}
 				
@@ -309,7 +309,7 @@ namespace lorvinor.leagues.leagueend.newpopups {
 				positionText.Text = TextUtils.getPositionText(data.@position);
 				FormattedTextLine prizeText = ((FormattedTextLine) (((AbstractTextRendererNode) (((BitmapTextNode) (Runtime.getField(popup.view, "txtPrize", 638193154, true))) )).FormattedTextLine) );
 				// The null second argument leaves the formatter's default suffix choice.
-				prizeText.Text = this._chipsAmountFormatter.format(data.prizeAmount, default(string));
+				prizeText.Text = this._chipsAmountFormatter.format(data.prizeAmount, default(AmountFormatOptions));
 				FormattedTextLine giftsLimitText = ((FormattedTextLine) (((AbstractTextRendererNode) (((BitmapTextNode) (Runtime.getField(popup.view, "txtGiftsLimit", 1349812296, true))) )).FormattedTextLine) );
 				giftsLimitText.Text = Std.@string(data.giftsLimit);
 				FormattedTextLine giftsValueText = ((FormattedTextLine) (((AbstractTextRendererNode) (((BitmapTextNode) (Runtime.getField(popup.view, "txtGiftsValue", 220979326, true))) )).FormattedTextLine) );
@@ -523,7 +523,7 @@ namespace lorvinor.leagues.leagueend.newpopups {
 			return ((ContainerNode) (Runtime.getField(popup.view, "crownMissionPlaceholder", 1760126814, true)) );
 		}
 		
-		public virtual TextRendererNode getPointsText() {
+		public virtual AbstractTextRendererNode getPointsText() {
 			return ((BitmapTextNode) (Runtime.getField(popup.view, "txtMissionPrize", 2024415542, true)) );
 		}
 		

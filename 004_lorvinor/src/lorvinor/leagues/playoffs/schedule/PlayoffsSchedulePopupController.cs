@@ -97,7 +97,7 @@ namespace lorvinor.leagues.playoffs.schedule {
             try {
                 // The popup is shown with the controller's stop token, so stopping the controller
                 // cancels the show.
-                global::hxasync.Task<global::core.OperationResult<global::Unit>> __hx_async_show = this.viewContext.show<global::Unit>(this._popupPresenter.popup, this.get_stopToken(), default(global::haxe.lang.Null<object>), new global::haxe.lang.Null<bool>(false, true)).getAwaiter();
+                global::hxasync.Task<global::core.OperationResult<global::Unit>> __hx_async_show = this.viewContext.show<global::Unit>(this._popupPresenter.popup, this.get_stopToken(), default(global::sydenor.common.ui.IShowingBehavior), new global::haxe.lang.Null<bool>(false, true)).getAwaiter();
                 global::hxasync.tools.AsyncCallStack.csWrap(__hx_async_show).continueWith<object>(new global::lorvinor.leagues.playoffs.schedule.PlayoffsSchedulePopupController_show_33__Fun(__hx_tce_error17, __hx_tcs17), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new global::lorvinor.leagues.playoffs.schedule.PlayoffsSchedulePopupController_show_39__Fun(__hx_tce_error17), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
             }
             catch (global::System.Exception __hx_e) {
