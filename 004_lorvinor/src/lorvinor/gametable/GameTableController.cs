@@ -59,7 +59,7 @@ using britevex.shared.common.model;
 
 namespace lorvinor.gametable
 {
-	public class GameTableController : UIControllerWithResultBase1<GameResult>, IInjectable, IGameTableController
+	public class GameTableController : UIControllerWithResultBase<GameResult>, IInjectable, IGameTableController
 	{
 		public static string NOT_ENOUGH_AVAILABLE_CHIPS_MESSAGE = "Cannot join to game, player doesn't have enough available chips";
 		public static int MAX_UPDATE_REQUEST_TIME = 15000;
