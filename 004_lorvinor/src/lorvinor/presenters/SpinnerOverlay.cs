@@ -71,5 +71,21 @@ namespace lorvinor.presenters
 			
 		}
 		
+		
+		/// <summary>
+		/// The spinner shows over parent, drawn at drawOrder, while the task action starts runs; it
+		/// goes once the task ends, however it ends. The task is returned.
+		/// </summary>
+		public virtual global::hxasync.Task<T> withSpinner<T>(global::haxe.lang.Function action, global::Evtero.Scene.V3.ContainerNode parent, int drawOrder)
+		{
+			bool showSpinner = this._showSpinner;
+			this.DrawOrder = drawOrder;
+			this.set_showSpinner(true);
+			this.addTo(parent);
+			global::hxasync.Task<T> task = ((global::hxasync.Task<T>) (action.__hx_invoke0_o()) );
+			task.continueWith<object>(new global::lorvinor.presenters.SpinnerOverlay_withSpinner_87__Fun(this, parent, showSpinner), null, null);
+			return task;
+		}
+		
 	}
 }

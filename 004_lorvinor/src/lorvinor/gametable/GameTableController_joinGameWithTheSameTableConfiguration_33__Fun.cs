@@ -1,0 +1,41 @@
+namespace lorvinor.gametable
+{
+	/// <summary>
+	/// After the fast purchase for the table's minimum buy-in: once the balance covers it, the player
+	/// takes the seat with it.
+	/// </summary>
+	public class GameTableController_joinGameWithTheSameTableConfiguration_33__Fun : global::haxe.lang.Function
+	{
+		public GameTableController_joinGameWithTheSameTableConfiguration_33__Fun(double selectedBuyIn, global::lorvinor.gametable.GameTableController _gthis, global::haxe.lang.Function errCallback) : base(1, 0)
+		{
+			this.selectedBuyIn = selectedBuyIn;
+			this._gthis = _gthis;
+			this.errCallback = errCallback;
+		}
+		
+		
+		public double selectedBuyIn;
+
+		public global::lorvinor.gametable.GameTableController _gthis;
+
+		public global::haxe.lang.Function errCallback;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult> result = ((global::hxasync.Task<global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( result.get_isFaulted() || result.get_isCancelled() ))
+			{
+				this.errCallback.__hx_invoke1_o(0.0, result.get_error());
+				return null;
+			}
+
+			global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult value = result.get_result().@value;
+			if (( this._gthis._balance.get_realBalance() >= this.selectedBuyIn ))
+			{
+				this._gthis.proceedJoinGame(this.selectedBuyIn);
+			}
+			return null;
+		}
+		
+	}
+}

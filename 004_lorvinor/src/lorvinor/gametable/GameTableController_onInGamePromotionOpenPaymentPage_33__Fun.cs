@@ -1,0 +1,35 @@
+namespace lorvinor.gametable
+{
+	/// <summary>
+	/// The payment page opened from the in-game promotion is closed; chips bought are already in the
+	/// balance.
+	/// </summary>
+	public class GameTableController_onInGamePromotionOpenPaymentPage_33__Fun : global::haxe.lang.Function
+	{
+		public GameTableController_onInGamePromotionOpenPaymentPage_33__Fun(global::lorvinor.gametable.GameTableController _gthis, global::haxe.lang.Function errCallback) : base(1, 0)
+		{
+			this._gthis = _gthis;
+			this.errCallback = errCallback;
+		}
+		
+		
+		public global::lorvinor.gametable.GameTableController _gthis;
+
+		public global::haxe.lang.Function errCallback;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult> result = ((global::hxasync.Task<global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( result.get_isFaulted() || result.get_isCancelled() ))
+			{
+				this.errCallback.__hx_invoke1_o(0.0, result.get_error());
+				return null;
+			}
+
+			global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult value = result.get_result().@value;
+			global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat("Promotion payment page closed: ", value.type.getTag()), null, null);
+			return null;
+		}
+		
+	}
+}

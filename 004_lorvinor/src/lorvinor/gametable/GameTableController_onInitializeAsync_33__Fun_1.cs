@@ -1,0 +1,46 @@
+using lorvinor.controllers;
+
+namespace lorvinor.gametable
+{
+	/// <summary>
+	/// The top panel is built (the table adds it when it starts); then the table's features are built.
+	/// </summary>
+	public class GameTableController_onInitializeAsync_33__Fun_1 : global::haxe.lang.Function
+	{
+		public GameTableController_onInitializeAsync_33__Fun_1(global::hxasync.cancellation.CancellationToken cancellationToken, global::lorvinor.gametable.GameTableController _gthis, global::haxe.lang.Function errCallback, global::hxasync.TaskCompletionSource<global::Unit> task, global::haxe.lang.Function cont) : base(1, 0)
+		{
+			this.cancellationToken = cancellationToken;
+			this._gthis = _gthis;
+			this.errCallback = errCallback;
+			this.task = task;
+			this.cont = cont;
+		}
+		
+		
+		public global::hxasync.cancellation.CancellationToken cancellationToken;
+
+		public global::lorvinor.gametable.GameTableController _gthis;
+
+		public global::haxe.lang.Function errCallback;
+
+		public global::hxasync.TaskCompletionSource<global::Unit> task;
+
+		public global::haxe.lang.Function cont;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<BaseTopPanelController> result = ((global::hxasync.Task<BaseTopPanelController>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( result.get_isFaulted() || result.get_isCancelled() ))
+			{
+				this.errCallback.__hx_invoke1_o(0.0, result.get_error());
+				return null;
+			}
+
+			BaseTopPanelController value = result.get_result().@value;
+			this._gthis._topPanelController = value;
+			global::hxasync.tools.AsyncCallStack.csWrap(this._gthis.initFeaturesControllers(this.cancellationToken).getAwaiter()).continueWith<object>(new global::lorvinor.gametable.GameTableController_onInitializeAsync_33__Fun_2(this.cancellationToken, this._gthis, this.errCallback, this.task, this.cont), null, null).continueWith<object>(new global::lorvinor.gametable.GameTableController_onInitializeAsync_39__Fun_1(this.errCallback), null, null);
+			return null;
+		}
+		
+	}
+}

@@ -1,0 +1,24 @@
+namespace lorvinor.gametable
+{
+	/// <summary>
+	/// The failing end of showLeaveTablePopup: the returned task takes the error.
+	/// </summary>
+	public class GameTableController_showLeaveTablePopup_546__Fun : global::haxe.lang.Function
+	{
+		public GameTableController_showLeaveTablePopup_546__Fun(global::hxasync.TaskCompletionSource<global::lorvinor.presenters.popup.SystemPopupResult> task) : base(1, 0)
+		{
+			this.task = task;
+		}
+		
+		
+		public global::hxasync.TaskCompletionSource<global::lorvinor.presenters.popup.SystemPopupResult> task;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			object error = ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 );
+			this.task.setError(error);
+			return null;
+		}
+		
+	}
+}

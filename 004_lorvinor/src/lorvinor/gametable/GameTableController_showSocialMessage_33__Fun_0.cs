@@ -1,0 +1,34 @@
+namespace lorvinor.gametable
+{
+	/// <summary>
+	/// The friendship confirmed popup answered; its answer is returned.
+	/// </summary>
+	public class GameTableController_showSocialMessage_33__Fun_0 : global::haxe.lang.Function
+	{
+		public GameTableController_showSocialMessage_33__Fun_0(global::haxe.lang.Function errCallback, global::hxasync.TaskCompletionSource<global::lorvinor.presenters.popup.friendmessages.FriendResponseType> task) : base(1, 0)
+		{
+			this.errCallback = errCallback;
+			this.task = task;
+		}
+		
+		
+		public global::haxe.lang.Function errCallback;
+
+		public global::hxasync.TaskCompletionSource<global::lorvinor.presenters.popup.friendmessages.FriendResponseType> task;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::lorvinor.presenters.popup.friendmessages.FriendResponseType> result = ((global::hxasync.Task<global::lorvinor.presenters.popup.friendmessages.FriendResponseType>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( result.get_isFaulted() || result.get_isCancelled() ))
+			{
+				this.errCallback.__hx_invoke1_o(0.0, result.get_error());
+				return null;
+			}
+
+			global::lorvinor.presenters.popup.friendmessages.FriendResponseType value = result.get_result().@value;
+			this.task.setResult(value);
+			return null;
+		}
+		
+	}
+}

@@ -1,0 +1,29 @@
+using haxe.lang;
+using hxasync;
+using hxasync.tools;
+using hxasync.utils;
+
+
+namespace lorvinor.gametable{
+	/// <summary>
+	/// The end of updatePokerRound, which nobody awaits: the error is rethrown on a zero-delay timer, so it
+	/// surfaces outside the current continuation.
+	/// </summary>
+	public class GameTableController_updatePokerRound_535__Fun : haxe.lang.Function {
+		public   GameTableController_updatePokerRound_535__Fun() : base(1, 0) {
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+			unchecked {
+				object err = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((object) (__fn_float1) )) : (((object) (__fn_dyn1) )) );
+				global::hxasync.utils.TimerUtil.delay(new global::lorvinor.gametable.GameTableController_updatePokerRound_540__Fun(((object) (err) )), 0);
+				return default(object);
+			}
+		}
+		
+		
+		public static global::lorvinor.gametable.GameTableController_updatePokerRound_535__Fun __hx_current;
+		
+	}
+}
