@@ -41,7 +41,7 @@ namespace lorvinor.gametable.slotMachine.models{
 		/// </summary>
 		public static void __hx_ctor_pf_gametable_slotMachine_models_SlotMachineStartGameModel(global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel __hx_this, global::lorvinor.gametable.IGameTableModel gameTableModel, global::lorvinor.gametable.slotMachine.models.ISlotGameIdProvider gameIdProvider, global::lorvinor.gametable.slotMachine.communication.SlotMachineCommunicator communicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.gametable.slotMachine.models.ISlotMachineFeatureEnabledProvider featureEnabledProvider, global::lorvinor.gametable.slotMachine.models.ISlotGameInitialBetSelectorModel initialBetSelector) {
 			__hx_this.startGameInfoChanged = global::momo.signals._Signal0.Signal0_Impl_._new();
-			__hx_this._log = xlog.LogManager.get_instance().getLogger("SlotMachineStartGameModel", default(global::haxe.lang.Null<int>));
+			__hx_this._log = xlog.LogManager.get_instance().getLogger("SlotMachineStartGameModel", null);
 			__hx_this._gameTableModel = gameTableModel;
 			__hx_this._gameIdProvider = gameIdProvider;
 			__hx_this._communicator = communicator;
@@ -249,7 +249,7 @@ namespace lorvinor.gametable.slotMachine.models{
 			
 			// The bets are sorted before the initial bet index is chosen. The selector's index
 			// therefore refers to positions in paylinesAmounts in this sorted order.
-			global::Array<object> sortedBets = global::momo.cs.CsLambda.orderBy<object>(betsFromGameFeatures, ((global::haxe.lang.Function) (betOrder) ), default(global::System.Collections.Generic.IComparer<object>));
+			global::Array<object> sortedBets = global::momo.cs.CsLambda.orderBy<object>(betsFromGameFeatures, ((global::haxe.lang.Function) (betOrder) ), null);
 			global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel_getSlotGameStartInfoFromResponse_177__Fun betAmountSelector;
 			if (( global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel_getSlotGameStartInfoFromResponse_177__Fun.__hx_current == default(global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel_getSlotGameStartInfoFromResponse_177__Fun) )) {
 				betAmountSelector = new global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel_getSlotGameStartInfoFromResponse_177__Fun();
