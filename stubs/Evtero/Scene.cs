@@ -427,7 +427,9 @@ namespace Evtero.Scene.V3
         public Text.FormattedTextLine FormattedTextLine { get; private set; }
     }
 
-    public class UiTextLineNode : AbstractTextRendererNode
+    // A one-line text node is a text renderer (the game hands a BitmapTextNode where a
+    // TextRendererNode is asked for).
+    public class UiTextLineNode : TextRendererNode
     {
         public UiTextLineNode(Game game) : base(game)
         {

@@ -1,8 +1,8 @@
 namespace lorvinor.formatting
 {
 	/// <summary>
-	/// The table blinds' formatter the social center registers; nothing in the game asks it to
-	/// format yet, so it has no members beyond its constructors.
+	/// The table blinds as the social center shows them: small and big blind in their short
+	/// form, e.g. "$50/$100" or "$5K/$10K".
 	/// </summary>
 	public class BlindsFormatter : global::haxe.lang.HxObject, global::hxautofac.IInjectable
 	{
@@ -13,6 +13,12 @@ namespace lorvinor.formatting
 
 		public BlindsFormatter()
 		{
+		}
+
+
+		public virtual string format(double smallBlind, double bigBlind)
+		{
+			return global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::lorvinor.utils.TextUtils.amountToShortString(smallBlind, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<bool>)), "/"), global::lorvinor.utils.TextUtils.amountToShortString(bigBlind, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<bool>)));
 		}
 
 	}
