@@ -8,6 +8,7 @@ using britevex.shared;
 using britevex.shared.common.model;
 using lorvinor.data.providers;
 using lorvinor.controllers;
+using lorvinor.onereward.topPanel;
 
 namespace heat.serverpopup.mission.instantreward {
 	/// <summary>

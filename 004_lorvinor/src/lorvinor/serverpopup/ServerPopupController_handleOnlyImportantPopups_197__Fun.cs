@@ -1,0 +1,22 @@
+namespace lorvinor.serverpopup
+{
+	/// <summary>
+	/// Keeps the popups that are shown whatever the lobby is doing: the league end ones.
+	/// </summary>
+	public class ServerPopupController_handleOnlyImportantPopups_197__Fun : global::haxe.lang.Function
+	{
+		public ServerPopupController_handleOnlyImportantPopups_197__Fun(global::lorvinor.serverpopup.ServerPopupController fn) : base(1, 0)
+		{
+			this.fn = fn;
+		}
+
+		public global::lorvinor.serverpopup.ServerPopupController fn;
+
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::lorvinor.serverpopup.IServerPopup popup = (global::lorvinor.serverpopup.IServerPopup) __fn_dyn1;
+			string type = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(popup, "type", 1292432058, true));
+			return this.fn._mapping.isLeagueEndPopupType(type);
+		}
+	}
+}
