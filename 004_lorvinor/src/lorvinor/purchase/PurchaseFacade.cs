@@ -406,14 +406,15 @@ namespace lorvinor.purchase
 		}
 
 		/// <summary>
-		/// This returns true only for a non-null owner that is initialised and not disposed. A null owner
-		/// returns false rather than throwing.
+		/// This returns true only for a non-null owner that is initialised and neither disposing
+		/// nor disposed. A null owner returns false rather than throwing.
 		/// </summary>
 		public virtual bool assertOwnerIsInCorrectState(ControllerBase owner)
 		{
-			bool untilInitializedOrDisposed = owner != null && owner.get_state() != ControllerBase.CREATED;
-			// A disposed owner gets no new child controller.
-			bool cancellationRequested = owner != null && owner.get_state() == ControllerBase.DISPOSED;
+			bool untilInitializedOrDisposed = owner != null && owner.get_state() != ControllerState.NotInitialized;
+			// Disposing counts as well as Disposed, so no new child controller is attached to an
+			// owner that is shutting down.
+			bool cancellationRequested = owner != null && (owner.get_state() == ControllerState.Disposed || owner.get_state() == ControllerState.Disposing);
 			return untilInitializedOrDisposed && !cancellationRequested;
 		}
 

@@ -28,6 +28,11 @@ namespace sydenor.common.controllers.infra
 
 		public const int DISPOSED = 4;
 
+		/// <summary>
+		/// Between the start of Dispose and its end, while the children and onDispose run.
+		/// </summary>
+		public const int DISPOSING = 5;
+
 		public IViewContext viewContext;
 
 		public ContainerNode _canvas;
@@ -133,7 +138,7 @@ namespace sydenor.common.controllers.infra
 		/// </summary>
 		public virtual void start()
 		{
-			if (this._state == STARTED || this._state == DISPOSED)
+			if (this._state == STARTED || this._state == DISPOSED || this._state == DISPOSING)
 			{
 				return;
 			}
@@ -195,11 +200,12 @@ namespace sydenor.common.controllers.infra
 		/// </summary>
 		public virtual void Dispose()
 		{
-			if (this._state == DISPOSED)
+			if (this._state == DISPOSED || this._state == DISPOSING)
 			{
 				return;
 			}
 			this.stop();
+			this._state = DISPOSING;
 			global::Array<object> children = this._controllers.copy();
 			this._controllers = new global::Array<object>();
 			for (int i = children.length - 1; i >= 0; i--)

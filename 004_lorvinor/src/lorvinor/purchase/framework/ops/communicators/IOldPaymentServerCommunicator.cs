@@ -1,7 +1,7 @@
 using hxasync;
 using hxasync.cancellation;
 
-using lorvinor.servercommunication;
+using lorvinor.servercommunication.@base.data;
 using lorvinor.purchase.framework.ops.services.data;
 using lorvinor.purchase.framework.store;
 
