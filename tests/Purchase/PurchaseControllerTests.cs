@@ -47,7 +47,7 @@ namespace Tests.Purchase
         [InlineData(1, "NotCharged")]
         [InlineData(2, "Closed")]
         [InlineData(3, "Closed")]
-        [InlineData(4, "Error")]
+        [InlineData(4, "NotAvailable")]
         [InlineData(5, "Error")]
         [InlineData(6, "Error")]
         public void An_unpaid_purchase_leaves_the_chips_alone(int outcome, string type)

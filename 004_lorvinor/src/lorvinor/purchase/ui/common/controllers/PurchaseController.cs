@@ -3,9 +3,10 @@ namespace lorvinor.purchase.ui.common.controllers
 	/// <summary>
 	/// Buys one product: a purchase executor runs the payment server's transaction, the store
 	/// purchase and the server's verification, under the spinner unless the caller turned it off.
-	/// A verified purchase sets the player's chips to the server's total and ends Purchased with the
-	/// chips bought; a purchase the store charged nothing for ends NotCharged, one the player left or
-	/// the store still holds Closed, any other Error.
+	/// A verified purchase sets the player's chips to the server's total, is told to those above
+	/// (PurchaseSuccessfullyCompletedEvent) and ends Purchased with the chips bought; a purchase the
+	/// store charged nothing for ends NotCharged, one the player left or the store still holds
+	/// Closed, one the device's store can't make NotAvailable, any other Error.
 	/// </summary>
 	public class PurchaseController : global::sydenor.common.controllers.infra.ControllerWithResultBase<global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult>, global::hxautofac.IInjectable
 	{
@@ -60,6 +61,7 @@ namespace lorvinor.purchase.ui.common.controllers
 				case 0:
 				{
 					this._balance.setRealBalance(global::haxe.lang.Runtime.toDouble(result.@params[2]));
+					this.dispatchBubblingEvent(new global::lorvinor.purchase.ui.common.controllers.PurchaseSuccessfullyCompletedEvent());
 					return new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult(global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType.Purchased, new global::haxe.lang.Null<double>(global::haxe.lang.Runtime.toDouble(result.@params[1]), true));
 				}
 
@@ -74,6 +76,12 @@ namespace lorvinor.purchase.ui.common.controllers
 				case 3:
 				{
 					return new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult(global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType.Closed, default(global::haxe.lang.Null<double>));
+				}
+
+
+				case 4:
+				{
+					return new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult(global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType.NotAvailable, default(global::haxe.lang.Null<double>));
 				}
 
 

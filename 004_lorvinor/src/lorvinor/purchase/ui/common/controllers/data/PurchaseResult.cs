@@ -27,5 +27,40 @@ namespace lorvinor.purchase.ui.common.controllers.data
 
 		public global::haxe.lang.Null<double> amount;
 
+		/// <summary>
+		/// The error popup that tells the player a purchase did not go through: not charged, not
+		/// possible on this device, or failed; null for chips bought or a screen closed.
+		/// </summary>
+		public virtual global::lorvinor.presenters.popup.SystemPopupData get_errorPopupData()
+		{
+			switch (this.type.index)
+			{
+				case 2:
+				{
+					return new global::lorvinor.presenters.popup.SystemPopupData(global::lorvinor.text.generated.LocalizedText_en.defaultErrorPopupTitle, global::lorvinor.text.generated.LocalizedText_en.purchaseNotChargedErrorMessage, default(string), default(string));
+				}
+
+
+				case 3:
+				{
+					return new global::lorvinor.presenters.popup.SystemPopupData(global::lorvinor.text.generated.LocalizedText_en.defaultErrorPopupTitle, global::lorvinor.text.generated.LocalizedText_en.purchaseErrorMessage, default(string), default(string));
+				}
+
+
+				case 4:
+				{
+					return new global::lorvinor.presenters.popup.SystemPopupData(global::lorvinor.text.generated.LocalizedText_en.defaultErrorPopupTitle, global::lorvinor.text.generated.LocalizedText_en.purchaseNotAvailableErrorMessage, default(string), default(string));
+				}
+
+
+				default:
+				{
+					return null;
+				}
+
+			}
+
+		}
+
 	}
 }

@@ -1,7 +1,7 @@
 namespace lorvinor.purchase.ui.common.controllers.data
 {
 	/// <summary>
-	/// How a purchase screen ended: chips bought, closed by the player, not charged by the store, or failed.
+	/// How a purchase screen ended: chips bought, closed by the player, not charged by the store, failed, or no purchase possible on this device.
 	/// </summary>
 	public class PurchaseResultType : global::haxe.lang.Enum
 	{
@@ -10,7 +10,7 @@ namespace lorvinor.purchase.ui.common.controllers.data
 		}
 
 
-		public static readonly string[] __hx_constructs = new string[]{"Purchased", "Closed", "NotCharged", "Error"};
+		public static readonly string[] __hx_constructs = new string[]{"Purchased", "Closed", "NotCharged", "Error", "NotAvailable"};
 
 		public static readonly global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType Purchased = new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType(0);
 
@@ -19,6 +19,8 @@ namespace lorvinor.purchase.ui.common.controllers.data
 		public static readonly global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType NotCharged = new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType(2);
 
 		public static readonly global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType Error = new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType(3);
+
+		public static readonly global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType NotAvailable = new global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType(4);
 
 		public override string getTag()
 		{

@@ -77,7 +77,7 @@ namespace lorvinor.purchase.ui.paymentpage.general.presenters
 			(shadowParent as global::Evtero.Scene.V3.ContainerNode).RemoveChild(this.get_paymentPageView().shadowSide, global::Evtero.Components.ComponentRemoveMode.Dispose);
 			global::momo.signals.SignalBase1<object> selectedSignal = this._itemsList.itemSelected;
 			selectedSignal.@add(new Closure(this, "onItemSelected", 1065735757));
-			global::lorvinor.sound.SoundPlayerNodeExtensions.stopAndPlay(this._sounds.storePopupAppearsSound, default(global::haxe.lang.Null<double>));
+			global::lorvinor.sound.SoundPlayerNodeExtensions.stopAndPlay(this._sounds.storePopupAppearsSound);
 		}
 
 
