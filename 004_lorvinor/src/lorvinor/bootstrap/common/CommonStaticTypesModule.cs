@@ -384,6 +384,13 @@ namespace lorvinor.bootstrap.common {
 				}
 			}
 			purchaseFacadeRegistration.As(purchaseFacadeServices).SingleInstance();
+			// The payment server (NPS) serves both the pages and the purchases; each purchase gets
+			// its own executor builder, which keeps that purchase's settings.
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.purchase.framework.nps.communicators.NewPaymentServerCommunicator)).As(new global::System.Type[]{typeof(global::lorvinor.purchase.framework.nps.communicators.INewPaymentServerCommunicator)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.purchase.framework.nps.services.NewPaymentService)).As(new global::System.Type[]{typeof(global::lorvinor.purchase.framework.common.services.IPaymentService), typeof(global::lorvinor.purchase.framework.common.services.IPaymentPageService)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.purchase.framework.common.services.PurchaseExecutorBuilder)).As(new global::System.Type[]{typeof(global::lorvinor.purchase.framework.common.services.IPurchaseExecutorBuilder)}).ExternallyOwned();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.purchase.framework.ops.communicators.OldPaymentServerCommunicator)).As(new global::System.Type[]{typeof(global::lorvinor.purchase.framework.ops.communicators.IOldPaymentServerCommunicator)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.purchase.ui.paymentpage.fastpurchase.FastPurchaseTargetAmountCalculationStrategy)).As(new global::System.Type[]{typeof(global::lorvinor.purchase.ui.paymentpage.fastpurchase.IFastPurchaseTargetAmountCalculationStrategy)}).SingleInstance();
 			global::Autofac.Builder.IRegistrationBuilder<object,global::Autofac.Builder.ConcreteReflectionActivatorData,global::Autofac.Builder.SingleRegistrationStyle> gesturesTranslatorRegistration = global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.input.GlobalGesturesTranslator));
 			global::Array<object> gesturesTranslatorTypes = new global::Array<object>(new object[]{typeof(global::lorvinor.input.IGlobalGesturesTranslator)});
 			global::System.Type[] gesturesTranslatorServices = new global::System.Type[gesturesTranslatorTypes.length];
