@@ -25,7 +25,7 @@ namespace Tests.Purchase
         private const string Settled = "{\"resultCode\":0,\"result\":{\"status\":\"OK\",\"transactionInfo\":{\"transactionTicket\":\"t-1\",\"transactionDetails\":{\"cost\":4.99,\"bundleDetails\":{\"0\":{\"quantity\":5000}}}}}}";
         private const string InProcess = "{\"resultCode\":0,\"result\":{\"status\":\"IN_PROCESS\"}}";
 
-        private static NewPaymentService Payments(string url, global::lorvinor.assets.services.IAssetsService assets = null, global::lorvinor.formatting.amount.IAmountFormatter formatter = null)
+        private static NewPaymentService Payments(string url, global::lorvinor.assets.services.IAssetsService assets = null, global::lorvinor.formatting.amount.IAmountFormatter formatter = null, double expiration = 0)
         {
             var user = new UserDataProvider(new EventDispatcher());
             user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
@@ -36,10 +36,23 @@ namespace Tests.Purchase
             {
                 "getNpsPollingTriesCount" => 3,
                 "getNpsPollingDelayMilliseconds" => 0,
+                "getTransactionExpirationTime" => expiration,
                 _ => null,
             });
             var balance = Answering.Make<global::britevex.shared.common.model.IBalance>((m, a) => m.Name == "get_realBalance" ? 1000.0 : null);
             return new NewPaymentService(communicator, formatter, Answering.Storage(), config, balance, null, assets, Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null), app, new global::lorvinor.purchase.framework.nps.ProductIdResolver());
+        }
+
+        private static global::lorvinor.purchase.framework.store.IPurchaseManager PayingStore(Action finished)
+        {
+            var purchase = Answering.Make<global::lorvinor.purchase.framework.store.IPurchase>((m, a) =>
+            {
+                if (m.Name == "finish") finished();
+                return m.Name == "get_receipt" ? "receipt" : m.Name == "get_signature" ? "signature" : null;
+            });
+            return Answering.Make<global::lorvinor.purchase.framework.store.IPurchaseManager>((m, a) => m.Name == "buy"
+                ? global::hxasync.Task<object>.forResult<global::lorvinor.purchase.framework.store.PurchaseManagerResult>(new global::haxe.lang.Null<global::lorvinor.purchase.framework.store.PurchaseManagerResult>(global::lorvinor.purchase.framework.store.PurchaseManagerResult.Success(purchase), true), null)
+                : null);
         }
 
         private static VerifyResult Verify(NewPaymentService payments)
@@ -108,6 +121,35 @@ namespace Tests.Purchase
             Assert.Equal(new[] { "/transaction/createTransaction.do", "/transaction/updateTransaction.do" }, server.Requests.Select(r => r.PathAndQuery.Split('?')[0]));
             Assert.Contains("transactionTicket=t-1", server.Requests.Last().Body);
         }
+        [Fact]
+        public void A_store_purchase_the_server_refuses_to_verify_grants_no_chips()
+        {
+            using var server = new LoopbackServer(r => (200, r.PathAndQuery.Contains("createTransaction") ? "{\"resultCode\":0,\"result\":{\"transactionTicket\":\"t-1\",\"status\":\"OK\"}}" : "{\"resultCode\":0,\"result\":{\"status\":\"RECEIPT_VALIDATION_FAILED\"}}"));
+            var balance = new global::britevex.shared.common.model.Balance();
+            balance.setRealBalance(100);
+            var product = new Product();
+            product.id = new ProductId("chips_100", 5);
+            product.screen = PurchaseScreen.GeneralPaymentPageLobby;
+            var controller = new global::lorvinor.purchase.ui.common.controllers.PurchaseController(new global::lorvinor.purchase.framework.common.services.PurchaseExecutorBuilder(Payments(server.Url), PayingStore(() => { }), Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null)), balance, null);
+            controller.product = product;
+
+            var result = Game.Run(() => { controller.start(); return controller.get_result(); });
+
+            Assert.Equal(("Error", 100.0), (result.type.getTag(), balance.get_realBalance()));
+        }
+
+        [Fact]
+        public void A_transaction_the_server_cannot_find_is_verified_again_later_until_its_time_is_out()
+        {
+            using var server = new LoopbackServer(r => (200, "{\"resultCode\":0,\"result\":{\"status\":\"TRANSACTION_NOT_FOUND\"}}"));
+            var payments = Payments(server.Url, expiration: 60000);
+
+            Assert.Equal(new[] { "RestoreNeeded", "RestoreNeeded" }, new[] { Verify(payments).getTag(), Verify(payments).getTag() });
+
+            var expired = Payments(server.Url, expiration: -1);
+            Assert.Equal(new[] { "RestoreNeeded", "Rejected" }, new[] { Verify(expired).getTag(), Verify(expired).getTag() });
+        }
+
             [Fact]
         public void The_page_the_server_gives_comes_with_its_options_assets_and_none_comes_when_the_server_fails()
         {
