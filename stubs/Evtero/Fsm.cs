@@ -2,6 +2,8 @@
 // scene file, which is not written, so the machine takes any event name as a transition to the
 // state of that id, making the state when first named, and keeps the current state. Entering a
 // state runs its (empty) enter action on the game's frame pulse; Entered follows when it is done.
+// The machine's owner hears of each state entered, so it can send the named events that the state's
+// timeline would (see ControlNode).
 using System;
 using System.Collections.Generic;
 using Evtero.Actions;
@@ -93,6 +95,10 @@ namespace Evtero.Fsm
         private readonly Dictionary<string, BaseState> states = new Dictionary<string, BaseState>();
         private readonly IFramePulse framePulse;
         private BaseState active;
+        private Action pendingEntered;
+
+        /// <summary>Told the id of each state this machine entered, once its enter action is done.</summary>
+        internal Action<string> StateEntered;
 
         public BaseState(string id, IFramePulse framePulse) : base(id, framePulse)
         {
@@ -124,9 +130,26 @@ namespace Evtero.Fsm
             }
             if (active != null)
             {
+                if (pendingEntered != null)
+                {
+                    active.Entered -= pendingEntered;
+                    pendingEntered = null;
+                }
                 active.Exit();
             }
             active = target;
+            if (StateEntered != null)
+            {
+                Action entered = null;
+                entered = () =>
+                {
+                    target.Entered -= entered;
+                    pendingEntered = null;
+                    StateEntered(target.Id);
+                };
+                pendingEntered = entered;
+                target.Entered += entered;
+            }
             target.Enter();
         }
 

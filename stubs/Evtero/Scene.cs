@@ -380,6 +380,30 @@ namespace Evtero.Scene.V3
         public ControlNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
         {
             StateMachine = new BaseState("root", FramePulse);
+            StateMachine.StateEntered = OnStateEntered;
+        }
+
+        /// <summary>
+        /// The named events a state's timeline ends with, as the scene files (not written) would
+        /// have them: a state that hides or closes the view (its id holds "hide" or "close") ends
+        /// with "popupClosed".
+        /// </summary>
+        internal static IEnumerable<string> NamedEventsOf(string stateId)
+        {
+            string id = stateId == null ? "" : stateId.ToLowerInvariant();
+            if (id.Contains("hide") || id.Contains("close"))
+            {
+                yield return "popupClosed";
+            }
+        }
+
+        /// <summary>A state was entered: its named events go to the filters on the way to this node.</summary>
+        private void OnStateEntered(string stateId)
+        {
+            foreach (string name in NamedEventsOf(stateId))
+            {
+                SceneInput.Route(this, new Events.ParamEvent<string>(name));
+            }
         }
 
         /// <summary>Takes any event name as a transition to the state of that id.</summary>

@@ -217,7 +217,7 @@ namespace lorvinor.presenters{
 		/// gets bound to it.
 		/// </summary>
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public virtual PersonalOfferLobbyButtonPresenter createWithView_heat_personalOffers_lobby_PersonalOfferLobbyButtonView_heat_personalOffers_lobby_PersonalOfferLobbyButtonPresenter(Type presenterType, SceneView view){
+		public virtual PersonalOfferLobbyButtonPresenter createWithView_heat_personalOffers_lobby_PersonalOfferLobbyButtonView_heat_personalOffers_lobby_PersonalOfferLobbyButtonPresenter(Type presenterType, heat.views.lobby.selectTable.SceneView view){
 			PersonalOfferLobbyButtonPresenter presenter = (( PersonalOfferLobbyButtonPresenter )(this._serviceLocator.Resolve(presenterType)) );
 			( ( PersonalOfferLobbyButtonPresenter )(presenter) ).initWithView(view);
 			return presenter;
@@ -233,7 +233,7 @@ namespace lorvinor.presenters{
 			Function onError = new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_SceneView_heat_lobby_presenters_HeatLobbyViewPresenter_366__Fun(error);
 			try {
 				HeatLobbyViewPresenter presenter = (( HeatLobbyViewPresenter )(this._serviceLocator.Resolve(presenterType)) );
-				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<SceneView>(( ( IPresenter ) (presenter) ).getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_SceneView_heat_lobby_presenters_HeatLobbyViewPresenter_33__Fun(presenter, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_SceneView_heat_lobby_presenters_HeatLobbyViewPresenter_39__Fun(onError) , null, null);
+				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<heat.views.lobby.selectTable.SceneView>(( ( IPresenter ) (presenter) ).getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_SceneView_heat_lobby_presenters_HeatLobbyViewPresenter_33__Fun(presenter, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_SceneView_heat_lobby_presenters_HeatLobbyViewPresenter_39__Fun(onError) , null, null);
 			}
 			catch (global::System.Exception ex){
 				global::haxe.lang.Exceptions.exception = ex;

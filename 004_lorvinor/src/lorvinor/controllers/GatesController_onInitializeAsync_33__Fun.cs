@@ -1,0 +1,49 @@
+namespace lorvinor.controllers
+{
+	/// <summary>
+	/// The gates presenter is made: the controller keeps it, and its initialization ends.
+	/// </summary>
+	public class GatesController_onInitializeAsync_33__Fun : global::haxe.lang.Function
+	{
+		public GatesController_onInitializeAsync_33__Fun(global::lorvinor.controllers.GatesController _gthis, global::haxe.lang.Function onError, global::hxasync.TaskCompletionSource<global::Unit> tcs, global::haxe.lang.Function onAborted) : base(1, 0)
+		{
+			this._gthis = _gthis;
+			this.onError = onError;
+			this.tcs = tcs;
+			this.onAborted = onAborted;
+		}
+		
+		
+		public global::lorvinor.controllers.GatesController _gthis;
+		
+		public global::haxe.lang.Function onError;
+		
+		public global::hxasync.TaskCompletionSource<global::Unit> tcs;
+		
+		public global::haxe.lang.Function onAborted;
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::lorvinor.presenters.GatesPopupPresenter> task = ((global::hxasync.Task<global::lorvinor.presenters.GatesPopupPresenter>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				this.onError.__hx_invoke1_o(0.0, task.get_error());
+				return null;
+			}
+			
+			this._gthis._presenter = task.get_result().@value;
+			try
+			{
+				this.tcs.setResult(global::Unit.NOTHING);
+			}
+			catch (global::System.Exception ex)
+			{
+				global::haxe.lang.Exceptions.exception = ex;
+				this.onAborted.__hx_invoke1_o(0.0, ( (ex is global::haxe.lang.HaxeException) ? ((global::haxe.lang.HaxeException) (ex)).obj : ex ));
+			}
+			
+			return null;
+		}
+		
+	}
+}

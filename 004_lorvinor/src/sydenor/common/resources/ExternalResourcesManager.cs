@@ -1,0 +1,35 @@
+namespace sydenor.common.resources
+{
+	/// <summary>
+	/// Starts loading the resources the game takes from the remote assets once the start is under
+	/// way: the table backgrounds for the screen's shape. Their monitor tells when they are in.
+	/// </summary>
+	public class ExternalResourcesManager : global::haxe.lang.HxObject, global::hxautofac.IInjectable
+	{
+		public ExternalResourcesManager(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		
+		public ExternalResourcesManager(global::lorvinor.assets.BackgroundsResourceMonitor backgroundsResourceMonitor)
+		{
+			global::sydenor.common.resources.ExternalResourcesManager.__hx_ctor_sf_common_resources_ExternalResourcesManager(this, backgroundsResourceMonitor);
+		}
+		
+		
+		public static void __hx_ctor_sf_common_resources_ExternalResourcesManager(global::sydenor.common.resources.ExternalResourcesManager __hx_this, global::lorvinor.assets.BackgroundsResourceMonitor backgroundsResourceMonitor)
+		{
+			__hx_this._backgroundsResourceMonitor = backgroundsResourceMonitor;
+		}
+		
+		
+		public global::lorvinor.assets.BackgroundsResourceMonitor _backgroundsResourceMonitor;
+		
+		public virtual void loadExternalResources()
+		{
+			this._backgroundsResourceMonitor.loadResources();
+		}
+		
+		
+	}
+}
