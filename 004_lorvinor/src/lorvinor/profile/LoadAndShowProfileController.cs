@@ -1,0 +1,159 @@
+namespace lorvinor.profile
+{
+	/// <summary>
+	/// Shows the profile popup of one player of a list (the league's competitors, the players at
+	/// the table): the chosen player's profile loads from the game server and fills the card; the
+	/// arrows load the previous or next player of the list. The controller ends when the popup
+	/// closes.
+	/// </summary>
+	public class LoadAndShowProfileController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::hxautofac.IInjectable
+	{
+		public LoadAndShowProfileController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.profile.IGetPlayerProfileService getPlayerProfileService, global::lorvinor.data.providers.UserDataProvider userDataProvider)
+		{
+			this._players = new global::Array<object>();
+			this._index = 0;
+			this._presenterFactory = presenterFactory;
+			this._getPlayerProfileService = getPlayerProfileService;
+			this._userDataProvider = userDataProvider;
+		}
+		
+		
+		public global::lorvinor.presenters.PresenterFactory _presenterFactory;
+		
+		public global::lorvinor.profile.IGetPlayerProfileService _getPlayerProfileService;
+		
+		public global::lorvinor.data.providers.UserDataProvider _userDataProvider;
+		
+		public global::lorvinor.profile.ProfilePopupPresenter _popupPresenter;
+		
+		/// <summary>
+		/// Where the popup was opened from at the game table; none in the lobby.
+		/// </summary>
+		public global::lorvinor.profile.ProfilePopupTriggeredContext triggeredContext;
+		
+		/// <summary>
+		/// The players the arrows go through (UserId), and the one shown.
+		/// </summary>
+		public global::Array<object> _players;
+		
+		public int _index;
+		
+		/// <summary>
+		/// The chosen player is looked for in the list by his game id, or by his external id when he
+		/// has none; one not in the list is shown alone.
+		/// </summary>
+		public virtual void setupPlayers(global::Array<object> players, global::lorvinor.models.UserId selectedPlayer)
+		{
+			this._players = ( (( players == null )) ? (new global::Array<object>()) : (players) );
+			this._index = -1;
+			int i = 0;
+			while (( i < this._players.length ))
+			{
+				global::lorvinor.models.UserId player = ((global::lorvinor.models.UserId) (this._players[i]) );
+				if (( ( ( selectedPlayer.id != 0 ) && ( player.id == selectedPlayer.id ) ) || ( ( selectedPlayer.id == 0 ) && string.Equals(player.externalId, selectedPlayer.externalId) ) ))
+				{
+					this._index = i;
+					break;
+				}
+				
+				i++;
+			}
+			
+			if (( this._index < 0 ))
+			{
+				this._players = new global::Array<object>(new object[]{selectedPlayer});
+				this._index = 0;
+			}
+			
+		}
+		
+		
+		/// <summary>
+		/// The popup already shows: it switches to another player and list.
+		/// </summary>
+		public virtual void updatePlayer(global::Array<object> players, global::lorvinor.models.UserId selectedPlayer, global::lorvinor.profile.ProfilePopupTriggeredContext context)
+		{
+			this.triggeredContext = context;
+			this.setupPlayers(players, selectedPlayer);
+			this.loadSelectedPlayer();
+		}
+		
+		
+		public override void onInitialize()
+		{
+			this._popupPresenter = this._presenterFactory.createAndInitializePopup_pf_profile_ProfilePopupResult_heat_views_lobby_popups_profile_SceneProfileLeftView_pf_profile_ProfilePopupPresenter(typeof(global::lorvinor.profile.ProfilePopupPresenter));
+		}
+		
+		
+		public override void onStart()
+		{
+			this._popupPresenter.playerSwitchRequested.@add(new global::haxe.lang.Closure(this, "onPlayerSwitchRequested", 6873818));
+			this.viewContext.show<global::lorvinor.profile.ProfilePopupResult>(this._popupPresenter.popup, this.get_stopToken(), default(global::sydenor.common.ui.IShowingBehavior), default(global::haxe.lang.Null<bool>)).continueWith<object>(new global::lorvinor.profile.LoadAndShowProfileController_onStart_96__Fun(this), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
+			this.loadSelectedPlayer();
+		}
+		
+		
+		public virtual void onPlayerSwitchRequested(int direction)
+		{
+			int index = ( this._index + direction );
+			if (( ( index >= 0 ) && ( index < this._players.length ) ))
+			{
+				this._index = index;
+				this.loadSelectedPlayer();
+			}
+			
+		}
+		
+		
+		/// <summary>
+		/// Loads the shown player's profile; an answer for a player no longer shown is dropped.
+		/// </summary>
+		public virtual void loadSelectedPlayer()
+		{
+			global::lorvinor.models.UserId player = ((global::lorvinor.models.UserId) (this._players[this._index]) );
+			this._popupPresenter.setArrows(( this._index > 0 ), ( this._index < ( this._players.length - 1 ) ));
+			this._popupPresenter.showLoading();
+			string idType = ( (( player.id != 0 )) ? ("velvadex") : ("external") );
+			this._getPlayerProfileService.getPlayerProfile(player, idType, this.get_stopToken()).continueWith<object>(new global::lorvinor.profile.LoadAndShowProfileController_loadSelectedPlayer_119__Fun(player, this), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
+		}
+		
+		
+		/// <summary>
+		/// The card's model from the server's profile: the player himself may edit his.
+		/// </summary>
+		public virtual void onProfileLoaded(global::lorvinor.models.UserId player, global::lorvinor.data.dto.PlayerProfileDTO profile)
+		{
+			global::lorvinor.profile.PlayerProfileModel model = new global::lorvinor.profile.PlayerProfileModel(new global::lorvinor.models.UserId(profile.Id, player.externalId));
+			model.name = profile.DisplayName;
+			model.currentAvatar = profile.ImageUrl;
+			model.totalChips = profile.TotalChips;
+			model.level = ( (( profile.LevelData != null )) ? (profile.LevelData.LevelRank) : (0) );
+			model.countryName = profile.CountryName;
+			model.countryFlagImageUrl = profile.FlagImageUrl;
+			model.playerStatistics = profile.getPlayerStatistics();
+			model.leagueId = model.playerStatistics.get_leagueId();
+			model.socialNetworkId = profile.FacebookId;
+			model.editable = ( profile.Id == this._userDataProvider.userId );
+			this._popupPresenter.displayPlayer(model);
+		}
+		
+		
+		public override void onStop()
+		{
+			this._popupPresenter.playerSwitchRequested.@remove(new global::haxe.lang.Closure(this, "onPlayerSwitchRequested", 6873818));
+		}
+		
+		
+		public override void onDispose()
+		{
+			if (( this._popupPresenter != null ))
+			{
+				this._popupPresenter.dispose();
+				((global::Evtero.Components.GameComponent) (this._popupPresenter.popup) ).Dispose();
+			}
+			
+		}
+		
+		
+	}
+}
