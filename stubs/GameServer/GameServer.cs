@@ -39,6 +39,12 @@ namespace Stubs.Servers
             Lobby.Register(this);
             Table.Register(this);
             Chat.Register(this);
+            LobbyServices.Register(this);
+            TableView.Register(this);
+            Leagues.Register(this);
+            Popups.Register(this);
+            Purchase.Register(this);
+            Social.Register(this);
         }
 
         public int Port { get; }
@@ -87,7 +93,7 @@ namespace Stubs.Servers
         /// <summary>Registers a call: the service's path and the method's path under it; a method ending in "*" takes any path that starts so.</summary>
         internal void Route(string service, string method, Func<Call, Reply> handler)
         {
-            _routes[service + "/" + method] = handler;
+            _routes[(service + "/" + method).TrimEnd('/')] = handler;
         }
 
         private async Task AcceptLoop()
@@ -110,7 +116,7 @@ namespace Stubs.Servers
         private async Task Serve(HttpListenerContext context)
         {
             HttpListenerRequest request = context.Request;
-            string path = request.Url.AbsolutePath.Trim('/');
+            string path = string.Join("/", request.Url.AbsolutePath.Split('/', StringSplitOptions.RemoveEmptyEntries));
             if (request.IsWebSocketRequest)
             {
                 await Stomp.Accept(context);
@@ -177,7 +183,13 @@ namespace Stubs.Servers
             }
             catch (Exception)
             {
-                Body = null;
+                // A form-encoded body (the payment service's).
+                Body = new JsonObject();
+                NameValueCollection form = System.Web.HttpUtility.ParseQueryString(body);
+                foreach (string key in form.AllKeys.Where(k => k != null))
+                {
+                    Body[key] = form[key];
+                }
             }
         }
 
@@ -249,6 +261,6 @@ namespace Stubs.Servers
     {
         public static JsonArray Array<T>(IEnumerable<T> items) => new JsonArray(items.Select(i => i is JsonNode n ? n : JsonValue.Create(i)).ToArray());
 
-        public static JsonArray Array(params JsonNode[] items) => new JsonArray(items);
+        public static JsonArray Items(params JsonNode[] items) => new JsonArray(items);
     }
 }

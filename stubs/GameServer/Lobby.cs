@@ -107,8 +107,9 @@ namespace Stubs.Servers
                 {
                     ["Id"] = player.Id, ["DisplayName"] = player.Name, ["FirstName"] = player.Name, ["ImageUrl"] = player.ImageUrl, ["CountryName"] = "", ["Fu"] = "",
                     ["TotalChips"] = player.Chips + AtTable(state, player), ["Xp"] = player.LevelData(), ["Fb"] = "",
-                    ["Pm"] = J.Array(new[] { ("Hands played", player.HandsPlayed.ToString()), ("Hands won", player.HandsWon.ToString()), ("Biggest win", player.BiggestWin.ToString()) }
-                        .Select(s => (JsonNode)new JsonObject { ["Icon"] = "", ["Name"] = s.Item1, ["Value"] = s.Item2 })),
+                    // The statistics by their ids: 26 hands played; 20 and 21 the megabonus mission's step and target.
+                    ["Pm"] = J.Array(new[] { ("26", "Hands played", player.HandsPlayed), ("20", "Mission step", player.MissionStep), ("21", "Mission steps", TableView.MissionTarget) }
+                        .Select(s => (JsonNode)new JsonObject { ["Icon"] = s.Item1, ["Name"] = s.Item2, ["Value"] = s.Item3.ToString() })),
                 });
             }
         }

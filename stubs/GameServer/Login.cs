@@ -73,7 +73,7 @@ namespace Stubs.Servers
             ["Auth"] = new JsonObject
             {
                 ["UserKey"] = player.SecretKey, ["GameId"] = player.GameId == 0 ? "" : player.GameId.ToString(), ["GameType"] = player.GameId == 0 ? 0 : 4,
-                ["Pm"] = GuestMode, ["Ab"] = new JsonArray(), ["VersionStatus"] = 0,
+                ["Pm"] = GuestMode, ["Ab"] = J.Items(new JsonObject { ["N"] = "MegaBonusMissions", ["V"] = 1 }), ["VersionStatus"] = 0,
             },
         };
 

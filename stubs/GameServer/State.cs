@@ -34,6 +34,16 @@ namespace Stubs.Servers
         public DateTime NextBonusAt;
         public readonly HashSet<long> Friends = new HashSet<long>();
         public readonly List<long> FriendRequests = new List<long>();
+        public DateTime NextMegabonusAt;
+        public int MegabonusSegment = -1;
+        public int StreakDay;
+        public DateTime StreakUntil;
+        public readonly List<JsonObject> Gifts = new List<JsonObject>();
+        public readonly List<JsonObject> Bonuses = new List<JsonObject>();
+        public readonly HashSet<string> Claimed = new HashSet<string>();
+        public int MissionStep;
+        public double LeaguePoints;
+        public readonly Dictionary<int, int> RingPoints = new Dictionary<int, int>();
         public readonly Dictionary<int, bool> Notifications = new Dictionary<int, bool> { [1] = true, [2] = true, [3] = true };
 
         /// <summary>Points a level takes: 100 a level.</summary>
@@ -102,6 +112,7 @@ namespace Stubs.Servers
         public readonly List<Player> Players = new List<Player>();
         public readonly List<Room> Rooms = new List<Room>();
         public readonly List<Game> Games = new List<Game>();
+        public readonly Dictionary<string, (long from, long to)> FriendTokens = new Dictionary<string, (long, long)>();
 
         /// <summary>Told of each hand that ends, under the lock (leagues and rings count the points it adds).</summary>
         public Action<Game, Hand> HandEnded;
@@ -148,6 +159,21 @@ namespace Stubs.Servers
             return player != null && player.SessionId == call.Get("sessionId") ? player : null;
         }
 
+        /// <summary>
+        /// A call of a Telrania-style service for the player its user and session ids name: the
+        /// answer, or the service's refusal with the status code (-1104 for a session that is not
+        /// the player's, -1 for a call the state refuses, when the answer is null).
+        /// </summary>
+        public Reply ForSession(Call call, Func<Player, JsonNode> answer, Func<int, string, JsonNode> refusal)
+        {
+            lock (Lock)
+            {
+                Player player = BySession(call);
+                JsonNode node = player == null ? refusal(-1104, "Session is not valid") : answer(player) ?? refusal(-1, "Not accepted");
+                return Reply.Json(node);
+            }
+        }
+
         /// <summary>A new player; a guest is found again by its credential.</summary>
         public Player AddPlayer(string credential, string name, bool standIn)
         {
@@ -159,6 +185,10 @@ namespace Stubs.Servers
             // The external (Telrania) id is a number too: the profile asks for a player by it as one.
             player.TelraniaId = (1000000000 + player.Id).ToString();
             player.Name = name ?? "Guest " + player.Id;
+            if (!standIn)
+            {
+                player.Bonuses.Add(new JsonObject { ["id"] = NextId(), ["bonusTypeId"] = 1, ["amount"] = 5000.0 });
+            }
             Players.Add(player);
             return player;
         }
@@ -169,8 +199,11 @@ namespace Stubs.Servers
             Monitor.PulseAll(Lock);
         }
 
+        /// <summary>Applied to each popup handed out (the table view's in-game promotion shows the player's progress).</summary>
+        public Action<Player, JsonObject> PopupShown;
+
         /// <summary>The popups queued for the player (popups.json: an array, each entry for everyone or for "UserId"), those not yet consumed, in their Seq order.</summary>
-        public JsonArray PopupsFor(Player player)
+        public JsonArray PopupsFor(Player player, bool consumedToo = false)
         {
             var popups = new JsonArray();
             if (!(_server.ReadDataFile("popups.json") is JsonArray queued))
@@ -181,9 +214,11 @@ namespace Stubs.Servers
             {
                 JsonNode user = popup?["UserId"];
                 double seq = (double?)popup?["Seq"] ?? 0;
-                if ((user == null || (long)user == player.Id) && seq > player.PopupsConsumed)
+                if ((user == null || (long)user == player.Id) && (consumedToo || seq > player.PopupsConsumed))
                 {
-                    popups.Add(popup.DeepClone());
+                    var shown = (JsonObject)popup.DeepClone();
+                    PopupShown?.Invoke(player, shown);
+                    popups.Add(shown);
                 }
             }
             return popups;

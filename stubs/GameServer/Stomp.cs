@@ -37,9 +37,13 @@ namespace Stubs.Servers
             _server = server;
         }
 
-        /// <summary>Sends a message of the given type to the player's sessions.</summary>
+        /// <summary>Sends a message of the given type to the player's sessions (a stand-in opponent has none).</summary>
         public void Push(Player player, string type, JsonNode payload)
         {
+            if (player.IsStandIn)
+            {
+                return;
+            }
             string body = new JsonObject { ["id"] = Guid.NewGuid().ToString(), ["type"] = type, ["payload"] = payload }.ToJsonString();
             List<Session> sessions;
             lock (_sessions)

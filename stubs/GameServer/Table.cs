@@ -287,8 +287,8 @@ namespace Stubs.Servers
             double most = own.Bet + stack;
             double least = Math.Min(most, hand.CurrentBet + hand.MinRaise);
             double big = game.Stakes.BigBlind;
-            moves["Actions"] = !turn ? new JsonArray() : toCall == 0 ? J.Array(1, 3, 4, 5) : stack > toCall ? J.Array(2, 3, 4, 5) : J.Array(5, 4);
-            moves["DelayedActions"] = turn ? new JsonArray() : toCall == 0 ? J.Array(1, 2, 5, 6) : J.Array(3, 4, 5, 6);
+            moves["Actions"] = !turn ? new JsonArray() : toCall == 0 ? J.Items(1, 3, 4, 5) : stack > toCall ? J.Items(2, 3, 4, 5) : J.Items(5, 4);
+            moves["DelayedActions"] = turn ? new JsonArray() : toCall == 0 ? J.Items(1, 2, 5, 6) : J.Items(3, 4, 5, 6);
             moves["CurrentCallAmount"] = Math.Min(toCall, stack);
             moves["MaximumRaise"] = most;
             moves["RaiseValues"] = J.Array(Enumerable.Range(0, 20).Select(n => least + n * big).Where(v => v < most).Append(most));

@@ -1,0 +1,175 @@
+// Stand-in for the leagues and rings services and the segmentation service. The league service
+// answers the player's league lobby (his league, the next one to jump to, the week's subdivision
+// with its prize pool, and the score table of its competitors by the points their won hands gave),
+// the leagues list and the playoff trophies. The rings service answers the rings' progress (one
+// ring progressing at a time, each with its target and its chips prize) for the player or another
+// one. Each hand a player ends adds ring points (more for a won hand); the player is told by a
+// "ring.event" STOMP message (RingProgress, and RingAchieved with RingUnlocked when a ring is
+// filled, its prize then on his balance). The segmentation service has every feature asked for.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json.Nodes;
+
+namespace Stubs.Servers
+{
+    internal static class Leagues
+    {
+        public static readonly int[] RingIds = { 1, 2, 3, 4, 5 };
+        private static readonly string[] LeagueNames = { "Bronze", "Silver", "Gold", "Platinum", "Diamond" };
+        private const int PointsToJump = 1000;
+
+        public static void Register(GameServer server)
+        {
+            State state = server.State;
+            Func<int, string, JsonNode> service = (code, message) => new JsonObject { ["service"] = new JsonObject { ["statusCode"] = code, ["errorDescription"] = message } };
+            server.Route("league", "users/*", call => state.ForSession(call, player => call.Path.EndsWith("/lobby") ? Ok(LeagueLobby(state, player)) : null, service));
+            server.Route("league", "leagues", call => state.ForSession(call, player => Ok(new JsonObject
+            {
+                ["leagues"] = J.Array(LeagueNames.Select((name, i) => (JsonNode)new JsonObject
+                {
+                    ["info"] = new JsonObject
+                    {
+                        ["leagueId"] = i + 1, ["leagueName"] = name, ["leagueGroupDivision"] = name, ["state"] = "ACTIVE",
+                        ["totalPlayersInLeague"] = state.Players.Count(p => LeagueOf(p) == i + 1), ["isPlayoff"] = false,
+                    },
+                    ["leagueGroup"] = Group(i + 1),
+                    ["settings"] = new JsonObject
+                    {
+                        ["leagueSettings"] = new JsonObject
+                        {
+                            ["displayName"] = name, ["leagueRank"] = i + 1, ["leaguePromotionText"] = "Top 3 move up", ["leagueStayText"] = "Stay",
+                            ["leagueRelegationText"] = "Bottom 3 move down", ["promoteToLeagueId"] = Math.Min(i + 2, LeagueNames.Length), ["relegateToLeagueId"] = Math.Max(i, 1),
+                        },
+                        ["subdivisionSettings"] = new JsonObject
+                        {
+                            ["leagueId"] = i + 1, ["leagueEndDateStrategy"] = "FIXED_END_DATE", ["initialPrizePool"] = Prize(i + 1, 1) * 3, ["minimumPlayersToDisplay"] = 1,
+                            ["promotionPercentage"] = 30, ["relegationPercentage"] = 30, ["subdivisionSize"] = 10, ["splitEnabled"] = false, ["subdivisionCategory"] = "REGULAR",
+                        },
+                    },
+                })),
+                ["totalPlayers"] = state.Players.Count,
+            }), service));
+            server.Route("league", "playoff/trophies/*", call => state.ForSession(call, player => Ok(new JsonObject { ["userId"] = call.Last, ["trophies"] = 0 }), service));
+
+            server.Route("rings", "progress", call => state.ForSession(call, player => Ok(Rings(player)), service));
+            server.Route("rings", "profile/*", call => state.ForSession(call, player => state.FindByTelrania(call.Last) is Player other ? Ok(Rings(other)) : null, service));
+
+            server.Route("segmentation", "getAvailableFeatures", call => state.ForSession(call, player => new JsonObject
+            {
+                ["resultCode"] = 0,
+                ["result"] = J.Array((call.Get("wanted_features") ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries)
+                    .Select(id => (JsonNode)new JsonObject { ["featureId"] = int.Parse(id), ["developerMode"] = false })),
+            }, (code, message) => new JsonObject { ["resultCode"] = code }));
+
+            state.HandEnded += (game, hand) => HandPoints(server, game, hand);
+        }
+
+        private static JsonObject Ok(JsonNode result) => new JsonObject { ["service"] = new JsonObject { ["statusCode"] = 0 }, ["result"] = result };
+
+        /// <summary>A player's league: one up for each jump's worth of points.</summary>
+        private static int LeagueOf(Player player) => Math.Min(1 + (int)(player.LeaguePoints / PointsToJump), LeagueNames.Length);
+
+        private static double Prize(int league, int position) => Math.Floor(50000.0 * league / position);
+
+        private static JsonObject Group(int league) => new JsonObject
+        {
+            ["id"] = league, ["name"] = LeagueNames[league - 1], ["leagueStoreMultiplier"] = 1, ["levelUpRewardMultiplier"] = 1, ["giftMultiplier"] = 1,
+            ["giftsLimit"] = 50, ["specialBonusMultiplier"] = 1,
+        };
+
+        /// <summary>The week's subdivision: the players of the player's league, best first, in zones (the first three move up, the last three down).</summary>
+        private static JsonObject LeagueLobby(State state, Player player)
+        {
+            int league = LeagueOf(player);
+            List<Player> competitors = state.Players.Where(p => LeagueOf(p) == league).OrderByDescending(p => p.LeaguePoints).ThenBy(p => p.Id).Take(10).ToList();
+            if (!competitors.Contains(player))
+            {
+                competitors[competitors.Count - 1] = player;
+            }
+            DateTime weekEnd = DateTime.UtcNow.Date.AddDays(7 - ((int)DateTime.UtcNow.DayOfWeek + 6) % 7);
+            double jumpAt = league * PointsToJump;
+            return new JsonObject
+            {
+                ["userId"] = player.TelraniaId,
+                ["league"] = new JsonObject
+                {
+                    ["leagueId"] = league, ["displayName"] = LeagueNames[league - 1], ["leagueGroupId"] = league, ["leagueGroupName"] = LeagueNames[league - 1],
+                    ["leaguePromotionText"] = "Top 3 move up", ["leagueStayText"] = "Stay", ["leagueRelegationText"] = "Bottom 3 move down", ["imageUrl"] = "",
+                    ["leagueRank"] = league, ["specialBonusMultiplier"] = 1, ["leagueStoreMultiplier"] = 1, ["giftMultiplier"] = 1, ["giftsLimit"] = 50, ["isPlayoff"] = false,
+                },
+                ["leagueJump"] = league == LeagueNames.Length ? null : new JsonObject
+                {
+                    ["targetPoints"] = jumpAt, ["revealFromPoints"] = jumpAt / 2, ["nextLeagueId"] = league + 1, ["nextLeagueName"] = LeagueNames[league],
+                },
+                ["subdivision"] = new JsonObject
+                {
+                    ["id"] = league, ["subdivisionState"] = "ACTIVE", ["category"] = "REGULAR", ["endTime"] = LobbyServices.Ms(weekEnd),
+                    ["prizePool"] = new JsonObject { ["coins"] = Enumerable.Range(1, competitors.Count).Sum(n => Prize(league, n)), ["crowns"] = 0 },
+                },
+                ["scoreTable"] = J.Array(competitors.Select((p, i) => (JsonNode)new JsonObject
+                {
+                    ["userId"] = p.TelraniaId, ["name"] = p.Name, ["imageUrl"] = p.ImageUrl, ["position"] = i + 1,
+                    ["inSubdivisionStatus"] = i < 3 ? "PROMOTION_ZONE" : i >= competitors.Count - 3 && competitors.Count > 6 ? "RELEGATION_ZONE" : "SAFE_ZONE",
+                    ["winningPoints"] = p.LeaguePoints, ["coinsPrize"] = Prize(league, i + 1), ["ringPointsPrize"] = 0, ["trend"] = 0, ["trendTimestamp"] = 0,
+                })),
+            };
+        }
+
+        private static int Target(int ring) => ring * ring * 100;
+
+        private static int ChipsPrize(int ring) => ring * 10000;
+
+        /// <summary>The ring points fill the rings in turn: the first not full is progressing, the later ones are locked.</summary>
+        private static int Progressing(Player player) => RingIds.FirstOrDefault(r => player.RingPoints.GetValueOrDefault(r) < Target(r), 0);
+
+        private static JsonObject Rings(Player player)
+        {
+            int progressing = Progressing(player);
+            return new JsonObject
+            {
+                ["rings"] = J.Array(RingIds.Select(r => (JsonNode)new JsonObject
+                {
+                    ["id"] = r, ["state"] = r == progressing ? "PROGRESSING" : player.RingPoints.GetValueOrDefault(r) >= Target(r) ? "ACHIEVED" : "LOCKED",
+                    ["currentPoints"] = player.RingPoints.GetValueOrDefault(r), ["targetPoints"] = Target(r), ["chipsPrize"] = ChipsPrize(r),
+                })),
+                ["promotions"] = new JsonArray(),
+            };
+        }
+
+        /// <summary>A hand's end: league points for a win (a point a big blind won), ring points for the hand (10, 30 when won), told by ring.event.</summary>
+        private static void HandPoints(GameServer server, Game game, Hand hand)
+        {
+            foreach (HandPlayer played in hand.Players)
+            {
+                Player player = played.Player;
+                bool won = played.Won > played.Total;
+                if (won)
+                {
+                    player.LeaguePoints += Math.Floor((played.Won - played.Total) / game.Stakes.BigBlind);
+                }
+                int ring = Progressing(player);
+                if (player.IsStandIn || ring == 0)
+                {
+                    continue;
+                }
+                int points = Math.Min(won ? 30 : 10, Target(ring) - player.RingPoints.GetValueOrDefault(ring));
+                player.RingPoints[ring] = player.RingPoints.GetValueOrDefault(ring) + points;
+                var updates = new JsonArray(Update("RingProgress", new JsonObject { ["ringId"] = ring, ["currentPoints"] = player.RingPoints[ring], ["targetPoints"] = Target(ring) }));
+                if (player.RingPoints[ring] >= Target(ring))
+                {
+                    player.Chips += ChipsPrize(ring);
+                    updates.Add(Update("RingAchieved", new JsonObject { ["ringId"] = ring, ["chipsPrize"] = ChipsPrize(ring) }));
+                    int next = Progressing(player);
+                    if (next != 0)
+                    {
+                        updates.Add(Update("RingUnlocked", new JsonObject { ["ringId"] = next, ["currentPoints"] = 0, ["targetPoints"] = Target(next), ["chipsPrize"] = ChipsPrize(next) }));
+                    }
+                }
+                server.Stomp.Push(player, "ring.event", new JsonObject { ["updates"] = updates });
+            }
+        }
+
+        private static JsonObject Update(string type, JsonObject payload) => new JsonObject { ["type"] = type, ["payload"] = payload };
+    }
+}

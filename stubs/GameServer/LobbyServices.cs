@@ -1,0 +1,239 @@
+// Stand-in for the lobby's bonus services: ClaimBonus (the hourly bonus of the game server); the
+// megabonus service (the wheel's settings, the bonus and when it is active, a spin, its collect,
+// the daily streak of days it was collected); the bonus service (the daily spin's settings, a spin
+// and collect, the collect of a pending bonus); the user bonuses service (the player's pending
+// bonuses, a first one given to every new player, and their collect); and the coupon service (the
+// gifts a player was sent: the list, collecting one or all, sending gifts to friends, the day's
+// counts). Chips collected go to the player's balance.
+using System;
+using System.Linq;
+using System.Text.Json.Nodes;
+
+namespace Stubs.Servers
+{
+    internal static class LobbyServices
+    {
+        public static readonly double[] Segments = { 1000, 2500, 5000, 1500, 10000, 2000, 7500, 3000 };
+        private static readonly int[] StreakPercents = { 0, 10, 20, 35, 50 };
+        private static readonly TimeSpan MegabonusEvery = TimeSpan.FromHours(3);
+        public const double GiftAmount = 500;
+
+        public static void Register(GameServer server)
+        {
+            State state = server.State;
+            server.Route("api", "ClaimBonus", call => Lobby.ForPlayer(state, call, player =>
+            {
+                if (DateTime.UtcNow < player.NextBonusAt)
+                {
+                    return null;
+                }
+                player.Chips += player.HourlyBonus;
+                player.NextBonusAt = DateTime.UtcNow.AddHours(1);
+                return new JsonObject { ["ClaimBonusResult"] = new JsonObject { ["Bonus"] = player.HourlyBonus, ["Time"] = "01:00:00" } };
+            }));
+
+            Func<int, string, JsonNode> resultCode = (code, error) => new JsonObject { ["resultCode"] = code };
+            server.Route("megabonus", "bonus", call => state.ForSession(call, player => Result(Megabonus(player)), resultCode));
+            server.Route("megabonus", "bonus/active-ts", call => state.ForSession(call, player => Result(Ms(player.NextMegabonusAt)), resultCode));
+            server.Route("megabonus", "settings", call => state.ForSession(call, player => Result(new JsonObject
+            {
+                ["leagueMultiplierPercent"] = 0, ["segments"] = J.Array(Segments),
+                ["dailyStreakDays"] = J.Array(StreakPercents.Select((p, i) => (JsonNode)new JsonObject { ["dayNumber"] = i + 1, ["bonusPercent"] = p })),
+            }), resultCode));
+            server.Route("megabonus", "spin", call => state.ForSession(call, player => Spin(state, player), resultCode));
+            server.Route("megabonus", "collect", call => state.ForSession(call, player => Collect(player), resultCode));
+
+            server.Route("bonus", "*", call => state.ForSession(call, player => BonusService(state, call, player), resultCode));
+
+            server.Route("userbonuses", "", call => state.ForSession(call, player => J.Array(player.Bonuses.Select(UserBonus)), (code, error) => Service(code)));
+            server.Route("userbonuses", "collect", call => state.ForSession(call, player =>
+            {
+                JsonObject bonus = player.Bonuses.FirstOrDefault(b => (long)b["id"] == call.Id("bonusId"));
+                if (bonus == null)
+                {
+                    return null;
+                }
+                player.Bonuses.Remove(bonus);
+                player.Chips += (double)bonus["amount"];
+                return new JsonObject { ["userBonus"] = UserBonus(bonus) };
+            }, (code, error) => Service(code)));
+
+            Func<int, string, JsonNode> couponError = (code, error) => new JsonObject { ["code"] = code, ["message"] = error };
+            server.Route("coupons", "coupons", call => state.ForSession(call, player => J.Array(player.Gifts.Select(g => g.DeepClone())), couponError));
+            server.Route("coupons", "coupons/collect", call => state.ForSession(call, player =>
+            {
+                JsonObject gift = player.Gifts.FirstOrDefault(g => (string)g["token"] == call.Get("token"));
+                return gift == null ? couponError(3, "No gift to collect") : CollectGift(player, gift);
+            }, couponError));
+            server.Route("coupons", "coupons/collect-all", call => state.ForSession(call, player =>
+                new JsonObject { ["collectedCoupons"] = J.Array(player.Gifts.ToList().Select(g => (JsonNode)CollectGift(player, g))) }, couponError));
+            server.Route("coupons", "coupons/send", call => state.ForSession(call, player => SendGifts(server, player, call), couponError));
+            server.Route("coupons", "coupons/user-stats", call => state.ForSession(call, player => new JsonObject
+            {
+                ["millisToReset"] = (DateTime.UtcNow.Date.AddDays(1) - DateTime.UtcNow).TotalMilliseconds,
+                ["collectAllAvailable"] = player.Gifts.Count > 1, ["userSettings"] = new JsonObject(),
+                ["dailyStats"] = J.Items(new JsonObject
+                {
+                    ["groupId"] = 1, ["sendLimit"] = 50, ["collectLimit"] = 50,
+                    ["types"] = J.Items(new JsonObject
+                    {
+                        ["typeId"] = 1, ["collected"] = player.Claimed.Count(c => c.StartsWith("gift-collected:" + Today)),
+                        ["sent"] = player.Claimed.Count(c => c.StartsWith("gift-sent:" + Today)), ["receivers"] = "", ["dailyReceivers"] = new JsonArray(),
+                    }),
+                }),
+            }, couponError));
+        }
+
+        private static string Today => DateTime.UtcNow.ToString("yyyy-MM-dd");
+
+        public static double Ms(DateTime time) => new DateTimeOffset(DateTime.SpecifyKind(time == default ? DateTime.UtcNow : time, DateTimeKind.Utc)).ToUnixTimeMilliseconds();
+
+        private static JsonObject Result(JsonNode result) => new JsonObject { ["resultCode"] = 0, ["result"] = result };
+
+        private static JsonObject Service(int code) => new JsonObject { ["service"] = new JsonObject { ["code"] = code } };
+
+        private static JsonObject Streak(Player player) => new JsonObject
+        {
+            ["dayNumber"] = player.StreakDay, ["remainingMins"] = Math.Max(0, (player.StreakUntil - DateTime.UtcNow).TotalMinutes),
+        };
+
+        private static int StreakPercent(Player player) => StreakPercents[Math.Clamp(player.StreakDay, 1, StreakPercents.Length) - 1];
+
+        private static double MegabonusWin(Player player) => Math.Floor(Segments[player.MegabonusSegment] * (100 + StreakPercent(player)) / 100);
+
+        private static JsonObject SpinResult(Player player) => player.MegabonusSegment < 0 ? null : new JsonObject
+        {
+            ["spinTs"] = Ms(DateTime.UtcNow), ["winAmount"] = MegabonusWin(player), ["winSegmentId"] = player.MegabonusSegment, ["isWhiteWedge"] = false,
+            ["leagueMultiplierPercent"] = 0, ["dailyStreakPercent"] = StreakPercent(player),
+        };
+
+        private static JsonObject Megabonus(Player player) => new JsonObject
+        {
+            ["bonusActiveFromTs"] = Ms(player.NextMegabonusAt), ["active"] = DateTime.UtcNow >= player.NextMegabonusAt,
+            ["dailyStreak"] = Streak(player), ["spinResult"] = SpinResult(player),
+        };
+
+        /// <summary>A spin of the wheel while the megabonus is active: the segment it stops at waits for the collect.</summary>
+        private static JsonNode Spin(State state, Player player)
+        {
+            if (DateTime.UtcNow < player.NextMegabonusAt || player.MegabonusSegment >= 0)
+            {
+                return null;
+            }
+            player.MegabonusSegment = state.Random(Segments.Length);
+            return Result(new JsonObject { ["dailyStreak"] = Streak(player), ["spinResult"] = SpinResult(player) });
+        }
+
+        /// <summary>The spin's win to the balance; a collect within two days of the last one adds a day to the streak.</summary>
+        private static JsonNode Collect(Player player)
+        {
+            if (player.MegabonusSegment < 0)
+            {
+                return null;
+            }
+            double win = MegabonusWin(player);
+            player.Chips += win;
+            player.MegabonusSegment = -1;
+            player.StreakDay = DateTime.UtcNow < player.StreakUntil ? Math.Min(player.StreakDay + 1, StreakPercents.Length) : 1;
+            player.StreakUntil = DateTime.UtcNow.AddDays(2);
+            player.NextMegabonusAt = DateTime.UtcNow + MegabonusEvery;
+            return Result(new JsonObject { ["bonusValue"] = win, ["balance"] = player.Chips });
+        }
+
+        /// <summary>The bonus service: the daily spin's settings, its spin and collect (once a day), and the collect of a pending bonus of the player.</summary>
+        private static JsonNode BonusService(State state, Call call, Player player)
+        {
+            string method = call.Path.ToLowerInvariant();
+            bool spunToday = player.Claimed.Contains("daily-spin:" + Today);
+            if (method.Contains("setting"))
+            {
+                var settings = new JsonObject();
+                foreach (string type in (call.Get("bonusTypes") ?? "DAILY_SPIN_BONUS").Split(','))
+                {
+                    settings[type] = Result(type == "DAILY_SPIN_BONUS"
+                        ? new JsonObject { ["active"] = !spunToday, ["activeFromTs"] = Ms(spunToday ? DateTime.UtcNow.Date.AddDays(1) : DateTime.UtcNow), ["amounts"] = J.Array(Segments) }
+                        : J.Array(player.Bonuses.Where(b => (string)b["type"] == type).Select(b => b.DeepClone())));
+                }
+                return settings;
+            }
+            if (method.Contains("spin"))
+            {
+                if (spunToday)
+                {
+                    return null;
+                }
+                player.Claimed.Add("daily-spin:" + Today);
+                double amount = Segments[state.Random(Segments.Length)];
+                player.Chips += amount;
+                return Result(new JsonObject { ["amount"] = amount, ["balance"] = player.Chips });
+            }
+            JsonObject bonus = player.Bonuses.FirstOrDefault(b => (long)b["id"] == call.Id("bonusId"));
+            if (bonus == null)
+            {
+                return null;
+            }
+            player.Bonuses.Remove(bonus);
+            player.Chips += (double)bonus["amount"];
+            return Result(new JsonObject { ["amount"] = (double)bonus["amount"], ["balance"] = player.Chips });
+        }
+
+        /// <summary>A pending bonus as UserBonusDto reads it: its chips in a chips unit.</summary>
+        private static JsonNode UserBonus(JsonObject bonus) => new JsonObject
+        {
+            ["id"] = (long)bonus["id"], ["bonusTypeId"] = (int)bonus["bonusTypeId"], ["createdTs"] = Ms(DateTime.UtcNow.Date),
+            ["activeFromTs"] = Ms(DateTime.UtcNow.Date), ["activeToTs"] = Ms(DateTime.UtcNow.Date.AddDays(7)),
+            ["skuUnits"] = J.Items(new JsonObject { ["skuId"] = 1, ["additionalData"] = new JsonObject { ["amount"] = (double)bonus["amount"] } }),
+        };
+
+        /// <summary>A gift's chips (times the gifts multiplier of the day) to the balance.</summary>
+        private static JsonObject CollectGift(Player player, JsonObject gift)
+        {
+            player.Gifts.Remove(gift);
+            double multiplier = Social.GiftMultiplier(player);
+            player.Chips += (double)gift["quantity"] * multiplier;
+            player.Claimed.Add("gift-collected:" + Today + ":" + gift["token"]);
+            var collected = (JsonObject)gift.DeepClone();
+            collected["multiplier"] = multiplier;
+            collected["isGiftBackAllowed"] = "true";
+            collected["couponTypeId"] = gift["typeId"]?.DeepClone();
+            return collected;
+        }
+
+        /// <summary>Gifts to the friends named (a JSON array of id, snId, snType); a stand-in friend sends one back.</summary>
+        private static JsonNode SendGifts(GameServer server, Player sender, Call call)
+        {
+            JsonArray receivers = JsonNode.Parse(call.Get("receiver") ?? "[]") as JsonArray ?? new JsonArray();
+            string token = State.Token();
+            foreach (JsonNode receiver in receivers)
+            {
+                Player to = server.State.FindByTelrania(receiver?["id"]?.ToString());
+                if (to == null || !sender.Friends.Contains(to.Id))
+                {
+                    continue;
+                }
+                Give(server, sender, to);
+                sender.Claimed.Add("gift-sent:" + Today + ":" + to.Id);
+                if (to.IsStandIn)
+                {
+                    Give(server, to, sender);
+                }
+            }
+            return new JsonObject
+            {
+                ["token"] = token, ["senderId"] = double.Parse(sender.TelraniaId), ["senderSnId"] = sender.TelraniaId, ["senderSnType"] = 0, ["typeId"] = 1,
+                ["receivers"] = string.Join(",", receivers.Select(r => r?["id"]?.ToString())), ["sentTo"] = receivers.DeepClone(),
+            };
+        }
+
+        public static void Give(GameServer server, Player from, Player to)
+        {
+            to.Gifts.Add(new JsonObject
+            {
+                ["token"] = State.Token(), ["senderId"] = double.Parse(from.TelraniaId), ["senderSnId"] = from.TelraniaId, ["senderSnType"] = 0,
+                ["senderFirstName"] = from.Name, ["senderLastName"] = "", ["typeId"] = 1, ["giftTypeId"] = 1, ["giftRewardType"] = 1, ["groupId"] = 1,
+                ["isGiftBackAllowed"] = true, ["userToUser"] = true, ["quantity"] = GiftAmount, ["createdDate"] = Ms(DateTime.UtcNow),
+            });
+            server.Stomp.Push(to, Social.Event, Social.Message("GIFT_RECEIVED", from));
+        }
+    }
+}
