@@ -1,8 +1,10 @@
 // Stand-in for the game server's sign-in and service calls (Authenticate, Ping, the application
-// status, the device token and launch tracking) and for the Telrania user service (preLogin.do,
-// login.do, getSessionToken.do, getMergeInfo.do, merge.do). A guest is known by its device
-// credential: the first sign-in makes the player, the next ones find it again. There is no Facebook
-// user to be had, so a Facebook credential is refused as the server refuses one it can't verify.
+// status, the device token and launch tracking), for the Telrania user service (preLogin.do,
+// login.do, getSessionToken.do, getMergeInfo.do, merge.do) and for the redirector, asked before
+// the login for the link that brought the device in (there are no links here, so none). A guest is
+// known by its device credential: the first sign-in makes the player, the next ones find it again.
+// There is no Facebook user to be had, so a Facebook credential is refused as the server refuses
+// one it can't verify.
 using System.Linq;
 using System.Text.Json.Nodes;
 
@@ -24,6 +26,7 @@ namespace Stubs.Servers
             {
                 ["PostClientTrackingDataOnLaunchResult"] = new JsonObject { ["ShowNotNow"] = false, ["ShowWelcome"] = false },
             }));
+            server.Route("redirector", "getParams", call => Service(0, null));
             server.Route("user", "preLogin.do", call => Service(0, null));
             server.Route("user", "login.do", call => TelraniaLogin(state, call));
             server.Route("user", "getSessionToken.do", call => SessionToken(state, call));
