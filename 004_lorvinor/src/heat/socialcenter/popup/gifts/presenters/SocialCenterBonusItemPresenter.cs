@@ -179,7 +179,7 @@ namespace heat.socialcenter.popup.gifts.presenters
 			return this.view.crownMissionPlaceholder;
 		}
 
-		public virtual TextRendererNode getPointsText()
+		public virtual AbstractTextRendererNode getPointsText()
 		{
 			return this.view.txtMissionPrize;
 		}
