@@ -17,6 +17,8 @@ namespace Stubs.Servers
     {
         public static readonly int[] RingIds = { 1, 2, 3, 4, 5 };
         private static readonly string[] LeagueNames = { "Bronze", "Silver", "Gold", "Platinum", "Diamond" };
+
+        public static string[] Names => LeagueNames;
         private const int PointsToJump = 1000;
 
         public static void Register(GameServer server)
@@ -69,6 +71,8 @@ namespace Stubs.Servers
 
         /// <summary>A player's league: one up for each jump's worth of points.</summary>
         private static int LeagueOf(Player player) => Math.Min(1 + (int)(player.LeaguePoints / PointsToJump), LeagueNames.Length);
+
+        public static string LeagueName(Player player) => LeagueNames[LeagueOf(player) - 1];
 
         private static double Prize(int league, int position) => Math.Floor(50000.0 * league / position);
 

@@ -1,10 +1,9 @@
 // Stand-in for the lobby's bonus services: ClaimBonus (the hourly bonus of the game server); the
 // megabonus service (the wheel's settings, the bonus and when it is active, a spin, its collect,
-// the daily streak of days it was collected); the bonus service (the daily spin's settings, a spin
-// and collect, the collect of a pending bonus); the user bonuses service (the player's pending
-// bonuses, a first one given to every new player, and their collect); and the coupon service (the
-// gifts a player was sent: the list, collecting one or all, sending gifts to friends, the day's
-// counts). Chips collected go to the player's balance.
+// the daily streak of days it was collected); the user bonuses service (the player's pending
+// bonuses, a welcome promotion bonus given to every new player, and their collect); and the coupon
+// service (the gifts a player was sent: the list, collecting one or all, sending gifts to friends,
+// the day's counts). Chips collected go to the player's balance.
 using System;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -42,8 +41,6 @@ namespace Stubs.Servers
             }), resultCode));
             server.Route("megabonus", "spin", call => state.ForSession(call, player => Spin(state, player), resultCode));
             server.Route("megabonus", "collect", call => state.ForSession(call, player => Collect(player), resultCode));
-
-            server.Route("bonus", "*", call => state.ForSession(call, player => BonusService(state, call, player), resultCode));
 
             server.Route("userbonuses", "", call => state.ForSession(call, player => J.Array(player.Bonuses.Select(UserBonus)), (code, error) => Service(code)));
             server.Route("userbonuses", "collect", call => state.ForSession(call, player =>
@@ -140,47 +137,11 @@ namespace Stubs.Servers
             return Result(new JsonObject { ["bonusValue"] = win, ["balance"] = player.Chips });
         }
 
-        /// <summary>The bonus service: the daily spin's settings, its spin and collect (once a day), and the collect of a pending bonus of the player.</summary>
-        private static JsonNode BonusService(State state, Call call, Player player)
-        {
-            string method = call.Path.ToLowerInvariant();
-            bool spunToday = player.Claimed.Contains("daily-spin:" + Today);
-            if (method.Contains("setting"))
-            {
-                var settings = new JsonObject();
-                foreach (string type in (call.Get("bonusTypes") ?? "DAILY_SPIN_BONUS").Split(','))
-                {
-                    settings[type] = Result(type == "DAILY_SPIN_BONUS"
-                        ? new JsonObject { ["active"] = !spunToday, ["activeFromTs"] = Ms(spunToday ? DateTime.UtcNow.Date.AddDays(1) : DateTime.UtcNow), ["amounts"] = J.Array(Segments) }
-                        : J.Array(player.Bonuses.Where(b => (string)b["type"] == type).Select(b => b.DeepClone())));
-                }
-                return settings;
-            }
-            if (method.Contains("spin"))
-            {
-                if (spunToday)
-                {
-                    return null;
-                }
-                player.Claimed.Add("daily-spin:" + Today);
-                double amount = Segments[state.Random(Segments.Length)];
-                player.Chips += amount;
-                return Result(new JsonObject { ["amount"] = amount, ["balance"] = player.Chips });
-            }
-            JsonObject bonus = player.Bonuses.FirstOrDefault(b => (long)b["id"] == call.Id("bonusId"));
-            if (bonus == null)
-            {
-                return null;
-            }
-            player.Bonuses.Remove(bonus);
-            player.Chips += (double)bonus["amount"];
-            return Result(new JsonObject { ["amount"] = (double)bonus["amount"], ["balance"] = player.Chips });
-        }
-
-        /// <summary>A pending bonus as UserBonusDto reads it: its chips in a chips unit.</summary>
+        /// <summary>A pending bonus as UserBonusDto reads it: its kind's data (122, a promotion: its win) and its chips in a chips unit.</summary>
         private static JsonNode UserBonus(JsonObject bonus) => new JsonObject
         {
             ["id"] = (long)bonus["id"], ["bonusTypeId"] = (int)bonus["bonusTypeId"], ["createdTs"] = Ms(DateTime.UtcNow.Date),
+            ["additionalData"] = new JsonObject { ["winAmount"] = (double)bonus["amount"], ["image"] = "" },
             ["activeFromTs"] = Ms(DateTime.UtcNow.Date), ["activeToTs"] = Ms(DateTime.UtcNow.Date.AddDays(7)),
             ["skuUnits"] = J.Items(new JsonObject { ["skuId"] = 1, ["additionalData"] = new JsonObject { ["amount"] = (double)bonus["amount"] } }),
         };

@@ -1,10 +1,9 @@
 // Stand-in for the popup calls of the game server and their services: UpdatePopupConsumption (the
 // player has seen the queued popups up to a Seq), ClaimSpecialAction (a server rule an in-app
 // message triggers, taken once; the megabonus mission step is kept), ClaimReward (the reward a
-// queued popup carries, "RewardId" and "RewardChips" in popups.json, to the balance once), the
-// profile service (the player's profile, and a new name or picture kept; an empty name refused),
-// and the GDPR consent check (no consent asked for). The popups themselves come with the lobby and
-// the round (State.PopupsFor).
+// queued popup carries, "RewardId" and "RewardChips" in popups.json, to the balance once) and the
+// GDPR consent check (no consent asked for). The my-name update is UpdateProfile (Lobby.cs). The
+// popups themselves come with the lobby and the round (State.PopupsFor).
 using System;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -26,31 +25,6 @@ namespace Stubs.Servers
             server.Route("api", "ClaimReward", call => Lobby.ForPlayer(state, call, player => new JsonObject { ["ClaimRewardResult"] = ClaimReward(server, player, call.Get("rewardId")) }));
 
             Func<int, string, JsonNode> refusal = (code, message) => new JsonObject { ["service"] = new JsonObject { ["code"] = code } };
-            server.Route("profile", "*", call => state.ForSession(call, player =>
-            {
-                Player shown = call.HttpMethod == "GET" ? state.FindByTelrania(call.Get("requestedPlayerId") ?? call.Last) ?? player : player;
-                if (call.HttpMethod != "GET")
-                {
-                    string name = call.Get("userName");
-                    if (name != null && name.Trim().Length == 0)
-                    {
-                        return null;
-                    }
-                    player.Name = name?.Trim() ?? player.Name;
-                    player.ImageUrl = call.Get("userImageUrl") ?? player.ImageUrl;
-                }
-                return new JsonObject
-                {
-                    ["service"] = new JsonObject { ["code"] = 0 },
-                    ["data"] = new JsonObject
-                    {
-                        ["userId"] = shown.TelraniaId, ["userName"] = shown.Name, ["defaultUserName"] = "Guest " + shown.Id, ["avatarImageCustom"] = shown.ImageUrl,
-                        ["countryCode"] = "", ["balance"] = shown.Chips + Lobby.AtTable(state, shown), ["userSnId"] = shown.TelraniaId,
-                        ["gameFriendsCount"] = shown.Friends.Count, ["registrationDateInMillis"] = 0, ["isPrivate"] = false, ["version"] = 1,
-                    },
-                };
-            }, refusal));
-
             server.Route("gdpr", "*", call => state.ForSession(call, player => new JsonObject { ["consentRequired"] = false }, refusal));
         }
 

@@ -60,7 +60,8 @@ namespace Stubs.Servers
                     ["ProductId"] = "chips_" + p.chips, ["Chips"] = p.chips, ["Price"] = p.cost, ["Description"] = p.chips + " chips", ["Group"] = 1, ["Image"] = "",
                     ["InfoPage"] = "", ["Owned"] = false, ["Promotion"] = 0, ["Size"] = i + 1, ["Ex"] = 0, ["Sr"] = 0, ["Ti"] = 0, ["Up"] = 0, ["Ut"] = 0,
                 })),
-                ["Configs"] = new JsonArray(), ["Benefits"] = new JsonArray(), ["LeagueName"] = "",
+                ["Configs"] = new JsonArray(), ["LeagueName"] = Leagues.LeagueName(player),
+                ["Benefits"] = J.Array(Leagues.Names.Select(name => (JsonNode)new JsonObject { ["LeagueName"] = name, ["Multiplier"] = 1 })),
             }));
             server.Route("api", "VerifyPurchase", call => Reply.Error(400, 20, "The purchase could not be verified"));
             server.Route("api", "IsIronSourceEventValid", call => Lobby.ForPlayer(state, call, player => new JsonObject

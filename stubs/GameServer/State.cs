@@ -187,7 +187,7 @@ namespace Stubs.Servers
             player.Name = name ?? "Guest " + player.Id;
             if (!standIn)
             {
-                player.Bonuses.Add(new JsonObject { ["id"] = NextId(), ["bonusTypeId"] = 1, ["amount"] = 5000.0 });
+                player.Bonuses.Add(new JsonObject { ["id"] = NextId(), ["bonusTypeId"] = 122, ["amount"] = 5000.0 });
             }
             Players.Add(player);
             return player;
