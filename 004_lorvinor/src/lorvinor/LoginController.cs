@@ -213,7 +213,7 @@ namespace lorvinor {
 						this._isLoginFbConnectScreenShowing = true;
 						// Tracked only when the screen is actually shown, so re-offering the
 						// visible screen is not counted again.
-						this._analyticsTracker.trackEvent("Login_screen", default(Null<int>), default(Null<int>));
+						this._analyticsTracker.trackEvent("Login_screen", null, default(Null<int>));
 					}
 				}
 				
@@ -246,7 +246,7 @@ namespace lorvinor {
 					try {
 						// The click and login-start events are tracked before the login begins, so
 						// a failed login still counts as started.
-						this._analyticsTracker.trackEvent("FB_Clicked", default(Null<int>), default(Null<int>));
+						this._analyticsTracker.trackEvent("FB_Clicked", null, default(Null<int>));
 						this._analyticsTracker.trackLoginStartedEvent("FBStarted");
 						Function onAborted = ((Function)(new LoginController_onFBLoginClicked_366__Fun(onError, _gthis)));
 						try {
@@ -311,7 +311,7 @@ namespace lorvinor {
 					Function _gthis = current;
 					Function onError = ((Function)(new LoginController_onGuestLoginClicked_366__Fun_0(_gthis)));
 					try {
-						this._analyticsTracker.trackEvent("Guest_Clicked", default(Null<int>), default(Null<int>));
+						this._analyticsTracker.trackEvent("Guest_Clicked", null, default(Null<int>));
 						this._analyticsTracker.trackLoginStartedEvent("GuestStarted");
 						Function onAborted = ((Function)(new LoginController_onGuestLoginClicked_366__Fun(onError, _gthis)));
 						try {
@@ -581,7 +581,7 @@ namespace lorvinor {
 						}
 						// Tracked before the request, so this event counts attempts, not
 						// successes.
-						this._analyticsTracker.trackEvent("CALL_AUTH", default(Null<int>), default(Null<int>));
+						this._analyticsTracker.trackEvent("CALL_AUTH", null, default(Null<int>));
 						Task<AuthServiceResult> t = this._authService.authenticate(get_stopToken()).getAwaiter();
 						AsyncCallStack.csWrap<AuthServiceResult>(t).continueWith<object>(new LoginController_performServerLogin_33__Fun(_g, _g11, onError, tcs, onAborted), null, null).continueWith<object>(new LoginController_performServerLogin_39__Fun_0(onError), null, null);
 					}
@@ -702,7 +702,7 @@ namespace lorvinor {
 					try {
 						// The popup is built in this controller's view context so it shows over
 						// the login screen.
-						Task<SystemPopupController> t = this._controllerFactory.createEx<SystemPopupController>(typeof(SystemPopupController), default(Array<object>)).withContext(this.viewContext).buildAsync(get_stopToken()).getAwaiter();
+						Task<SystemPopupController> t = this._controllerFactory.createEx<SystemPopupController>(typeof(SystemPopupController), null).withContext(this.viewContext).buildAsync(get_stopToken()).getAwaiter();
 						AsyncCallStack.csWrap<SystemPopupController>(t).continueWith<object>(new LoginController_showFbLoginPopup_33__Fun(_g, onError, tcs, onAborted), null, null).continueWith<object>(new LoginController_showFbLoginPopup_39__Fun_1(onError), null, null);
 					}
 					catch (Exception ex) {
@@ -748,7 +748,7 @@ namespace lorvinor {
 					Function onAborted = ((Function)(new LoginController_showUserBannedPopup_546__Fun(tcs)));
 					Function onError = ((Function)(new LoginController_showUserBannedPopup_366__Fun(onAborted)));
 					try {
-						Task<SystemPopupController> t = this._controllerFactory.createEx<SystemPopupController>(typeof(SystemPopupController), default(Array<object>)).withContext(this.viewContext).buildAsync(get_stopToken()).getAwaiter();
+						Task<SystemPopupController> t = this._controllerFactory.createEx<SystemPopupController>(typeof(SystemPopupController), null).withContext(this.viewContext).buildAsync(get_stopToken()).getAwaiter();
 						AsyncCallStack.csWrap<SystemPopupController>(t).continueWith<object>(new LoginController_showUserBannedPopup_33__Fun(_g, onError, tcs, onAborted), null, null).continueWith<object>(new LoginController_showUserBannedPopup_39__Fun_0(onError), null, null);
 					}
 					catch (Exception ex) {
@@ -771,7 +771,7 @@ namespace lorvinor {
 					Function onError = ((Function)(new LoginController_logout_366__Fun(onAborted)));
 					try {
 						// Built without a view context, as logout needs no view.
-						Task<LogoutController> t = this._controllerFactory.createEx<LogoutController>(typeof(LogoutController), default(Array<object>)).buildAsync(get_stopToken()).getAwaiter();
+						Task<LogoutController> t = this._controllerFactory.createEx<LogoutController>(typeof(LogoutController), null).buildAsync(get_stopToken()).getAwaiter();
 						AsyncCallStack.csWrap<LogoutController>(t).continueWith<object>(new LoginController_logout_33__Fun(_g, onError, tcs), null, null).continueWith<object>(new LoginController_logout_39__Fun_0(onError), null, null);
 					}
 					catch (Exception ex) {

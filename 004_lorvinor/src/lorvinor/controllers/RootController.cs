@@ -2339,10 +2339,10 @@ namespace lorvinor.controllers
 				}
 
 				// An action is claimed only when the coupon has a non-empty deepLinkAction.
-				// DEEPLINK_HANDLING_STARTED hands out a task tied to _stopToken, so listeners can
+				// DEEPLINK_HANDLING_STARTED hands out a task tied to _stopTokenSource, so listeners can
 				// wait for handling to end.
 				if ((((!(string.Equals(coupon.mediaSource, default(string)))) || (!(string.Equals(coupon.campaignId, default(string)))) || (!(string.Equals(coupon.deepLinkAction, default(string)))) || (!(string.Equals(coupon.couponToken, default(string))))) && (!(CsString_Impl_.isNullOrEmpty(coupon.deepLinkAction))))) {
-					TaskCompletionSource<Unit> handlingCompletion = new TaskCompletionSource<Unit>(_stopToken);
+					TaskCompletionSource<Unit> handlingCompletion = new TaskCompletionSource<Unit>(_stopTokenSource);
 					_eventDispatcher.dispatchEvent("DEEPLINK_HANDLING_STARTED", handlingCompletion.task);
 					Task<Unit> awaiter = _actionService.claimSpecialActionWithParams(coupon.deepLinkAction, "deeplink,params", get_stopToken()).getAwaiter();
 					AsyncCallStack.csWrap<Unit>(awaiter).continueWith<object>(((Function)(new  RootController_handleDeeplinkAction_33__Fun(handlingCompletion, self, complete, completion, onError)) ), null, null).continueWith<object>(((Function)(new  RootController_handleDeeplinkAction_39__Fun(complete)) ), null, null);

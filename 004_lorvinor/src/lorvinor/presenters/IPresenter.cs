@@ -9,6 +9,11 @@ namespace lorvinor.presenters
     public interface IPresenter : haxe.lang.IHxObject, haxe.lang.IGenericObject
     {
         object pf_presenters_IPresenter_cast<TView_c>();
+
+        /// <summary>
+        /// The view class the presenter is built on; the factory makes it before binding.
+        /// </summary>
+        global::System.Type getViewType();
     }
 
     public interface IPresenter<TView> : haxe.lang.IHxObject, IPresenter, haxe.lang.IGenericObject

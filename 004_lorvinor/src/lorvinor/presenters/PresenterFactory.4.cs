@@ -388,7 +388,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual InviteFriendsPopupPresenter createAndInitializePopup_Unit_heat_views_lobby_popups_inviteFriends_SceneInviteFriendsStartView_pf_invitefriends_presenters_InviteFriendsPopupPresenter(Type presenterType){
 			InviteFriendsPopupPresenter presenter = (( InviteFriendsPopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			SceneInviteFriendsStartView screen = this._uiFactory.createAndInitialize<SceneInviteFriendsStartView>(( ( IPresenter ) (presenter) ).getViewType());
+			heat.views.lobby.popups.inviteFriends.SceneInviteFriendsStartView screen = this._uiFactory.createAndInitialize<heat.views.lobby.popups.inviteFriends.SceneInviteFriendsStartView>(( ( IPresenter ) (presenter) ).getViewType());
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
 			( ( InviteFriendsPopupPresenter )(presenter) ).init(screen, screen.contentManager, soundController);
 			return presenter;

@@ -25,6 +25,9 @@ using sydenor.common.network;
 using sydenor.common.ui;
 using sydenor.common.ui.controls;
 using Object = System.Object;
+using _Signal0 = momo.signals._Signal0;
+using _Signal1 = momo.signals._Signal1;
+using _CsString = momo.cs._CsString;
 
 namespace lorvinor.profile {
 	public class ProfilePlayerPresenter : HxObject, IDisposable, IInjectable, IPresenter<object>, IHxObject,

@@ -10,6 +10,25 @@ namespace momo.widgets
 			widget.EventFilters.Add(new global::momo.widgets.HoverBlockingFilter());
 		}
 
+
+		/// <summary>
+		/// The widget reacts to hovering again: the filters disableHover added go.
+		/// </summary>
+		public static void enableHover(global::Evtero.Scene.V3.Widgets.WidgetNode widget)
+		{
+			int i = widget.EventFilters.Count - 1;
+			while (( i >= 0 ))
+			{
+				if (( widget.EventFilters[i] is global::momo.widgets.HoverBlockingFilter ))
+				{
+					widget.EventFilters.RemoveAt(i);
+				}
+				
+				i--;
+			}
+			
+		}
+
 	}
 
 

@@ -19,7 +19,7 @@ namespace lorvinor.presenters.popup.settings
 		public SettingsHeaderViewPresenter(lorvinor.PokerFriendsGame @game, sydenor.common.network.WebImageLoader webImageLoader) : base()
 		{
 			// The web image is owned by this presenter and is disposed with the view in onDispose.
-			this._image = new sydenor.common.ui.controls.WebImageSceneObject(@game, webImageLoader, default(haxe.lang.Null<int>));
+			this._image = new sydenor.common.ui.controls.WebImageSceneObject(@game, webImageLoader, default(sydenor.common.ui.controls.IWebImageCache));
 		}
 		
 		
@@ -59,7 +59,7 @@ namespace lorvinor.presenters.popup.settings
 				{
 					this.view.settingsItemTitle_SignOut();
 					((Evtero.Text.FormattedTextLine) (((Evtero.Scene.V3.AbstractTextRendererNode) (this.view.name) ).FormattedTextLine) ).Text = lorvinor.utils.text.RightLanguageText.reverseArabicText(settingsModel.name);
-					this._image.set_url(lorvinor.utils.NetworkUtils.getPlayerImageUri(settingsModel.imageUrl, default(haxe.lang.Null<double>), this.view.userImage.BoundingRect.Size));
+					this._image.set_url(lorvinor.utils.NetworkUtils.getPlayerImageUri(settingsModel.imageUrl, default(string), this.view.userImage.BoundingRect.Size));
 					// A null callback leaves the previous listener in place rather than clearing
 					// it. Since rows may be reused, a stale handler can remain.
 					if (( settingsModel.onSignOutClicked != null ))

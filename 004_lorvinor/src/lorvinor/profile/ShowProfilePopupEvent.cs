@@ -1,4 +1,4 @@
-namespace heat.lobby
+namespace lorvinor.profile
 {
 	/// <summary>
 	/// Asks the lobby to show the profile popup of the player with the external user id.
@@ -12,11 +12,11 @@ namespace heat.lobby
 		
 		public ShowProfilePopupEvent(string externalUserId)
 		{
-			global::heat.lobby.ShowProfilePopupEvent.__hx_ctor_heat_lobby_ShowProfilePopupEvent(this, externalUserId);
+			global::lorvinor.profile.ShowProfilePopupEvent.__hx_ctor_pf_profile_ShowProfilePopupEvent(this, externalUserId);
 		}
 		
 		
-		public static void __hx_ctor_heat_lobby_ShowProfilePopupEvent(global::heat.lobby.ShowProfilePopupEvent __hx_this, string externalUserId)
+		public static void __hx_ctor_pf_profile_ShowProfilePopupEvent(global::lorvinor.profile.ShowProfilePopupEvent __hx_this, string externalUserId)
 		{
 			__hx_this.externalUserId = externalUserId;
 		}
