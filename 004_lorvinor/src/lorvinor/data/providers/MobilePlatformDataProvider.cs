@@ -7,9 +7,10 @@ namespace lorvinor.data.providers
 {
 	/// <summary>
 	/// The device's data as the game reads it (deviceType, device, os, authenticationGuid,
-	/// installData), taken from the platform's device info. The constructor copies what is known
-	/// at once; setupPlatformData waits until the device info has collected the rest (advertising
-	/// id, install attribution) and copies it again.
+	/// installData, and deepLink, the link that opened the game), taken from the platform's device
+	/// info. The constructor copies what is known at once; setupPlatformData waits until the device
+	/// info has collected the rest (advertising id, install attribution) and copies it again. A
+	/// link that reaches the running game is kept and told through deepLinkReceived.
 	/// </summary>
 	public class MobilePlatformDataProvider : HxObject, IPlatformDataProvider, hxautofac.IInjectable
 	{
@@ -19,8 +20,16 @@ namespace lorvinor.data.providers
 
 		public MobilePlatformDataProvider(IDeviceInfo deviceInfo)
 		{
+			this.deepLinkReceived = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
 			this._deviceInfo = deviceInfo;
 			this.copyDeviceData();
+			this._deviceInfo.OnDeepLinkChanged += this.onDeepLinkChanged;
+		}
+
+		public virtual void onDeepLinkChanged(string link)
+		{
+			this.deepLink = link;
+			this.deepLinkReceived.emit(link);
 		}
 
 		public IDeviceInfo _deviceInfo;
@@ -34,6 +43,10 @@ namespace lorvinor.data.providers
 		public string authenticationGuid;
 
 		public global::haxe.ds.StringMap<object> installData;
+
+		public string deepLink;
+
+		public global::momo.signals.SignalBase1<object> deepLinkReceived;
 
 		public virtual string get_internetStatus()
 		{
@@ -61,6 +74,7 @@ namespace lorvinor.data.providers
 			this.device = this._deviceInfo.Device;
 			this.os = this._deviceInfo.OS;
 			this.authenticationGuid = this._deviceInfo.AuthenticationGuid;
+			this.deepLink = this._deviceInfo.DeepLink;
 			global::haxe.ds.StringMap<object> data = new global::haxe.ds.StringMap<object>();
 			if (this._deviceInfo.InstallData != null)
 			{
