@@ -235,6 +235,7 @@ namespace Evtero.Scene.V3.Widgets
         private readonly IDataViewBinding binding;
         private readonly ContainerNode content;
         private readonly List<Cell> cells = new List<Cell>();
+        private readonly Dictionary<int, float> rowHeights = new Dictionary<int, float>();
         private Size contentSize;
 
         public TableNode(Game game, IDataViewBinding binding, Scene.SizeMode sizeMode) : base(game, sizeMode)
@@ -255,6 +256,13 @@ namespace Evtero.Scene.V3.Widgets
         public override Size ContentSize
         {
             get { return contentSize; }
+        }
+
+        /// <summary>Lays the row out at this height from now on, whatever its cells' sizes; the rows below it move.</summary>
+        public void SetRowHeight(int row, int height)
+        {
+            rowHeights[row] = height;
+            Layout();
         }
 
         /// <summary>The height the row was laid out with: its tallest cell, or DefaultRowHeight when it has none.</summary>
@@ -301,12 +309,11 @@ namespace Evtero.Scene.V3.Widgets
             }
             cells.Clear();
             IDataModel model = DataModel;
-            float y = 0f, width = 0f;
             int rows = model == null ? 0 : model.RowsCount;
             int columns = model == null ? 0 : Math.Max(1, model.ColumnsCount);
             for (int row = 0; row < rows; row++)
             {
-                float x = 0f, rowHeight = 0f;
+                float x = 0f;
                 for (int column = 0; column < columns; column++)
                 {
                     var index = new Index(row, column);
@@ -326,16 +333,53 @@ namespace Evtero.Scene.V3.Widgets
                         var node = view as AbstractNode;
                         if (node != null)
                         {
-                            node.TransformModel.Position = new Vector2D(x, y);
                             content.AddChild(node);
                         }
                     }
-                    cells.Add(new Cell(index, item, new RectangleF(x, y, w, h)));
+                    cells.Add(new Cell(index, item, new RectangleF(x, 0f, w, h)));
                     x += w;
-                    rowHeight = Math.Max(rowHeight, h);
+                }
+            }
+            Layout();
+        }
+
+        /// <summary>Places the built cells: row after row, each as tall as its tallest cell or as SetRowHeight set it.</summary>
+        private void Layout()
+        {
+            float y = 0f, width = 0f;
+            int at = 0;
+            while (at < cells.Count)
+            {
+                int row = cells[at].Index.Row;
+                float x = 0f, rowHeight = 0f;
+                int end = at;
+                while (end < cells.Count && cells[end].Index.Row == row)
+                {
+                    rowHeight = Math.Max(rowHeight, cells[end].NaturalHeight);
+                    end++;
+                }
+                float fixedHeight;
+                if (rowHeights.TryGetValue(row, out fixedHeight))
+                {
+                    rowHeight = fixedHeight;
+                }
+                for (int i = at; i < end; i++)
+                {
+                    Cell cell = cells[i];
+                    cell.Rect = new RectangleF(x, y, cell.Rect.Width, rowHeight);
+                    foreach (GameComponent view in cell.Item.Views)
+                    {
+                        var node = view as AbstractNode;
+                        if (node != null)
+                        {
+                            node.TransformModel.Position = new Vector2D(x, y);
+                        }
+                    }
+                    x += cell.Rect.Width;
                 }
                 width = Math.Max(width, x);
                 y += rowHeight;
+                at = end;
             }
             contentSize = new Size((int)width, (int)y);
             if (SizeMode == Scene.SizeMode.Expanding)
@@ -400,11 +444,13 @@ namespace Evtero.Scene.V3.Widgets
                 Index = index;
                 Item = item;
                 Rect = rect;
+                NaturalHeight = rect.Height;
             }
 
             public readonly Index Index;
             public readonly IScrollItem Item;
-            public readonly RectangleF Rect;
+            public RectangleF Rect;
+            public readonly float NaturalHeight;
         }
     }
 }

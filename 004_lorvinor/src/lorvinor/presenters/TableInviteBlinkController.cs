@@ -78,7 +78,7 @@ namespace lorvinor.presenters
 		{
 			unchecked
 			{
-				this._eventDispatcher.dispatchEvent("INVITE_BLINK_DELAY_ENDED", default(lorvinor.events.EventParams));
+				this._eventDispatcher.dispatchEvent("INVITE_BLINK_DELAY_ENDED", null);
 				// The timer is rearmed on each firing, which makes the event repeat every delay +
 				// 1480 ms until Dispose stops it.
 				this._blinkDelayTimer = global::haxe.Timer.delay(new global::haxe.lang.Closure(this, "onBlinkDelayEnded", 911886484), ((int) (( this._blinkDelay + 1480 )) ));

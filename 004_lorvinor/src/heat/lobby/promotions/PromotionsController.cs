@@ -106,8 +106,8 @@ namespace heat.lobby.promotions {
 			unchecked {
 				// The panel controller gets the shared model and this controller's canvas, and is
 				// added as a child so it shares this controller's lifecycle.
-				global::heat.lobby.promotions.PromotionsPanelController PromotionsPanelController = this._controllerFactory.createExWithTypedParam<global::heat.lobby.promotions.PromotionsPanelController, global::heat.lobby.promotions.PromotionsPanelModel>(typeof(global::heat.lobby.promotions.PromotionsPanelController), typeof(global::heat.lobby.promotions.PromotionsPanelModel), this._promotionPanelModel, default(global::haxe.lang.Null<object>)).withCanvas(this._canvas).build();
-				this.addController(((global::lorvinor.controllers.infra.ControllerAbstract) (PromotionsPanelController) ));
+				global::heat.lobby.promotions.PromotionsPanelController PromotionsPanelController = this._controllerFactory.createExWithTypedParam<global::heat.lobby.promotions.PromotionsPanelController, global::heat.lobby.promotions.PromotionsPanelModel>(typeof(global::heat.lobby.promotions.PromotionsPanelController), typeof(global::heat.lobby.promotions.PromotionsPanelModel), this._promotionPanelModel, null).withCanvas(this._canvas).build();
+				this.addController(((global::sydenor.common.controllers.infra.ControllerBase) (PromotionsPanelController) ));
 			}
 		}
 		

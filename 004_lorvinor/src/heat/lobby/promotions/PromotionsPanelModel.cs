@@ -1307,7 +1307,7 @@ namespace heat.lobby.presenters {
 		/// </summary>
 		public virtual global::Evtero.Scene.V3.ContainerNode getNextButtonContainer() {
 			global::heat.lobby.rightpanel.RightPanelItemContainer card = new global::heat.lobby.rightpanel.RightPanelItemContainer(this._game);
-			global::Evtero.Scene.V3.Layout.BoundsLayoutElementNode layoutHolder = new global::Evtero.Scene.V3.Layout.BoundsLayoutElementNode(this._game, 1);
+			global::Evtero.Scene.V3.Layout.BoundsLayoutElementNode layoutHolder = new global::Evtero.Scene.V3.Layout.BoundsLayoutElementNode(this._game, global::Evtero.Scene.SizeMode.Fixed);
 			((global::Evtero.Scene.V3.Layout.LayoutElementContentNode<global::Evtero.Scene.V3.AbstractNode, global::Evtero.Scene.V3.Layout.BoundsLayoutElement>) (layoutHolder) ).SetContentAsChild(((global::Evtero.Scene.V3.AbstractNode) (card) ));
 			((global::Evtero.Scene.V3.Layout.AbstractLayoutGroupNode) (this._containersLayout) ).AddLayoutElementAsChild<global::Evtero.Scene.V3.Layout.BoundsLayoutElementNode>(layoutHolder);
 			this._disposeQueue.push(layoutHolder);
