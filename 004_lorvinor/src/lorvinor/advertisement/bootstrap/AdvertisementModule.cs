@@ -20,6 +20,7 @@ namespace lorvinor.advertisement.bootstrap {
 			// ExternallyOwned means the container never disposes these instances; whoever resolves
 			// them must dispose them if needed.
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.advertisement.services.AdvertisementService)).As(new global::System.Type[]{typeof(global::lorvinor.advertisement.services.IAdvertisementService)}).SingleInstance().ExternallyOwned();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.advertisement.services.AdvertisementTransactionService)).As(new global::System.Type[]{typeof(global::lorvinor.lobby.IGetLobbyBlockerService)}).SingleInstance();
 			// These have no SingleInstance, so each resolve creates a new instance.
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.advertisement.presenters.AdvertisementPopupPresenter)).ExternallyOwned();
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.advertisement.controllers.AdvertisementPopupController)).ExternallyOwned();

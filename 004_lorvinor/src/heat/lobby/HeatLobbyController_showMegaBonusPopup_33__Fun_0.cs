@@ -1,0 +1,49 @@
+namespace heat.lobby
+{
+	/// <summary>
+	/// Runs when the megabonus has ended: it leaves the lobby, the music comes back, the indicator
+	/// shows the new state and the returned task ends.
+	/// </summary>
+	public class HeatLobbyController_showMegaBonusPopup_33__Fun_0 : global::haxe.lang.Function
+	{
+		public HeatLobbyController_showMegaBonusPopup_33__Fun_0(global::lorvinor.logic.megabonus.MegaBonusController megaBonus, global::heat.lobby.HeatLobbyController me, global::haxe.lang.Function onError, global::hxasync.TaskCompletionSource<global::Unit> taskCompletionSource, global::haxe.lang.Function failTask) : base(1, 0)
+		{
+			this.megaBonus = megaBonus;
+			this.me = me;
+			this.onError = onError;
+			this.taskCompletionSource = taskCompletionSource;
+			this.failTask = failTask;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::heat.megabonus.MegaBonusPopupResultType> task = ((global::hxasync.Task<global::heat.megabonus.MegaBonusPopupResultType>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			this.me.removeController(this.megaBonus);
+			this.megaBonus.Dispose();
+			this.me._isMegabonusPopupInProgress = false;
+			this.me._lobbyScreen.normalizeBgMusicVolume();
+			this.me.updateMegabonusIndicatorState();
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				this.onError.__hx_invoke1_o(0.0, task.get_error());
+				return null;
+			}
+			
+			this.taskCompletionSource.setResult(null);
+			return null;
+		}
+		
+		
+		public global::lorvinor.logic.megabonus.MegaBonusController megaBonus;
+		
+		public global::heat.lobby.HeatLobbyController me;
+		
+		public global::haxe.lang.Function onError;
+		
+		public global::hxasync.TaskCompletionSource<global::Unit> taskCompletionSource;
+		
+		public global::haxe.lang.Function failTask;
+		
+	}
+}
