@@ -87,6 +87,18 @@ namespace lorvinor.analytics.eventstreaming
 
 
 		/// <summary>
+		/// Where the player started to buy chips (LOBBY_GET_CHIPS, LOBBY_BONUS_TIMER, GAME_GET_CHIPS,
+		/// ...).
+		/// </summary>
+		public static global::haxe.ds.StringMap<object> userBuyActionEvent(string source)
+		{
+			global::haxe.ds.StringMap<object> parameters = new global::haxe.ds.StringMap<object>();
+			parameters.@set("source", source);
+			return parameters;
+		}
+
+
+		/// <summary>
 		/// What the player did in the store's buy dialog (purchase_initiated, _success, _error,
 		/// _canceled).
 		/// </summary>
