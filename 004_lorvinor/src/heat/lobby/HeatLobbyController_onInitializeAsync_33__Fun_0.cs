@@ -34,7 +34,7 @@ namespace heat.lobby
 			this.me._lobbyScreen.bottomPanel.openGiftsButtonClicked.@add(new global::haxe.lang.Closure(((object) (this.me) ), @"onGifts", 708350180));
 			this.me._lobbyScreen.megabonusIndicator.megabonusClicked.@add(new global::haxe.lang.Closure(((object) (this.me) ), @"onMegaBonusClicked", 97350553));
 			this.me._lobbyScreen.megabonusIndicator.megabonusTimerFinished.@add(new global::haxe.lang.Closure(((object) (this.me) ), @"onMegabonusTimerFinished", 1835071145));
-			global::hxasync.Task<global::lorvinor.controllers.BaseTopPanelController> awaiter = this.me._controllerFactory.createEx<global::lorvinor.controllers.BaseTopPanelController>(typeof(global::lorvinor.controllers.BaseTopPanelController), null).withCanvas(this.me._lobbyScreen.get_topPanelContainer()).buildAsync(this.cancellationToken).getAwaiter();
+			global::hxasync.Task<global::lorvinor.controllers.BaseTopPanelController> awaiter = this.me._controllerFactory.createEx<global::lorvinor.controllers.BaseTopPanelController>(typeof(global::lorvinor.controllers.BaseTopPanelController), null).withContext(this.me.viewContext).withCanvas(this.me._lobbyScreen.get_topPanelContainer()).buildAsync(this.cancellationToken).getAwaiter();
 			global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.controllers.BaseTopPanelController>(awaiter).continueWith<object>(new global::heat.lobby.HeatLobbyController_onInitializeAsync_33__Fun_1(this.cancellationToken, this.me, this.onError, this.taskCompletionSource, this.failTask), null, null).continueWith<object>(new global::heat.lobby.HeatLobbyController_onInitializeAsync_39__Fun_0(this.onError), null, null);
 			return null;
 		}

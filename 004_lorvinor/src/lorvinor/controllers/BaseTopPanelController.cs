@@ -4,15 +4,18 @@ namespace lorvinor.controllers
 	/// The top panel over the lobby, the table or a popup: the player's level, experience and
 	/// chips, and the menu. What its buttons ask for that belongs to the screen (connect, the social
 	/// center, the menu and tooltip states) goes out through its signals; the chips button opens the
-	/// payment page and the sound and full screen buttons change the app settings here.
+	/// payment page, the sound and full screen buttons change the app settings, and the settings
+	/// button opens the settings popup with the player's settings.
 	/// </summary>
 	public class BaseTopPanelController : global::sydenor.common.controllers.infra.ControllerBase, global::hxautofac.IInjectable
 	{
-		public BaseTopPanelController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.purchase.IPurchaseFacade purchaseFacade, global::lorvinor.data.providers.AppSettingsProvider appSettingsProvider)
+		public BaseTopPanelController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.purchase.IPurchaseFacade purchaseFacade, global::lorvinor.data.providers.AppSettingsProvider appSettingsProvider, global::lorvinor.servercommunication.PlayerServerCommunicator playerServerCommunicator, global::lorvinor.data.providers.UserDataProvider userDataProvider)
 		{
 			this._presenterFactory = presenterFactory;
 			this._purchaseFacade = purchaseFacade;
 			this._appSettingsProvider = appSettingsProvider;
+			this._playerServerCommunicator = playerServerCommunicator;
+			this._userDataProvider = userDataProvider;
 			this._context = global::lorvinor.onereward.topPanel.TopPanelContext.LOBBY;
 			this.snLoginClicked = global::momo.signals._Signal0.Signal0_Impl_._new();
 			this.logoutClicked = global::momo.signals._Signal0.Signal0_Impl_._new();
@@ -32,7 +35,15 @@ namespace lorvinor.controllers
 
 		public global::lorvinor.data.providers.AppSettingsProvider _appSettingsProvider;
 
+		public global::lorvinor.servercommunication.PlayerServerCommunicator _playerServerCommunicator;
+
+		public global::lorvinor.data.providers.UserDataProvider _userDataProvider;
+
 		public global::lorvinor.presenters.TopPanelViewPresenter _presenter;
+
+		public global::lorvinor.presenters.popup.settings.SettingsPopupPresenter _settingsPopup;
+
+		public global::lorvinor.logic.PlayerSettingsHelper _playerSettings;
 
 		public global::lorvinor.onereward.topPanel.TopPanelContext _context;
 
@@ -76,6 +87,7 @@ namespace lorvinor.controllers
 			this._presenter.levelInfoTooltipHidden.@add(new global::haxe.lang.Closure(this, "onLevelInfoTooltipHidden", 1829997018));
 			this._presenter.muteSoundsClicked.@add(new global::haxe.lang.Closure(this, "onMuteSoundsClicked", 1491029899));
 			this._presenter.fullScreenClicked.@add(new global::haxe.lang.Closure(this, "onFullScreenClicked", 1238855021));
+			this._presenter.settingsClicked.@add(new global::haxe.lang.Closure(this, "onSettingsClicked", 869832101));
 		}
 
 		/// <summary>
@@ -107,6 +119,7 @@ namespace lorvinor.controllers
 			this._presenter.levelInfoTooltipHidden.@remove(new global::haxe.lang.Closure(this, "onLevelInfoTooltipHidden", 1829997018));
 			this._presenter.muteSoundsClicked.@remove(new global::haxe.lang.Closure(this, "onMuteSoundsClicked", 1491029899));
 			this._presenter.fullScreenClicked.@remove(new global::haxe.lang.Closure(this, "onFullScreenClicked", 1238855021));
+			this._presenter.settingsClicked.@remove(new global::haxe.lang.Closure(this, "onSettingsClicked", 869832101));
 			this._presenter.dispose();
 		}
 
@@ -203,6 +216,131 @@ namespace lorvinor.controllers
 		public virtual void onFullScreenClicked(bool fullScreen)
 		{
 			this._appSettingsProvider.set_fullScreen(fullScreen);
+		}
+
+		/// <summary>
+		/// The player's settings are read from the server first (the screen shows its spinner
+		/// meanwhile).
+		/// </summary>
+		public virtual void onSettingsClicked()
+		{
+			this.loadSettingStarted.emit();
+			this._playerServerCommunicator.getPlayerSettingsAsync(this._userDataProvider.userId, this.get_stopToken()).continueWith<global::Unit>(new global::haxe.lang.Closure(this, "onSettingsLoaded", 1969525447), null, null);
+		}
+
+		/// <summary>
+		/// Settings the server did not give leave the player's last known ones.
+		/// </summary>
+		public virtual global::Unit onSettingsLoaded(global::hxasync.Task<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> task)
+		{
+			this.loadSettingEnded.emit();
+			if (task.get_isSuccessed() && task.get_result().@value.index == 0)
+			{
+				this._userDataProvider.userSettings = ((global::lorvinor.data.dto.PlayerSettingsDTO) (task.get_result().@value.@params[0]) );
+			}
+			if (this._userDataProvider.userSettings == null)
+			{
+				this._userDataProvider.userSettings = new global::lorvinor.data.dto.PlayerSettingsDTO();
+			}
+			if (this._userDataProvider.userSettings.Notifications == null)
+			{
+				this._userDataProvider.userSettings.Notifications = new global::Array<object>();
+			}
+			this._playerSettings = new global::lorvinor.logic.PlayerSettingsHelper(this._userDataProvider.userSettings);
+			this._settingsPopup = this._presenterFactory.createAndInitializePopup_pf_presenters_popup_settings_SettingsPopupResult_heat_views_lobby_popups_SceneSettingsPopupView_pf_presenters_popup_settings_SettingsPopupPresenter(typeof(global::lorvinor.presenters.popup.settings.SettingsPopupPresenter));
+			this._settingsPopup.setData(this.createSettingsModels());
+			this.viewContext.show<global::lorvinor.presenters.popup.settings.SettingsPopupResult>(this._settingsPopup.popup, this.get_stopToken(), null, default(global::haxe.lang.Null<bool>)).continueWith<global::Unit>(new global::haxe.lang.Closure(this, "onSettingsClosed", 726070382), null, null);
+			return global::Unit.NOTHING;
+		}
+
+		/// <summary>
+		/// The account (connect for a guest, sign out), the game's sounds and vibration, then the
+		/// notifications: those the server keeps (friends playing, type 1; league updates, type 2)
+		/// and those the device keeps.
+		/// </summary>
+		public virtual global::Array<object> createSettingsModels()
+		{
+			global::lorvinor.data.dto.PokerPlayerDTO user = this._userDataProvider.get_userData();
+			bool isGuest = this._userDataProvider.get_isGuestUser();
+			return new global::Array<object>(new object[]{
+				new global::lorvinor.models.SettingsFBHeaderModel((user != null) ? user.DisplayName : "", (user != null) ? user.ImageUrl : null, !isGuest, isGuest ? new global::haxe.lang.Closure(this, "onSettingsConnect", 1328306920) : null, new global::haxe.lang.Closure(this, "onSettingsSignOut", 2055269199)),
+				new global::lorvinor.models.SettingsItemModel(global::lorvinor.text.generated.LocalizedText_en.settingsPopupSoundsLabel, !this._appSettingsProvider.get_muteSounds(), new global::haxe.lang.Closure(this, "onSoundsChanged", 381155313)),
+				new global::lorvinor.models.SettingsItemModel(global::lorvinor.text.generated.LocalizedText_en.settingsPopupVibrateLabel, this._appSettingsProvider.get_vibration(), new global::haxe.lang.Closure(this, "onVibrationChanged", 719366721)),
+				new global::lorvinor.models.SettingsHeaderModel(global::lorvinor.text.generated.LocalizedText_en.settingsPopupNotificationsMobileLabel),
+				new global::lorvinor.models.SettingsItemModel(global::lorvinor.text.generated.LocalizedText_en.settingsPopupNotificationsFriendsPlayingLabel, this._playerSettings.getOptionValue(1), new global::haxe.lang.Closure(this, "onFriendsPlayingChanged", 662190780)),
+				new global::lorvinor.models.SettingsItemModel(global::lorvinor.text.generated.LocalizedText_en.settingsPopupNotificationsLeagueUpdatesLabel, this._playerSettings.getOptionValue(2), new global::haxe.lang.Closure(this, "onLeagueUpdatesChanged", 594993816)),
+				new global::lorvinor.models.SettingsItemModel(global::lorvinor.text.generated.LocalizedText_en.settingsPopupNotificationsMegaBonusLabel, this._appSettingsProvider.get_megaBonusNotifications(), new global::haxe.lang.Closure(this, "onMegaBonusNotificationsChanged", 916310650)),
+				new global::lorvinor.models.SettingsItemModel(global::lorvinor.text.generated.LocalizedText_en.settingsPopupNotificationsSoundLabel, this._appSettingsProvider.get_notificationSound(), new global::haxe.lang.Closure(this, "onNotificationSoundChanged", 973999535))});
+		}
+
+		public virtual void onSoundsChanged(bool active)
+		{
+			this._appSettingsProvider.set_muteSounds(!active);
+			this._presenter.setMute(!active);
+		}
+
+		public virtual void onVibrationChanged(bool active)
+		{
+			this._appSettingsProvider.set_vibration(active);
+		}
+
+		public virtual void onFriendsPlayingChanged(bool active)
+		{
+			this.setServerNotification(1, active);
+		}
+
+		public virtual void onLeagueUpdatesChanged(bool active)
+		{
+			this.setServerNotification(2, active);
+		}
+
+		public virtual void setServerNotification(int type, bool active)
+		{
+			this._playerSettings.setOptionValue(type, active);
+			this._playerServerCommunicator.setPlayerSettingAsync(this._userDataProvider.userId, global::lorvinor.data.dto.PlayerSettingDTO.create(type, active), this.get_stopToken());
+		}
+
+		public virtual void onMegaBonusNotificationsChanged(bool active)
+		{
+			this._appSettingsProvider.set_megaBonusNotifications(active);
+		}
+
+		public virtual void onNotificationSoundChanged(bool active)
+		{
+			this._appSettingsProvider.set_notificationSound(active);
+		}
+
+		public virtual void onSettingsConnect()
+		{
+			this._settingsPopup.closeWith(global::lorvinor.presenters.popup.settings.SettingsPopupResult.Connect);
+		}
+
+		public virtual void onSettingsSignOut()
+		{
+			this._settingsPopup.closeWith(global::lorvinor.presenters.popup.settings.SettingsPopupResult.SignOut);
+		}
+
+		/// <summary>
+		/// Connect and sign out leave through the screen's signals once the popup is gone.
+		/// </summary>
+		public virtual global::Unit onSettingsClosed(global::hxasync.Task<global::core.OperationResult<global::lorvinor.presenters.popup.settings.SettingsPopupResult>> task)
+		{
+			this._settingsPopup.dispose();
+			this._settingsPopup = null;
+			this.settingsPopupHidden.emit();
+			if (task.get_isSuccessed() && task.get_result().@value.isCompleted)
+			{
+				global::lorvinor.presenters.popup.settings.SettingsPopupResult result = task.get_result().@value.@value;
+				if (result == global::lorvinor.presenters.popup.settings.SettingsPopupResult.Connect)
+				{
+					this.snLoginClicked.emit();
+				}
+				else if (result == global::lorvinor.presenters.popup.settings.SettingsPopupResult.SignOut)
+				{
+					this.logoutClicked.emit();
+				}
+			}
+			return global::Unit.NOTHING;
 		}
 	}
 }
