@@ -10,6 +10,7 @@ namespace heat.bootstrap {
 		protected override void Load( ContainerBuilder builder ) {
 			builder.RegisterType<heat.deeplink.HeatDeepLinkService>().As<lorvinor.deeplink.services.IDeepLinkService>().SingleInstance();
 			builder.RegisterType<heat.lobby.HeatTableSelectionStrategy>().As<lorvinor.lobby.ITableSelectionStrategy>().ExternallyOwned();
+			builder.RegisterType<heat.formatting.amount.HeatAmountFormatter>().As<heat.formatting.amount.IHeatAmountFormatter>().As<lorvinor.formatting.amount.IAmountFormatter>().As<lorvinor.formatting.chips.IChipsAmountFormatter>().SingleInstance();
 		}
 	}
 }

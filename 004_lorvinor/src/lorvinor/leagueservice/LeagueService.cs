@@ -31,6 +31,8 @@ namespace lorvinor.leagueservice
 			__hx_this._bonusService = bonusService;
 			__hx_this._storage = storage;
 			__hx_this.leagueEndBonuses = new global::Array<object>(new object[]{});
+			__hx_this.playoffs = new global::Array<object>(new object[]{});
+			__hx_this.hallOfFame = new global::Array<object>(new object[]{});
 			__hx_this.leagueDataUpdated = global::momo.signals._Signal0.Signal0_Impl_._new();
 			__hx_this.leagueEndBonusesUpdated = global::momo.signals._Signal0.Signal0_Impl_._new();
 		}
@@ -55,6 +57,17 @@ namespace lorvinor.leagueservice
 		/// All leagues (LeagueDataDto), read once.
 		/// </summary>
 		public global::Array<object> leagues;
+		
+		/// <summary>
+		/// The playoff events to come (PlayoffSettingsDto), the next one first; empty before they
+		/// are read.
+		/// </summary>
+		public global::Array<object> playoffs;
+		
+		/// <summary>
+		/// The hall of fame of the playoffs (HallOfFameUserDTO); empty before it is read.
+		/// </summary>
+		public global::Array<object> hallOfFame;
 		
 		/// <summary>
 		/// The league-end bonuses (LeagueEndBonusExtendedData) read last.
@@ -104,6 +117,43 @@ namespace lorvinor.leagueservice
 			}
 			
 			return this._communicator.getLeagues(cancellationToken).continueWith<global::Unit>(new global::lorvinor.leagueservice.LeagueService_loadLeagues_107__Fun(this), null, null);
+		}
+		
+		
+		/// <summary>
+		/// Reads the playoff events to come into playoffs and the hall of fame into hallOfFame; a
+		/// failed request keeps what was read before.
+		/// </summary>
+		public virtual global::hxasync.Task<global::Unit> loadPlayoffs(global::hxasync.cancellation.CancellationToken cancellationToken)
+		{
+			return this._communicator.getPlayoffs(cancellationToken).continueWith<global::Unit>(new global::lorvinor.leagueservice.LeagueService_loadPlayoffs_112__Fun(this), null, null).continueWithTask<global::Unit>(new global::lorvinor.leagueservice.LeagueService_loadPlayoffs_112__Fun_0(this, cancellationToken), null, null);
+		}
+		
+		
+		/// <summary>
+		/// The league group of the playoffs: the group of the first playoff league of the list, or
+		/// null when the list has none.
+		/// </summary>
+		public virtual global::lorvinor.leagueservice.data.leaguegroup.LeagueGroupDto getPlayoffsLeagueGroup()
+		{
+			if (( this.leagues == null ))
+			{
+				return null;
+			}
+			
+			int i = 0;
+			while (( i < this.leagues.length ))
+			{
+				global::lorvinor.leagueservice.data.league.LeagueDataDto league = ((global::lorvinor.leagueservice.data.league.LeagueDataDto) (this.leagues[i]) );
+				i++;
+				if (( ( league.info != null ) && league.info.isPlayoff ))
+				{
+					return league.leagueGroup;
+				}
+				
+			}
+			
+			return null;
 		}
 		
 		

@@ -97,6 +97,24 @@ namespace lorvinor.leagueservice
 		
 		
 		/// <summary>
+		/// The playoff events to come, mapped into PlayoffsResponseDto.
+		/// </summary>
+		public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.CommunicatorResult> getPlayoffs(global::hxasync.cancellation.CancellationToken cancellationToken)
+		{
+			return this.processApiRequest<object>(this._requestFactory.createGetPlayoffsRequest(), typeof(global::lorvinor.leagueservice.data.PlayoffsResponseDto), new global::haxe.lang.Null<int>(3, true), cancellationToken, null);
+		}
+		
+		
+		/// <summary>
+		/// The players with the most playoff trophies, mapped into HallOfFameDTO.
+		/// </summary>
+		public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.CommunicatorResult> getHallOfFame(global::hxasync.cancellation.CancellationToken cancellationToken)
+		{
+			return this.processApiRequest<object>(this._requestFactory.createGetHallOfFameRequest(), typeof(global::lorvinor.leagueservice.data.playoff.HallOfFameDTO), new global::haxe.lang.Null<int>(3, true), cancellationToken, null);
+		}
+		
+		
+		/// <summary>
 		/// A player's playoff trophies, mapped into PlayoffTrophiesResponseDto.
 		/// </summary>
 		public virtual global::hxasync.Task<global::lorvinor.servercommunication.@base.data.CommunicatorResult> getPlayoffTrophies(string playerId, global::hxasync.cancellation.CancellationToken cancellationToken)

@@ -5,7 +5,7 @@ namespace heat.formatting.amount
 	/// when no options are given, or short with a K, M, B or T suffix (1.2M, or 1.25M when the
 	/// options keep two digits in millions).
 	/// </summary>
-	public class HeatAmountFormatter : global::haxe.lang.HxObject, global::heat.formatting.amount.IHeatAmountFormatter, global::hxautofac.IInjectable
+	public class HeatAmountFormatter : global::haxe.lang.HxObject, global::heat.formatting.amount.IHeatAmountFormatter, global::lorvinor.formatting.chips.IChipsAmountFormatter, global::hxautofac.IInjectable
 	{
 		public HeatAmountFormatter(global::haxe.lang.EmptyObject empty)
 		{

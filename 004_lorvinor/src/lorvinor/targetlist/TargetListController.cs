@@ -1,0 +1,213 @@
+namespace lorvinor.targetlist {
+	/// <summary>
+	/// The target list at the table: the player's place in his league with the competitors just
+	/// above and below him, in the canvas it is given. The list of the playoffs league has its own
+	/// look. After a hand that may have moved the player, the league lobby is read again and the
+	/// list climbs, goes down or counts the player's points up to the new places; the table is told
+	/// when the animation starts and when the list is up to date. A league without competitors
+	/// shows the empty panel. A tap on a row asks for that player's profile (openProfileClicked).
+	/// </summary>
+	public class TargetListController : global::sydenor.common.controllers.infra.ControllerBase, global::hxautofac.IInjectable {
+		public TargetListController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.leagueservice.LeagueService leagueService) {
+			this._presenterFactory = presenterFactory;
+			this._leagueService = leagueService;
+			this.openProfileClicked = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
+			this.isUpdating = false;
+			this._competitors = new global::Array<object>();
+		}
+		
+		
+		public global::lorvinor.presenters.PresenterFactory _presenterFactory;
+		
+		public global::lorvinor.leagueservice.LeagueService _leagueService;
+		
+		/// <summary>
+		/// The external id of the player whose row was tapped.
+		/// </summary>
+		public global::momo.signals.SignalBase1<object> openProfileClicked;
+		
+		/// <summary>
+		/// True from the start of an update after a hand until the list shows its outcome.
+		/// </summary>
+		public bool isUpdating;
+		
+		public global::lorvinor.targetlist.TargetListPresenter _presenter;
+		
+		public global::lorvinor.utils.ActionPlayer _actionPlayer;
+		
+		/// <summary>
+		/// The rows shown (CompetitorModel), from the top.
+		/// </summary>
+		public global::Array<object> _competitors;
+		
+		/// <summary>
+		/// The list's presenter is made for the player's league, the playoffs one for a playoff
+		/// league, and goes into the canvas.
+		/// </summary>
+		public override global::hxasync.Task<global::Unit> onInitializeAsync(global::hxasync.cancellation.CancellationToken cancellationToken) {
+			global::lorvinor.targetlist.TargetListController _gthis = this;
+			global::hxasync.TaskCompletionSource<global::Unit> ___tcs = new global::hxasync.TaskCompletionSource<global::Unit>(default(global::hxasync.cancellation.CancellationTokenSource));
+			global::haxe.lang.Function ___error = new global::lorvinor.targetlist.TargetListController_onInitializeAsync_546__Fun(___tcs);
+			global::haxe.lang.Function ___tryCatch = new global::lorvinor.targetlist.TargetListController_onInitializeAsync_366__Fun(___error);
+			try {
+				global::hxasync.Task<global::lorvinor.targetlist.TargetListPresenter> awaiter = null;
+				if (( this._leagueService.get_hasLeagueData() && this._leagueService.checkPlayoffLeagueId(this._leagueService.leagueData.league.leagueId) )) {
+					awaiter = global::lorvinor.targetlist.TargetListController.asTargetList<global::lorvinor.targetlist.playoffs.TargetListWithPlayoffsPresenter>(this._presenterFactory.createAndInitializeAsync_heat_views_lobby_games_league_LeagueView_pf_targetlist_playoffs_TargetListWithPlayoffsPresenter(typeof(global::lorvinor.targetlist.playoffs.TargetListWithPlayoffsPresenter), cancellationToken));
+				}
+				else {
+					awaiter = global::lorvinor.targetlist.TargetListController.asTargetList<global::lorvinor.targetlist.TargetListWithJumpsAndRocketsPresenter>(this._presenterFactory.createAndInitializeAsync_heat_views_lobby_games_league_LeagueView_pf_targetlist_TargetListWithJumpsAndRocketsPresenter(typeof(global::lorvinor.targetlist.TargetListWithJumpsAndRocketsPresenter), cancellationToken));
+				}
+				
+				global::hxasync.tools.AsyncCallStack.csWrap<global::lorvinor.targetlist.TargetListPresenter>(awaiter.getAwaiter()).continueWith<object>(new global::lorvinor.targetlist.TargetListController_onInitializeAsync_33__Fun(_gthis, ___tryCatch, ___tcs), null, null).continueWith<object>(new global::lorvinor.targetlist.TargetListController_onInitializeAsync_39__Fun(___tryCatch), null, null);
+			}
+			catch (global::System.Exception ex) {
+				global::haxe.lang.Exceptions.exception = ex;
+				___tryCatch.__hx_invoke1_o(0.0, ( (ex is global::haxe.lang.HaxeException) ? (((global::haxe.lang.HaxeException) (ex) ).obj) : ((object) (ex) ) ));
+			}
+			
+			return ___tcs.task;
+		}
+		
+		
+		/// <summary>
+		/// The task of a list of some kind, as the task of a target list.
+		/// </summary>
+		public static global::hxasync.Task<global::lorvinor.targetlist.TargetListPresenter> asTargetList<T>(global::hxasync.Task<T> task) where T : global::lorvinor.targetlist.TargetListPresenter {
+			return task.onSuccess<global::lorvinor.targetlist.TargetListPresenter>(new global::lorvinor.targetlist.TargetListController_asTargetList_60__Fun<T>(), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
+		}
+		
+		
+		public override void onStart() {
+			this._presenter.targetListPlayerSelected.add(new global::haxe.lang.Closure(this, "onPlayerSelected", 1342810203));
+			this.showLeague();
+		}
+		
+		
+		public override void onStop() {
+			this._presenter.targetListPlayerSelected.remove(new global::haxe.lang.Closure(this, "onPlayerSelected", 1342810203));
+		}
+		
+		
+		public override void onDispose() {
+			this._actionPlayer.clear();
+			this._presenter.Dispose();
+		}
+		
+		
+		/// <summary>
+		/// The league, its time left and the rows around the player; the empty panel when the
+		/// league has no competitors.
+		/// </summary>
+		public virtual void showLeague() {
+			global::lorvinor.leagueservice.data.lobby.LobbyResultDto leagueData = this._leagueService.leagueData;
+			global::Array<object> competitors = this.getTargetCompetitors();
+			if (( competitors.length == 0 )) {
+				this._competitors = competitors;
+				this._presenter.showEmptyPanel();
+				return;
+			}
+			
+			this._presenter.setLeagueData(leagueData.league.leagueId, leagueData.subdivision.endTime);
+			this.showCompetitors(competitors);
+			this._presenter.showPanel();
+		}
+		
+		
+		/// <summary>
+		/// The rows around the player in the league lobby read last (at most three); none without
+		/// league data or when the player is not in the score table.
+		/// </summary>
+		public virtual global::Array<object> getTargetCompetitors() {
+			global::lorvinor.leagueservice.data.lobby.LobbyResultDto leagueData = this._leagueService.leagueData;
+			if (( ( leagueData == null ) || ( leagueData.scoreTable == null ) )) {
+				return new global::Array<object>();
+			}
+			
+			return global::lorvinor.logic.LeagueHelper.getTargetCompetitors(leagueData.scoreTable, leagueData.userId);
+		}
+		
+		
+		public virtual void showCompetitors(global::Array<object> competitors) {
+			this._competitors = competitors;
+			this._presenter.set_competitorsData(competitors);
+			this._presenter.hideCalculatingState();
+		}
+		
+		
+		public virtual void onPlayerSelected(global::lorvinor.models.CompetitorModel competitor) {
+			this.openProfileClicked.emit(competitor.userId);
+		}
+		
+		
+		/// <summary>
+		/// The external ids of the players in the list, from the top.
+		/// </summary>
+		public virtual global::Array<object> getPlayerIds() {
+			global::Array<object> playerIds = new global::Array<object>();
+			int i = 0;
+			while (( i < this._competitors.length )) {
+				global::lorvinor.models.CompetitorModel competitor = ((global::lorvinor.models.CompetitorModel) (this._competitors[i]) );
+				i++;
+				if (( competitor != null )) {
+					playerIds.push(competitor.userId);
+				}
+				
+			}
+			
+			return playerIds;
+		}
+		
+		
+		/// <summary>
+		/// Where the player's league points are on screen; the orbs of a won hand fly there.
+		/// </summary>
+		public virtual global::Evtero.Vector2D getCurrentPlayerOrbsEndPoint() {
+			return this._presenter.leaguePointsWorldPosition();
+		}
+		
+		
+		/// <summary>
+		/// A hand ended: the league lobby is read again and the list moves to it. animationStarted
+		/// is called as the list starts to move, updateFinished with pokerRoundInfo once it shows
+		/// the new places.
+		/// </summary>
+		public virtual void updateAfterHand(global::lorvinor.data.dto.PokerRoundInfoDTO pokerRoundInfo, global::haxe.lang.Function animationStarted, global::haxe.lang.Function updateFinished) {
+			this.isUpdating = true;
+			this._leagueService.updateLeagueData(this.get_stopToken()).continueWith<object>(new global::lorvinor.targetlist.TargetListController_updateAfterHand_178__Fun(pokerRoundInfo, animationStarted, updateFinished, this), null, null);
+		}
+		
+		
+		/// <summary>
+		/// The animation from the rows shown to the new ones: the rows pass each other when the
+		/// player went up or down (the places between filled from the score table), or the player's
+		/// points count up when he kept his place. Null when there is nothing to animate.
+		/// </summary>
+		public virtual global::Evtero.Actions.AbstractAction getUpdateAnimation(global::Array<object> newCompetitors) {
+			global::lorvinor.models.CompetitorModel oldUser = global::lorvinor.logic.LeagueHelper.getCurrentUserFromSnapshot(this._competitors);
+			global::lorvinor.models.CompetitorModel newUser = global::lorvinor.logic.LeagueHelper.getCurrentUserFromSnapshot(newCompetitors);
+			if (( ( ( oldUser == null ) || ( newUser == null ) ) || ( ( this._competitors.length < 3 ) || ( newCompetitors.length < 3 ) ) )) {
+				return null;
+			}
+			
+			if (( newUser.position == oldUser.position )) {
+				if (( newUser.winningPoints == oldUser.winningPoints )) {
+					return null;
+				}
+				
+				return this._presenter.userPointsAnimation(this._competitors.indexOf(oldUser, default(global::haxe.lang.Null<int>)), newUser.winningPoints, newUser.position);
+			}
+			
+			global::lorvinor.leagueservice.data.lobby.LobbyResultDto leagueData = this._leagueService.leagueData;
+			global::Array<object> fullList = leagueData.scoreTable.map<object>(new global::lorvinor.logic.LeagueHelper_getLeagueJumpTargetCompetitors_329__Fun(leagueData.userId));
+			global::Array<object> rows = global::lorvinor.logic.LeagueHelper.mergeTargetListSnapshots(this._competitors, newCompetitors, fullList);
+			rows.reverse();
+			if (( newUser.position < oldUser.position )) {
+				return this._presenter.climbingUpAnimation(rows);
+			}
+			
+			return this._presenter.goingDownAnimation(rows);
+		}
+		
+		
+	}
+}
