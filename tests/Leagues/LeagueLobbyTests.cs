@@ -87,6 +87,24 @@ namespace Tests.Leagues
         }
 
         [Fact]
+        public void The_playoffs_to_come_and_the_hall_of_fame_are_read_and_a_failed_read_keeps_them()
+        {
+            const string Playoffs = "{\"service\":{\"statusCode\":0},\"result\":[{\"startDate\":1000,\"endDate\":2000,\"finalInitialPrizePool\":500000,\"playoffPeriodText\":\"May 1 - 7\"}]}";
+            const string HallOfFame = "{\"service\":{\"statusCode\":0},\"result\":[{\"userName\":\"Ann\",\"trophies\":4},{\"userName\":\"Bob\",\"trophies\":2}]}";
+            bool failing = false;
+            using var server = new LoopbackServer(r => failing ? (200, "{\"service\":{\"statusCode\":-7}}") : (200, r.PathAndQuery.StartsWith("/playoff/hallOfFame") ? HallOfFame : r.PathAndQuery.StartsWith("/playoff") ? Playoffs : "{}"));
+            var service = Service(server.Url);
+
+            Game.Run(() => service.loadPlayoffs(null));
+            failing = true;
+            Game.Run(() => service.loadPlayoffs(null));
+
+            var next = (global::lorvinor.leagueservice.data.playoff.PlayoffSettingsDto)service.playoffs[0];
+            Assert.Equal((1, 2000.0, 500000.0, "May 1 - 7"), (service.playoffs.length, next.endDate, next.finalInitialPrizePool, next.playoffPeriodText));
+            Assert.Equal((2, "Ann", 4), (service.hallOfFame.length, ((global::lorvinor.leagueservice.data.playoff.HallOfFameUserDTO)service.hallOfFame[0]).userName, ((global::lorvinor.leagueservice.data.playoff.HallOfFameUserDTO)service.hallOfFame[0]).trophies));
+        }
+
+        [Fact]
         public void A_league_end_bonus_names_the_leagues_before_and_after_and_carries_the_crowns_of_its_subdivision()
         {
             using var server = new LoopbackServer(r => (200, r.PathAndQuery.StartsWith("/bonuses/") ? UserBonuses : r.PathAndQuery.StartsWith("/leagues") ? GroupedLeagues : "{}"));

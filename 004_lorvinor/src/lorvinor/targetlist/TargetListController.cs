@@ -197,9 +197,7 @@ namespace lorvinor.targetlist {
 				return this._presenter.userPointsAnimation(this._competitors.indexOf(oldUser, default(global::haxe.lang.Null<int>)), newUser.winningPoints, newUser.position);
 			}
 			
-			global::lorvinor.leagueservice.data.lobby.LobbyResultDto leagueData = this._leagueService.leagueData;
-			global::Array<object> fullList = leagueData.scoreTable.map<object>(new global::lorvinor.logic.LeagueHelper_getLeagueJumpTargetCompetitors_329__Fun(leagueData.userId));
-			global::Array<object> rows = global::lorvinor.logic.LeagueHelper.mergeTargetListSnapshots(this._competitors, newCompetitors, fullList);
+			global::Array<object> rows = global::lorvinor.logic.LeagueHelper.mergeTargetListSnapshots(this._competitors, newCompetitors, this._leagueService.leagueData.scoreTable);
 			rows.reverse();
 			if (( newUser.position < oldUser.position )) {
 				return this._presenter.climbingUpAnimation(rows);
