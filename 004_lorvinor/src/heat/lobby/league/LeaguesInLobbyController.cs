@@ -3,7 +3,8 @@ namespace heat.lobby.league {
 	/// The league panel of the lobby: its presenter shows the player's league from the league
 	/// service and follows each new league lobby the service reads. A player's row opens his
 	/// profile, the info button the league info popup; the league is read again when its time is
-	/// up. It opens the playoffs schedule popup and the league info popup when asked
+	/// up. The popups of the leagues that ended for the player come one after another. It opens
+	/// the playoffs schedule popup and the league info popup when asked
 	/// (ShowPlayoffsScheduleEvent, ShowLeagueInfoPopupAtLobbyEvent). lobbyView is the lobby screen
 	/// it lives in, set before it is initialized.
 	/// </summary>
@@ -28,6 +29,11 @@ namespace heat.lobby.league {
 		
 		public global::heat.lobby.league.LeaguesInLobbyPresenter _presenter;
 		
+		/// <summary>
+		/// The league end popup shown now, if any; the others wait for it.
+		/// </summary>
+		public global::lorvinor.leagues.leagueend.LeagueEndPopupController _leagueEndPopup;
+		
 		public override void onInitialize() {
 			this._presenter = ((global::heat.lobby.league.LeaguesInLobbyPresenter) (global::Autofac.ResolutionExtensions.Resolve(this._componentContext, typeof(global::heat.lobby.league.LeaguesInLobbyPresenter))) );
 			this._presenter.initWithView(this.lobbyView.view);
@@ -39,7 +45,9 @@ namespace heat.lobby.league {
 			this._presenter.leagueEnded.add(new global::haxe.lang.Closure(this, "onLeagueEnded", 1978125292));
 			this._presenter.leagueInfoButtonClicked.add(new global::haxe.lang.Closure(this, "showLeagueInfoPopup", 1377266866));
 			this._leagueService.leagueDataUpdated.add(new global::haxe.lang.Closure(this, "showLeagueData", 109325526));
+			this._leagueService.leagueEndBonusesUpdated.add(new global::haxe.lang.Closure(this, "showLeagueEndPopup", 1640118525));
 			this.showLeagueData();
+			this.showLeagueEndPopup();
 			this._leagueService.loadPlayoffs(this.get_stopToken());
 		}
 		
@@ -49,6 +57,7 @@ namespace heat.lobby.league {
 			this._presenter.leagueEnded.remove(new global::haxe.lang.Closure(this, "onLeagueEnded", 1978125292));
 			this._presenter.leagueInfoButtonClicked.remove(new global::haxe.lang.Closure(this, "showLeagueInfoPopup", 1377266866));
 			this._leagueService.leagueDataUpdated.remove(new global::haxe.lang.Closure(this, "showLeagueData", 109325526));
+			this._leagueService.leagueEndBonusesUpdated.remove(new global::haxe.lang.Closure(this, "showLeagueEndPopup", 1640118525));
 		}
 		
 		
@@ -63,6 +72,23 @@ namespace heat.lobby.league {
 		public virtual void showLeagueData() {
 			global::lorvinor.leagueservice.data.lobby.LobbyResultDto leagueData = this._leagueService.leagueData;
 			this._presenter.setLeagueData(leagueData, ( ( leagueData == null ) ? null : leagueData.userId ));
+		}
+		
+		
+		/// <summary>
+		/// The popup of the next league-end bonus the league service read, one at a time; when it
+		/// ends the league lobby is read again, for the league the player is in now, and the next
+		/// one follows.
+		/// </summary>
+		public virtual void showLeagueEndPopup() {
+			if (( ( this._leagueEndPopup != null ) || ( this._leagueService.leagueEndBonuses.length == 0 ) )) {
+				return;
+			}
+			
+			global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData bonus = ((global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData) (this._leagueService.leagueEndBonuses.shift().@value) );
+			this._leagueEndPopup = this._controllerFactory.createEx<global::lorvinor.leagues.leagueend.LeagueEndPopupController>(typeof(global::lorvinor.leagues.leagueend.LeagueEndPopupController), null).@set(new global::heat.lobby.league.LeaguesInLobbyController_showLeagueEndPopup_90__Fun(bonus)).withContext(this.viewContext).build();
+			this._leagueEndPopup.get_result().continueWith<object>(new global::heat.lobby.league.LeaguesInLobbyController_showLeagueEndPopup_91__Fun(this._leagueEndPopup, this), null, null);
+			this.addController(this._leagueEndPopup);
 		}
 		
 		

@@ -1,0 +1,80 @@
+namespace lorvinor.leagues.leagueend {
+	/// <summary>
+	/// The popup of a league that ended for the player, from its league-end bonus (set before it
+	/// is initialized): the playoffs popup when the ended league was a playoff league, the medals
+	/// popup for the first three places, the simple one otherwise. It runs the popup's steps: the
+	/// results, the prize collected (the bonus claimed from the user bonuses), the crowns of the
+	/// same subdivision collected into the player's ring (or the error when that fails), the new
+	/// league's benefits and the final animation; then the popup closes and the controller ends.
+	/// </summary>
+	public class LeagueEndPopupController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::hxautofac.IInjectable {
+		public LeagueEndPopupController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.bonus.BonusService bonusService, global::heat.rings.RingsService ringsService) {
+			this._presenterFactory = presenterFactory;
+			this._bonusService = bonusService;
+			this._ringsService = ringsService;
+		}
+		
+		
+		public global::lorvinor.presenters.PresenterFactory _presenterFactory;
+		
+		public global::heat.bonus.BonusService _bonusService;
+		
+		public global::heat.rings.RingsService _ringsService;
+		
+		public global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData leagueEndBonus;
+		
+		public global::lorvinor.leagues.leagueend.newpopups.INewLeagueEndPopup _popupPresenter;
+		
+		public global::sydenor.common.ui.Popup<global::lorvinor.leagues.leagueend.LeagueEndedPopupResult> _popup;
+		
+		public override void onInitialize() {
+			this._popupPresenter = this.createPopupPresenter(this.leagueEndBonus);
+			this._popup = ((global::sydenor.common.ui.Popup<global::lorvinor.leagues.leagueend.LeagueEndedPopupResult>) (global::haxe.lang.Runtime.getField(this._popupPresenter, "popup", 1184172588, true)) );
+			this._popupPresenter.setupData(this.leagueEndBonus);
+		}
+		
+		
+		public virtual global::lorvinor.leagues.leagueend.newpopups.INewLeagueEndPopup createPopupPresenter(global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData bonus) {
+			if (bonus.isLeaguePlayoffBefore) {
+				return this._presenterFactory.createAndInitializePopup_pf_leagues_leagueend_LeagueEndedPopupResult_heat_views_lobby_popups_leagueResultsV3_SceneResultsPlayoffsView_pf_leagues_leagueend_newpopups_playoffs_LeagueEndPlayoffsPopupPresenter(typeof(global::lorvinor.leagues.leagueend.newpopups.playoffs.LeagueEndPlayoffsPopupPresenter));
+			}
+			
+			if (( ( bonus.position >= 1 ) && ( bonus.position <= 3 ) )) {
+				return this._presenterFactory.createAndInitializePopup_pf_leagues_leagueend_LeagueEndedPopupResult_heat_views_lobby_popups_leagueResultsV3_SceneResultsMedalView_pf_leagues_leagueend_newpopups_medals_LeagueEndMedalsPopupPresenter(typeof(global::lorvinor.leagues.leagueend.newpopups.medals.LeagueEndMedalsPopupPresenter));
+			}
+			
+			return this._presenterFactory.createAndInitializePopup_pf_leagues_leagueend_LeagueEndedPopupResult_heat_views_lobby_popups_leagueResultsV3_SceneResultsView_pf_leagues_leagueend_newpopups_simple_LeagueEndSimplePopupPresenter(typeof(global::lorvinor.leagues.leagueend.newpopups.simple.LeagueEndSimplePopupPresenter));
+		}
+		
+		
+		/// <summary>
+		/// The popup is shown and its steps run one after another (LeagueEndPopupController_onStart
+		/// step 0 first); nobody awaits them, so an error ends up logged and the popup closes.
+		/// </summary>
+		public override void onStart() {
+			this.viewContext.show<global::lorvinor.leagues.leagueend.LeagueEndedPopupResult>(this._popup, this.get_stopToken(), default(global::sydenor.common.ui.IShowingBehavior), new global::haxe.lang.Null<bool>(false, true));
+			new global::lorvinor.leagues.leagueend.LeagueEndPopupController_onStart_64__Fun(0, this).__hx_invoke1_o(0.0, global::hxasync.Task<object>.forResult<global::Unit>(new global::haxe.lang.Null<global::Unit>(global::Unit.NOTHING, true), null));
+		}
+		
+		
+		/// <summary>
+		/// The crowns of the ended league go into the player's ring in progress: the points it had
+		/// plus the crowns. Without a ring in progress the crowns are only claimed.
+		/// </summary>
+		public virtual global::heat.rings.collectringspoints.CollectRingPointsResult getCollectedCrowns() {
+			global::heat.rings.dto.RingDto ring = ( ( this._ringsService.data == null ) ? null : this._ringsService.data.getProgressingRing() );
+			if (( ring == null )) {
+				return global::heat.rings.collectringspoints.CollectRingPointsResult.Skipped;
+			}
+			
+			return global::heat.rings.collectringspoints.CollectRingPointsResult.Collected(this.leagueEndBonus.relatedCrownsBonus, ( ring.currentPoints + this.leagueEndBonus.relatedCrownsBonus ));
+		}
+		
+		
+		public override void onDispose() {
+			this._popupPresenter.dispose();
+		}
+		
+		
+	}
+}
