@@ -140,7 +140,8 @@ namespace lorvinor.targetlist {
 		
 		
 		/// <summary>
-		/// The external ids of the players in the list, from the top.
+		/// The players in the list (UserId by their external id), from the top; the profile popup
+		/// opened from the list goes through them.
 		/// </summary>
 		public virtual global::Array<object> getPlayerIds() {
 			global::Array<object> playerIds = new global::Array<object>();
@@ -149,7 +150,7 @@ namespace lorvinor.targetlist {
 				global::lorvinor.models.CompetitorModel competitor = ((global::lorvinor.models.CompetitorModel) (this._competitors[i]) );
 				i++;
 				if (( competitor != null )) {
-					playerIds.push(competitor.userId);
+					playerIds.push(new global::lorvinor.models.UserId(0, competitor.userId));
 				}
 				
 			}
