@@ -24,7 +24,7 @@ namespace Tests.ServerComm
     [Collection("TaskUtils")]
     public class StandInServerTests
     {
-        private sealed class Client : IDisposable
+        internal sealed class Client : IDisposable
         {
             public readonly GameServer Server = new GameServer(GameServer.FreePort(), null);
             public readonly UserDataProvider User = new UserDataProvider(new EventDispatcher());
