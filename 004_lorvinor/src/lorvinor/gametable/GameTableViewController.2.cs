@@ -9,7 +9,6 @@ using lorvinor.data.dto;
 using lorvinor.gametable;
 using lorvinor.gametable.players;
 using lorvinor.presenters;
-using lorvinor.presenters.common;
 
 namespace lorvinor.gametable
 {
