@@ -103,5 +103,52 @@ namespace Tests.Table
                 Assert.Equal(7, model.startGameInfo.slotGameSubTypeId);
             }
         }
+
+        [Fact]
+        public void A_spin_sends_the_bet_and_brings_the_drawn_reels_the_win_and_the_new_balance_a_progressive_line_being_the_jackpot_and_a_refused_spin_fails()
+        {
+            int spins = 0;
+            using var server = new LoopbackServer(r =>
+            {
+                if (r.PathAndQuery.Contains("client-types"))
+                {
+                    return (200, GameTypes);
+                }
+                return ++spins == 1
+                    ? (200, "{\"statusCode\":0,\"data\":{\"userStatus\":{\"balanceInCoins\":5900},\"spinResult\":{\"winAmount\":1000,\"viewReels\":[[1,1,1,4,5],[1,2,3,4,5],[1,2,3,4,5]],\"winLines\":[{\"lineId\":1,\"winAmount\":1000,\"progressive\":true}],\"progressiveStates\":[]}}}")
+                    : (200, "{\"statusCode\":-5,\"errorDescription\":\"no coins\"}");
+            });
+            var user = new UserDataProvider(new EventDispatcher());
+            user.set_telraniaSession(new TelraniaSession("s-1", "u-7", false));
+            var config = Answering.Make<global::lorvinor.dynamicconfig.IRawDynamicConfig>((m, a) => m.Name == "getString" ? server.Url.TrimEnd('/') : null);
+            var api = new TelraniaApiServiceCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), user, Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null));
+            var communicator = new SlotMachineCommunicator(config, new TelraniaRequestFactory(), api, new AppDataProvider(), user);
+            var model = new global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameSpinRequestModel(communicator, new SlotGameIdProvider(communicator));
+
+            global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameSpinRequestResult Spin() => Game.Run(() =>
+            {
+                var answered = new global::hxasync.TaskCompletionSource<global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameSpinRequestResult>(null);
+                model.stateChanged.add(new Listen(a =>
+                {
+                    if (model.spinResult != null)
+                    {
+                        answered.trySetResult(model.spinResult);
+                    }
+                }));
+                model.spin(new SlotGameBet(3, 100), global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameSpinType.SpinRegular, SlotGameCheat.NoCheat);
+                return answered.task;
+            });
+
+            var won = Spin();
+            Assert.Equal("Success", won.getTag());
+            var result = (global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameSpinSuccessRequestResult)won.@params[0];
+            var win = (global::lorvinor.gametable.slotMachine.slotGame.models.SlotWin)result.win;
+            Assert.Equal((1000.0, true, 5900.0, 3), (win.totalWinAmount, win.didUserWinJackpot, result.balance, result.winTapes.length));
+            var sent = server.Requests.Single(r => r.PathAndQuery.StartsWith("/slots/7"));
+            Assert.Contains("\"betId\":3", sent.Body);
+
+            model.acceptSpinResult();
+            Assert.Equal("Failure", Spin().getTag());
+        }
     }
 }
