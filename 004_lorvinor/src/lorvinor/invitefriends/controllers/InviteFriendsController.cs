@@ -6,7 +6,9 @@ namespace lorvinor.invitefriends.controllers
 	/// reward and texts come from the invite settings of the screen it was opened from
 	/// (set_callScreen). A share sends the invite text with the player's link through the device;
 	/// the Facebook way asks Facebook for the friends to invite. The controller ends when the popup
-	/// closed; inviteImmediately shares at once, without the popup.
+	/// closed; inviteImmediately shares at once, without the popup. The social center's invite tab
+	/// gives its own presenter instead of the popup (setupPresenter); the reward loaded is told
+	/// to the social center (INVITE_REWARD_CHANGED).
 	/// </summary>
 	public class InviteFriendsController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::hxautofac.IInjectable
 	{
@@ -33,7 +35,11 @@ namespace lorvinor.invitefriends.controllers
 
 		public global::lorvinor.events.IEventDispatcher _eventDispatcher;
 
-		public global::lorvinor.invitefriends.presenters.InviteFriendsPopupPresenter _presenter;
+		public global::lorvinor.invitefriends.presenters.IInvitesFriendsPresenter _presenter;
+
+		public global::lorvinor.invitefriends.presenters.InviteFriendsPopupPresenter _popupPresenter;
+
+		public global::momo.signals.SignalBase2<object, object> _inviteMethodClicked;
 
 		public string _callScreen;
 
@@ -55,8 +61,22 @@ namespace lorvinor.invitefriends.controllers
 
 		public override void onInitialize()
 		{
-			this._presenter = this._presenterFactory.createAndInitializePopup_Unit_heat_views_lobby_popups_inviteFriends_SceneInviteFriendsStartView_pf_invitefriends_presenters_InviteFriendsPopupPresenter(typeof(global::lorvinor.invitefriends.presenters.InviteFriendsPopupPresenter));
-			this._presenter.inviteMethodClicked.@add(new global::haxe.lang.Closure(this, "onInviteMethodClicked", 1142526046));
+			this._popupPresenter = this._presenterFactory.createAndInitializePopup_Unit_heat_views_lobby_popups_inviteFriends_SceneInviteFriendsStartView_pf_invitefriends_presenters_InviteFriendsPopupPresenter(typeof(global::lorvinor.invitefriends.presenters.InviteFriendsPopupPresenter));
+			this.setupPresenter(this._popupPresenter, this._popupPresenter.inviteMethodClicked);
+		}
+
+		/// <summary>
+		/// The presenter the invite ways are shown on, and its signal of the way chosen.
+		/// </summary>
+		public virtual void setupPresenter(global::lorvinor.invitefriends.presenters.IInvitesFriendsPresenter presenter, global::momo.signals.SignalBase2<object, object> inviteMethodClicked)
+		{
+			if (this._inviteMethodClicked != null)
+			{
+				this._inviteMethodClicked.@remove(new global::haxe.lang.Closure(this, "onInviteMethodClicked", 1142526046));
+			}
+			this._presenter = presenter;
+			this._inviteMethodClicked = inviteMethodClicked;
+			this._inviteMethodClicked.@add(new global::haxe.lang.Closure(this, "onInviteMethodClicked", 1142526046));
 		}
 
 		/// <summary>
@@ -102,11 +122,11 @@ namespace lorvinor.invitefriends.controllers
 
 		public override void onStart()
 		{
-			if (this._immediate)
+			if (this._immediate || this._presenter != this._popupPresenter)
 			{
 				return;
 			}
-			this.viewContext.show<global::Unit>(this._presenter.getPopup(), this.get_stopToken(), null, default(global::haxe.lang.Null<bool>)).continueWith<object>(new global::haxe.lang.Closure(this, "onPopupClosed", 108604953), null, null);
+			this.viewContext.show<global::Unit>(this._popupPresenter.getPopup(), this.get_stopToken(), null, default(global::haxe.lang.Null<bool>)).continueWith<object>(new global::haxe.lang.Closure(this, "onPopupClosed", 108604953), null, null);
 		}
 
 		/// <summary>
@@ -215,8 +235,8 @@ namespace lorvinor.invitefriends.controllers
 
 		public override void onDispose()
 		{
-			this._presenter.inviteMethodClicked.@remove(new global::haxe.lang.Closure(this, "onInviteMethodClicked", 1142526046));
-			this._presenter.Dispose();
+			this._inviteMethodClicked.@remove(new global::haxe.lang.Closure(this, "onInviteMethodClicked", 1142526046));
+			this._popupPresenter.Dispose();
 		}
 	}
 }

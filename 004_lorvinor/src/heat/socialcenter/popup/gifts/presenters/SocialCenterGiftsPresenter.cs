@@ -23,6 +23,8 @@ using momo.system;
 using momo.widgets;
 using sydenor.common.ui;
 using sydenor.common.ui.controls;
+using _Signal0 = momo.signals._Signal0;
+using _Signal1 = momo.signals._Signal1;
 namespace heat.socialcenter.popup.gifts.presenters {
 	public class SocialCenterGiftsPresenter : BaseSocialCenterTabPresenter<object> {
 		/// <summary>

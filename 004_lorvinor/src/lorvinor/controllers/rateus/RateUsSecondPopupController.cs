@@ -1,0 +1,48 @@
+namespace lorvinor.controllers.rateus
+{
+	/// <summary>
+	/// After the stars: a good rating is asked to rate the game in the store, a poor one to contact
+	/// the team. Ends with the choice (RateUsActionType: "4" rate, "5" contact, "1" closed).
+	/// </summary>
+	public class RateUsSecondPopupController : global::sydenor.common.controllers.infra.ControllerWithResultBase<global::lorvinor.presenters.popup.rateus.RateUsActionType>, global::hxautofac.IInjectable
+	{
+		public RateUsSecondPopupController(global::lorvinor.presenters.PresenterFactory presenterFactory)
+		{
+			this._presenterFactory = presenterFactory;
+		}
+
+		public global::lorvinor.presenters.PresenterFactory _presenterFactory;
+
+		public global::lorvinor.presenters.popup.rateus.RateUsSecondPopupPresenter _presenter;
+
+		public override void onInitialize()
+		{
+			this._presenter = this._presenterFactory.createAndInitializePopup_pf_presenters_popup_rateus_RateUsActionType_heat_views_lobby_popups_rateUs_SceneRateUsView_pf_presenters_popup_rateus_RateUsSecondPopupPresenter(typeof(global::lorvinor.presenters.popup.rateus.RateUsSecondPopupPresenter));
+		}
+
+		public virtual void setup(bool isPositive, string starsCount)
+		{
+			this._presenter.setup(isPositive, starsCount);
+		}
+
+		public override void onStart()
+		{
+			this.viewContext.show<global::lorvinor.presenters.popup.rateus.RateUsActionType>(this._presenter.popup, this.get_stopToken(), null, default(global::haxe.lang.Null<bool>)).continueWith<object>(new global::haxe.lang.Closure(this, "onPopupClosed", 108604953), null, null);
+		}
+
+		public virtual void onPopupClosed(global::hxasync.Task<global::core.OperationResult<global::lorvinor.presenters.popup.rateus.RateUsActionType>> task)
+		{
+			if (!task.get_isFaulted() && !task.get_isCancelled() && task.get_result().@value.isCompleted)
+			{
+				this.complete(task.get_result().@value.@value);
+				return;
+			}
+			this.complete(new global::lorvinor.presenters.popup.rateus.RateUsActionType("1", null));
+		}
+
+		public override void onDispose()
+		{
+			this._presenter.Dispose();
+		}
+	}
+}
