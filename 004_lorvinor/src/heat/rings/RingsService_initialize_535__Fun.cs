@@ -1,27 +1,29 @@
-namespace heat.rings
-{
+using haxe.lang;
+using hxasync;
+using hxasync.tools;
+using hxasync.utils;
+
+
+namespace heat.rings{
 	/// <summary>
-	/// The end of initialize, which nobody awaits: an error that reached it is logged, since no caller
-	/// would see it. A null error means the session started.
+	/// The end of initialize, which nobody awaits: the error is rethrown on a zero-delay timer, so it
+	/// surfaces outside the current continuation.
 	/// </summary>
-	public class RingsService_initialize_535__Fun : global::haxe.lang.Function
-	{
-		public RingsService_initialize_535__Fun() : base(1, 0)
-		{
+	public class RingsService_initialize_535__Fun : haxe.lang.Function {
+		public   RingsService_initialize_535__Fun() : base(1, 0) {
 		}
 		
 		
-		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
-		{
-			object error = ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 );
-			if (( ( error != null ) && ( error != global::haxe.lang.Runtime.undefined ) ))
-			{
-				global::lorvinor.log.PFLog.e("[RingsService] Initialize failed.", error, null);
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+			unchecked {
+				object err = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((object) (__fn_float1) )) : (((object) (__fn_dyn1) )) );
+				global::hxasync.utils.TimerUtil.delay(new global::heat.rings.RingsService_initialize_540__Fun(((object) (err) )), 0);
+				return default(object);
 			}
-			
-			return null;
 		}
 		
+		
+		public static global::heat.rings.RingsService_initialize_535__Fun __hx_current;
 		
 	}
 }

@@ -1,35 +1,29 @@
-namespace lorvinor.controllers
-{
+using haxe.lang;
+using hxasync;
+using hxasync.tools;
+using hxasync.utils;
+
+
+namespace lorvinor.controllers{
 	/// <summary>
-	/// The end of updateMegabonusAfterPurchase, which nobody awaits: an error that reached it is logged, since no caller
-	/// would see it. It holds no state, so one instance is shared.
+	/// The end of updateMegabonusAfterPurchase, which nobody awaits: the error is rethrown on a zero-delay timer, so it
+	/// surfaces outside the current continuation.
 	/// </summary>
-	public class RootController_updateMegabonusAfterPurchase_535__Fun : global::haxe.lang.Function
-	{
-		public RootController_updateMegabonusAfterPurchase_535__Fun() : base(1, 0)
-		{
+	public class RootController_updateMegabonusAfterPurchase_535__Fun : haxe.lang.Function {
+		public   RootController_updateMegabonusAfterPurchase_535__Fun() : base(1, 0) {
 		}
 		
 		
-		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
-		{
-			object error = ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 );
-			if (( ( error != null ) && ( error != global::haxe.lang.Runtime.undefined ) ))
-			{
-				global::lorvinor.log.PFLog.e("[RootController] updateMegabonusAfterPurchase failed.", error, null);
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+			unchecked {
+				object err = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((object) (__fn_float1) )) : (((object) (__fn_dyn1) )) );
+				global::hxasync.utils.TimerUtil.delay(new global::lorvinor.controllers.RootController_updateMegabonusAfterPurchase_540__Fun(((object) (err) )), 0);
+				return default(object);
 			}
-			
-			return null;
 		}
 		
 		
-		public override object __hx_invoke0_o()
-		{
-			return null;
-		}
-		
-		
-		public static RootController_updateMegabonusAfterPurchase_535__Fun __hx_current;
+		public static global::lorvinor.controllers.RootController_updateMegabonusAfterPurchase_535__Fun __hx_current;
 		
 	}
 }

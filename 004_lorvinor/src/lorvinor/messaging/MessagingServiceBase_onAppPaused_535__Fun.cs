@@ -1,35 +1,29 @@
-namespace lorvinor.messaging
-{
+using haxe.lang;
+using hxasync;
+using hxasync.tools;
+using hxasync.utils;
+
+
+namespace lorvinor.messaging{
 	/// <summary>
-	/// The end of onAppPaused, which nobody awaits: an error that reached it is logged, since no caller
-	/// would see it. It holds no state, so one instance is shared.
+	/// The end of onAppPaused, which nobody awaits: the error is rethrown on a zero-delay timer, so it
+	/// surfaces outside the current continuation.
 	/// </summary>
-	public class MessagingServiceBase_onAppPaused_535__Fun : global::haxe.lang.Function
-	{
-		public MessagingServiceBase_onAppPaused_535__Fun() : base(1, 0)
-		{
+	public class MessagingServiceBase_onAppPaused_535__Fun : haxe.lang.Function {
+		public   MessagingServiceBase_onAppPaused_535__Fun() : base(1, 0) {
 		}
 		
 		
-		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
-		{
-			object error = ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 );
-			if (( ( error != null ) && ( error != global::haxe.lang.Runtime.undefined ) ))
-			{
-				global::lorvinor.messaging.MessagingServiceBase<object, object, object, object>._log.error_2(new global::haxe.lang.Null<int>(2, true), "Disconnect on pause failed", error, null);
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+			unchecked {
+				object err = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((object) (__fn_float1) )) : (((object) (__fn_dyn1) )) );
+				global::hxasync.utils.TimerUtil.delay(new global::lorvinor.messaging.MessagingServiceBase_onAppPaused_540__Fun(((object) (err) )), 0);
+				return default(object);
 			}
-			
-			return null;
 		}
 		
 		
-		public override object __hx_invoke0_o()
-		{
-			return null;
-		}
-		
-		
-		public static MessagingServiceBase_onAppPaused_535__Fun __hx_current;
+		public static global::lorvinor.messaging.MessagingServiceBase_onAppPaused_535__Fun __hx_current;
 		
 	}
 }

@@ -1,23 +1,29 @@
-namespace lorvinor.serverpopup
-{
-	/// <summary>
-	/// The end of showNextLobbyPopup, which nobody awaits: an error that reached it is logged, since
-	/// no caller would see it.
-	/// </summary>
-	public class ServerPopupController_showNextLobbyPopup_535__Fun : global::haxe.lang.Function
-	{
-		public ServerPopupController_showNextLobbyPopup_535__Fun() : base(1, 0)
-		{
-		}
+using haxe.lang;
+using hxasync;
+using hxasync.tools;
+using hxasync.utils;
 
-		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
-		{
-			object error = ( __fn_dyn1 == global::haxe.lang.Runtime.undefined ) ? ((object) (__fn_float1)) : __fn_dyn1;
-			if (error != null)
-			{
-				global::lorvinor.log.PFLog.e(global::haxe.lang.Runtime.concat("Server popup failed: ", global::Std.@string(error)), null, null);
-			}
-			return null;
+
+namespace lorvinor.serverpopup{
+	/// <summary>
+	/// The end of showNextLobbyPopup, which nobody awaits: the error is rethrown on a zero-delay timer, so it
+	/// surfaces outside the current continuation.
+	/// </summary>
+	public class ServerPopupController_showNextLobbyPopup_535__Fun : haxe.lang.Function {
+		public   ServerPopupController_showNextLobbyPopup_535__Fun() : base(1, 0) {
 		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+			unchecked {
+				object err = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((object) (__fn_float1) )) : (((object) (__fn_dyn1) )) );
+				global::hxasync.utils.TimerUtil.delay(new global::lorvinor.serverpopup.ServerPopupController_showNextLobbyPopup_540__Fun(((object) (err) )), 0);
+				return default(object);
+			}
+		}
+		
+		
+		public static global::lorvinor.serverpopup.ServerPopupController_showNextLobbyPopup_535__Fun __hx_current;
+		
 	}
 }

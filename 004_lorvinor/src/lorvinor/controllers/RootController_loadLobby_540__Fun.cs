@@ -1,0 +1,26 @@
+using haxe.lang;
+using hxasync;
+using hxasync.tools;
+using hxasync.utils;
+
+
+namespace lorvinor.controllers{
+	/// <summary>
+	/// Rethrows an error of loadLobby through the async call stack, so that it is logged.
+	/// </summary>
+	public class RootController_loadLobby_540__Fun : haxe.lang.Function {
+		public   RootController_loadLobby_540__Fun(object err) : base(0, 0) {
+			this.err = err;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			global::hxasync.tools.AsyncCallStack.rethrowLogged(this.err);
+			return default(object);
+		}
+		
+		
+		public object err;
+		
+	}
+}
