@@ -5,9 +5,20 @@ namespace system
 	/// </summary>
 	public class UriElements : haxe.lang.HxObject
 	{
+		public UriElements(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		
 		public UriElements()
 		{
-			this.port = -1;
+			global::system.UriElements.__hx_ctor_system_UriElements(this);
+		}
+		
+		
+		public static void __hx_ctor_system_UriElements(global::system.UriElements __hx_this)
+		{
+			__hx_this.port = -1;
 		}
 		
 		

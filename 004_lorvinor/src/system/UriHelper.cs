@@ -6,6 +6,22 @@ namespace system
 	/// </summary>
 	public class UriHelper : haxe.lang.HxObject
 	{
+		public UriHelper(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		
+		public UriHelper()
+		{
+			global::system.UriHelper.__hx_ctor_system_UriHelper(this);
+		}
+		
+		
+		public static void __hx_ctor_system_UriHelper(global::system.UriHelper __hx_this)
+		{
+		}
+		
+		
 		/// <summary>
 		/// Characters that an escaped URI never holds as they are.
 		/// </summary>

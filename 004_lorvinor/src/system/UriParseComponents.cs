@@ -7,6 +7,22 @@ namespace system
 	/// </summary>
 	public class UriParseComponents : haxe.lang.HxObject
 	{
+		public UriParseComponents(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		
+		public UriParseComponents()
+		{
+			global::system.UriParseComponents.__hx_ctor_system_UriParseComponents(this);
+		}
+		
+		
+		public static void __hx_ctor_system_UriParseComponents(global::system.UriParseComponents __hx_this)
+		{
+		}
+		
+		
 		/// <summary>
 		/// Throws a UriFormatException when the text is not a URI of the kind asked for.
 		/// </summary>

@@ -31,13 +31,22 @@ namespace britevex.shared
 
 		public global::Array<object> _setters;
 
+		public ControllerBuilder(global::haxe.lang.EmptyObject empty)
+		{
+		}
+
 		public ControllerBuilder(ILifetimeScope scope, System.Type type, string name, Parameter[] parameters)
 		{
-			this._scope = scope;
-			this._type = type;
-			this._name = name;
-			this._parameters = parameters;
-			this._setters = new global::Array<object>();
+			global::britevex.shared.ControllerBuilder<object>.__hx_ctor_britevex_shared_ControllerBuilder<T>(this, scope, type, name, parameters);
+		}
+
+		public static void __hx_ctor_britevex_shared_ControllerBuilder<T_c>(global::britevex.shared.ControllerBuilder<T_c> __hx_this, ILifetimeScope scope, System.Type type, string name, Parameter[] parameters)
+		{
+			__hx_this._scope = scope;
+			__hx_this._type = type;
+			__hx_this._name = name;
+			__hx_this._parameters = parameters;
+			__hx_this._setters = new global::Array<object>();
 		}
 
 		public virtual ControllerBuilder<T> withContext(IViewContext viewContext)

@@ -9,6 +9,17 @@ namespace core.utils
 		}
 
 
+		public TaskExtensions()
+		{
+			global::core.utils.TaskExtensions.__hx_ctor_core_utils_TaskExtensions(this);
+		}
+
+
+		public static void __hx_ctor_core_utils_TaskExtensions(global::core.utils.TaskExtensions __hx_this)
+		{
+		}
+
+
 		/// <summary>
 		/// The task of a task, as one task: it ends as the inner task ends, or as the outer one when
 		/// that fails or is cancelled.

@@ -13,12 +13,18 @@ namespace heat.igpromo
 
 		public InGamePromoAmountAnimator(global::Evtero.IFramePulse framePulse, double from, double to, global::haxe.lang.Function onValueChanged, global::haxe.lang.Function onStarted, global::haxe.lang.Function onFinished)
 		{
-			this._framePulse = framePulse;
-			this._from = from;
-			this._to = to;
-			this._onValueChanged = onValueChanged;
-			this._onStarted = onStarted;
-			this._onFinished = onFinished;
+			global::heat.igpromo.InGamePromoAmountAnimator.__hx_ctor_heat_igpromo_InGamePromoAmountAnimator(this, framePulse, from, to, onValueChanged, onStarted, onFinished);
+		}
+
+
+		public static void __hx_ctor_heat_igpromo_InGamePromoAmountAnimator(global::heat.igpromo.InGamePromoAmountAnimator __hx_this, global::Evtero.IFramePulse framePulse, double from, double to, global::haxe.lang.Function onValueChanged, global::haxe.lang.Function onStarted, global::haxe.lang.Function onFinished)
+		{
+			__hx_this._framePulse = framePulse;
+			__hx_this._from = from;
+			__hx_this._to = to;
+			__hx_this._onValueChanged = onValueChanged;
+			__hx_this._onStarted = onStarted;
+			__hx_this._onFinished = onFinished;
 		}
 
 		public global::Evtero.IFramePulse _framePulse;

@@ -12,6 +12,12 @@ namespace heat.igpromo
 
 		public InGamePromoMissionProgressFormatter()
 		{
+			global::heat.igpromo.InGamePromoMissionProgressFormatter.__hx_ctor_heat_igpromo_InGamePromoMissionProgressFormatter(this);
+		}
+
+
+		public static void __hx_ctor_heat_igpromo_InGamePromoMissionProgressFormatter(global::heat.igpromo.InGamePromoMissionProgressFormatter __hx_this)
+		{
 		}
 
 		public virtual string formatProgress(double progress, double goal, string format)

@@ -12,6 +12,12 @@ namespace heat.igpromo
 
 		public InGamePromotionJoinTableEventData()
 		{
+			global::heat.igpromo.InGamePromotionJoinTableEventData.__hx_ctor_heat_igpromo_InGamePromotionJoinTableEventData(this);
+		}
+
+
+		public static void __hx_ctor_heat_igpromo_InGamePromotionJoinTableEventData(global::heat.igpromo.InGamePromotionJoinTableEventData __hx_this)
+		{
 		}
 
 		public double minBuyIn;

@@ -14,6 +14,12 @@ namespace heat.megabonus
 		
 		public WheelStopAnimationOffsetGenerator()
 		{
+			global::heat.megabonus.WheelStopAnimationOffsetGenerator.__hx_ctor_heat_megabonus_WheelStopAnimationOffsetGenerator(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_megabonus_WheelStopAnimationOffsetGenerator(global::heat.megabonus.WheelStopAnimationOffsetGenerator __hx_this)
+		{
 		}
 		
 		

@@ -11,6 +11,12 @@ namespace lorvinor.config{
 		
 		public ConfigsListProvider()
 		{
+			global::lorvinor.config.ConfigsListProvider.__hx_ctor_lorvinor_config_ConfigsListProvider(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_config_ConfigsListProvider(global::lorvinor.config.ConfigsListProvider __hx_this)
+		{
 		}
 		
 		

@@ -14,6 +14,12 @@ namespace lorvinor.controllers
 		
 		public GoalsCompaignController()
 		{
+			global::lorvinor.controllers.GoalsCompaignController.__hx_ctor_lorvinor_controllers_GoalsCompaignController(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_controllers_GoalsCompaignController(global::lorvinor.controllers.GoalsCompaignController __hx_this)
+		{
 		}
 		
 		

@@ -14,7 +14,13 @@ namespace lorvinor.dynamicconfig
 		
 		public RawDynamicConfig(global::lorvinor.dynamicconfig.DynamicConfigWrapper config)
 		{
-			this._config = config;
+			global::lorvinor.dynamicconfig.RawDynamicConfig.__hx_ctor_lorvinor_dynamicconfig_RawDynamicConfig(this, config);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_dynamicconfig_RawDynamicConfig(global::lorvinor.dynamicconfig.RawDynamicConfig __hx_this, global::lorvinor.dynamicconfig.DynamicConfigWrapper config)
+		{
+			__hx_this._config = config;
 		}
 		
 		

@@ -13,6 +13,12 @@ namespace lorvinor.formatting
 
 		public BlindsFormatter()
 		{
+			global::lorvinor.formatting.BlindsFormatter.__hx_ctor_lorvinor_formatting_BlindsFormatter(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_formatting_BlindsFormatter(global::lorvinor.formatting.BlindsFormatter __hx_this)
+		{
 		}
 
 

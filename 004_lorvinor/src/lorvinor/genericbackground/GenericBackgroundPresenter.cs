@@ -13,6 +13,12 @@ namespace lorvinor.genericbackground
 		
 		public GenericBackgroundPresenter()
 		{
+			global::lorvinor.genericbackground.GenericBackgroundPresenter.__hx_ctor_lorvinor_genericbackground_GenericBackgroundPresenter(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_genericbackground_GenericBackgroundPresenter(global::lorvinor.genericbackground.GenericBackgroundPresenter __hx_this)
+		{
 		}
 		
 		

@@ -14,9 +14,15 @@ namespace lorvinor.imagecache
 		
 		public LocalImageCache()
 		{
-			this._name = "";
-			this._maxSize = new global::haxe.lang.Null<int>(50, true);
-			this._sheets = new global::sydenor.common.ui.controls.WebImageCache(this._maxSize);
+			global::lorvinor.imagecache.LocalImageCache.__hx_ctor_lorvinor_imagecache_LocalImageCache(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_imagecache_LocalImageCache(global::lorvinor.imagecache.LocalImageCache __hx_this)
+		{
+			__hx_this._name = "";
+			__hx_this._maxSize = new global::haxe.lang.Null<int>(50, true);
+			__hx_this._sheets = new global::sydenor.common.ui.controls.WebImageCache(__hx_this._maxSize);
 		}
 		
 		

@@ -11,9 +11,16 @@ namespace lorvinor.imagecache
 		{
 		}
 		
-		public MobileLocalImageCache(global::evtero.platform.mobile.content.IFileCacheManager fileCacheManager) : base()
+		public MobileLocalImageCache(global::evtero.platform.mobile.content.IFileCacheManager fileCacheManager) : base(global::haxe.lang.EmptyObject.EMPTY)
 		{
-			this._fileCacheManager = fileCacheManager;
+			global::lorvinor.imagecache.MobileLocalImageCache.__hx_ctor_lorvinor_imagecache_MobileLocalImageCache(this, fileCacheManager);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_imagecache_MobileLocalImageCache(global::lorvinor.imagecache.MobileLocalImageCache __hx_this, global::evtero.platform.mobile.content.IFileCacheManager fileCacheManager)
+		{
+			global::lorvinor.imagecache.LocalImageCache.__hx_ctor_lorvinor_imagecache_LocalImageCache(__hx_this);
+			__hx_this._fileCacheManager = fileCacheManager;
 		}
 		
 		

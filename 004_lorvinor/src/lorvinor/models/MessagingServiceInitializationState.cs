@@ -9,6 +9,11 @@ namespace lorvinor.models {
 		}
 		
 		public MessagingServiceInitializationState() {
+			global::lorvinor.models.MessagingServiceInitializationState.__hx_ctor_lorvinor_models_MessagingServiceInitializationState(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_models_MessagingServiceInitializationState(global::lorvinor.models.MessagingServiceInitializationState __hx_this) {
 		}
 		
 		

@@ -18,9 +18,15 @@ namespace lorvinor.profile
 
 		public PlayerProfileModel(global::lorvinor.models.UserId id)
 		{
-			this.id = id;
-			this.achievedRingIds = new global::Array<int>();
-			this.friendshipType = global::lorvinor.socialcenter.FriendshipType.NONE;
+			global::lorvinor.profile.PlayerProfileModel.__hx_ctor_lorvinor_profile_PlayerProfileModel(this, id);
+		}
+
+
+		public static void __hx_ctor_lorvinor_profile_PlayerProfileModel(global::lorvinor.profile.PlayerProfileModel __hx_this, global::lorvinor.models.UserId id)
+		{
+			__hx_this.id = id;
+			__hx_this.achievedRingIds = new global::Array<int>();
+			__hx_this.friendshipType = global::lorvinor.socialcenter.FriendshipType.NONE;
 		}
 
 		public global::lorvinor.models.UserId id;

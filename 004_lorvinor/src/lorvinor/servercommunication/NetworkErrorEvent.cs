@@ -9,9 +9,14 @@ namespace lorvinor.servercommunication {
 		}
 		
 		public NetworkErrorEvent(string type, haxe.ds.StringMap<object> @params, bool isTrackRequired) {
-			this.type = type;
-			this.@params = @params;
-			this.isTrackRequired = isTrackRequired;
+			global::lorvinor.servercommunication.NetworkErrorEvent.__hx_ctor_lorvinor_servercommunication_NetworkErrorEvent(this, type, @params, isTrackRequired);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_servercommunication_NetworkErrorEvent(global::lorvinor.servercommunication.NetworkErrorEvent __hx_this, string type, haxe.ds.StringMap<object> @params, bool isTrackRequired) {
+			__hx_this.type = type;
+			__hx_this.@params = @params;
+			__hx_this.isTrackRequired = isTrackRequired;
 		}
 		
 		public string type;

@@ -5,9 +5,19 @@ namespace lorvinor.servercommunication {
 	/// </summary>
 	public class PFSessionRequestHeaders : global::lorvinor.servercommunication.PFRequestHeaders {
 		
-		public PFSessionRequestHeaders(string date, string userAgent, string authorization, string sessionId) : base(date, userAgent) {
-			global::Reflect.setField(this, "Authorization", authorization);
-			global::Reflect.setField(this, "SessionId", sessionId);
+		public PFSessionRequestHeaders(global::haxe.lang.EmptyObject empty) : base(global::haxe.lang.EmptyObject.EMPTY) {
+		}
+		
+		
+		public PFSessionRequestHeaders(string date, string userAgent, string authorization, string sessionId) : base(global::haxe.lang.EmptyObject.EMPTY) {
+			global::lorvinor.servercommunication.PFSessionRequestHeaders.__hx_ctor_lorvinor_servercommunication_PFSessionRequestHeaders(this, date, userAgent, authorization, sessionId);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_servercommunication_PFSessionRequestHeaders(global::lorvinor.servercommunication.PFSessionRequestHeaders __hx_this, string date, string userAgent, string authorization, string sessionId) {
+			global::lorvinor.servercommunication.PFRequestHeaders.__hx_ctor_lorvinor_servercommunication_PFRequestHeaders(__hx_this, date, userAgent);
+			global::Reflect.setField(__hx_this, "Authorization", authorization);
+			global::Reflect.setField(__hx_this, "SessionId", sessionId);
 		}
 		
 		

@@ -8,6 +8,15 @@ namespace lorvinor.servercommunication {
 		public PerformanceCollector(haxe.lang.EmptyObject empty) {
 		}
 		
+		
+		public PerformanceCollector() {
+			global::lorvinor.servercommunication.PerformanceCollector.__hx_ctor_lorvinor_servercommunication_PerformanceCollector(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_servercommunication_PerformanceCollector(global::lorvinor.servercommunication.PerformanceCollector __hx_this) {
+		}
+		
 		public static haxe.ds.StringMap<object> _counts = new haxe.ds.StringMap<object>();
 		
 		public static haxe.ds.StringMap<object> _totals = new haxe.ds.StringMap<object>();

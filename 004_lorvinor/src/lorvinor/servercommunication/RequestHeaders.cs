@@ -6,7 +6,16 @@ namespace lorvinor.servercommunication {
 	/// </summary>
 	public class RequestHeaders : global::haxe.lang.DynamicObject {
 		
+		public RequestHeaders(global::haxe.lang.EmptyObject empty) : base(new int[]{}, new object[]{}, new int[]{}, new double[]{}) {
+		}
+		
+		
 		public RequestHeaders() : base(new int[]{}, new object[]{}, new int[]{}, new double[]{}) {
+			global::lorvinor.servercommunication.RequestHeaders.__hx_ctor_lorvinor_servercommunication_RequestHeaders(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_servercommunication_RequestHeaders(global::lorvinor.servercommunication.RequestHeaders __hx_this) {
 		}
 		
 		

@@ -14,6 +14,15 @@ namespace lorvinor.servercommunication {
 		}
 		
 		
+		public RequestUtils() {
+			global::lorvinor.servercommunication.RequestUtils.__hx_ctor_lorvinor_servercommunication_RequestUtils(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_servercommunication_RequestUtils(global::lorvinor.servercommunication.RequestUtils __hx_this) {
+		}
+		
+		
 		/// <summary>
 		/// A fresh value each call (the current time in milliseconds), so no cache between the game
 		/// and the server answers a request with an earlier reply.

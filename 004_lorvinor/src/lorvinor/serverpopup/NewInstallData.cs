@@ -11,8 +11,14 @@ namespace lorvinor.serverpopup
 
 		public NewInstallData(bool isNewInstall, global::haxe.lang.Null<double> popupId)
 		{
-			this.isNewInstall = isNewInstall;
-			this.popupId = popupId;
+			global::lorvinor.serverpopup.NewInstallData.__hx_ctor_lorvinor_serverpopup_NewInstallData(this, isNewInstall, popupId);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_NewInstallData(global::lorvinor.serverpopup.NewInstallData __hx_this, bool isNewInstall, global::haxe.lang.Null<double> popupId)
+		{
+			__hx_this.isNewInstall = isNewInstall;
+			__hx_this.popupId = popupId;
 		}
 
 		public bool isNewInstall;

@@ -15,8 +15,14 @@ namespace lorvinor.serverpopup
 
 		public RateUsNativeLogic(global::lorvinor.logic.rateapp.IRateAppLogic rateAppLogic, global::lorvinor.controllers.IClaimSpecialActionService claimSpecialActionService)
 		{
-			this._rateAppLogic = rateAppLogic;
-			this._claimSpecialActionService = claimSpecialActionService;
+			global::lorvinor.serverpopup.RateUsNativeLogic.__hx_ctor_lorvinor_serverpopup_RateUsNativeLogic(this, rateAppLogic, claimSpecialActionService);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_RateUsNativeLogic(global::lorvinor.serverpopup.RateUsNativeLogic __hx_this, global::lorvinor.logic.rateapp.IRateAppLogic rateAppLogic, global::lorvinor.controllers.IClaimSpecialActionService claimSpecialActionService)
+		{
+			__hx_this._rateAppLogic = rateAppLogic;
+			__hx_this._claimSpecialActionService = claimSpecialActionService;
 		}
 
 		public global::lorvinor.logic.rateapp.IRateAppLogic _rateAppLogic;

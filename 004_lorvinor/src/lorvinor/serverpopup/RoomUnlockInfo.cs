@@ -12,9 +12,15 @@ namespace lorvinor.serverpopup
 
 		public RoomUnlockInfo(double roomId, string leagueName, bool showTableUnlockedPopup)
 		{
-			this.roomId = roomId;
-			this.leagueName = leagueName;
-			this.showTableUnlockedPopup = showTableUnlockedPopup;
+			global::lorvinor.serverpopup.RoomUnlockInfo.__hx_ctor_lorvinor_serverpopup_RoomUnlockInfo(this, roomId, leagueName, showTableUnlockedPopup);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_RoomUnlockInfo(global::lorvinor.serverpopup.RoomUnlockInfo __hx_this, double roomId, string leagueName, bool showTableUnlockedPopup)
+		{
+			__hx_this.roomId = roomId;
+			__hx_this.leagueName = leagueName;
+			__hx_this.showTableUnlockedPopup = showTableUnlockedPopup;
 		}
 
 		public double roomId;

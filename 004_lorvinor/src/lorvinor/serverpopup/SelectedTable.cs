@@ -12,10 +12,16 @@ namespace lorvinor.serverpopup
 
 		public SelectedTable(double minBuyIn, string tableImage, double bigBlind, double fastPurchaseMultiplier)
 		{
-			this.minBuyIn = minBuyIn;
-			this.tableImage = tableImage;
-			this.bigBlind = bigBlind;
-			this.fastPurchaseMultiplier = fastPurchaseMultiplier;
+			global::lorvinor.serverpopup.SelectedTable.__hx_ctor_lorvinor_serverpopup_SelectedTable(this, minBuyIn, tableImage, bigBlind, fastPurchaseMultiplier);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_SelectedTable(global::lorvinor.serverpopup.SelectedTable __hx_this, double minBuyIn, string tableImage, double bigBlind, double fastPurchaseMultiplier)
+		{
+			__hx_this.minBuyIn = minBuyIn;
+			__hx_this.tableImage = tableImage;
+			__hx_this.bigBlind = bigBlind;
+			__hx_this.fastPurchaseMultiplier = fastPurchaseMultiplier;
 		}
 
 		public double minBuyIn;

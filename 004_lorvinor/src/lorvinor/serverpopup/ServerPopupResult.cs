@@ -13,9 +13,15 @@ namespace lorvinor.serverpopup
 
 		public ServerPopupResult(object data, global::lorvinor.serverpopup.ServerPopupResultType type, global::lorvinor.serverpopup.IServerPopup popup)
 		{
-			this.data = data;
-			this.type = type;
-			this.popup = popup;
+			global::lorvinor.serverpopup.ServerPopupResult.__hx_ctor_lorvinor_serverpopup_ServerPopupResult(this, data, type, popup);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_ServerPopupResult(global::lorvinor.serverpopup.ServerPopupResult __hx_this, object data, global::lorvinor.serverpopup.ServerPopupResultType type, global::lorvinor.serverpopup.IServerPopup popup)
+		{
+			__hx_this.data = data;
+			__hx_this.type = type;
+			__hx_this.popup = popup;
 		}
 
 		public object data;

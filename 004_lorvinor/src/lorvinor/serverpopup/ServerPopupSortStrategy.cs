@@ -12,6 +12,12 @@ namespace lorvinor.serverpopup
 
 		public ServerPopupSortStrategy()
 		{
+			global::lorvinor.serverpopup.ServerPopupSortStrategy.__hx_ctor_lorvinor_serverpopup_ServerPopupSortStrategy(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_ServerPopupSortStrategy(global::lorvinor.serverpopup.ServerPopupSortStrategy __hx_this)
+		{
 		}
 
 		public virtual global::Array<object> sort(global::Array<object> popups)

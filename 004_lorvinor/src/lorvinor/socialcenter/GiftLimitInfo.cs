@@ -12,10 +12,16 @@ namespace lorvinor.socialcenter
 
 		public GiftLimitInfo(int collectedCount, int collectLimit, int sentCount, int sendLimit)
 		{
-			this.collectedCount = collectedCount;
-			this.collectLimit = collectLimit;
-			this.sentCount = sentCount;
-			this.sendLimit = sendLimit;
+			global::lorvinor.socialcenter.GiftLimitInfo.__hx_ctor_lorvinor_socialcenter_GiftLimitInfo(this, collectedCount, collectLimit, sentCount, sendLimit);
+		}
+
+
+		public static void __hx_ctor_lorvinor_socialcenter_GiftLimitInfo(global::lorvinor.socialcenter.GiftLimitInfo __hx_this, int collectedCount, int collectLimit, int sentCount, int sendLimit)
+		{
+			__hx_this.collectedCount = collectedCount;
+			__hx_this.collectLimit = collectLimit;
+			__hx_this.sentCount = sentCount;
+			__hx_this.sendLimit = sendLimit;
 		}
 
 		public int collectedCount;

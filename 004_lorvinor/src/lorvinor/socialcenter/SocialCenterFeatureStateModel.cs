@@ -17,8 +17,14 @@ namespace lorvinor.socialcenter
 
 		public SocialCenterFeatureStateModel(global::lorvinor.dynamicconfig.IRawDynamicConfig config)
 		{
-			this._config = config;
-			this.socialCenterStatusChanged = global::momo.signals._Signal0.Signal0_Impl_._new();
+			global::lorvinor.socialcenter.SocialCenterFeatureStateModel.__hx_ctor_lorvinor_socialcenter_SocialCenterFeatureStateModel(this, config);
+		}
+
+
+		public static void __hx_ctor_lorvinor_socialcenter_SocialCenterFeatureStateModel(global::lorvinor.socialcenter.SocialCenterFeatureStateModel __hx_this, global::lorvinor.dynamicconfig.IRawDynamicConfig config)
+		{
+			__hx_this._config = config;
+			__hx_this.socialCenterStatusChanged = global::momo.signals._Signal0.Signal0_Impl_._new();
 		}
 
 		public global::lorvinor.dynamicconfig.IRawDynamicConfig _config;

@@ -17,15 +17,21 @@ namespace lorvinor.socialcenter
 
 		public SocialDataProvider()
 		{
-			this.dataChanged = global::momo.signals._Signal0.Signal0_Impl_._new();
-			this.giftsCollected = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
-			this.giftsLimitDataChanged = global::momo.signals._Signal0.Signal0_Impl_._new();
-			this.giftsMultiplier = -1;
-			this._relations = new global::haxe.ds.StringMap<object>();
-			this._friends = new global::Array<object>();
-			this._incomingInvites = new global::Array<object>();
-			this._gifts = new global::Array<object>();
-			this._giftLimitInfo = new global::lorvinor.socialcenter.GiftLimitInfo(0, 0, 0, 0);
+			global::lorvinor.socialcenter.SocialDataProvider.__hx_ctor_lorvinor_socialcenter_SocialDataProvider(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_socialcenter_SocialDataProvider(global::lorvinor.socialcenter.SocialDataProvider __hx_this)
+		{
+			__hx_this.dataChanged = global::momo.signals._Signal0.Signal0_Impl_._new();
+			__hx_this.giftsCollected = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
+			__hx_this.giftsLimitDataChanged = global::momo.signals._Signal0.Signal0_Impl_._new();
+			__hx_this.giftsMultiplier = -1;
+			__hx_this._relations = new global::haxe.ds.StringMap<object>();
+			__hx_this._friends = new global::Array<object>();
+			__hx_this._incomingInvites = new global::Array<object>();
+			__hx_this._gifts = new global::Array<object>();
+			__hx_this._giftLimitInfo = new global::lorvinor.socialcenter.GiftLimitInfo(0, 0, 0, 0);
 		}
 
 		public global::momo.signals.SignalBase0 dataChanged;

@@ -12,6 +12,12 @@ namespace lorvinor.socialcenter
 
 		public SocialMessage()
 		{
+			global::lorvinor.socialcenter.SocialMessage.__hx_ctor_lorvinor_socialcenter_SocialMessage(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_socialcenter_SocialMessage(global::lorvinor.socialcenter.SocialMessage __hx_this)
+		{
 		}
 
 		public string messageType;

@@ -11,8 +11,14 @@ namespace lorvinor.videoplayer
 
 		public VideoToPlay(string mobileUrl, string webUrl)
 		{
-			this.mobileUrl = mobileUrl;
-			this.webUrl = webUrl;
+			global::lorvinor.videoplayer.VideoToPlay.__hx_ctor_lorvinor_videoplayer_VideoToPlay(this, mobileUrl, webUrl);
+		}
+
+
+		public static void __hx_ctor_lorvinor_videoplayer_VideoToPlay(global::lorvinor.videoplayer.VideoToPlay __hx_this, string mobileUrl, string webUrl)
+		{
+			__hx_this.mobileUrl = mobileUrl;
+			__hx_this.webUrl = webUrl;
 		}
 
 		public string mobileUrl;

@@ -21,9 +21,18 @@ namespace messaging._RawMessengerBase
     {
         public TRawMessage rawMessage;
 
+        public MessageQueueItem(global::haxe.lang.EmptyObject empty)
+        {
+        }
+
         public MessageQueueItem(TRawMessage rawMessage)
         {
-            this.rawMessage = rawMessage;
+            global::messaging._RawMessengerBase.MessageQueueItem<object>.__hx_ctor_messaging__RawMessengerBase_MessageQueueItem<TRawMessage>(this, rawMessage);
+        }
+
+        public static void __hx_ctor_messaging__RawMessengerBase_MessageQueueItem<TRawMessage_c>(global::messaging._RawMessengerBase.MessageQueueItem<TRawMessage_c> __hx_this, TRawMessage_c rawMessage)
+        {
+            __hx_this.rawMessage = rawMessage;
         }
 
         public virtual object messaging__RawMessengerBase_MessageQueueItem_cast<TRawMessage_c>()

@@ -35,20 +35,27 @@ namespace messaging.stomp {
         public bool _isSubscribed;
         public bool _isConnected;
 
+        public StompConnection(global::haxe.lang.EmptyObject empty) {
+        }
+
         public StompConnection(System.Type connectDataType, System.Type disconnectDataType, IStompSettings settings, IStompSender sender, IConnection<TUnderlyingConnectData, TUnderlyingDisconnectData> underlyingConnection, IAdditionalDataProvider additionalDataProvider) {
-            this.connected = momo.signals._Signal0.Signal0_Impl_._new();
-            this.connectionClosed = momo.signals._Signal1.Signal1_Impl_._new<object>();
-            this.messageReceived = momo.signals._Signal1.Signal1_Impl_._new<object>();
-            this._connectDataType = connectDataType;
-            this._disconnectDataType = disconnectDataType;
-            this._settings = settings;
-            this._sender = sender;
-            this._additionalDataProvider = additionalDataProvider;
+            global::messaging.stomp.StompConnection<object, object>.__hx_ctor_messaging_stomp_StompConnection<TUnderlyingConnectData, TUnderlyingDisconnectData>(this, connectDataType, disconnectDataType, settings, sender, underlyingConnection, additionalDataProvider);
+        }
+
+        public static void __hx_ctor_messaging_stomp_StompConnection<TUnderlyingConnectData_c, TUnderlyingDisconnectData_c>(global::messaging.stomp.StompConnection<TUnderlyingConnectData_c, TUnderlyingDisconnectData_c> __hx_this, System.Type connectDataType, System.Type disconnectDataType, IStompSettings settings, IStompSender sender, IConnection<TUnderlyingConnectData_c, TUnderlyingDisconnectData_c> underlyingConnection, IAdditionalDataProvider additionalDataProvider) {
+            __hx_this.connected = momo.signals._Signal0.Signal0_Impl_._new();
+            __hx_this.connectionClosed = momo.signals._Signal1.Signal1_Impl_._new<object>();
+            __hx_this.messageReceived = momo.signals._Signal1.Signal1_Impl_._new<object>();
+            __hx_this._connectDataType = connectDataType;
+            __hx_this._disconnectDataType = disconnectDataType;
+            __hx_this._settings = settings;
+            __hx_this._sender = sender;
+            __hx_this._additionalDataProvider = additionalDataProvider;
             // Each connection subscribes under its own id, so MESSAGE frames can be matched to it.
-            this._subscriptionId = Runtime.concat("sub-", Runtime.toString(++StompConnection<object, object>._subscriptionCounter));
-            this._underlyingConnection = underlyingConnection;
-            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(this._underlyingConnection, "messageReceived", 1143330312, true))).add(new Closure(this, "onUnderlyingMessageReceived", 334350092));
-            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(this._underlyingConnection, "connectionClosed", 456435818, true))).add(new Closure(this, "onUnderlyingConnectionClosed", 442473190));
+            __hx_this._subscriptionId = Runtime.concat("sub-", Runtime.toString(++StompConnection<object, object>._subscriptionCounter));
+            __hx_this._underlyingConnection = underlyingConnection;
+            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(__hx_this._underlyingConnection, "messageReceived", 1143330312, true))).add(new Closure(__hx_this, "onUnderlyingMessageReceived", 334350092));
+            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(__hx_this._underlyingConnection, "connectionClosed", 456435818, true))).add(new Closure(__hx_this, "onUnderlyingConnectionClosed", 442473190));
         }
 
         public virtual string get_subscriptionId() {

@@ -22,16 +22,25 @@ namespace messaging.websockets {
         public WebSocketConnectData _connectData;
         public bool _isConnected;
 
+        public WebSocketConnection(global::haxe.lang.EmptyObject empty) {
+        }
+
+
         public WebSocketConnection(global::websockets.IWebSocketMessageClient client) {
-            this.connected = momo.signals._Signal0.Signal0_Impl_._new();
-            this.connectionClosed = momo.signals._Signal1.Signal1_Impl_._new<object>();
-            this.messageReceived = momo.signals._Signal1.Signal1_Impl_._new<object>();
-            this._client = client;
-            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(this._client, "connected", 586605257, true))).add(this.onGameThread(new Closure(this, "onClientConnected", 1341626527)));
-            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(this._client, "connectionClosed", 456435818, true))).add(this.onGameThread(new Closure(this, "onClientConnectionClosed", 152041812)));
-            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(this._client, "messageReceived", 1143330312, true))).add(this.onGameThread(new Closure(this, "onClientMessageReceived", 554537054)));
-            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(this._client, "unhandledException", 235524428, true))).add(new Closure(this, "onClientUnhandledException", 638234806));
-            ((SignalBase0) Runtime.getField(this._client, "pongTimedOut", 1960900911, true)).add(new Closure(this, "onClientPongTimedOut", 418581785));
+            global::messaging.websockets.WebSocketConnection.__hx_ctor_messaging_websockets_WebSocketConnection(this, client);
+        }
+
+
+        public static void __hx_ctor_messaging_websockets_WebSocketConnection(global::messaging.websockets.WebSocketConnection __hx_this, global::websockets.IWebSocketMessageClient client) {
+            __hx_this.connected = momo.signals._Signal0.Signal0_Impl_._new();
+            __hx_this.connectionClosed = momo.signals._Signal1.Signal1_Impl_._new<object>();
+            __hx_this.messageReceived = momo.signals._Signal1.Signal1_Impl_._new<object>();
+            __hx_this._client = client;
+            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(__hx_this._client, "connected", 586605257, true))).add(__hx_this.onGameThread(new Closure(__hx_this, "onClientConnected", 1341626527)));
+            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(__hx_this._client, "connectionClosed", 456435818, true))).add(__hx_this.onGameThread(new Closure(__hx_this, "onClientConnectionClosed", 152041812)));
+            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(__hx_this._client, "messageReceived", 1143330312, true))).add(__hx_this.onGameThread(new Closure(__hx_this, "onClientMessageReceived", 554537054)));
+            ((SignalBase1<object>) SignalBase1<object>.__hx_cast<object>((SignalBase1) Runtime.getField(__hx_this._client, "unhandledException", 235524428, true))).add(new Closure(__hx_this, "onClientUnhandledException", 638234806));
+            ((SignalBase0) Runtime.getField(__hx_this._client, "pongTimedOut", 1960900911, true)).add(new Closure(__hx_this, "onClientPongTimedOut", 418581785));
         }
 
         public virtual IAdditionalDataProvider set_additionalDataProvider(IAdditionalDataProvider value) {

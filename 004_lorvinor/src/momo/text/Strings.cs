@@ -7,6 +7,17 @@ namespace momo.text
 		}
 
 
+		public Strings()
+		{
+			global::momo.text.Strings.__hx_ctor_momo_text_Strings(this);
+		}
+
+
+		public static void __hx_ctor_momo_text_Strings(global::momo.text.Strings __hx_this)
+		{
+		}
+
+
 		/// <summary>
 		/// Whether value holds part anywhere; a null value holds nothing.
 		/// </summary>

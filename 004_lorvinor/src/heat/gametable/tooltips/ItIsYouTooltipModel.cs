@@ -13,7 +13,13 @@ namespace heat.gametable.tooltips
 		
 		public ItIsYouTooltipModel(global::lorvinor.storage.IStorage storage)
 		{
-			this._storage = storage;
+			global::heat.gametable.tooltips.ItIsYouTooltipModel.__hx_ctor_heat_gametable_tooltips_ItIsYouTooltipModel(this, storage);
+		}
+		
+		
+		public static void __hx_ctor_heat_gametable_tooltips_ItIsYouTooltipModel(global::heat.gametable.tooltips.ItIsYouTooltipModel __hx_this, global::lorvinor.storage.IStorage storage)
+		{
+			__hx_this._storage = storage;
 		}
 		
 		

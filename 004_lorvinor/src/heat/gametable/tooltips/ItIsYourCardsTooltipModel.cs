@@ -13,7 +13,13 @@ namespace heat.gametable.tooltips
 		
 		public ItIsYourCardsTooltipModel(global::lorvinor.storage.IStorage storage)
 		{
-			this._storage = storage;
+			global::heat.gametable.tooltips.ItIsYourCardsTooltipModel.__hx_ctor_heat_gametable_tooltips_ItIsYourCardsTooltipModel(this, storage);
+		}
+		
+		
+		public static void __hx_ctor_heat_gametable_tooltips_ItIsYourCardsTooltipModel(global::heat.gametable.tooltips.ItIsYourCardsTooltipModel __hx_this, global::lorvinor.storage.IStorage storage)
+		{
+			__hx_this._storage = storage;
 		}
 		
 		

@@ -12,7 +12,13 @@ namespace heat.igpromo.@event
 
 		public InGamePromotionActionEvent(global::heat.igpromo.@event.InGamePromotionActionEventType type)
 		{
-			this.type = type;
+			global::heat.igpromo.@event.InGamePromotionActionEvent.__hx_ctor_heat_igpromo_event_InGamePromotionActionEvent(this, type);
+		}
+
+
+		public static void __hx_ctor_heat_igpromo_event_InGamePromotionActionEvent(global::heat.igpromo.@event.InGamePromotionActionEvent __hx_this, global::heat.igpromo.@event.InGamePromotionActionEventType type)
+		{
+			__hx_this.type = type;
 		}
 
 		public global::heat.igpromo.@event.InGamePromotionActionEventType type;

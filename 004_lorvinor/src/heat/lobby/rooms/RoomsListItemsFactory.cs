@@ -15,7 +15,13 @@ namespace heat.lobby.rooms
 		
 		public RoomsListItemsFactory(global::lorvinor.lobby.ITableSelectionStrategy tableSelectionStrategy)
 		{
-			this._tableSelectionStrategy = tableSelectionStrategy;
+			global::heat.lobby.rooms.RoomsListItemsFactory.__hx_ctor_heat_lobby_rooms_RoomsListItemsFactory(this, tableSelectionStrategy);
+		}
+		
+		
+		public static void __hx_ctor_heat_lobby_rooms_RoomsListItemsFactory(global::heat.lobby.rooms.RoomsListItemsFactory __hx_this, global::lorvinor.lobby.ITableSelectionStrategy tableSelectionStrategy)
+		{
+			__hx_this._tableSelectionStrategy = tableSelectionStrategy;
 		}
 		
 		

@@ -13,7 +13,13 @@ namespace heat.rings.popup
 		
 		public RingLockInfoPresenter()
 		{
-			this._isInfoShown = false;
+			global::heat.rings.popup.RingLockInfoPresenter.__hx_ctor_heat_rings_popup_RingLockInfoPresenter(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_popup_RingLockInfoPresenter(global::heat.rings.popup.RingLockInfoPresenter __hx_this)
+		{
+			__hx_this._isInfoShown = false;
 		}
 		
 		

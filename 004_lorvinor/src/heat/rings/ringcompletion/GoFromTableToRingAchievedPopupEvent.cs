@@ -12,6 +12,12 @@ namespace heat.rings.ringcompletion
 		
 		public GoFromTableToRingAchievedPopupEvent()
 		{
+			global::heat.rings.ringcompletion.GoFromTableToRingAchievedPopupEvent.__hx_ctor_heat_rings_ringcompletion_GoFromTableToRingAchievedPopupEvent(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_ringcompletion_GoFromTableToRingAchievedPopupEvent(global::heat.rings.ringcompletion.GoFromTableToRingAchievedPopupEvent __hx_this)
+		{
 		}
 		
 		

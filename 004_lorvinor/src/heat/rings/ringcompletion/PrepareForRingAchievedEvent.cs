@@ -14,8 +14,14 @@ namespace heat.rings.ringcompletion
 		
 		public PrepareForRingAchievedEvent(int currentRingId, int jackpotPrize)
 		{
-			this.currentRingId = currentRingId;
-			this.jackpotPrize = jackpotPrize;
+			global::heat.rings.ringcompletion.PrepareForRingAchievedEvent.__hx_ctor_heat_rings_ringcompletion_PrepareForRingAchievedEvent(this, currentRingId, jackpotPrize);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_ringcompletion_PrepareForRingAchievedEvent(global::heat.rings.ringcompletion.PrepareForRingAchievedEvent __hx_this, int currentRingId, int jackpotPrize)
+		{
+			__hx_this.currentRingId = currentRingId;
+			__hx_this.jackpotPrize = jackpotPrize;
 		}
 		
 		

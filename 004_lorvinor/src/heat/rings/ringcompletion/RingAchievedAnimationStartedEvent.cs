@@ -12,6 +12,12 @@ namespace heat.rings.ringcompletion
 		
 		public RingAchievedAnimationStartedEvent()
 		{
+			global::heat.rings.ringcompletion.RingAchievedAnimationStartedEvent.__hx_ctor_heat_rings_ringcompletion_RingAchievedAnimationStartedEvent(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_ringcompletion_RingAchievedAnimationStartedEvent(global::heat.rings.ringcompletion.RingAchievedAnimationStartedEvent __hx_this)
+		{
 		}
 		
 		

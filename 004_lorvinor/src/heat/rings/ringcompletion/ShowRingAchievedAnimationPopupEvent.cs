@@ -12,6 +12,12 @@ namespace heat.rings.ringcompletion
 		
 		public ShowRingAchievedAnimationPopupEvent()
 		{
+			global::heat.rings.ringcompletion.ShowRingAchievedAnimationPopupEvent.__hx_ctor_heat_rings_ringcompletion_ShowRingAchievedAnimationPopupEvent(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_ringcompletion_ShowRingAchievedAnimationPopupEvent(global::heat.rings.ringcompletion.ShowRingAchievedAnimationPopupEvent __hx_this)
+		{
 		}
 		
 		

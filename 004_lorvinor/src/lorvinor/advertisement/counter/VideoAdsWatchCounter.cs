@@ -12,7 +12,13 @@ namespace lorvinor.advertisement.counter
 
 		public VideoAdsWatchCounter()
 		{
-			this._day = global::System.DateTime.Today;
+			global::lorvinor.advertisement.counter.VideoAdsWatchCounter.__hx_ctor_lorvinor_advertisement_counter_VideoAdsWatchCounter(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_advertisement_counter_VideoAdsWatchCounter(global::lorvinor.advertisement.counter.VideoAdsWatchCounter __hx_this)
+		{
+			__hx_this._day = global::System.DateTime.Today;
 		}
 
 		public int _count;

@@ -12,6 +12,12 @@ namespace lorvinor.advertisement.formatters
 
 		public VideoRewardAmountFormatter()
 		{
+			global::lorvinor.advertisement.formatters.VideoRewardAmountFormatter.__hx_ctor_lorvinor_advertisement_formatters_VideoRewardAmountFormatter(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_advertisement_formatters_VideoRewardAmountFormatter(global::lorvinor.advertisement.formatters.VideoRewardAmountFormatter __hx_this)
+		{
 		}
 
 		public virtual string formatReward(double reward)

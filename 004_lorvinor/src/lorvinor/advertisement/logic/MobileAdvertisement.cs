@@ -15,7 +15,13 @@ namespace lorvinor.advertisement.logic
 
         public MobileAdvertisement(IAdvertisement advertisement)
         {
-            this._advertisement = advertisement;
+            global::lorvinor.advertisement.logic.MobileAdvertisement.__hx_ctor_lorvinor_advertisement_logic_MobileAdvertisement(this, advertisement);
+        }
+
+
+        public static void __hx_ctor_lorvinor_advertisement_logic_MobileAdvertisement(global::lorvinor.advertisement.logic.MobileAdvertisement __hx_this, IAdvertisement advertisement)
+        {
+            __hx_this._advertisement = advertisement;
         }
 
         public IAdvertisement _advertisement;

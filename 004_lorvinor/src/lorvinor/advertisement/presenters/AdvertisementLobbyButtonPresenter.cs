@@ -12,8 +12,14 @@ namespace lorvinor.advertisement.presenters
 
 		public AdvertisementLobbyButtonPresenter(global::lorvinor.advertisement.formatters.IVideoRewardAmountFormatter formatter)
 		{
-			this._formatter = formatter;
-			this.clicked = global::momo.signals._Signal0.Signal0_Impl_._new();
+			global::lorvinor.advertisement.presenters.AdvertisementLobbyButtonPresenter.__hx_ctor_lorvinor_advertisement_presenters_AdvertisementLobbyButtonPresenter(this, formatter);
+		}
+
+
+		public static void __hx_ctor_lorvinor_advertisement_presenters_AdvertisementLobbyButtonPresenter(global::lorvinor.advertisement.presenters.AdvertisementLobbyButtonPresenter __hx_this, global::lorvinor.advertisement.formatters.IVideoRewardAmountFormatter formatter)
+		{
+			__hx_this._formatter = formatter;
+			__hx_this.clicked = global::momo.signals._Signal0.Signal0_Impl_._new();
 		}
 
 		public global::lorvinor.advertisement.formatters.IVideoRewardAmountFormatter _formatter;

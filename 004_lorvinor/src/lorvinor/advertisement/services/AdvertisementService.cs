@@ -18,13 +18,19 @@ namespace lorvinor.advertisement.services
 
 		public AdvertisementService(global::lorvinor.advertisement.logic.IAdvertisementLogic advertisementLogic, global::lorvinor.advertisement.communicators.IRewardVerificationCommunicator rewardVerificationCommunicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.dynamicconfig.IProjectConfig projectConfig, global::lorvinor.advertisement.counter.VideoAdsWatchCounter watchCounter)
 		{
-			this._advertisementLogic = advertisementLogic;
-			this._rewardVerificationCommunicator = rewardVerificationCommunicator;
-			this._userDataProvider = userDataProvider;
-			this._projectConfig = projectConfig;
-			this._watchCounter = watchCounter;
-			this._videoReady = global::momo.signals._Signal0.Signal0_Impl_._new();
-			this.resetConfiguration();
+			global::lorvinor.advertisement.services.AdvertisementService.__hx_ctor_lorvinor_advertisement_services_AdvertisementService(this, advertisementLogic, rewardVerificationCommunicator, userDataProvider, projectConfig, watchCounter);
+		}
+
+
+		public static void __hx_ctor_lorvinor_advertisement_services_AdvertisementService(global::lorvinor.advertisement.services.AdvertisementService __hx_this, global::lorvinor.advertisement.logic.IAdvertisementLogic advertisementLogic, global::lorvinor.advertisement.communicators.IRewardVerificationCommunicator rewardVerificationCommunicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.dynamicconfig.IProjectConfig projectConfig, global::lorvinor.advertisement.counter.VideoAdsWatchCounter watchCounter)
+		{
+			__hx_this._advertisementLogic = advertisementLogic;
+			__hx_this._rewardVerificationCommunicator = rewardVerificationCommunicator;
+			__hx_this._userDataProvider = userDataProvider;
+			__hx_this._projectConfig = projectConfig;
+			__hx_this._watchCounter = watchCounter;
+			__hx_this._videoReady = global::momo.signals._Signal0.Signal0_Impl_._new();
+			__hx_this.resetConfiguration();
 		}
 
 		public global::lorvinor.advertisement.logic.IAdvertisementLogic _advertisementLogic;

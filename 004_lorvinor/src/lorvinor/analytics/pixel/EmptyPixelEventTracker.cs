@@ -10,6 +10,11 @@ namespace lorvinor.analytics.pixel{
 		}
 
 		public EmptyPixelEventTracker() {
+			global::lorvinor.analytics.pixel.EmptyPixelEventTracker.__hx_ctor_lorvinor_analytics_pixel_EmptyPixelEventTracker(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_analytics_pixel_EmptyPixelEventTracker(global::lorvinor.analytics.pixel.EmptyPixelEventTracker __hx_this) {
 		}
 
 		public virtual void trackInstallationEvent(double userId) {

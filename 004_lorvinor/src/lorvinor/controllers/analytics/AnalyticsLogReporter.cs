@@ -12,7 +12,13 @@ namespace lorvinor.controllers.analytics{
 		
 		public AnalyticsLogReporter(global::lorvinor.controllers.analytics.IAnalyticsTracker analyticsTracker)
 		{
-			this._analyticsTracker = analyticsTracker;
+			global::lorvinor.controllers.analytics.AnalyticsLogReporter.__hx_ctor_lorvinor_controllers_analytics_AnalyticsLogReporter(this, analyticsTracker);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_controllers_analytics_AnalyticsLogReporter(global::lorvinor.controllers.analytics.AnalyticsLogReporter __hx_this, global::lorvinor.controllers.analytics.IAnalyticsTracker analyticsTracker)
+		{
+			__hx_this._analyticsTracker = analyticsTracker;
 		}
 		
 		

@@ -16,8 +16,14 @@ namespace lorvinor.controllers.analytics
 
 		public AnalyticsServerStorage(global::lorvinor.controllers.IClaimSpecialActionService claimSpecialActionService, global::lorvinor.data.providers.ABTestProvider abTestProvider)
 		{
-			this._claimSpecialActionService = claimSpecialActionService;
-			this._abTestProvider = abTestProvider;
+			global::lorvinor.controllers.analytics.AnalyticsServerStorage.__hx_ctor_lorvinor_controllers_analytics_AnalyticsServerStorage(this, claimSpecialActionService, abTestProvider);
+		}
+
+
+		public static void __hx_ctor_lorvinor_controllers_analytics_AnalyticsServerStorage(global::lorvinor.controllers.analytics.AnalyticsServerStorage __hx_this, global::lorvinor.controllers.IClaimSpecialActionService claimSpecialActionService, global::lorvinor.data.providers.ABTestProvider abTestProvider)
+		{
+			__hx_this._claimSpecialActionService = claimSpecialActionService;
+			__hx_this._abTestProvider = abTestProvider;
 		}
 
 

@@ -10,6 +10,11 @@ namespace lorvinor.controllers.crashlog{
 		}
 
 		public SaSendCrashLogic() {
+			global::lorvinor.controllers.crashlog.SaSendCrashLogic.__hx_ctor_lorvinor_controllers_crashlog_SaSendCrashLogic(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_controllers_crashlog_SaSendCrashLogic(global::lorvinor.controllers.crashlog.SaSendCrashLogic __hx_this) {
 		}
 
 		public virtual void sendCrashLog(double userId, string error) {

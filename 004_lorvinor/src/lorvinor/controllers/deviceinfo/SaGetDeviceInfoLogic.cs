@@ -9,7 +9,12 @@ namespace lorvinor.controllers.deviceinfo{
 		}
 
 		public SaGetDeviceInfoLogic(global::Poker.Mobile.Infra.Device.IDeviceInfo deviceInfo) {
-			this._deviceInfo = deviceInfo;
+			global::lorvinor.controllers.deviceinfo.SaGetDeviceInfoLogic.__hx_ctor_lorvinor_controllers_deviceinfo_SaGetDeviceInfoLogic(this, deviceInfo);
+		}
+
+
+		public static void __hx_ctor_lorvinor_controllers_deviceinfo_SaGetDeviceInfoLogic(global::lorvinor.controllers.deviceinfo.SaGetDeviceInfoLogic __hx_this, global::Poker.Mobile.Infra.Device.IDeviceInfo deviceInfo) {
+			__hx_this._deviceInfo = deviceInfo;
 		}
 
 		public global::Poker.Mobile.Infra.Device.IDeviceInfo _deviceInfo;

@@ -13,6 +13,12 @@ namespace lorvinor.controllers.lobby
 		
 		public ShowSpecialBonusCollectingParams()
 		{
+			global::lorvinor.controllers.lobby.ShowSpecialBonusCollectingParams.__hx_ctor_lorvinor_controllers_lobby_ShowSpecialBonusCollectingParams(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_controllers_lobby_ShowSpecialBonusCollectingParams(global::lorvinor.controllers.lobby.ShowSpecialBonusCollectingParams __hx_this)
+		{
 		}
 		
 		

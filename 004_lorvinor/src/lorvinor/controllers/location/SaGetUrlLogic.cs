@@ -10,6 +10,11 @@ namespace lorvinor.controllers.location{
 		}
 
 		public SaGetUrlLogic() {
+			global::lorvinor.controllers.location.SaGetUrlLogic.__hx_ctor_lorvinor_controllers_location_SaGetUrlLogic(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_controllers_location_SaGetUrlLogic(global::lorvinor.controllers.location.SaGetUrlLogic __hx_this) {
 		}
 
 		public virtual string getLocationUrl() {

@@ -10,6 +10,11 @@ namespace lorvinor.controllers.urlparams{
 		}
 
 		public SaGetUrlParamsLogic() {
+			global::lorvinor.controllers.urlparams.SaGetUrlParamsLogic.__hx_ctor_lorvinor_controllers_urlparams_SaGetUrlParamsLogic(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_controllers_urlparams_SaGetUrlParamsLogic(global::lorvinor.controllers.urlparams.SaGetUrlParamsLogic __hx_this) {
 		}
 
 		public virtual global::Array<object> getUrlParams(global::Array<object> @params) {

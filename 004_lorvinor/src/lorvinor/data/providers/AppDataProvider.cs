@@ -14,6 +14,12 @@ namespace lorvinor.data.providers
 		
 		public AppDataProvider()
 		{
+			global::lorvinor.data.providers.AppDataProvider.__hx_ctor_lorvinor_data_providers_AppDataProvider(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_data_providers_AppDataProvider(global::lorvinor.data.providers.AppDataProvider __hx_this)
+		{
 		}
 		
 		

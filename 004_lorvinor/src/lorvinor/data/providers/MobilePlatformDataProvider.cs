@@ -19,8 +19,14 @@ namespace lorvinor.data.providers
 
 		public MobilePlatformDataProvider(IDeviceInfo deviceInfo)
 		{
-			this._deviceInfo = deviceInfo;
-			this.copyDeviceData();
+			global::lorvinor.data.providers.MobilePlatformDataProvider.__hx_ctor_lorvinor_data_providers_MobilePlatformDataProvider(this, deviceInfo);
+		}
+
+
+		public static void __hx_ctor_lorvinor_data_providers_MobilePlatformDataProvider(global::lorvinor.data.providers.MobilePlatformDataProvider __hx_this, IDeviceInfo deviceInfo)
+		{
+			__hx_this._deviceInfo = deviceInfo;
+			__hx_this.copyDeviceData();
 		}
 
 		public IDeviceInfo _deviceInfo;

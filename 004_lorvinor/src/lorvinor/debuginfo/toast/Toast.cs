@@ -16,9 +16,15 @@ namespace lorvinor.debuginfo.toast
 
 		public Toast(global::Evtero.Game game, string text, double duration)
 		{
-			this._game = game;
-			this._text = text;
-			this._duration = duration;
+			global::lorvinor.debuginfo.toast.Toast.__hx_ctor_lorvinor_debuginfo_toast_Toast(this, game, text, duration);
+		}
+
+
+		public static void __hx_ctor_lorvinor_debuginfo_toast_Toast(global::lorvinor.debuginfo.toast.Toast __hx_this, global::Evtero.Game game, string text, double duration)
+		{
+			__hx_this._game = game;
+			__hx_this._text = text;
+			__hx_this._duration = duration;
 		}
 
 

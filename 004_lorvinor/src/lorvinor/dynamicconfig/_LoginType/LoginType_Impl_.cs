@@ -11,6 +11,17 @@ namespace lorvinor.dynamicconfig._LoginType{
 		}
 		
 		
+		public LoginType_Impl_()
+		{
+			global::lorvinor.dynamicconfig._LoginType.LoginType_Impl_.__hx_ctor_lorvinor_dynamicconfig__LoginType_LoginType_Impl_(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_dynamicconfig__LoginType_LoginType_Impl_(global::lorvinor.dynamicconfig._LoginType.LoginType_Impl_ __hx_this)
+		{
+		}
+		
+		
 		public static int getLoginType(string loginType)
 		{
 			switch (( loginType == null ) ? "" : loginType.ToLowerInvariant())

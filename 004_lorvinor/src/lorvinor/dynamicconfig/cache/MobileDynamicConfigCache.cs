@@ -11,6 +11,12 @@ namespace lorvinor.dynamicconfig.cache{
 		
 		public MobileDynamicConfigCache()
 		{
+			global::lorvinor.dynamicconfig.cache.MobileDynamicConfigCache.__hx_ctor_lorvinor_dynamicconfig_cache_MobileDynamicConfigCache(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_dynamicconfig_cache_MobileDynamicConfigCache(global::lorvinor.dynamicconfig.cache.MobileDynamicConfigCache __hx_this)
+		{
 		}
 	}
 }

@@ -13,7 +13,13 @@ namespace lorvinor.formatting.gametable
 
 		public GameTableFormatter(global::lorvinor.formatting.chips.IChipsAmountFormatter chipsAmountFormatter)
 		{
-			this._chipsAmountFormatter = chipsAmountFormatter;
+			global::lorvinor.formatting.gametable.GameTableFormatter.__hx_ctor_lorvinor_formatting_gametable_GameTableFormatter(this, chipsAmountFormatter);
+		}
+
+
+		public static void __hx_ctor_lorvinor_formatting_gametable_GameTableFormatter(global::lorvinor.formatting.gametable.GameTableFormatter __hx_this, global::lorvinor.formatting.chips.IChipsAmountFormatter chipsAmountFormatter)
+		{
+			__hx_this._chipsAmountFormatter = chipsAmountFormatter;
 		}
 
 

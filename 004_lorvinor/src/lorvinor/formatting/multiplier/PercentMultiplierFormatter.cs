@@ -13,6 +13,12 @@ namespace lorvinor.formatting.multiplier
 
 		public PercentMultiplierFormatter()
 		{
+			global::lorvinor.formatting.multiplier.PercentMultiplierFormatter.__hx_ctor_lorvinor_formatting_multiplier_PercentMultiplierFormatter(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_formatting_multiplier_PercentMultiplierFormatter(global::lorvinor.formatting.multiplier.PercentMultiplierFormatter __hx_this)
+		{
 		}
 
 

@@ -13,6 +13,12 @@ namespace lorvinor.formatting.time
 
 		public LeftTimeFormatter()
 		{
+			global::lorvinor.formatting.time.LeftTimeFormatter.__hx_ctor_lorvinor_formatting_time_LeftTimeFormatter(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_formatting_time_LeftTimeFormatter(global::lorvinor.formatting.time.LeftTimeFormatter __hx_this)
+		{
 		}
 
 

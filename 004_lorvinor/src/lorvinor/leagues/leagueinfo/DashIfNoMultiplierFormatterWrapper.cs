@@ -13,7 +13,13 @@ namespace lorvinor.leagues.leagueinfo
 		
 		public DashIfNoMultiplierFormatterWrapper(global::lorvinor.formatting.multiplier.IMultiplierFormatter multiplierFormatter)
 		{
-			this._multiplierFormatter = multiplierFormatter;
+			global::lorvinor.leagues.leagueinfo.DashIfNoMultiplierFormatterWrapper.__hx_ctor_lorvinor_leagues_leagueinfo_DashIfNoMultiplierFormatterWrapper(this, multiplierFormatter);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_leagues_leagueinfo_DashIfNoMultiplierFormatterWrapper(global::lorvinor.leagues.leagueinfo.DashIfNoMultiplierFormatterWrapper __hx_this, global::lorvinor.formatting.multiplier.IMultiplierFormatter multiplierFormatter)
+		{
+			__hx_this._multiplierFormatter = multiplierFormatter;
 		}
 		
 		

@@ -15,7 +15,13 @@ namespace lorvinor.logic.guest
 
         public MobilePFUserDataRestoreService()
         {
-            this._restoreLogic = new RestoreUserDataLogic();
+            global::lorvinor.logic.guest.MobilePFUserDataRestoreService.__hx_ctor_lorvinor_logic_guest_MobilePFUserDataRestoreService(this);
+        }
+
+
+        public static void __hx_ctor_lorvinor_logic_guest_MobilePFUserDataRestoreService(global::lorvinor.logic.guest.MobilePFUserDataRestoreService __hx_this)
+        {
+            __hx_this._restoreLogic = new RestoreUserDataLogic();
         }
 
         public RestoreUserDataLogic _restoreLogic;

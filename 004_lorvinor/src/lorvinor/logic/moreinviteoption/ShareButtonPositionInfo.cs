@@ -12,11 +12,17 @@ namespace lorvinor.logic.moreinviteoption
 
         public ShareButtonPositionInfo(int x, int y, int width, int height, bool inMiddle)
         {
-            this.x = x;
-            this.y = y;
-            this.width = width;
-            this.height = height;
-            this.inMiddle = inMiddle;
+            global::lorvinor.logic.moreinviteoption.ShareButtonPositionInfo.__hx_ctor_lorvinor_logic_moreinviteoption_ShareButtonPositionInfo(this, x, y, width, height, inMiddle);
+        }
+
+
+        public static void __hx_ctor_lorvinor_logic_moreinviteoption_ShareButtonPositionInfo(global::lorvinor.logic.moreinviteoption.ShareButtonPositionInfo __hx_this, int x, int y, int width, int height, bool inMiddle)
+        {
+            __hx_this.x = x;
+            __hx_this.y = y;
+            __hx_this.width = width;
+            __hx_this.height = height;
+            __hx_this.inMiddle = inMiddle;
         }
 
         public int x;

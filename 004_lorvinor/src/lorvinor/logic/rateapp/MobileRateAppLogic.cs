@@ -14,7 +14,13 @@ namespace lorvinor.logic.rateapp
 
         public MobileRateAppLogic(IUriOpener uriOpener)
         {
-            this._uriOpener = uriOpener;
+            global::lorvinor.logic.rateapp.MobileRateAppLogic.__hx_ctor_lorvinor_logic_rateapp_MobileRateAppLogic(this, uriOpener);
+        }
+
+
+        public static void __hx_ctor_lorvinor_logic_rateapp_MobileRateAppLogic(global::lorvinor.logic.rateapp.MobileRateAppLogic __hx_this, IUriOpener uriOpener)
+        {
+            __hx_this._uriOpener = uriOpener;
         }
 
         public IUriOpener _uriOpener;

@@ -14,6 +14,12 @@ namespace lorvinor.logic.reconnect
 
         public CsAppRestartLogic()
         {
+            global::lorvinor.logic.reconnect.CsAppRestartLogic.__hx_ctor_lorvinor_logic_reconnect_CsAppRestartLogic(this);
+        }
+
+
+        public static void __hx_ctor_lorvinor_logic_reconnect_CsAppRestartLogic(global::lorvinor.logic.reconnect.CsAppRestartLogic __hx_this)
+        {
         }
 
         public virtual void restartApp()

@@ -19,11 +19,17 @@ namespace lorvinor.onereward.services
 
 		public OneRewardService(global::lorvinor.onereward.widget.IOneRewardWidgetAsync widget, global::lorvinor.onereward.services.IOneRewardUpdateDispatcher dispatcher, global::lorvinor.onereward.communicators.GlobalDataProtectionRegulationCommunicator gdprCommunicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.dynamicconfig.IRawDynamicConfig config)
 		{
-			this._widget = widget;
-			this._dispatcher = dispatcher;
-			this._gdprCommunicator = gdprCommunicator;
-			this._userDataProvider = userDataProvider;
-			this._config = config;
+			global::lorvinor.onereward.services.OneRewardService.__hx_ctor_lorvinor_onereward_services_OneRewardService(this, widget, dispatcher, gdprCommunicator, userDataProvider, config);
+		}
+
+
+		public static void __hx_ctor_lorvinor_onereward_services_OneRewardService(global::lorvinor.onereward.services.OneRewardService __hx_this, global::lorvinor.onereward.widget.IOneRewardWidgetAsync widget, global::lorvinor.onereward.services.IOneRewardUpdateDispatcher dispatcher, global::lorvinor.onereward.communicators.GlobalDataProtectionRegulationCommunicator gdprCommunicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.dynamicconfig.IRawDynamicConfig config)
+		{
+			__hx_this._widget = widget;
+			__hx_this._dispatcher = dispatcher;
+			__hx_this._gdprCommunicator = gdprCommunicator;
+			__hx_this._userDataProvider = userDataProvider;
+			__hx_this._config = config;
 		}
 
 		public global::lorvinor.onereward.widget.IOneRewardWidgetAsync _widget;

@@ -12,8 +12,14 @@ namespace lorvinor.onereward.services
 
 		public OneRewardStatus(int statusId, int statusPoints)
 		{
-			this.statusId = statusId;
-			this.statusPoints = statusPoints;
+			global::lorvinor.onereward.services.OneRewardStatus.__hx_ctor_lorvinor_onereward_services_OneRewardStatus(this, statusId, statusPoints);
+		}
+
+
+		public static void __hx_ctor_lorvinor_onereward_services_OneRewardStatus(global::lorvinor.onereward.services.OneRewardStatus __hx_this, int statusId, int statusPoints)
+		{
+			__hx_this.statusId = statusId;
+			__hx_this.statusPoints = statusPoints;
 		}
 
 		public int statusId;

@@ -14,7 +14,13 @@ namespace lorvinor.onereward.topPanel
 
 		public OneRewardFeatureIdProvider(global::lorvinor.dynamicconfig.IRawDynamicConfig config)
 		{
-			this._config = config;
+			global::lorvinor.onereward.topPanel.OneRewardFeatureIdProvider.__hx_ctor_lorvinor_onereward_topPanel_OneRewardFeatureIdProvider(this, config);
+		}
+
+
+		public static void __hx_ctor_lorvinor_onereward_topPanel_OneRewardFeatureIdProvider(global::lorvinor.onereward.topPanel.OneRewardFeatureIdProvider __hx_this, global::lorvinor.dynamicconfig.IRawDynamicConfig config)
+		{
+			__hx_this._config = config;
 		}
 
 		public global::lorvinor.dynamicconfig.IRawDynamicConfig _config;

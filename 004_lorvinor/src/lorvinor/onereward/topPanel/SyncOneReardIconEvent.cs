@@ -12,8 +12,14 @@ namespace lorvinor.onereward.topPanel
 
 		public SyncOneReardIconEvent(global::Evtero.Scene.V3.AbstractNode icon, global::haxe.lang.Function startIconAnimation)
 		{
-			this.icon = icon;
-			this.startIconAnimation = startIconAnimation;
+			global::lorvinor.onereward.topPanel.SyncOneReardIconEvent.__hx_ctor_lorvinor_onereward_topPanel_SyncOneReardIconEvent(this, icon, startIconAnimation);
+		}
+
+
+		public static void __hx_ctor_lorvinor_onereward_topPanel_SyncOneReardIconEvent(global::lorvinor.onereward.topPanel.SyncOneReardIconEvent __hx_this, global::Evtero.Scene.V3.AbstractNode icon, global::haxe.lang.Function startIconAnimation)
+		{
+			__hx_this.icon = icon;
+			__hx_this.startIconAnimation = startIconAnimation;
 		}
 
 		public global::Evtero.Scene.V3.AbstractNode icon;

@@ -15,7 +15,13 @@ namespace lorvinor.onereward.widget
 
         public OneRewardWidgetAsync(IMobileOneRewardWidget widget)
         {
-            this._widget = widget;
+            global::lorvinor.onereward.widget.OneRewardWidgetAsync.__hx_ctor_lorvinor_onereward_widget_OneRewardWidgetAsync(this, widget);
+        }
+
+
+        public static void __hx_ctor_lorvinor_onereward_widget_OneRewardWidgetAsync(global::lorvinor.onereward.widget.OneRewardWidgetAsync __hx_this, IMobileOneRewardWidget widget)
+        {
+            __hx_this._widget = widget;
         }
 
         public IMobileOneRewardWidget _widget;

@@ -12,8 +12,14 @@ namespace lorvinor.profile.updateProfile
 
 		public UpdateProfileData(string name, string imageUrl)
 		{
-			this.name = name;
-			this.imageUrl = imageUrl;
+			global::lorvinor.profile.updateProfile.UpdateProfileData.__hx_ctor_lorvinor_profile_updateProfile_UpdateProfileData(this, name, imageUrl);
+		}
+
+
+		public static void __hx_ctor_lorvinor_profile_updateProfile_UpdateProfileData(global::lorvinor.profile.updateProfile.UpdateProfileData __hx_this, string name, string imageUrl)
+		{
+			__hx_this.name = name;
+			__hx_this.imageUrl = imageUrl;
 		}
 
 		public string name;

@@ -11,8 +11,14 @@ namespace lorvinor.profile.updateProfile
 
 		public UpdateProfileResult(bool success, string error)
 		{
-			this.success = success;
-			this.error = error;
+			global::lorvinor.profile.updateProfile.UpdateProfileResult.__hx_ctor_lorvinor_profile_updateProfile_UpdateProfileResult(this, success, error);
+		}
+
+
+		public static void __hx_ctor_lorvinor_profile_updateProfile_UpdateProfileResult(global::lorvinor.profile.updateProfile.UpdateProfileResult __hx_this, bool success, string error)
+		{
+			__hx_this.success = success;
+			__hx_this.error = error;
 		}
 
 		public bool success;

@@ -12,6 +12,12 @@ namespace lorvinor.serverpopup.inapp
 
 		public InAppActionExtractor()
 		{
+			global::lorvinor.serverpopup.inapp.InAppActionExtractor.__hx_ctor_lorvinor_serverpopup_inapp_InAppActionExtractor(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_inapp_InAppActionExtractor(global::lorvinor.serverpopup.inapp.InAppActionExtractor __hx_this)
+		{
 		}
 
 		/// <summary>

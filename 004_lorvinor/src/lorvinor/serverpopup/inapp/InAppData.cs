@@ -15,20 +15,26 @@ namespace lorvinor.serverpopup.inapp
 
 		public InAppData(global::lorvinor.serverpopup.IServerPopup popup, global::lorvinor.serverpopup.inapp.InAppActionExtractor actionExtractor, global::lorvinor.serverpopup.ServerPopupMapping mapping)
 		{
+			global::lorvinor.serverpopup.inapp.InAppData.__hx_ctor_lorvinor_serverpopup_inapp_InAppData(this, popup, actionExtractor, mapping);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_inapp_InAppData(global::lorvinor.serverpopup.inapp.InAppData __hx_this, global::lorvinor.serverpopup.IServerPopup popup, global::lorvinor.serverpopup.inapp.InAppActionExtractor actionExtractor, global::lorvinor.serverpopup.ServerPopupMapping mapping)
+		{
 			string xml = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(popup, "message", 437335495, false));
-			this.inAppId = popup.getField("id", global::Std.@string(popup.get_id()));
-			this.inAppType = popup.getField("inAppType", "");
-			this.backgroundUrl = popup.getField("bg", "");
-			this.showCloseButton = global::lorvinor.utils.XmlUtils.getBool(xml, "closeBtn", new global::haxe.lang.Null<bool>(true, true));
-			this.timerPosition = global::Std.parseInt(popup.getField("timerPos", "0")).@value;
-			this.timerFontColor = global::lorvinor.utils.XmlUtils.getColor(xml, "timerColor", global::Evtero.Color.White);
-			this.timerScaleFactor = global::Std.parseFloat(popup.getField("timerScale", "1"));
-			this.isTimerMode = global::lorvinor.utils.XmlUtils.getBool(xml, "timerMode", new global::haxe.lang.Null<bool>(false, true));
-			this.timerTemplate = new global::haxe.Template(popup.getField("timerText", "::timer::"));
-			this._timer = new global::lorvinor.xml.XmlBaseTimerData(xml, global::haxe.lang.Runtime.getField_f(popup, "timestamp", 634311894, false));
-			this.action = actionExtractor.extractAction(xml, null);
-			this.actionId = actionExtractor.getActionId(this.action);
-			this.isPaymentFlow = this.actionId != null && mapping.isInAppPaymentFlow(this.actionId);
+			__hx_this.inAppId = popup.getField("id", global::Std.@string(popup.get_id()));
+			__hx_this.inAppType = popup.getField("inAppType", "");
+			__hx_this.backgroundUrl = popup.getField("bg", "");
+			__hx_this.showCloseButton = global::lorvinor.utils.XmlUtils.getBool(xml, "closeBtn", new global::haxe.lang.Null<bool>(true, true));
+			__hx_this.timerPosition = global::Std.parseInt(popup.getField("timerPos", "0")).@value;
+			__hx_this.timerFontColor = global::lorvinor.utils.XmlUtils.getColor(xml, "timerColor", global::Evtero.Color.White);
+			__hx_this.timerScaleFactor = global::Std.parseFloat(popup.getField("timerScale", "1"));
+			__hx_this.isTimerMode = global::lorvinor.utils.XmlUtils.getBool(xml, "timerMode", new global::haxe.lang.Null<bool>(false, true));
+			__hx_this.timerTemplate = new global::haxe.Template(popup.getField("timerText", "::timer::"));
+			__hx_this._timer = new global::lorvinor.xml.XmlBaseTimerData(xml, global::haxe.lang.Runtime.getField_f(popup, "timestamp", 634311894, false));
+			__hx_this.action = actionExtractor.extractAction(xml, null);
+			__hx_this.actionId = actionExtractor.getActionId(__hx_this.action);
+			__hx_this.isPaymentFlow = __hx_this.actionId != null && mapping.isInAppPaymentFlow(__hx_this.actionId);
 		}
 
 		public string inAppId;

@@ -14,7 +14,13 @@ namespace lorvinor.serverpopup.myname
 
 		public MyNamePopupModel()
 		{
-			this.name = "";
+			global::lorvinor.serverpopup.myname.MyNamePopupModel.__hx_ctor_lorvinor_serverpopup_myname_MyNamePopupModel(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_myname_MyNamePopupModel(global::lorvinor.serverpopup.myname.MyNamePopupModel __hx_this)
+		{
+			__hx_this.name = "";
 		}
 
 		public string name;

@@ -12,6 +12,12 @@ namespace lorvinor.serverpopup.myname
 
 		public MyNamePopupService()
 		{
+			global::lorvinor.serverpopup.myname.MyNamePopupService.__hx_ctor_lorvinor_serverpopup_myname_MyNamePopupService(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_myname_MyNamePopupService(global::lorvinor.serverpopup.myname.MyNamePopupService __hx_this)
+		{
 		}
 
 		public bool _isInLobby;

@@ -11,6 +11,12 @@ namespace lorvinor.serverpopup.newinapp
 
 		public NewInAppTextLinePresenter()
 		{
+			global::lorvinor.serverpopup.newinapp.NewInAppTextLinePresenter.__hx_ctor_lorvinor_serverpopup_newinapp_NewInAppTextLinePresenter(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_newinapp_NewInAppTextLinePresenter(global::lorvinor.serverpopup.newinapp.NewInAppTextLinePresenter __hx_this)
+		{
 		}
 
 		public global::lorvinor.serverpopup.newinapp.NewInAppTextLineView view;

@@ -11,6 +11,12 @@ namespace lorvinor.serverpopup.roomunlocked
 
 		public UnlockedRoomIdExtractor()
 		{
+			global::lorvinor.serverpopup.roomunlocked.UnlockedRoomIdExtractor.__hx_ctor_lorvinor_serverpopup_roomunlocked_UnlockedRoomIdExtractor(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_roomunlocked_UnlockedRoomIdExtractor(global::lorvinor.serverpopup.roomunlocked.UnlockedRoomIdExtractor __hx_this)
+		{
 		}
 
 		public virtual global::haxe.lang.Null<double> getUnlockedRoomId(global::lorvinor.serverpopup.IServerPopup serverPopup)

@@ -10,6 +10,17 @@ namespace lorvinor.utils.tasks
 		}
 		
 		
+		public TaskUtils()
+		{
+			global::lorvinor.utils.tasks.TaskUtils.__hx_ctor_lorvinor_utils_tasks_TaskUtils(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_utils_tasks_TaskUtils(global::lorvinor.utils.tasks.TaskUtils __hx_this)
+		{
+		}
+		
+		
 		/// <summary>
 		/// A task that completes the next time the signal fires, or is cancelled with the token.
 		/// </summary>

@@ -55,7 +55,13 @@ namespace lorvinor.utils.timer
 
 		public Timer(global::haxe.Timer timer)
 		{
-			this._timer = timer;
+			global::lorvinor.utils.timer.Timer.__hx_ctor_lorvinor_utils_timer_Timer(this, timer);
+		}
+
+
+		public static void __hx_ctor_lorvinor_utils_timer_Timer(global::lorvinor.utils.timer.Timer __hx_this, global::haxe.Timer timer)
+		{
+			__hx_this._timer = timer;
 		}
 
 

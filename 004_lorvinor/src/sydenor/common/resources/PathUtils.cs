@@ -12,6 +12,17 @@ namespace sydenor.common.resources
 		}
 		
 		
+		public PathUtils()
+		{
+			global::sydenor.common.resources.PathUtils.__hx_ctor_sydenor_common_resources_PathUtils(this);
+		}
+		
+		
+		public static void __hx_ctor_sydenor_common_resources_PathUtils(global::sydenor.common.resources.PathUtils __hx_this)
+		{
+		}
+		
+		
 		public static string getFolderPath(string path)
 		{
 			int idx = haxe.lang.StringExt.lastIndexOf(path, "/", default(haxe.lang.Null<int>));

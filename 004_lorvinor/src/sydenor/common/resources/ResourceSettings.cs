@@ -17,6 +17,17 @@ namespace sydenor.common.resources
 		}
 		
 		
+		public ResourceSettings()
+		{
+			global::sydenor.common.resources.ResourceSettings.__hx_ctor_sydenor_common_resources_ResourceSettings(this);
+		}
+		
+		
+		public static void __hx_ctor_sydenor_common_resources_ResourceSettings(global::sydenor.common.resources.ResourceSettings __hx_this)
+		{
+		}
+		
+		
 		public static string RESOURCE_HEIGHT;
 		
 	}

@@ -18,7 +18,13 @@ namespace evtero.platform.mobile.content
 
         public CsFileCacheManager(global::Poker.Mobile.Infra.Cache.FileCacheManager fileCacheManager)
         {
-            this._fileCacheManager = fileCacheManager;
+            global::evtero.platform.mobile.content.CsFileCacheManager.__hx_ctor_evtero_platform_mobile_content_CsFileCacheManager(this, fileCacheManager);
+        }
+
+
+        public static void __hx_ctor_evtero_platform_mobile_content_CsFileCacheManager(global::evtero.platform.mobile.content.CsFileCacheManager __hx_this, global::Poker.Mobile.Infra.Cache.FileCacheManager fileCacheManager)
+        {
+            __hx_this._fileCacheManager = fileCacheManager;
         }
 
         public global::Poker.Mobile.Infra.Cache.FileCacheManager _fileCacheManager;

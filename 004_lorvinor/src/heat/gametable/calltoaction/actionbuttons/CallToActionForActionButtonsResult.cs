@@ -12,6 +12,12 @@ namespace heat.gametable.calltoaction.actionbuttons
 		
 		public CallToActionForActionButtonsResult()
 		{
+			global::heat.gametable.calltoaction.actionbuttons.CallToActionForActionButtonsResult.__hx_ctor_heat_gametable_calltoaction_actionbuttons_CallToActionForActionButtonsResult(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_gametable_calltoaction_actionbuttons_CallToActionForActionButtonsResult(global::heat.gametable.calltoaction.actionbuttons.CallToActionForActionButtonsResult __hx_this)
+		{
 		}
 	}
 }

@@ -12,6 +12,12 @@ namespace heat.gametable.calltoaction.tooltip
 		
 		public CallToActionTooltipDisplayInfo()
 		{
+			global::heat.gametable.calltoaction.tooltip.CallToActionTooltipDisplayInfo.__hx_ctor_heat_gametable_calltoaction_tooltip_CallToActionTooltipDisplayInfo(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_gametable_calltoaction_tooltip_CallToActionTooltipDisplayInfo(global::heat.gametable.calltoaction.tooltip.CallToActionTooltipDisplayInfo __hx_this)
+		{
 		}
 	}
 }

@@ -13,7 +13,13 @@ namespace heat.lobby.league.leagueinfomenu
 		
 		public LeagueInfoScreenLockPresenter()
 		{
-			this.clicked = global::momo.signals._Signal0.Signal0_Impl_._new();
+			global::heat.lobby.league.leagueinfomenu.LeagueInfoScreenLockPresenter.__hx_ctor_heat_lobby_league_leagueinfomenu_LeagueInfoScreenLockPresenter(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_lobby_league_leagueinfomenu_LeagueInfoScreenLockPresenter(global::heat.lobby.league.leagueinfomenu.LeagueInfoScreenLockPresenter __hx_this)
+		{
+			__hx_this.clicked = global::momo.signals._Signal0.Signal0_Impl_._new();
 		}
 		
 		

@@ -13,7 +13,13 @@ namespace heat.lobby.league.prizepool
 		
 		public PrizePoolIncreaseAnimationStrategyFactory(global::Autofac.IComponentContext componentContext)
 		{
-			this._componentContext = componentContext;
+			global::heat.lobby.league.prizepool.PrizePoolIncreaseAnimationStrategyFactory.__hx_ctor_heat_lobby_league_prizepool_PrizePoolIncreaseAnimationStrategyFactory(this, componentContext);
+		}
+		
+		
+		public static void __hx_ctor_heat_lobby_league_prizepool_PrizePoolIncreaseAnimationStrategyFactory(global::heat.lobby.league.prizepool.PrizePoolIncreaseAnimationStrategyFactory __hx_this, global::Autofac.IComponentContext componentContext)
+		{
+			__hx_this._componentContext = componentContext;
 		}
 		
 		

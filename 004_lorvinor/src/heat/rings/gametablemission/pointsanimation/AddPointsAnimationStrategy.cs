@@ -14,6 +14,12 @@ namespace heat.rings.gametablemission.pointsanimation
 		
 		public AddPointsAnimationStrategy()
 		{
+			global::heat.rings.gametablemission.pointsanimation.AddPointsAnimationStrategy.__hx_ctor_heat_rings_gametablemission_pointsanimation_AddPointsAnimationStrategy(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_gametablemission_pointsanimation_AddPointsAnimationStrategy(global::heat.rings.gametablemission.pointsanimation.AddPointsAnimationStrategy __hx_this)
+		{
 		}
 		
 		

@@ -13,6 +13,12 @@ namespace heat.rings.gametablemission.ring
 		
 		public GameTableRingsMissionRingPresenter()
 		{
+			global::heat.rings.gametablemission.ring.GameTableRingsMissionRingPresenter.__hx_ctor_heat_rings_gametablemission_ring_GameTableRingsMissionRingPresenter(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_gametablemission_ring_GameTableRingsMissionRingPresenter(global::heat.rings.gametablemission.ring.GameTableRingsMissionRingPresenter __hx_this)
+		{
 		}
 		
 		

@@ -14,6 +14,12 @@ namespace heat.rings.lobbybutton.loading
 		
 		public RingsLoadingButtonPresenter()
 		{
+			global::heat.rings.lobbybutton.loading.RingsLoadingButtonPresenter.__hx_ctor_heat_rings_lobbybutton_loading_RingsLoadingButtonPresenter(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_lobbybutton_loading_RingsLoadingButtonPresenter(global::heat.rings.lobbybutton.loading.RingsLoadingButtonPresenter __hx_this)
+		{
 		}
 		
 		

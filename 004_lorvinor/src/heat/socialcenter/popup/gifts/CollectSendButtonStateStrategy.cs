@@ -14,6 +14,12 @@ namespace heat.socialcenter.popup.gifts
 
 		public CollectSendButtonStateStrategy()
 		{
+			global::heat.socialcenter.popup.gifts.CollectSendButtonStateStrategy.__hx_ctor_heat_socialcenter_popup_gifts_CollectSendButtonStateStrategy(this);
+		}
+
+
+		public static void __hx_ctor_heat_socialcenter_popup_gifts_CollectSendButtonStateStrategy(global::heat.socialcenter.popup.gifts.CollectSendButtonStateStrategy __hx_this)
+		{
 		}
 
 		public virtual global::heat.socialcenter.popup.gifts.presenters.CollectSendButtonState getState(global::Array<object> friends, global::lorvinor.socialcenter.GiftLimitInfo giftLimitInfo)

@@ -11,6 +11,12 @@ namespace lorvinor.data.dto.promotions
 
 		public LobbyButtonPromotion()
 		{
+			global::lorvinor.data.dto.promotions.LobbyButtonPromotion.__hx_ctor_lorvinor_data_dto_promotions_LobbyButtonPromotion(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_data_dto_promotions_LobbyButtonPromotion(global::lorvinor.data.dto.promotions.LobbyButtonPromotion __hx_this)
+		{
 		}
 
 		public string imageUrl;

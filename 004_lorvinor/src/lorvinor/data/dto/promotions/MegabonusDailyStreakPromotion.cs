@@ -12,6 +12,12 @@ namespace lorvinor.data.dto.promotions
 
 		public MegabonusDailyStreakPromotion()
 		{
+			global::lorvinor.data.dto.promotions.MegabonusDailyStreakPromotion.__hx_ctor_lorvinor_data_dto_promotions_MegabonusDailyStreakPromotion(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_data_dto_promotions_MegabonusDailyStreakPromotion(global::lorvinor.data.dto.promotions.MegabonusDailyStreakPromotion __hx_this)
+		{
 		}
 
 		public string dailyStreakDuration;

@@ -11,6 +11,12 @@ namespace lorvinor.data.dto.promotions
 
 		public PersonalOfferPromotion()
 		{
+			global::lorvinor.data.dto.promotions.PersonalOfferPromotion.__hx_ctor_lorvinor_data_dto_promotions_PersonalOfferPromotion(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_data_dto_promotions_PersonalOfferPromotion(global::lorvinor.data.dto.promotions.PersonalOfferPromotion __hx_this)
+		{
 		}
 
 		public global::lorvinor.data.dto.ServerPopupDTO popup;

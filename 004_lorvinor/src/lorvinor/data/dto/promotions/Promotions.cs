@@ -13,6 +13,12 @@ namespace lorvinor.data.dto.promotions
 
 		public Promotions()
 		{
+			global::lorvinor.data.dto.promotions.Promotions.__hx_ctor_lorvinor_data_dto_promotions_Promotions(this);
+		}
+
+
+		public static void __hx_ctor_lorvinor_data_dto_promotions_Promotions(global::lorvinor.data.dto.promotions.Promotions __hx_this)
+		{
 		}
 
 		public global::Array<object> lobbyButtonPromotions;

@@ -12,7 +12,13 @@ namespace lorvinor.debuginfo.display.lines
 		
 		public DebugLine(string text)
 		{
-			this.text = text;
+			global::lorvinor.debuginfo.display.lines.DebugLine.__hx_ctor_lorvinor_debuginfo_display_lines_DebugLine(this, text);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_debuginfo_display_lines_DebugLine(global::lorvinor.debuginfo.display.lines.DebugLine __hx_this, string text)
+		{
+			__hx_this.text = text;
 		}
 		
 		public string text;

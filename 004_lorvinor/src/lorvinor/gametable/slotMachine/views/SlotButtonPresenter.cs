@@ -13,6 +13,12 @@ namespace lorvinor.gametable.slotMachine.views
 		
 		public SlotButtonPresenter()
 		{
+			global::lorvinor.gametable.slotMachine.views.SlotButtonPresenter.__hx_ctor_lorvinor_gametable_slotMachine_views_SlotButtonPresenter(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_gametable_slotMachine_views_SlotButtonPresenter(global::lorvinor.gametable.slotMachine.views.SlotButtonPresenter __hx_this)
+		{
 		}
 		
 		

@@ -13,6 +13,12 @@ namespace lorvinor.leagues.leagueend.newpopups
 		
 		public LeagueEndPositiveMultiplierFormatter()
 		{
+			global::lorvinor.leagues.leagueend.newpopups.LeagueEndPositiveMultiplierFormatter.__hx_ctor_lorvinor_leagues_leagueend_newpopups_LeagueEndPositiveMultiplierFormatter(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_leagues_leagueend_newpopups_LeagueEndPositiveMultiplierFormatter(global::lorvinor.leagues.leagueend.newpopups.LeagueEndPositiveMultiplierFormatter __hx_this)
+		{
 		}
 		
 		

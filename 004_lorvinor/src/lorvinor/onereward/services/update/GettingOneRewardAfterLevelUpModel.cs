@@ -12,8 +12,14 @@ namespace lorvinor.onereward.services.update
 
 		public GettingOneRewardAfterLevelUpModel(global::lorvinor.onereward.services.IOneRewardStatusUpdateNotifier notifier)
 		{
-			this._lastPoints = -1;
-			this._subscription = notifier.subscribeForStatusUpdate(new global::haxe.lang.Closure(this, "onStatusUpdate", 387822234));
+			global::lorvinor.onereward.services.update.GettingOneRewardAfterLevelUpModel.__hx_ctor_lorvinor_onereward_services_update_GettingOneRewardAfterLevelUpModel(this, notifier);
+		}
+
+
+		public static void __hx_ctor_lorvinor_onereward_services_update_GettingOneRewardAfterLevelUpModel(global::lorvinor.onereward.services.update.GettingOneRewardAfterLevelUpModel __hx_this, global::lorvinor.onereward.services.IOneRewardStatusUpdateNotifier notifier)
+		{
+			__hx_this._lastPoints = -1;
+			__hx_this._subscription = notifier.subscribeForStatusUpdate(new global::haxe.lang.Closure(__hx_this, "onStatusUpdate", 387822234));
 		}
 
 		public global::System.IDisposable _subscription;

@@ -11,8 +11,14 @@ namespace lorvinor.onereward.services.update
 
 		public OneRewardUpdatePayloadDto(int previousPoints, int statusPoints)
 		{
-			this.previousPoints = previousPoints;
-			this.statusPoints = statusPoints;
+			global::lorvinor.onereward.services.update.OneRewardUpdatePayloadDto.__hx_ctor_lorvinor_onereward_services_update_OneRewardUpdatePayloadDto(this, previousPoints, statusPoints);
+		}
+
+
+		public static void __hx_ctor_lorvinor_onereward_services_update_OneRewardUpdatePayloadDto(global::lorvinor.onereward.services.update.OneRewardUpdatePayloadDto __hx_this, int previousPoints, int statusPoints)
+		{
+			__hx_this.previousPoints = previousPoints;
+			__hx_this.statusPoints = statusPoints;
 		}
 
 		public int previousPoints;

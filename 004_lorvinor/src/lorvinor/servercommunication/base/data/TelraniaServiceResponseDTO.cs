@@ -13,6 +13,11 @@ namespace lorvinor.servercommunication.@base.data{
 		
 		
 		public TelraniaServiceResponseDTO() {
+			global::lorvinor.servercommunication.@base.data.TelraniaServiceResponseDTO.__hx_ctor_lorvinor_servercommunication_base_data_TelraniaServiceResponseDTO(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_servercommunication_base_data_TelraniaServiceResponseDTO(global::lorvinor.servercommunication.@base.data.TelraniaServiceResponseDTO __hx_this) {
 		}
 		
 		

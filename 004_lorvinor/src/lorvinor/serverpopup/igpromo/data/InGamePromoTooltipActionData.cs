@@ -13,10 +13,16 @@ namespace lorvinor.serverpopup.igpromo.data
 
 		public InGamePromoTooltipActionData(string xml)
 		{
-			this.type = global::Std.parseInt(global::lorvinor.utils.XmlUtils.getTagValue(xml, "tooltipType", "0")).@value;
-			this.animationType = global::Std.parseInt(global::lorvinor.utils.XmlUtils.getTagValue(xml, "tooltipAnimation", "0")).@value;
-			this.imageUrl = global::lorvinor.utils.XmlUtils.getTagValue(xml, "tooltipImageUrl", null);
-			this.metadata = global::lorvinor.utils.XmlUtils.getTagAttributes(xml, "metadata");
+			global::lorvinor.serverpopup.igpromo.data.InGamePromoTooltipActionData.__hx_ctor_lorvinor_serverpopup_igpromo_data_InGamePromoTooltipActionData(this, xml);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_igpromo_data_InGamePromoTooltipActionData(global::lorvinor.serverpopup.igpromo.data.InGamePromoTooltipActionData __hx_this, string xml)
+		{
+			__hx_this.type = global::Std.parseInt(global::lorvinor.utils.XmlUtils.getTagValue(xml, "tooltipType", "0")).@value;
+			__hx_this.animationType = global::Std.parseInt(global::lorvinor.utils.XmlUtils.getTagValue(xml, "tooltipAnimation", "0")).@value;
+			__hx_this.imageUrl = global::lorvinor.utils.XmlUtils.getTagValue(xml, "tooltipImageUrl", null);
+			__hx_this.metadata = global::lorvinor.utils.XmlUtils.getTagAttributes(xml, "metadata");
 		}
 
 		public int type;

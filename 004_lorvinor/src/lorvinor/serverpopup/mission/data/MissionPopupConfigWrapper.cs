@@ -12,7 +12,13 @@ namespace lorvinor.serverpopup.mission.data
 
 		public MissionPopupConfigWrapper(global::lorvinor.dynamicconfig.IRawDynamicConfig config)
 		{
-			this._config = config;
+			global::lorvinor.serverpopup.mission.data.MissionPopupConfigWrapper.__hx_ctor_lorvinor_serverpopup_mission_data_MissionPopupConfigWrapper(this, config);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_mission_data_MissionPopupConfigWrapper(global::lorvinor.serverpopup.mission.data.MissionPopupConfigWrapper __hx_this, global::lorvinor.dynamicconfig.IRawDynamicConfig config)
+		{
+			__hx_this._config = config;
 		}
 
 		public global::lorvinor.dynamicconfig.IRawDynamicConfig _config;

@@ -15,17 +15,23 @@ namespace lorvinor.serverpopup.mission.data
 
 		public MissionPopupDataModel(global::lorvinor.serverpopup.IServerPopup popup, global::lorvinor.xml.IXmlDynamicTextAmountFormatter formatter)
 		{
-			this.id = popup.get_id();
-			this.timestamp = global::haxe.lang.Runtime.getField_f(popup, "timestamp", 634311894, false);
-			this.layout = popup.getField("layout", "simple");
-			this.header = global::lorvinor.xml.XmlDynamicTextParser.parseDynamicText(popup.getField("header", ""), formatter, null);
-			this.body = global::lorvinor.xml.XmlDynamicTextParser.parseDynamicText(popup.getField("body", ""), formatter, null);
-			this.imageUrl = popup.getField("image", "");
-			this.duration = global::Std.parseInt(popup.getField("duration", "5")).@value;
-			this.animationType = global::Std.parseInt(popup.getField("animation", "0")).@value;
-			this.rewardAmount = global::Std.parseFloat(popup.getField("reward", "0"));
-			this.appearingStrategy = global::Std.parseInt(popup.getField("appear", "1")).@value;
-			this.timer = new global::lorvinor.serverpopup.mission.data.MissionPopupTimerData(popup.getField("timer", ""), this.timestamp);
+			global::lorvinor.serverpopup.mission.data.MissionPopupDataModel.__hx_ctor_lorvinor_serverpopup_mission_data_MissionPopupDataModel(this, popup, formatter);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_mission_data_MissionPopupDataModel(global::lorvinor.serverpopup.mission.data.MissionPopupDataModel __hx_this, global::lorvinor.serverpopup.IServerPopup popup, global::lorvinor.xml.IXmlDynamicTextAmountFormatter formatter)
+		{
+			__hx_this.id = popup.get_id();
+			__hx_this.timestamp = global::haxe.lang.Runtime.getField_f(popup, "timestamp", 634311894, false);
+			__hx_this.layout = popup.getField("layout", "simple");
+			__hx_this.header = global::lorvinor.xml.XmlDynamicTextParser.parseDynamicText(popup.getField("header", ""), formatter, null);
+			__hx_this.body = global::lorvinor.xml.XmlDynamicTextParser.parseDynamicText(popup.getField("body", ""), formatter, null);
+			__hx_this.imageUrl = popup.getField("image", "");
+			__hx_this.duration = global::Std.parseInt(popup.getField("duration", "5")).@value;
+			__hx_this.animationType = global::Std.parseInt(popup.getField("animation", "0")).@value;
+			__hx_this.rewardAmount = global::Std.parseFloat(popup.getField("reward", "0"));
+			__hx_this.appearingStrategy = global::Std.parseInt(popup.getField("appear", "1")).@value;
+			__hx_this.timer = new global::lorvinor.serverpopup.mission.data.MissionPopupTimerData(popup.getField("timer", ""), __hx_this.timestamp);
 		}
 
 		public double id;

@@ -14,20 +14,26 @@ namespace lorvinor.serverpopup.newinapp.data
 
 		public NewInAppData(global::lorvinor.serverpopup.IServerPopup popup, global::lorvinor.xml.IXmlDynamicTextAmountFormatter formatter, global::lorvinor.serverpopup.inapp.InAppActionExtractor actionExtractor, global::haxe.ds.StringMap<object> paymentData)
 		{
+			global::lorvinor.serverpopup.newinapp.data.NewInAppData.__hx_ctor_lorvinor_serverpopup_newinapp_data_NewInAppData(this, popup, formatter, actionExtractor, paymentData);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_newinapp_data_NewInAppData(global::lorvinor.serverpopup.newinapp.data.NewInAppData __hx_this, global::lorvinor.serverpopup.IServerPopup popup, global::lorvinor.xml.IXmlDynamicTextAmountFormatter formatter, global::lorvinor.serverpopup.inapp.InAppActionExtractor actionExtractor, global::haxe.ds.StringMap<object> paymentData)
+		{
 			string xml = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(popup, "message", 437335495, false));
-			this.inAppId = popup.getField("id", global::Std.@string(popup.get_id()));
-			this.backgroundUrl = popup.getField("bg", "");
-			this.showCloseButton = global::lorvinor.utils.XmlUtils.getBool(xml, "closeBtn", new global::haxe.lang.Null<bool>(true, true));
-			this.lineFonts = new global::Array<object>();
-			this.lineTexts = new global::Array<object>();
+			__hx_this.inAppId = popup.getField("id", global::Std.@string(popup.get_id()));
+			__hx_this.backgroundUrl = popup.getField("bg", "");
+			__hx_this.showCloseButton = global::lorvinor.utils.XmlUtils.getBool(xml, "closeBtn", new global::haxe.lang.Null<bool>(true, true));
+			__hx_this.lineFonts = new global::Array<object>();
+			__hx_this.lineTexts = new global::Array<object>();
 			global::Array<object> lines = global::lorvinor.utils.XmlUtils.getAllTagValues(xml, "line");
 			for (int i = 0; i < lines.length; i++)
 			{
 				string line = global::haxe.lang.Runtime.toString(lines[i]);
-				this.lineFonts.push(global::lorvinor.utils.XmlUtils.getTagValue(line, "font", "NEB"));
-				this.lineTexts.push(global::lorvinor.xml.XmlDynamicTextParser.parseDynamicText(line, formatter, paymentData));
+				__hx_this.lineFonts.push(global::lorvinor.utils.XmlUtils.getTagValue(line, "font", "NEB"));
+				__hx_this.lineTexts.push(global::lorvinor.xml.XmlDynamicTextParser.parseDynamicText(line, formatter, paymentData));
 			}
-			this.actions = new global::Array<object>();
+			__hx_this.actions = new global::Array<object>();
 			for (int i = 1; i <= 3; i++)
 			{
 				global::haxe.ds.StringMap<object> action = actionExtractor.extractAction(xml, global::haxe.lang.Runtime.concat("action", global::Std.@string(i)));
@@ -35,9 +41,9 @@ namespace lorvinor.serverpopup.newinapp.data
 				{
 					break;
 				}
-				this.actions.push(action);
+				__hx_this.actions.push(action);
 			}
-			this._timer = new global::lorvinor.xml.XmlBaseTimerData(xml, global::haxe.lang.Runtime.getField_f(popup, "timestamp", 634311894, false));
+			__hx_this._timer = new global::lorvinor.xml.XmlBaseTimerData(xml, global::haxe.lang.Runtime.getField_f(popup, "timestamp", 634311894, false));
 		}
 
 		public string inAppId;

@@ -12,7 +12,13 @@ namespace lorvinor.serverpopup.newinapp.data
 
 		public NewInAppResult(int actionIndex)
 		{
-			this.actionIndex = actionIndex;
+			global::lorvinor.serverpopup.newinapp.data.NewInAppResult.__hx_ctor_lorvinor_serverpopup_newinapp_data_NewInAppResult(this, actionIndex);
+		}
+
+
+		public static void __hx_ctor_lorvinor_serverpopup_newinapp_data_NewInAppResult(global::lorvinor.serverpopup.newinapp.data.NewInAppResult __hx_this, int actionIndex)
+		{
+			__hx_this.actionIndex = actionIndex;
 		}
 
 		public int actionIndex;

@@ -15,8 +15,14 @@ namespace lorvinor.socialcenter.communication.socialservice
 
 		public SocialService(global::Autofac.IComponentContext componentContext)
 		{
-			this._componentContext = componentContext;
-			this.socialMessageReceived = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
+			global::lorvinor.socialcenter.communication.socialservice.SocialService.__hx_ctor_lorvinor_socialcenter_communication_socialservice_SocialService(this, componentContext);
+		}
+
+
+		public static void __hx_ctor_lorvinor_socialcenter_communication_socialservice_SocialService(global::lorvinor.socialcenter.communication.socialservice.SocialService __hx_this, global::Autofac.IComponentContext componentContext)
+		{
+			__hx_this._componentContext = componentContext;
+			__hx_this.socialMessageReceived = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
 		}
 
 		public global::Autofac.IComponentContext _componentContext;

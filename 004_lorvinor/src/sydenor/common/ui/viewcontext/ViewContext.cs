@@ -93,12 +93,23 @@ namespace sydenor.common.ui.viewcontext
 	/// </summary>
 	public class ShownPopup<T> : global::haxe.lang.HxObject, global::System.IDisposable
 	{
+		public ShownPopup(global::haxe.lang.EmptyObject empty)
+		{
+		}
+		
+		
 		public ShownPopup(global::sydenor.common.ui.viewcontext.ViewContext context, global::sydenor.common.ui.Popup<T> popup, bool onNavigationStack)
 		{
-			this.context = context;
-			this.popup = popup;
-			this.onNavigationStack = onNavigationStack;
-			this.result = new global::hxasync.TaskCompletionSource<global::core.OperationResult<T>>(default(global::hxasync.cancellation.CancellationTokenSource));
+			global::sydenor.common.ui.viewcontext.ShownPopup<object>.__hx_ctor_sydenor_common_ui_viewcontext_ShownPopup<T>(this, context, popup, onNavigationStack);
+		}
+		
+		
+		public static void __hx_ctor_sydenor_common_ui_viewcontext_ShownPopup<T_c>(global::sydenor.common.ui.viewcontext.ShownPopup<T_c> __hx_this, global::sydenor.common.ui.viewcontext.ViewContext context, global::sydenor.common.ui.Popup<T_c> popup, bool onNavigationStack)
+		{
+			__hx_this.context = context;
+			__hx_this.popup = popup;
+			__hx_this.onNavigationStack = onNavigationStack;
+			__hx_this.result = new global::hxasync.TaskCompletionSource<global::core.OperationResult<T_c>>(default(global::hxasync.cancellation.CancellationTokenSource));
 		}
 		
 		

@@ -11,6 +11,17 @@ namespace lorvinor.gametable.slotMachine.slotGame.models
 		}
 		
 		
+		public SlotGameReelUtils()
+		{
+			global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameReelUtils.__hx_ctor_lorvinor_gametable_slotMachine_slotGame_models_SlotGameReelUtils(this);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_gametable_slotMachine_slotGame_models_SlotGameReelUtils(global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameReelUtils __hx_this)
+		{
+		}
+		
+		
 		/// <summary>
 		/// result[reel][line] = lines[line][reel], for reelsCount reels of symbolsPerReel lines.
 		/// </summary>

@@ -14,9 +14,15 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 		
 		public SlotJackpotPresenter(global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameJackpotModel model, global::lorvinor.formatting.amount.IAmountFormatter formatter)
 		{
-			this._model = model;
-			this._formatter = formatter;
-			this._blocked = false;
+			global::lorvinor.gametable.slotMachine.slotGame.views.SlotJackpotPresenter.__hx_ctor_lorvinor_gametable_slotMachine_slotGame_views_SlotJackpotPresenter(this, model, formatter);
+		}
+		
+		
+		public static void __hx_ctor_lorvinor_gametable_slotMachine_slotGame_views_SlotJackpotPresenter(global::lorvinor.gametable.slotMachine.slotGame.views.SlotJackpotPresenter __hx_this, global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameJackpotModel model, global::lorvinor.formatting.amount.IAmountFormatter formatter)
+		{
+			__hx_this._model = model;
+			__hx_this._formatter = formatter;
+			__hx_this._blocked = false;
 		}
 		
 		

@@ -15,10 +15,16 @@ namespace lorvinor.purchase.framework.store.mobile
 
         public MobilePurchase(IPaymentTransaction transaction, PaymentStatus status, string transactionId)
         {
-            this._transaction = transaction;
-            this._status = status;
-            this.productId = transaction == null ? null : transaction.ProductId;
-            this.transactionId = transactionId;
+            global::lorvinor.purchase.framework.store.mobile.MobilePurchase.__hx_ctor_lorvinor_purchase_framework_store_mobile_MobilePurchase(this, transaction, status, transactionId);
+        }
+
+
+        public static void __hx_ctor_lorvinor_purchase_framework_store_mobile_MobilePurchase(global::lorvinor.purchase.framework.store.mobile.MobilePurchase __hx_this, IPaymentTransaction transaction, PaymentStatus status, string transactionId)
+        {
+            __hx_this._transaction = transaction;
+            __hx_this._status = status;
+            __hx_this.productId = transaction == null ? null : transaction.ProductId;
+            __hx_this.transactionId = transactionId;
         }
 
         public IPaymentTransaction _transaction;

@@ -18,7 +18,13 @@ namespace lorvinor.purchase.framework.store.mobile
 
         public MobilePurchaseManager(PaymentService paymentService)
         {
-            this._paymentService = paymentService;
+            global::lorvinor.purchase.framework.store.mobile.MobilePurchaseManager.__hx_ctor_lorvinor_purchase_framework_store_mobile_MobilePurchaseManager(this, paymentService);
+        }
+
+
+        public static void __hx_ctor_lorvinor_purchase_framework_store_mobile_MobilePurchaseManager(global::lorvinor.purchase.framework.store.mobile.MobilePurchaseManager __hx_this, PaymentService paymentService)
+        {
+            __hx_this._paymentService = paymentService;
         }
 
         public PaymentService _paymentService;

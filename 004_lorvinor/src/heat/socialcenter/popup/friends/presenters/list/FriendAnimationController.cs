@@ -12,11 +12,17 @@ namespace heat.socialcenter.popup.friends.presenters.list
 
 		public FriendAnimationController(global::Evtero.Scene.V3.ControlNode item)
 		{
-			this._item = item;
-			this._stringShowed = global::momo.signals._Signal0.Signal0_Impl_._new();
-			this._hided = global::momo.signals._Signal0.Signal0_Impl_._new();
-			this._moveFinished = global::momo.signals._Signal0.Signal0_Impl_._new();
-			this._paramEventFilter = new global::momo.system.ParamEventFilter();
+			global::heat.socialcenter.popup.friends.presenters.list.FriendAnimationController.__hx_ctor_heat_socialcenter_popup_friends_presenters_list_FriendAnimationController(this, item);
+		}
+
+
+		public static void __hx_ctor_heat_socialcenter_popup_friends_presenters_list_FriendAnimationController(global::heat.socialcenter.popup.friends.presenters.list.FriendAnimationController __hx_this, global::Evtero.Scene.V3.ControlNode item)
+		{
+			__hx_this._item = item;
+			__hx_this._stringShowed = global::momo.signals._Signal0.Signal0_Impl_._new();
+			__hx_this._hided = global::momo.signals._Signal0.Signal0_Impl_._new();
+			__hx_this._moveFinished = global::momo.signals._Signal0.Signal0_Impl_._new();
+			__hx_this._paramEventFilter = new global::momo.system.ParamEventFilter();
 		}
 
 		public global::Evtero.Scene.V3.ControlNode _item;
