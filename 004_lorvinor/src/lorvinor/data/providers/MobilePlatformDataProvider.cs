@@ -20,10 +20,16 @@ namespace lorvinor.data.providers
 
 		public MobilePlatformDataProvider(IDeviceInfo deviceInfo)
 		{
-			this.deepLinkReceived = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
-			this._deviceInfo = deviceInfo;
-			this.copyDeviceData();
-			this._deviceInfo.OnDeepLinkChanged += this.onDeepLinkChanged;
+			global::lorvinor.data.providers.MobilePlatformDataProvider.__hx_ctor_lorvinor_data_providers_MobilePlatformDataProvider(this, deviceInfo);
+		}
+
+
+		public static void __hx_ctor_lorvinor_data_providers_MobilePlatformDataProvider(global::lorvinor.data.providers.MobilePlatformDataProvider __hx_this, IDeviceInfo deviceInfo)
+		{
+			__hx_this.deepLinkReceived = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
+			__hx_this._deviceInfo = deviceInfo;
+			__hx_this.copyDeviceData();
+			__hx_this._deviceInfo.OnDeepLinkChanged += __hx_this.onDeepLinkChanged;
 		}
 
 		public virtual void onDeepLinkChanged(string link)
