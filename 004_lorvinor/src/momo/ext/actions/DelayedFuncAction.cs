@@ -2,7 +2,7 @@ namespace momo.ext.actions
 {
 	/// <summary>
 	/// Calls the function once the delay (milliseconds) has passed, and is then done; ended
-	/// earlier, it calls the function then.
+	/// earlier, it calls the function then. Skipped, it is done without calling it.
 	/// </summary>
 	public class DelayedFuncAction : global::Evtero.Actions.Interval.AbstractIntervalAction
 	{
@@ -15,6 +15,14 @@ namespace momo.ext.actions
 
 		public global::haxe.lang.Function _func;
 
+		public bool _skipped;
+
+		public virtual void skip()
+		{
+			this._skipped = true;
+			this.End();
+		}
+
 		public override void End()
 		{
 			if (this.IsDone)
@@ -22,7 +30,11 @@ namespace momo.ext.actions
 				return;
 			}
 
-			this._func.__hx_invoke0_o();
+			if (!this._skipped)
+			{
+				this._func.__hx_invoke0_o();
+			}
+
 			base.End();
 		}
 
