@@ -53,9 +53,8 @@ namespace lorvinor
 		
 		/// <summary>
 		/// The game's root controller (lorvinor.controllers.RootController), which runs the app
-		/// on the root node and takes the platform's back button and uncaught errors. It is to be
-		/// resolved from the container and started in onDefaultPackageLoaded once RootController
-		/// builds; until then the scene stays empty.
+		/// on the root node and takes the platform's back button and uncaught errors. It is built
+		/// through the container once the container is, and started on the root node.
 		/// </summary>
 		public global::sydenor.common.controllers.infra.ControllerBase _rootController;
 		
@@ -85,6 +84,38 @@ namespace lorvinor
 			this._resourceManager = new global::sydenor.common.resources.ResourceManager(this, this._contentManagerResolver, global::lorvinor.PokerFriendsGame.DEFAULT_PACKAGE);
 			this._resourceLoader = new global::lorvinor.common.resources.PrioritizedResourceLoader(this._contentManagerResolver, this._resourceManager);
 			this._bootstrapper.build(this);
+			global::britevex.shared.ControllerFactory controllerFactory = global::Autofac.ResolutionExtensions.Resolve<global::britevex.shared.ControllerFactory>(this._bootstrapper.get_container());
+			controllerFactory.createEx<global::lorvinor.controllers.RootController>(typeof(global::lorvinor.controllers.RootController), null).withCanvas(this.RootNode).buildAsync(global::hxasync.cancellation.CancellationToken.NONE).continueWith<object>(new global::haxe.lang.Closure(this, "onRootControllerBuilt", 21689121), null, null);
+		}
+		
+		
+		/// <summary>
+		/// The root controller gets the events collected while the game loaded, tells the game when
+		/// the player chose to quit, and starts.
+		/// </summary>
+		public virtual void onRootControllerBuilt(global::hxasync.Task<global::lorvinor.controllers.RootController> task)
+		{
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				global::lorvinor.log.PFLog.e("The root controller could not be built.", task.get_error(), null);
+				return;
+			}
+			
+			global::lorvinor.controllers.RootController rootController = task.get_result().@value;
+			rootController.loadingEvents = this._loadingEvents;
+			rootController.onExitGame.@add(new global::haxe.lang.Closure(this, "onExitGame", 1641665135));
+			this._rootController = rootController;
+			rootController.start();
+		}
+		
+		
+		public virtual void onExitGame()
+		{
+			if (( this.onGameExit != null ))
+			{
+				this.onGameExit();
+			}
+			
 		}
 		
 		

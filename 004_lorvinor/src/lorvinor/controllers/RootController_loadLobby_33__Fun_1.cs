@@ -1,7 +1,8 @@
 namespace lorvinor.controllers
 {
 	/// <summary>
-	/// The lobby came: it is shown. When it could not be had, the reconnect popup tells it.
+	/// The lobby came: the player's level, chips and bonus info and the balance are taken from it,
+	/// and it is shown. When it could not be had, the reconnect popup tells it.
 	/// </summary>
 	public class RootController_loadLobby_33__Fun_1 : global::haxe.lang.Function
 	{
@@ -31,7 +32,10 @@ namespace lorvinor.controllers
 			global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult result = task.get_result().@value;
 			if (( result.index == 0 ))
 			{
-				global::hxasync.Task<global::Unit> awaiter = this.self.showLobby(((global::lorvinor.data.dto.LobbyDTO) (result.@params[0]) ), this.reloaded).getAwaiter();
+				global::lorvinor.data.dto.LobbyDTO lobby = ((global::lorvinor.data.dto.LobbyDTO) (result.@params[0]) );
+				this.self._userDataProvider.updateUserInfo(lobby.player);
+				this.self._balance.setRealBalance(lobby.player.TotalChips);
+				global::hxasync.Task<global::Unit> awaiter = this.self.showLobby(lobby, this.reloaded).getAwaiter();
 				global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(awaiter).continueWith<object>(new global::lorvinor.controllers.RootController_loadLobby_33__Fun_2(this.handleErrorOnLobbyLoading), null, null).continueWith<object>(new global::lorvinor.controllers.RootController_loadLobby_39__Fun_2(this.handleErrorOnLobbyLoading), null, null);
 				return null;
 			}

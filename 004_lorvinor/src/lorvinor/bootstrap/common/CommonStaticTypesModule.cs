@@ -407,6 +407,45 @@ namespace lorvinor.bootstrap.common {
 			((global::Autofac.Builder.IRegistrationBuilder<object,global::Autofac.Builder.ConcreteReflectionActivatorData,global::Autofac.Builder.SingleRegistrationStyle>)global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.genericbackground.GenericBackgroundService))).SingleInstance();
 			((global::Autofac.Builder.IRegistrationBuilder<object,global::Autofac.Builder.ConcreteReflectionActivatorData,global::Autofac.Builder.SingleRegistrationStyle>)global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.genericbackground.GenericBackgroundPresenter))).SingleInstance();
 			((global::Autofac.Builder.IRegistrationBuilder<object,global::Autofac.Builder.ConcreteReflectionActivatorData,global::Autofac.Builder.SingleRegistrationStyle>)global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.models.MessagingServiceInitializationState))).SingleInstance();
+			// -- The services the start and the login resolve by their interfaces. --
+			// The servers' configs the game can choose from (the server picker and the dynamic config read them).
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.config.ConfigsListProvider)).As(new global::System.Type[]{typeof(global::lorvinor.config.IConfigsListProvider)}).SingleInstance();
+			// The login's services: the game's own login, Facebook's, the claimed special actions and the segmentation of the player.
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.authentication.services.AuthService)).As(new global::System.Type[]{typeof(global::lorvinor.authentication.services.IAuthService)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.authentication.services.FbAuthService)).As(new global::System.Type[]{typeof(global::lorvinor.authentication.services.IFbAuthService), typeof(global::lorvinor.authentication.services.FbAuthService)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.controllers.ClaimSpecialActionService)).As(new global::System.Type[]{typeof(global::lorvinor.controllers.IClaimSpecialActionService), typeof(global::lorvinor.controllers.ClaimSpecialActionService)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.servercommunication.segmentation.SegmentationServiceCommunicator)).As(new global::System.Type[]{typeof(global::lorvinor.servercommunication.segmentation.ISegmentationServiceCommunicator)}).SingleInstance();
+			// The segmentation keeps the player's segments once read, so it is one for the game.
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.servercommunication.segmentation.SegmentationService)).As(new global::System.Type[]{typeof(global::lorvinor.servercommunication.segmentation.ISegmentationService), typeof(global::lorvinor.servercommunication.segmentation.SegmentationService)}).SingleInstance();
+			// The stored login data (the user a second start logs in with).
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.authentication.helpers.LoginHelper)).As(new global::System.Type[]{typeof(global::lorvinor.authentication.helpers.IAuthDataStorage), typeof(global::lorvinor.authentication.helpers.LoginHelper)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.authentication.services.SocialNetworkDataService)).As(new global::System.Type[]{typeof(global::lorvinor.authentication.services.ISocialNetworkDataService)}).SingleInstance();
+			// Players' profiles (the game server's and the profile service's), the player's own statistics and balance read again, the profile card's amounts.
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.profile.ProfileServiceCommunicator)).As(new global::System.Type[]{typeof(global::lorvinor.profile.IProfileServiceCommunicator)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.profile.GetPlayerProfileService)).As(new global::System.Type[]{typeof(global::lorvinor.profile.IGetPlayerProfileService)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.profile.UpdatePlayerStatisticsService)).As(new global::System.Type[]{typeof(global::lorvinor.profile.IUpdatePlayerStatisticsService)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.profile.UpdatePlayerBalanceService)).As(new global::System.Type[]{typeof(global::lorvinor.profile.IUpdatePlayerBalanceService)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.profile.ProfilePopupAmountFormatter)).As(new global::System.Type[]{typeof(global::lorvinor.profile.IProfilePopupAmountFormatter)}).SingleInstance();
+			// The event stream: one stream with its variables and batch, its sender and the game's tracker on it.
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::eventstreaming.EventStreaming)).As(new global::System.Type[]{typeof(global::eventstreaming.IEventStreaming)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.analytics.eventstreaming.EventStreamSender)).As(new global::System.Type[]{typeof(global::eventstreaming.IEventSender)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.analytics.eventstreaming.EventStreamTracker)).As(new global::System.Type[]{typeof(global::lorvinor.analytics.eventstreaming.IEventStreamTracker)}).SingleInstance();
+			// The payment page options' assets (none known on this client).
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.assets.services.AssetsService)).As(new global::System.Type[]{typeof(global::lorvinor.assets.services.IAssetsService)}).SingleInstance();
+			// The Telrania API sender the GDPR and slot communicators send through.
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.servercommunication.@base.TelraniaApiServiceCommunicator)).As(new global::System.Type[]{typeof(global::lorvinor.servercommunication.@base.TelraniaApiServiceCommunicator)}).SingleInstance();
+			// The lobby's parts the lobby controller and its view take by their interfaces: its features, its rooms list's items, the promotions' filter.
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.lobby.features.HeatLobbyFeaturesProvider)).As(new global::System.Type[]{typeof(global::heat.lobby.features.ILobbyFeaturesProvider)});
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.lobby.rooms.RoomsListItemsFactory)).As(new global::System.Type[]{typeof(global::heat.lobby.rooms.IRoomsListItemsFactory)});
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.lobby.promotions.ThreeLastValidPromotionsWithTypeFilter)).As(new global::System.Type[]{typeof(global::heat.lobby.promotions.IPromotionsFilter)});
+			// The table's parts its controllers take by their interfaces: backgrounds, amounts, players' chat bubbles, the level-up popup's texts.
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.data.providers.TableBackgroundProvider)).As(new global::System.Type[]{typeof(global::lorvinor.data.providers.ITableBackgroundProvider)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.formatting.gametable.GameTableFormatter)).As(new global::System.Type[]{typeof(global::lorvinor.formatting.gametable.IGameTableFormatter)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.gametable.chat.playermessage.ShowPlayerMessageInFewOneLineTextNodesStrategy)).As(new global::System.Type[]{typeof(global::lorvinor.gametable.chat.playermessage.IShowPlayerMessageStrategy)});
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.gametable.levelUp.HeatLevelUpPopupFormatter)).As(new global::System.Type[]{typeof(global::lorvinor.gametable.levelUp.ILevelUpPopupFormatter)}).SingleInstance();
+			// The lobby's side panel is one: the lobby's view sets its containers up, and its features and the video button take their places in it; the lobby's view disposes of what it holds.
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.lobby.presenters.RightPanelPresenter)).As(new global::System.Type[]{typeof(global::heat.lobby.presenters.RightPanelPresenter)}).SingleInstance().ExternallyOwned();
+			// -- end of the start's services --
 		}
 	}
 }
