@@ -1,7 +1,9 @@
 namespace lorvinor.authentication.controllers
 {
 	/// <summary>
-	/// The server answered: the spinner added for the login goes, and the answer is handled.
+	/// The server answered: the spinner added for the login goes; a player let in is kept as the
+	/// device's user (his id in storage), so that the next start logs him in without the screen;
+	/// and the answer is handled.
 	/// </summary>
 	public class LoginController_performServerLogin_33__Fun : global::haxe.lang.Function
 	{
@@ -37,6 +39,11 @@ namespace lorvinor.authentication.controllers
 			if (this.showSpinner)
 			{
 				this._g._spinner.removeFrom(((global::core.ui.IViewContext<global::Evtero.Scene.V3.ContainerNode>) (this._g.viewContext) ).get_view());
+			}
+			
+			if (task.get_result().@value.success)
+			{
+				this._g._loginHelper.saveUserId(this._g._userDataProvider.userId);
 			}
 			
 			global::hxasync.Task<global::Unit> awaiter = this._g.processServerLoginResult(task.get_result().@value).getAwaiter();

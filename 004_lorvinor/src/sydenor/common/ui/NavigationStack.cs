@@ -2,7 +2,7 @@ namespace sydenor.common.ui
 {
 	/// <summary>
 	/// What the back button closes: the items registered last are cancelled first, one for each
-	/// cancelLast.
+	/// cancelLast. updated tells that an item came or went (an exit popup uses it to stay on top).
 	/// </summary>
 	public class NavigationStack : global::haxe.lang.HxObject, global::core.INavigationStack, global::hxautofac.IInjectable
 	{
@@ -20,10 +20,13 @@ namespace sydenor.common.ui
 		public static void __hx_ctor_sf_common_ui_NavigationStack(global::sydenor.common.ui.NavigationStack __hx_this)
 		{
 			__hx_this._items = new global::Array<object>();
+			__hx_this.updated = global::momo.signals._Signal0.Signal0_Impl_._new();
 		}
 		
 		
 		public global::Array<object> _items;
+		
+		public global::momo.signals.SignalBase0 updated;
 		
 		public virtual int get_length()
 		{
@@ -34,12 +37,16 @@ namespace sydenor.common.ui
 		public virtual void register(global::core.ICancallable item)
 		{
 			this._items.push(item);
+			this.updated.emit();
 		}
 		
 		
 		public virtual void unregister(global::core.ICancallable item)
 		{
-			this._items.@remove(item);
+			if (this._items.@remove(item))
+			{
+				this.updated.emit();
+			}
 		}
 		
 		
@@ -54,6 +61,7 @@ namespace sydenor.common.ui
 			}
 			
 			global::core.ICancallable item = ((global::core.ICancallable) (this._items.pop().@value) );
+			this.updated.emit();
 			item.cancel();
 			return true;
 		}
