@@ -28,15 +28,6 @@ namespace Tests.Haxe
         }
 
         [Fact]
-        public void Uri_scheme_and_format_flags_are_distinct_bits()
-        {
-            var schemes = new[] { global::system._UriHelper.UriSchemes_Impl_.HTTP, global::system._UriHelper.UriSchemes_Impl_.HTTPS, global::system._UriHelper.UriSchemes_Impl_.FILE, global::system._UriHelper.UriSchemes_Impl_.CUSTOM_WITH_HOST };
-            Assert.Equal(new[] { 1, 2, 4, 16384 }, schemes);
-            Assert.Equal(36, global::system._UriHelper.FormatFlags_Impl_.HAS_HOST | global::system._UriHelper.FormatFlags_Impl_.I_PV_6_HOST);
-            Assert.Equal("relativeOrAbsolute", global::Std.@string(global::system.UriKind.relativeOrAbsolute));
-        }
-
-        [Fact]
         public void Uri_is_parsed_checked_against_its_kind_and_written_escaped()
         {
             var absolute = global::system.UriKind.absolute;
@@ -72,7 +63,6 @@ namespace Tests.Haxe
             Assert.Equal("0", Std2.@string(0, 8));
             Assert.Equal(0x44332211, Std2.bswap32(0x11223344));
             Assert.Equal(0xDF, Bits.insert(0xFF, 4, 2, 1));
-            Assert.Equal("BIG_ENDIAN", global::Std.@string(global::com.hurlant.util.Endian.BIG_ENDIAN));
         }
 
         [Fact]

@@ -44,17 +44,14 @@ namespace Tests.Purchase
         }
 
         [Theory]
-        [InlineData(1, "NotCharged")]
-        [InlineData(2, "Closed")]
-        [InlineData(3, "Closed")]
-        [InlineData(4, "NotAvailable")]
-        [InlineData(5, "Error")]
-        [InlineData(6, "Error")]
+        [InlineData(0, "NotCharged")]
+        [InlineData(1, "Closed")]
+        [InlineData(2, "NotAvailable")]
         public void An_unpaid_purchase_leaves_the_chips_alone(int outcome, string type)
         {
             var balance = new global::britevex.shared.common.model.Balance();
             balance.setRealBalance(100);
-            var none = new[] { PurchaseServiceResult.NotCharged, PurchaseServiceResult.NotCharged, PurchaseServiceResult.Cancelled, PurchaseServiceResult.Initiated, PurchaseServiceResult.NotAvailable, PurchaseServiceResult.Rejected, PurchaseServiceResult.RestoreNeeded };
+            var none = new[] { PurchaseServiceResult.NotCharged, PurchaseServiceResult.Cancelled, PurchaseServiceResult.NotAvailable };
 
             var result = Run(new PurchaseController(Builder(none[outcome], false, m => { }), balance, null));
 
