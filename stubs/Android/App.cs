@@ -161,7 +161,6 @@ namespace Android.App
         internal void PerformPause() { OnPause(); }
         internal void PerformStop() { OnStop(); }
         internal void PerformDestroy() { OnDestroy(); }
-        internal void PerformNewIntent(Intent newIntent) { OnNewIntent(newIntent); }
     }
 
     /// <summary>
@@ -183,7 +182,6 @@ namespace Android.App
         public virtual void CallActivityOnPause(Activity activity) { activity.PerformPause(); }
         public virtual void CallActivityOnStop(Activity activity) { activity.PerformStop(); }
         public virtual void CallActivityOnDestroy(Activity activity) { activity.PerformDestroy(); }
-        public virtual void CallActivityOnNewIntent(Activity activity, Intent intent) { activity.PerformNewIntent(intent); }
 
         public void AddMonitor(ActivityMonitor monitor)
         {
@@ -204,7 +202,6 @@ namespace Android.App
                 monitors = Monitors.ToArray();
             foreach (var monitor in monitors)
             {
-                Interlocked.Increment(ref monitor.hits);
                 if (monitor.OnStartActivity(intent) != null)
                     return;
             }
@@ -212,10 +209,6 @@ namespace Android.App
 
         public class ActivityMonitor : Java.Lang.Object
         {
-            internal int hits;
-
-            public int Hits { get { return hits; } }
-
             /// <summary>Sees each started intent; a non-null result stops it there.</summary>
             public virtual ActivityResult OnStartActivity(Intent intent)
             {

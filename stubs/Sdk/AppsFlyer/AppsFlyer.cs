@@ -26,7 +26,6 @@ namespace Com.Appsflyer
         private static readonly AppsFlyerLib Default = new AppsFlyerLib();
 
         private IAppsFlyerConversionListener conversionListener;
-        private string androidId;
 
         public static AppsFlyerLib Instance { get { return Default; } }
 
@@ -53,7 +52,6 @@ namespace Com.Appsflyer
 
         public void SetAndroidIdData(string androidIdData)
         {
-            androidId = androidIdData;
         }
 
         public void StartTracking(Application application, string devKey)

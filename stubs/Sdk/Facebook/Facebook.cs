@@ -282,7 +282,6 @@ namespace Xamarin.Facebook.Share.Widget
         {
             private Result() { }
 
-            public string RequestId { get; private set; }
             public IList<string> RequestRecipients { get; private set; }
         }
 

@@ -23,9 +23,6 @@ namespace Com.Ironsource.Mediationsdk
         }
 
         private static IRewardedVideoListener listener;
-        private static string userId;
-        private static string dynamicUserId;
-        private static IronSourceSegment segment;
 
         public static void OnResume(Activity activity) { }
         public static void OnPause(Activity activity) { }
@@ -35,9 +32,9 @@ namespace Com.Ironsource.Mediationsdk
             listener = rewardedVideoListener;
         }
 
-        public static void SetUserId(string value) { userId = value; }
-        public static void SetDynamicUserId(string value) { dynamicUserId = value; }
-        public static void SetSegment(IronSourceSegment value) { segment = value; }
+        public static void SetUserId(string value) { }
+        public static void SetDynamicUserId(string value) { }
+        public static void SetSegment(IronSourceSegment value) { }
 
         /// <summary>As the SDK does, it reports the video's availability from its own thread: none here.</summary>
         public static void Init(Activity activity, string appKey, params AD_UNIT[] adUnits)
@@ -80,11 +77,8 @@ namespace Com.Ironsource.Mediationsdk.Config
             return Default;
         }
 
-        private string[] pluginData;
-
         public void SetPluginData(string pluginType, string pluginVersion, string pluginFrameworkVersion)
         {
-            pluginData = new[] { pluginType, pluginVersion, pluginFrameworkVersion };
         }
     }
 }
