@@ -1001,8 +1001,7 @@ namespace hxasync {
 			global::hxasync.Task<T> task = ( (((object) (__fn_dyn1) ) == global::haxe.lang.Runtime.undefined) ? (((global::hxasync.Task<T>) (((object) (__fn_float1) )) )) : (((global::hxasync.Task<T>) (__fn_dyn1) )) );
 			if (task.get_isFaulted()) {
 				object error = task.get_error();
-				// Every fault is recorded in completion order, but only the first is reported. The
-				// errors are kept as they are, whatever the tasks' result type.
+				// Every fault is recorded in completion order, but only the first is reported.
 				this.causes.push(error);
 			}
 			
