@@ -7,6 +7,11 @@ namespace heat.lobby.promotions {
 		}
 		
 		public PromotionsLogger() {
+			global::heat.lobby.promotions.PromotionsLogger.__hx_ctor_heat_lobby_promotions_PromotionsLogger(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_lobby_promotions_PromotionsLogger(global::heat.lobby.promotions.PromotionsLogger __hx_this) {
 		}
 		
 		

@@ -14,6 +14,12 @@ namespace heat.rings.formatting
 		
 		public RingsFormatter()
 		{
+			global::heat.rings.formatting.RingsFormatter.__hx_ctor_heat_rings_formatting_RingsFormatter(this);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_formatting_RingsFormatter(global::heat.rings.formatting.RingsFormatter __hx_this)
+		{
 		}
 		
 		
