@@ -120,6 +120,28 @@ namespace Evtero.Threading
             }
             catch (Exception e)
             {
+                Unhandled(e);
+            }
+        }
+
+        /// <summary>
+        /// An exception that nothing caught: on Android it would cross back into Java, so, as there,
+        /// it goes to AndroidEnvironment's handlers (the app's crash tracker), and is printed when
+        /// none of them takes it.
+        /// </summary>
+        internal static void Unhandled(Exception e)
+        {
+            bool handled = false;
+            try
+            {
+                handled = global::Android.Runtime.AndroidEnvironment.RaiseThrowable(e);
+            }
+            catch (Exception inHandler)
+            {
+                Console.Error.WriteLine(inHandler);
+            }
+            if (!handled)
+            {
                 Console.Error.WriteLine(e);
             }
         }
@@ -270,7 +292,7 @@ namespace Evtero.Platform.Android
             }
             catch (Exception e)
             {
-                Console.Error.WriteLine(e);
+                Threading.ThreadEnvironment.Unhandled(e);
             }
             while (!stop.IsCancellationRequested)
             {
@@ -282,7 +304,7 @@ namespace Evtero.Platform.Android
                 }
                 catch (Exception e)
                 {
-                    Console.Error.WriteLine(e);
+                    Threading.ThreadEnvironment.Unhandled(e);
                 }
                 last = now;
                 TimeSpan wait = frameTime - (clock.Elapsed - now);

@@ -85,6 +85,36 @@ namespace Tests.Start
             });
         }
 
+        [Fact]
+        public void An_error_at_the_end_of_a_flow_nobody_awaits_reaches_the_root_controller_as_an_uncaught_error()
+        {
+            WithStartedGame((instrumentation, activity, game, container) =>
+            {
+                var root = new Root();
+                game._rootController = root;
+
+                // At a table the slot machine loads its start info as soon as it is made, and no
+                // one awaits the load; here its game id does not come.
+                var noGameId = Tests.ServerComm.Answering.Make<lorvinor.gametable.slotMachine.models.ISlotGameIdProvider>((m, a) => global::hxasync.Task<object>.forError<int>("no game id"));
+                ((Evtero.Threading.IMarshaller)game.Platform.GameThreadEnvironment).Marshal(() => new lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel(new Tests.Table.SlotMachineTests.Table(), noGameId, null, null, new Tests.Table.SlotMachineTests.FeatureOn(), null));
+
+                WaitUntil(() => System.Linq.Enumerable.Contains(root.Errors, "no game id"), "the uncaught error");
+            });
+        }
+
+        /// <summary>
+        /// Stands where the root controller will be, for the errors nothing caught.
+        /// </summary>
+        private class Root : sydenor.common.controllers.infra.ControllerBase
+        {
+            public readonly System.Collections.Concurrent.ConcurrentBag<string> Errors = new System.Collections.Concurrent.ConcurrentBag<string>();
+
+            public void processUncaughtException(string errorMessage, string errorName, string exceptionStack, global::haxe.lang.Null<bool> isCritical)
+            {
+                Errors.Add(errorMessage);
+            }
+        }
+
         /// <summary>
         /// A signal listener that runs the action.
         /// </summary>

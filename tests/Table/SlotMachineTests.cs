@@ -21,7 +21,7 @@ namespace Tests.Table
     public class SlotMachineTests
     {
         /// <summary>The table's signals the start model listens to.</summary>
-        private sealed class Table : global::haxe.lang.HxObject, global::lorvinor.gametable.IGameTableModel
+        internal sealed class Table : global::haxe.lang.HxObject, global::lorvinor.gametable.IGameTableModel
         {
             public global::momo.signals.SignalBase0 onNewTableSelected = global::momo.signals._Signal0.Signal0_Impl_._new();
             public global::momo.signals.SignalBase0 onJoinTable = global::momo.signals._Signal0.Signal0_Impl_._new();
@@ -30,7 +30,7 @@ namespace Tests.Table
         }
 
         /// <summary>The slot feature as segmentation turns it on (state 1).</summary>
-        private sealed class FeatureOn : global::haxe.lang.HxObject, ISlotMachineFeatureEnabledProvider
+        internal sealed class FeatureOn : global::haxe.lang.HxObject, ISlotMachineFeatureEnabledProvider
         {
             public int state = 1;
             public global::momo.signals.SignalBase0 stateChanged = global::momo.signals._Signal0.Signal0_Impl_._new();
