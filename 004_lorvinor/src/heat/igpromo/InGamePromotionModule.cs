@@ -4,7 +4,8 @@ using lorvinor.serverpopup.igpromo;
 
 namespace heat.igpromo {
 	/// <summary>
-	/// Autofac module for the in-game promotion at the table: its feature model and badge presenter.
+	/// Autofac module for the in-game promotion at the table: its feature model, the badge presenter
+	/// and the table feature that shows it.
 	/// </summary>
 	public class InGamePromotionModule: Module, IInjectable {
 		protected override void Load( ContainerBuilder builder ) {
@@ -12,6 +13,7 @@ namespace heat.igpromo {
 			// megabonus feature model is.
 			builder.RegisterType<InGamePromotionFeatureModel>().InstancePerLifetimeScope().ExternallyOwned();
 			builder.RegisterType<InGamePromotionPresenter>().ExternallyOwned();
+			builder.RegisterType<InGamePromotionController>().ExternallyOwned();
 		}
 	}
 }

@@ -1,9 +1,9 @@
 namespace heat.gametable.features
 {
 	/// <summary>
-	/// The table features of this game as controllers the table starts with it: none; its corner
-	/// features (megabonus indicator, in-game promotion) are models the table itself shows
-	/// (HeatInGameFeaturesModel).
+	/// The table features of this game as controllers the table starts with it: the in-game
+	/// promotion's badge and the slot machine. Which corner feature shows when (megabonus indicator or promotion) is the
+	/// table's HeatInGameFeaturesModel's choice.
 	/// </summary>
 	public class HeatGameTableFeaturesProvider : global::haxe.lang.HxObject, global::lorvinor.gametable.features.IGameTableFeaturesProvider, global::hxautofac.IInjectable
 	{
@@ -12,20 +12,23 @@ namespace heat.gametable.features
 		}
 		
 		
-		public HeatGameTableFeaturesProvider()
+		public HeatGameTableFeaturesProvider(global::britevex.shared.IControllerFactory controllerFactory)
 		{
-			global::heat.gametable.features.HeatGameTableFeaturesProvider.__hx_ctor_heat_gametable_features_HeatGameTableFeaturesProvider(this);
+			global::heat.gametable.features.HeatGameTableFeaturesProvider.__hx_ctor_heat_gametable_features_HeatGameTableFeaturesProvider(this, controllerFactory);
 		}
 		
 		
-		public static void __hx_ctor_heat_gametable_features_HeatGameTableFeaturesProvider(global::heat.gametable.features.HeatGameTableFeaturesProvider __hx_this)
+		public static void __hx_ctor_heat_gametable_features_HeatGameTableFeaturesProvider(global::heat.gametable.features.HeatGameTableFeaturesProvider __hx_this, global::britevex.shared.IControllerFactory controllerFactory)
 		{
+			__hx_this._controllerFactory = controllerFactory;
 		}
 		
+		
+		public global::britevex.shared.IControllerFactory _controllerFactory;
 		
 		public virtual global::Array<object> createGameTableFeaturesControllers()
 		{
-			return new global::Array<object>(new object[]{});
+			return new global::Array<object>(new object[]{this._controllerFactory.createEx<global::lorvinor.gametable.features.IGameTableFeatureController>(typeof(global::heat.igpromo.InGamePromotionController), null), this._controllerFactory.createEx<global::lorvinor.gametable.features.IGameTableFeatureController>(typeof(global::lorvinor.gametable.slotMachine.SlotMachineController), null)});
 		}
 	}
 }
