@@ -3,11 +3,16 @@ using hxautofac;
 
 namespace heat.gametable {
 	/// <summary>
-	/// Autofac module for this game's table: the features it starts with the table and the slot
-	/// machine at it.
+	/// Autofac module for this game's table: the table controller (a new one for each table), the
+	/// table model and the corner features' model (one each for the session, shared by the table's
+	/// controllers, views and features), the features it starts with the table and the slot machine
+	/// at it.
 	/// </summary>
 	public class HeatGameTableModule: Module, IInjectable {
 		protected override void Load( ContainerBuilder builder ) {
+			builder.RegisterType<lorvinor.gametable.GameTableController>().As<lorvinor.gametable.IGameTableController>().ExternallyOwned();
+			builder.RegisterType<lorvinor.gametable.GameTableModel>().AsSelf().As<lorvinor.gametable.IGameTableModel>().InstancePerLifetimeScope().ExternallyOwned();
+			builder.RegisterType<heat.gametable.features.HeatInGameFeaturesModel>().InstancePerLifetimeScope().ExternallyOwned();
 			builder.RegisterType<heat.gametable.features.HeatGameTableFeaturesProvider>().As<lorvinor.gametable.features.IGameTableFeaturesProvider>().ExternallyOwned();
 			builder.RegisterModule(new lorvinor.gametable.slotMachine.SlotMachineModule());
 		}
