@@ -31,6 +31,7 @@ namespace lorvinor.serverpopup.myname
 		{
 			this._nameField = new TextEditNodeWrapper(this.popup.view.name, 0, new Null<int>(global::lorvinor.serverpopup.myname.MyNamePopupPresenter.MAX_NAME_LENGTH, true), null);
 			this._nameField.textChanged.add(new Closure(this, "onNameTextChanged", 918286557));
+			this._nameField.textFieldClicked.add(new Closure(this, "onNameClicked", 1205991613));
 			this.popup.view.btnDone.Clicked += this.onDone;
 			this.updateDoneButton();
 		}
@@ -52,6 +53,14 @@ namespace lorvinor.serverpopup.myname
 			this.updateDoneButton();
 		}
 
+		/// <summary>
+		/// A tap on the field starts editing the name.
+		/// </summary>
+		public virtual void onNameClicked()
+		{
+			this._nameField.startEditing(this._nameField.get_text());
+		}
+
 		public virtual void updateDoneButton()
 		{
 			bool valid = this._model.get_isValid();
@@ -66,18 +75,26 @@ namespace lorvinor.serverpopup.myname
 			}
 		}
 
+		/// <summary>
+		/// The name being typed is taken as it is now.
+		/// </summary>
 		public virtual void onDone()
 		{
+			this._nameField.stopEditing();
+			this._model.setName(this._nameField.get_text());
 			if (this._model.get_isValid())
 			{
 				this.popup.doClose(new global::lorvinor.profile.updateProfile.UpdateProfileData(this._model.name, null));
+				return;
 			}
+			this.updateDoneButton();
 		}
 
 		public virtual void dispose()
 		{
 			this.popup.view.btnDone.Clicked -= this.onDone;
 			this._nameField.textChanged.remove(new Closure(this, "onNameTextChanged", 918286557));
+			this._nameField.textFieldClicked.remove(new Closure(this, "onNameClicked", 1205991613));
 			this._nameField.Dispose();
 		}
 	}
