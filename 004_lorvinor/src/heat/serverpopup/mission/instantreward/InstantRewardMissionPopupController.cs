@@ -36,7 +36,7 @@ namespace heat.serverpopup.mission.instantreward {
 			// onShowRewardAnimation.
 			this._topPanelController = this._controllerFactory.createEx<BaseTopPanelController>(typeof(BaseTopPanelController), null).withContext(_rootViewContext).build();
 			this._topPanelController.setContext(TopPanelContext.POPUP);
-			this._topPanelController.setupData(_userDataProvider.userInfo, null);
+			this._topPanelController.setupData(_userDataProvider.userInfo, default(global::haxe.lang.Null<bool>));
 		}
 
 		public override IShowingBehavior createShowingBehaviour() {

@@ -2,7 +2,7 @@ namespace heat.socialcenter.popup.gifts.tooltip
 {
 	/// <summary>
 	/// Shows the lobby's tooltip of the gifts waiting for the player and ends with how it was left:
-	/// OPEN_GIFTS when the player tapped it, CLOSED otherwise.
+	/// OPEN_GIFTS when the player tapped it, CLOSED otherwise. hideTooltip hides it early.
 	/// </summary>
 	public class LobbyGiftAvailableTooltipController : global::sydenor.common.controllers.infra.ControllerWithResultBase<global::heat.socialcenter.popup.gifts.tooltip.LobbyGiftAvailableTooltipControllerResult>, global::hxautofac.IInjectable
 	{
@@ -39,6 +39,11 @@ namespace heat.socialcenter.popup.gifts.tooltip
 				return;
 			}
 			this.complete(global::heat.socialcenter.popup.gifts.tooltip.LobbyGiftAvailableTooltipControllerResult.CLOSED);
+		}
+
+		public virtual void hideTooltip()
+		{
+			this._presenter.hide();
 		}
 
 		public override void onDispose()
