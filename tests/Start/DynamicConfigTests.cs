@@ -79,8 +79,11 @@ namespace Tests.Start
                 Host.Started(activity =>
                 {
                     var users = new global::lorvinor.data.providers.UserDataProvider(new global::lorvinor.events.EventDispatcher());
+                    var storage = new global::lorvinor.storage.CsStorage(users);
+                    // No selection stored by a game started earlier in the run: the provider's one config is chosen.
+                    storage.remove(DynamicConfigWrapper.SELECTED_CONFIG_URL, global::lorvinor.storage.StorageMode.ExactKey);
                     var wrapper = new DynamicConfigWrapper(new global::lorvinor.data.providers.AppDataProvider(), users,
-                        new OneConfig(server.Url + "config.json"), new global::lorvinor.storage.CsStorage(users), new DynamicConfigParser());
+                        new OneConfig(server.Url + "config.json"), storage, new DynamicConfigParser());
                     var loaded = new OnThread();
                     ((IMarshaller)activity.Game.Platform.GameThreadEnvironment).Marshal(() => wrapper.loadConfig(null).continueWith<object>(loaded, null, null));
 
