@@ -165,18 +165,19 @@ namespace lorvinor.presenters.lobby
 		}
 
 		/// <summary>
-		/// Both blinds when the table has a small blind, else the big blind alone under its label.
+		/// Both blinds when the table has a small blind, else the big blind alone under its label,
+		/// in full ("$25/$50", "$1,000/$2,000").
 		/// </summary>
 		public virtual void showStakes()
 		{
 			if (this._data.smallBlind > 0)
 			{
-				this.showBlinds(Runtime.concat(Runtime.concat(TextUtils.amountToShortString(this._data.smallBlind, default(Null<bool>), default(Null<bool>)), "/"), TextUtils.amountToShortString(this._data.bigBlind, default(Null<bool>), default(Null<bool>))));
+				this.showBlinds(Runtime.concat(Runtime.concat(TextUtils.amountToString(this._data.smallBlind, default(Null<bool>)), "/"), TextUtils.amountToString(this._data.bigBlind, default(Null<bool>))));
 			}
 			else
 			{
 				this.updateStakesLabel(LocalizedText_en.liveActionBigBlind);
-				this.showBigBlind(TextUtils.amountToShortString(this._data.bigBlind, default(Null<bool>), default(Null<bool>)));
+				this.showBigBlind(TextUtils.amountToString(this._data.bigBlind, default(Null<bool>)));
 			}
 		}
 
