@@ -1,0 +1,189 @@
+using System.Linq;
+using Autofac;
+using Autofac.Features.ResolveAnything;
+using Evtero.Threading;
+using Xunit;
+
+namespace Tests.Table
+{
+    using Tests.Engine;
+    using Tests.ServerComm;
+    using global::lorvinor.gametable;
+    using global::lorvinor.gametable.players;
+    using SceneView = global::heat.views.lobby.games.SceneView;
+
+    /// <summary>
+    /// The table's view as the table builds it through the controller factory: its seats, board,
+    /// pot, action buttons and chats on the table scene.
+    /// </summary>
+    [Collection("TaskUtils")]
+    public class TableViewTests
+    {
+        private const string PackageConfig = "{\"lobby\":[{\"path\":\"assets/lobby/Games\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/Sounds\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/CommonSounds\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/common/CommonSounds\",\"hasBip\":true,\"subFolders\":[]}]}";
+
+        /// <summary>Builds the table view on the game thread and hands it to the checks, also run there.</summary>
+        private static void AtTable(System.Action<GameTableViewController, Evtero.Game> check)
+        {
+            AtTable(null, (table, game) => check(table, game));
+        }
+
+        /// <summary>As above, with an action the table builds played on the table's frames before the checks.</summary>
+        private static void AtTable(System.Func<GameTableViewController, Evtero.Actions.AbstractAction> play, System.Action<GameTableViewController, Evtero.Game> check)
+        {
+            Host.Started(activity =>
+            {
+                IContainer container = global::Tests.UI.UIFactoryTests.LoadedGame(activity, PackageConfig, builder =>
+                {
+                    builder.RegisterSource(new AnyConcreteTypeNotAlreadyRegisteredSource(t => typeof(global::hxautofac.IInjectable).IsAssignableFrom(t)));
+                    builder.RegisterType<global::sydenor.common.ui.NavigationStack>().As<global::core.INavigationStack>().SingleInstance();
+                    builder.RegisterType<global::britevex.shared.ControllerFactory>().As<global::britevex.shared.IControllerFactory>().SingleInstance();
+                    builder.RegisterType<global::lorvinor.events.EventDispatcher>().AsSelf().As<global::lorvinor.events.IEventDispatcher>().SingleInstance();
+                    builder.RegisterType<global::lorvinor.data.providers.UserDataProvider>().AsSelf().As<global::lorvinor.data.providers.IUserDataProvider>().SingleInstance();
+                    builder.RegisterType<global::lorvinor.data.providers.ABTestProvider>().AsSelf().As<global::lorvinor.data.providers.IAbTestProvider>().SingleInstance();
+                    builder.RegisterType<GameTableModel>().SingleInstance();
+                    builder.RegisterType<PlayerModel>().As<IPlayerModel>().AsSelf().SingleInstance();
+                    builder.RegisterType<global::britevex.shared.common.model.Balance>().As<global::britevex.shared.common.model.IBalance>().SingleInstance();
+                    builder.RegisterType<global::heat.formatting.amount.HeatAmountFormatter>().As<global::lorvinor.formatting.chips.IChipsAmountFormatter>();
+                    builder.RegisterType<global::lorvinor.formatting.gametable.GameTableFormatter>().As<global::lorvinor.formatting.gametable.IGameTableFormatter>();
+                    builder.RegisterType<global::lorvinor.gametable.chat.playermessage.ShowPlayerMessageInFewOneLineTextNodesStrategy>().As<global::lorvinor.gametable.chat.playermessage.IShowPlayerMessageStrategy>();
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.data.providers.ITableBackgroundProvider>((m, a) => null));
+                    builder.RegisterType<global::lorvinor.gametable.actions.RaiseOptionsAbTestProvider>().As<global::lorvinor.gametable.actions.IRaiseOptionsAbTestProvider>();
+                    builder.RegisterType<global::lorvinor.gametable.slotMachine.models.SlotGamePlayerBalanceSynchronizer>().As<global::lorvinor.gametable.slotMachine.models.IPlayerBalanceSlotSynchronizer>();
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null));
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.device.keyboard.IKeyboardTracker>((m, a) => null));
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.dynamicconfig.IProjectConfig>((m, a) => m.Name == "isCustomChatEnabled" ? (object)true : null));
+                    builder.RegisterInstance(Answering.Storage());
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.logic.pushnotifications.IAppboyService>((m, a) => null));
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.dynamicconfig.IRawDynamicConfig>((m, a) => null));
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.common.resources.IPrioritizedResourceLoader>((m, a) => null));
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.presenters.IPlayerRingView>((m, a) => null));
+                    builder.RegisterInstance(new LoopbackUris("http://127.0.0.1:9/")).As<global::lorvinor.servercommunication.uriprovider.IUriProvider>();
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.leagueservice.IPlayoffsDataProvider>((m, a) => null));
+                    builder.RegisterType<SceneView>().ExternallyOwned();
+                });
+                var done = new System.Threading.ManualResetEventSlim();
+                System.Exception failed = null;
+                ((IMarshaller)activity.Game.Platform.GameThreadEnvironment).Marshal(() =>
+                {
+                    var root = new global::sydenor.common.controllers.infra.ControllerBase();
+                    root.setCanvas(activity.Game.RootNode);
+                    root.start();
+                    container.Resolve<global::britevex.shared.IControllerFactory>().createEx<GameTableViewController>(typeof(GameTableViewController), null)
+                        .withCanvas(activity.Game.RootNode).buildAsync(null).continueWith<object>(new Listen(a =>
+                        {
+                            try
+                            {
+                                var task = (global::hxasync.Task<GameTableViewController>)a[0];
+                                Assert.True(task.get_isSuccessed(), "the table view failed: " + task.get_error());
+                                GameTableViewController table = task.get_result().value;
+                                root.addController(table);
+                                if (play == null)
+                                {
+                                    check(table, activity.Game);
+                                    done.Set();
+                                    return;
+                                }
+                                new global::lorvinor.utils.ActionPlayer(table.view.FramePulse).pushAndWait(play(table), null).continueWith<object>(new Listen(b =>
+                                {
+                                    try
+                                    {
+                                        check(table, activity.Game);
+                                    }
+                                    catch (System.Exception e)
+                                    {
+                                        failed = e;
+                                    }
+                                    done.Set();
+                                }), null, null);
+                                return;
+                            }
+                            catch (System.Exception e)
+                            {
+                                failed = e;
+                            }
+                            done.Set();
+                        }), null, null);
+                });
+                Assert.True(done.Wait(20000), "no table view");
+                if (failed != null)
+                {
+                    throw failed;
+                }
+            });
+        }
+
+        [Fact]
+        public void The_table_seats_the_user_and_five_opponents_and_offers_the_rounds_actions()
+        {
+            AtTable((table, game) =>
+            {
+                Assert.Equal(6, table.get_allPlayersViews().length);
+                Assert.IsType<GameTableUserViewController>(table.get_allPlayersViews()[0]);
+
+                // Check, bet and fold are offered with the raise amounts; the bet takes the raise slot.
+                table.updateActionButtons(new global::Array<int>(new[] { 4, 1, 9 }), null, new global::Array<double>(new[] { 20.0, 40.0, 100.0 }), null, 0, 100, default, default);
+                var buttons = Enumerable.Range(0, table._actionButtons.length).Select(i => (global::lorvinor.presenters.PokerActionButtonControl)table._actionButtons[i]).ToArray();
+                Assert.Equal(new[] { 4, 1, 9 }, buttons.Select(b => b._model.actionId));
+            });
+        }
+
+        [Fact]
+        public void The_flop_comes_face_up_on_the_board_and_the_bets_gather_in_the_pot()
+        {
+            AtTable(table =>
+            {
+                table.setupPlayer(7, "e-7", 2, 900, 100, null);
+                return new global::momo.ext.actions.SingleFrameSequence(new global::Array<object>(new object[] { table.showCommunityCardsAnimation(new global::Array<int>(new[] { 12, 25, 38 })), table.collectPotAnimation(300) }));
+            }, (table, game) =>
+            {
+                Assert.Equal(3, table._communityCards.length);
+                Assert.All(Enumerable.Range(0, 3), i => Assert.NotNull(((Evtero.Scene.V3.ContainerNode)table._communityCardHolders[i]).FindById<global::lorvinor.presenters.GameTableCardView>("card")));
+                Assert.Null(((Evtero.Scene.V3.ContainerNode)table._communityCardHolders[3]).FindById<global::lorvinor.presenters.GameTableCardView>("card"));
+                Assert.Equal(300.0, table._model.potAmount);
+                Assert.Equal(0.0, ((IPlayerViewController)table.get_allPlayersViews()[2]).get_playerModel().betAmount);
+            });
+        }
+
+        [Fact]
+        public void The_side_chat_sends_a_typed_line_and_a_canned_text_but_no_empty_line()
+        {
+            AtTable((table, game) =>
+            {
+                var sent = new System.Collections.Generic.List<string>();
+                var chosen = new System.Collections.Generic.List<int>();
+                table.sendChatClicked.add(new Listen(a => sent.Add((string)a[0])));
+                table.chatMessageSelected.add(new Listen(a => chosen.Add(global::haxe.lang.Runtime.toInt(a[0]))));
+                var hello = new global::lorvinor.data.dto.ChatTextDTO();
+                hello.id = 5;
+                hello.text = "Hello";
+                table.setMainChatTexts(new global::Array<object>(new object[] { hello }));
+                table.showChat();
+
+                // Custom chat is on, so the first line opens the editor; an empty line goes nowhere.
+                var lines = Enumerable.Range(0, table._chatList._lines.length).Select(i => table._chatList._lines[i]).ToArray();
+                ((global::heat.views.lobby.games.SceneBtnChatWriteView)lines[0]).btnChatLine.Press();
+                Assert.True(table._chatList.panelWriteShowed);
+                table._chatList.onSendButtonClicked();
+                table._chatList._messageField.set_text("gl all");
+                table._chatList.showChatMessageEditor();
+                table._chatList.onSendButtonClicked();
+                ((global::heat.views.lobby.games.SceneBtnChatLineView)lines[1]).btnChatLine.Press();
+
+                Assert.Equal(new[] { "gl all" }, sent);
+                Assert.Equal(new[] { 5 }, chosen);
+                Assert.False(table._chatList.panelWriteShowed);
+            });
+        }
+    }
+
+    internal static class Pressing
+    {
+        /// <summary>A finger goes down and up on the button, as a tap on it does.</summary>
+        public static void Press(this Evtero.Scene.V3.Widgets.AbstractButtonNode button)
+        {
+            var touch = new Evtero.Input.Touch(new Evtero.Point(0, 0));
+            button.DispatchEvent(new Evtero.Events.TouchEvent(touch));
+            button.DispatchEvent(new Evtero.Events.UpEvent(touch));
+        }
+    }
+}
