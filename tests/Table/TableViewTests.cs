@@ -19,6 +19,9 @@ namespace Tests.Table
     [Collection("TaskUtils")]
     public class TableViewTests
     {
+        /// <summary>The container the table view was built from, for the checks.</summary>
+        private static IContainer Container;
+
         private const string PackageConfig = "{\"lobby\":[{\"path\":\"assets/lobby/Games\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/Sounds\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/CommonSounds\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/common/CommonSounds\",\"hasBip\":true,\"subFolders\":[]}]}";
 
         /// <summary>Builds the table view on the game thread and hands it to the checks, also run there.</summary>
@@ -59,8 +62,11 @@ namespace Tests.Table
                     builder.RegisterInstance(Answering.Make<global::lorvinor.presenters.IPlayerRingView>((m, a) => null));
                     builder.RegisterInstance(new LoopbackUris("http://127.0.0.1:9/")).As<global::lorvinor.servercommunication.uriprovider.IUriProvider>();
                     builder.RegisterInstance(Answering.Make<global::lorvinor.leagueservice.IPlayoffsDataProvider>((m, a) => null));
+                    builder.RegisterModule(new global::heat.serverpopup.HeatServerPopupModule());
+                    builder.RegisterModule(new global::heat.igpromo.InGamePromotionModule());
                     builder.RegisterType<SceneView>().ExternallyOwned();
                 });
+                Container = container;
                 var done = new System.Threading.ManualResetEventSlim();
                 System.Exception failed = null;
                 ((IMarshaller)activity.Game.Platform.GameThreadEnvironment).Marshal(() =>
@@ -172,6 +178,29 @@ namespace Tests.Table
                 Assert.Equal(new[] { "gl all" }, sent);
                 Assert.Equal(new[] { 5 }, chosen);
                 Assert.False(table._chatList.panelWriteShowed);
+            });
+        }
+
+        [Fact]
+        public void An_in_game_promotion_the_server_popups_bring_shows_its_badge_on_the_table()
+        {
+            using var images = new global::Tests.Infra.LoopbackServer(r => (200, "image"));
+            global::Poker.Mobile.Infra.Networking.HaxeHttpClient.Initialize(new global::Poker.Mobile.Infra.Networking.SingleInstanceHttpClientProvider());
+            global::heat.igpromo.InGamePromotionController feature = null;
+            AtTable(table =>
+            {
+                feature = Container.Resolve<global::heat.igpromo.InGamePromotionController>();
+                feature.setGameScene(table);
+                var popup = new global::lorvinor.data.dto.ServerPopupDTO();
+                popup.message = "<promo><id>p1</id><reward>250</reward><state>1</state><oneTimePromo>true</oneTimePromo><logoUrl>" + images.Url + "logo.png</logoUrl></promo>";
+                Container.Resolve<global::lorvinor.serverpopup.ServerPopupController>().inGamePromotionReceived.emit(new global::lorvinor.serverpopup.igpromo.data.InGamePromotionData(popup));
+                Container.Resolve<global::lorvinor.serverpopup.igpromo.InGamePromotionFeatureModel>().show();
+                return new Evtero.Actions.Interval.EmptyIntervalAction(1500);
+            }, (table, game) =>
+            {
+                Assert.True(feature._presenter._visible);
+                Assert.True(feature._presenter._activeLogoImage.Visible);
+                Assert.Contains(game.ListVisibleNodes(), n => n.Contains("250"));
             });
         }
     }
