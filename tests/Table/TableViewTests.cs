@@ -19,10 +19,21 @@ namespace Tests.Table
     [Collection("TaskUtils")]
     public class TableViewTests
     {
+        /// <summary>Where the config sends the game's services (the casino, the score service).</summary>
+        private static string ServicesUrl;
+
+        /// <summary>Segmentation with the slot machine's feature (15140) on.</summary>
+        private sealed class SlotFeatureOn : global::haxe.lang.HxObject, global::lorvinor.servercommunication.segmentation.ISegmentationService
+        {
+            public global::momo.signals.SignalBase0 availableFeaturesUpdated = global::momo.signals._Signal0.Signal0_Impl_._new();
+            public bool isFeatureAvailable(int featureId) => featureId == 15140;
+            public int getFeatureState(int featureId) => featureId == 15140 ? 1 : 0;
+        }
+
         /// <summary>The container the table view was built from, for the checks.</summary>
         private static IContainer Container;
 
-        private const string PackageConfig = "{\"lobby\":[{\"path\":\"assets/lobby/Games\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/Sounds\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/CommonSounds\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/common/CommonSounds\",\"hasBip\":true,\"subFolders\":[]}]}";
+        private const string PackageConfig = "{\"Ext\":[{\"path\":\"assets/Ext/SlotMachine\",\"hasBip\":true,\"subFolders\":[{\"path\":\"assets/Ext/SlotMachine/Slot\",\"hasBip\":true,\"subFolders\":[]}]}],\"lobby\":[{\"path\":\"assets/lobby/Games\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/Sounds\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/lobby/CommonSounds\",\"hasBip\":true,\"subFolders\":[]},{\"path\":\"assets/common/CommonSounds\",\"hasBip\":true,\"subFolders\":[]}]}";
 
         /// <summary>Builds the table view on the game thread and hands it to the checks, also run there.</summary>
         private static void AtTable(System.Action<GameTableViewController, Evtero.Game> check)
@@ -43,22 +54,24 @@ namespace Tests.Table
                     builder.RegisterType<global::lorvinor.events.EventDispatcher>().AsSelf().As<global::lorvinor.events.IEventDispatcher>().SingleInstance();
                     builder.RegisterType<global::lorvinor.data.providers.UserDataProvider>().AsSelf().As<global::lorvinor.data.providers.IUserDataProvider>().SingleInstance();
                     builder.RegisterType<global::lorvinor.data.providers.ABTestProvider>().AsSelf().As<global::lorvinor.data.providers.IAbTestProvider>().SingleInstance();
-                    builder.RegisterType<GameTableModel>().SingleInstance();
                     builder.RegisterType<PlayerModel>().As<IPlayerModel>().AsSelf().SingleInstance();
                     builder.RegisterType<global::britevex.shared.common.model.Balance>().As<global::britevex.shared.common.model.IBalance>().SingleInstance();
-                    builder.RegisterType<global::heat.formatting.amount.HeatAmountFormatter>().As<global::lorvinor.formatting.chips.IChipsAmountFormatter>();
+                    builder.RegisterType<global::heat.formatting.amount.HeatAmountFormatter>().As<global::lorvinor.formatting.chips.IChipsAmountFormatter>().As<global::lorvinor.formatting.amount.IAmountFormatter>();
                     builder.RegisterType<global::lorvinor.formatting.gametable.GameTableFormatter>().As<global::lorvinor.formatting.gametable.IGameTableFormatter>();
                     builder.RegisterType<global::lorvinor.gametable.chat.playermessage.ShowPlayerMessageInFewOneLineTextNodesStrategy>().As<global::lorvinor.gametable.chat.playermessage.IShowPlayerMessageStrategy>();
                     builder.RegisterInstance(Answering.Make<global::lorvinor.data.providers.ITableBackgroundProvider>((m, a) => null));
-                    builder.RegisterType<global::lorvinor.gametable.actions.RaiseOptionsAbTestProvider>().As<global::lorvinor.gametable.actions.IRaiseOptionsAbTestProvider>();
-                    builder.RegisterType<global::lorvinor.gametable.slotMachine.models.SlotGamePlayerBalanceSynchronizer>().As<global::lorvinor.gametable.slotMachine.models.IPlayerBalanceSlotSynchronizer>();
                     builder.RegisterInstance(Answering.Make<global::lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null));
                     builder.RegisterInstance(Answering.Make<global::lorvinor.device.keyboard.IKeyboardTracker>((m, a) => null));
                     builder.RegisterInstance(Answering.Make<global::lorvinor.dynamicconfig.IProjectConfig>((m, a) => m.Name == "isCustomChatEnabled" ? (object)true : null));
                     builder.RegisterInstance(Answering.Storage());
                     builder.RegisterInstance(Answering.Make<global::lorvinor.logic.pushnotifications.IAppboyService>((m, a) => null));
-                    builder.RegisterInstance(Answering.Make<global::lorvinor.dynamicconfig.IRawDynamicConfig>((m, a) => null));
-                    builder.RegisterInstance(Answering.Make<global::lorvinor.common.resources.IPrioritizedResourceLoader>((m, a) => null));
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.dynamicconfig.IRawDynamicConfig>((m, a) => m.Name == "getString" ? ServicesUrl : null));
+                    builder.RegisterInstance(new SlotFeatureOn()).As<global::lorvinor.servercommunication.segmentation.ISegmentationService>();
+                    builder.RegisterType<global::lorvinor.common.resources.PrioritizedResourceLoader>().As<global::lorvinor.common.resources.IPrioritizedResourceLoader>().SingleInstance();
+                    builder.RegisterType<global::lorvinor.servercommunication.RequestManager>().As<global::lorvinor.servercommunication.IRequestManager>().SingleInstance();
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null));
+                    builder.RegisterType<global::lorvinor.servercommunication.@base.TelraniaApiServiceCommunicator>().AsSelf().SingleInstance();
+                    builder.RegisterModule(new global::heat.gametable.HeatGameTableModule());
                     builder.RegisterInstance(Answering.Make<global::lorvinor.presenters.IPlayerRingView>((m, a) => null));
                     builder.RegisterInstance(new LoopbackUris("http://127.0.0.1:9/")).As<global::lorvinor.servercommunication.uriprovider.IUriProvider>();
                     builder.RegisterInstance(Answering.Make<global::lorvinor.leagueservice.IPlayoffsDataProvider>((m, a) => null));
@@ -113,7 +126,7 @@ namespace Tests.Table
                 Assert.True(done.Wait(20000), "no table view");
                 if (failed != null)
                 {
-                    throw failed;
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
                 }
             });
         }
@@ -201,6 +214,42 @@ namespace Tests.Table
                 Assert.True(feature._presenter._visible);
                 Assert.True(feature._presenter._activeLogoImage.Visible);
                 Assert.Contains(game.ListVisibleNodes(), n => n.Contains("250"));
+            });
+        }
+
+        [Fact]
+        public void The_slot_machine_at_the_table_starts_its_game_and_puts_it_in_the_tables_slot_container()
+        {
+            global::Poker.Mobile.Infra.Networking.HaxeHttpClient.Initialize(new global::Poker.Mobile.Infra.Networking.SingleInstanceHttpClientProvider());
+            using var casino = new global::Tests.Infra.LoopbackServer(r =>
+                r.PathAndQuery.Contains("client-types") ? (200, "{\"statusCode\":0,\"data\":[{\"id\":1,\"subGames\":[{\"gameSubTypeId\":7}]}]}")
+                : r.PathAndQuery.Contains("free-spin") ? (200, "{\"quantity\":0}")
+                : (200, "{\"statusCode\":0,\"data\":{\"userStatus\":{\"balanceInCoins\":5000},\"linesCount\":5,\"gameFeatures\":[{\"type\":\"BET\",\"id\":1,\"value\":20,\"levelId\":0}],\"reelsToSpin\":[[2,3,4,5,6],[2,3,4,5,6],[2,3,4,5,6]],\"lastSpinResult\":{\"viewReels\":[[2,3,4,5,6],[2,3,4,5,6],[2,3,4,5,6]],\"progressiveStates\":[]},\"payTable\":[]}}"));
+            ServicesUrl = casino.Url.TrimEnd('/');
+            global::lorvinor.gametable.slotMachine.SlotMachineController slot = null;
+            AtTable(table =>
+            {
+                Container.Resolve<global::lorvinor.data.providers.UserDataProvider>().set_telraniaSession(new global::lorvinor.data.providers.TelraniaSession("s-1", "u-7", false));
+                slot = Container.Resolve<global::lorvinor.gametable.slotMachine.SlotMachineController>();
+                // The slot's package is on the disk, not on an assets server: it is loaded here as
+                // the lobby's is, built into the resources as the loader builds it, and its monitor
+                // is told it is ready.
+                Container.Resolve<global::sydenor.common.resources.ContentManagerResolver>().load("Ext", new Listen(a =>
+                {
+                    Container.Resolve<global::sydenor.common.resources.ResourceManager>().buildPackage("Ext", "Ext/SlotMachine");
+                    Container.Resolve<global::lorvinor.gametable.slotMachine.resources.SlotMachineResourceMonitor>().status = global::lorvinor.common.resources.ResourceMonitorStatus.READY;
+                    slot.setGameScene(table);
+                }), new global::Array<object>(new object[] { "Ext/SlotMachine" }), null);
+                return new Evtero.Actions.Interval.EmptyIntervalAction(1500);
+            }, (table, game) =>
+            {
+                // The feature is on, so the slot asked the casino for its game and started it.
+                Assert.Contains(casino.Requests, r => r.Method == "POST" && r.PathAndQuery.StartsWith("/slots/7/startGame"));
+                Assert.Equal(5000.0, slot._startGameModel.startGameInfo.balance);
+                // The started game's view sits in the slot container the table view holds.
+                Assert.NotNull(slot._slotPresenter);
+                Evtero.Scene.V3.AbstractNode gameView = (Evtero.Scene.V3.AbstractNode)slot._slotPresenter.view;
+                Assert.Same(slot._containerPresenter.get_slotContainer(), gameView.Parent);
             });
         }
     }
