@@ -384,9 +384,12 @@ namespace lorvinor.bootstrap.common {
 				}
 			}
 			purchaseFacadeRegistration.As(purchaseFacadeServices).SingleInstance();
-			// The payment server (NPS) serves both the pages and the purchases; each purchase gets
-			// its own executor builder, which keeps that purchase's settings.
+			// The payment server (NPS) serves both the pages (with their options' art from the
+			// asset packs) and the purchases; each purchase gets its own executor builder, which
+			// keeps that purchase's settings.
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.purchase.framework.nps.communicators.NewPaymentServerCommunicator)).As(new global::System.Type[]{typeof(global::lorvinor.purchase.framework.nps.communicators.INewPaymentServerCommunicator)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.assets.communicators.AssetsCommunicator)).As(new global::System.Type[]{typeof(global::lorvinor.assets.communicators.IAssetsCommunicator)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.assets.services.AssetsService)).As(new global::System.Type[]{typeof(global::lorvinor.assets.services.IAssetsService)}).SingleInstance();
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.purchase.framework.nps.services.NewPaymentService)).As(new global::System.Type[]{typeof(global::lorvinor.purchase.framework.common.services.IPaymentService), typeof(global::lorvinor.purchase.framework.common.services.IPaymentPageService)}).SingleInstance();
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.purchase.framework.common.services.PurchaseExecutorBuilder)).As(new global::System.Type[]{typeof(global::lorvinor.purchase.framework.common.services.IPurchaseExecutorBuilder)}).ExternallyOwned();
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.purchase.framework.ops.communicators.OldPaymentServerCommunicator)).As(new global::System.Type[]{typeof(global::lorvinor.purchase.framework.ops.communicators.IOldPaymentServerCommunicator)}).SingleInstance();
