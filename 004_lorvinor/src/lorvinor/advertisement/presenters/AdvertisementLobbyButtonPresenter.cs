@@ -4,7 +4,7 @@ namespace lorvinor.advertisement.presenters
 	/// The lobby's rewarded video button: it shows the chips a video gives and tells clicked when
 	/// tapped; it is shown only while a video is available.
 	/// </summary>
-	public class AdvertisementLobbyButtonPresenter : global::haxe.lang.HxObject, global::hxautofac.IInjectable
+	public class AdvertisementLobbyButtonPresenter : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::lorvinor.presenters.IPresenter
 	{
 		public AdvertisementLobbyButtonPresenter(global::haxe.lang.EmptyObject empty)
 		{
@@ -27,6 +27,11 @@ namespace lorvinor.advertisement.presenters
 		public global::momo.signals.SignalBase0 clicked;
 
 		public global::heat.views.lobby.selectTable.rewardedVideos.RewardedVideosView view;
+
+		public virtual object pf_presenters_IPresenter_cast<TView_c>()
+		{
+			return this;
+		}
 
 		public virtual global::System.Type getViewType()
 		{

@@ -11,10 +11,16 @@ namespace lorvinor.presenters.list
 	/// Subclasses must override getViewType and getItemSize; the base versions throw. TView must be
 	/// a GameComponent, because it is cast to one in fillViews and Dispose.
 	/// </summary>
-	public class BaseListItemPresenter<TView> : hxautofac.IInjectable, IListItemPresenter<TView>, IListItemInit, Evtero.MVC.IScrollItem, System.IDisposable
+	public class BaseListItemPresenter<TView> : haxe.lang.HxObject, hxautofac.IInjectable, IListItemPresenter<TView>, IListItemInit, Evtero.MVC.IScrollItem, System.IDisposable
 	{
 		public BaseListItemPresenter()
 		{
+		}
+
+
+		public virtual object pf_presenters_IPresenter_cast<TView_c>()
+		{
+			return this;
 		}
 		
 		

@@ -8,7 +8,7 @@ namespace lorvinor.presenters.popup
     /// <summary>
     /// Popup presenter; getViewType gives the view class to instantiate before init.
     /// </summary>
-    public interface IPopupPresenter<TResult, TView>
+    public interface IPopupPresenter<TResult, TView> : global::lorvinor.presenters.IPresenter
     {
         System.Type getViewType();
         

@@ -506,13 +506,19 @@ namespace lorvinor.presenters.popup
 
 namespace lorvinor.presenters.popup
 {
-    public class BasePopupPresenter<TResult, TView> : hxautofac.IInjectable, lorvinor.presenters.popup.IPopupPresenter<TResult, TView>
+    public class BasePopupPresenter<TResult, TView> : haxe.lang.HxObject, hxautofac.IInjectable, lorvinor.presenters.popup.IPopupPresenter<TResult, TView>
     {
         public lorvinor.presenters.popup.PopupViewHolder<TResult, TView> popup;
 
 
         public BasePopupPresenter()
         {
+        }
+
+
+        public virtual object pf_presenters_IPresenter_cast<TView_c>()
+        {
+            return this;
         }
 
 

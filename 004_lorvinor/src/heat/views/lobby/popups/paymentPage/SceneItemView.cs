@@ -17,6 +17,18 @@ namespace heat.views.lobby.popups.paymentPage
 	/// </summary>
 	public class SceneItemView : UIControl, IInjectable
 	{
+		public static object __meta__;
+
+		/// <summary>
+		/// The item's scene, beside the payment page's, as the fast purchase's item is beside its
+		/// popup's.
+		/// </summary>
+		static SceneItemView()
+		{
+			object sceneMeta = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Popups/PaymentPage/sceneItem.object"})}, new int[0], new double[0]);
+			__meta__ = new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{sceneMeta}, new int[0], new double[0]);
+		}
+
 		public ControlNode sceneItem;
 		public ButtonNode btnItem;
 		public ControlNode item;
