@@ -246,6 +246,7 @@ namespace Evtero.Scene.V3.Widgets
             this.binding = binding;
             content = new ContainerNode(game, Scene.SizeMode.Expanding);
             AddChild(content);
+            EventFilters.Add(new ItemTouches(this));
         }
 
         public Utils.ResizeMode DefaultRowResizeMode { get; set; }
@@ -403,14 +404,32 @@ namespace Evtero.Scene.V3.Widgets
             UpdateVisibleItems();
         }
 
-        /// <summary>An up touch on one of the items' views reports the item's index.</summary>
-        protected override void OnTouch(AbstractTouchEvent e)
+        /// <summary>
+        /// An up touch on one of the items' views reports the item's index, whichever widget of the
+        /// item takes the touch: the table watches its items' touches on the way down.
+        /// </summary>
+        private sealed class ItemTouches : Events.Filters.AbstractEventFilter
         {
-            base.OnTouch(e);
-            if (!(e is UpEvent))
+            private readonly TableNode table;
+
+            public ItemTouches(TableNode table)
             {
-                return;
+                this.table = table;
             }
+
+            public override bool FilterEvent(Events.IEventListener listener, Event e)
+            {
+                var up = e as UpEvent;
+                if (up != null)
+                {
+                    table.ReportItemTouched(up);
+                }
+                return false;
+            }
+        }
+
+        private void ReportItemTouched(AbstractTouchEvent e)
+        {
             foreach (Cell cell in cells)
             {
                 foreach (GameComponent view in cell.Item.Views)
