@@ -26,22 +26,24 @@ namespace Tests.ServerComm
     {
         internal sealed class Client : IDisposable
         {
-            public readonly GameServer Server = new GameServer(GameServer.FreePort(), null);
+            public readonly GameServer Server;
             public readonly UserDataProvider User = new UserDataProvider(new EventDispatcher());
             public readonly CalneNorPokerCommunicator Poker = new CalneNorPokerCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher());
             public readonly global::lorvinor.data.memprovider.IApplicationManifest Manifest = Answering.Make<global::lorvinor.data.memprovider.IApplicationManifest>((m, a) => "VelvaDex/2.0");
             public readonly CsUriProvider Uris;
-            private readonly DynamicConfigWrapper _config;
+            public readonly DynamicConfigWrapper Config;
 
-            public Client()
+            /// <summary>dataDirectory holds the files the stand-in reads (popups.json), none by default.</summary>
+            public Client(string dataDirectory = null)
             {
+                Server = new GameServer(GameServer.FreePort(), dataDirectory);
                 Server.Start();
                 var storage = Answering.Storage();
                 storage.save(DynamicConfigWrapper.SELECTED_CONFIG_URL, Server.BaseUrl + "mobile/config.json", global::lorvinor.storage.StorageMode.ExactKey);
                 storage.save(DynamicConfigWrapper.SELECTED_CONFIG_NAME, "stand-in", global::lorvinor.storage.StorageMode.ExactKey);
-                _config = new DynamicConfigWrapper(new AppDataProvider(), User, new global::lorvinor.config.ConfigsListProvider(), storage, new DynamicConfigParser());
-                Game.Run(() => _config.loadConfig(null));
-                Uris = new CsUriProvider(_config);
+                Config = new DynamicConfigWrapper(new AppDataProvider(), User, new global::lorvinor.config.ConfigsListProvider(), storage, new DynamicConfigParser());
+                Game.Run(() => Config.loadConfig(null));
+                Uris = new CsUriProvider(Config);
             }
 
             /// <summary>The login screen's guest sign-in, as the config's rollout picks it.</summary>
@@ -53,7 +55,7 @@ namespace Tests.ServerComm
                 var platform = Answering.Make<IPlatformDataProvider>((m, a) => m.Name.Contains("uid") || m.Name.Contains("Guid") ? "device-7" : null);
                 var telrania = new TelraniaAuthService(new TelraniaAuthCommunicator(new RequestManager(new EventDispatcher()), new EventDispatcher(), new TelraniaAuthRequestFactory(Uris)), new TelraniaAuthDataBuilder(app, platform, User, storage, tracking), User);
                 var builder = new AuthDataBuilder(app, User, storage, Answering.Storage(), Answering.Make<global::lorvinor.controllers.location.IGetUrlLogic>((m, a) => ""), tracking);
-                var auth = new AuthService(new AuthCommunicator(Poker, new AuthRequestFactory(User, Manifest, User, Uris)), builder, telrania, new TelraniaAuthFeatureAvailabilityService(_config, platform), User);
+                var auth = new AuthService(new AuthCommunicator(Poker, new AuthRequestFactory(User, Manifest, User, Uris)), builder, telrania, new TelraniaAuthFeatureAvailabilityService(Config, platform), User);
                 Assert.True(Game.Run(() => auth.authenticate(null)).success);
             }
 
