@@ -11,8 +11,8 @@ namespace Tests.Purchase
     /// <summary>
     /// The purchase screens as a lobby or a table opens them through the purchase facade, and the
     /// reward and video popups, against the game servers' stand-in: the store, a purchase the
-    /// device's store can't make, the fast purchase, a reward the server grants and a video there
-    /// is none of.
+    /// device's store can't make, the fast purchase, a reward the server grants, a purchase the
+    /// server completed later and a video there is none of.
     /// </summary>
     [Collection("TaskUtils")]
     public class StoreTests
@@ -95,6 +95,26 @@ namespace Tests.Purchase
             shop.Tap("btnCollect");
             Assert.Equal("CLOSED", Shop.Result<global::lorvinor.serverpopup.ServerPopupResult>(shown).type.getTag());
             Assert.Equal((2500.0, chips + 2500), (shop.Resolve<IBalance>().get_realBalance(), shop.ServerChips()));
+        }
+
+        [Fact]
+        public void A_purchase_the_server_completed_later_shows_the_purchase_success_popup_with_the_chips_bought()
+        {
+            using var shop = new Shop();
+            var popup = new global::lorvinor.data.dto.ServerPopupDTO();
+            popup.Seq = 8;
+            popup.message = "<t>14</t><amount>60000</amount>";
+            var completed = shop.Resolve<global::britevex.shared.ControllerFactory>().createExNamed<global::lorvinor.serverpopup.DynamicPopupController>(typeof(global::lorvinor.serverpopup.DynamicPopupController), "DELAYED_PURCHASE_COMPLETE", null).withContext(shop.Owner.viewContext).build();
+            completed.setupData(popup);
+
+            shop.Start(() =>
+            {
+                shop.Owner.addController(completed);
+                return completed.get_result();
+            });
+
+            Assert.Equal("$60,000", shop.Text("txtValue"));
+            Assert.Equal(60000.0, shop.Resolve<IBalance>().get_realBalance());
         }
 
         [Fact]
