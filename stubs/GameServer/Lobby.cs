@@ -88,7 +88,7 @@ namespace Stubs.Servers
                 ["It"] = player.Id,
                 ["PromotionButtons"] = new JsonObject { ["LobbyButtons"] = new JsonArray() },
                 ["Iprms"] = new JsonObject { ["Cap"] = 5, ["Ispi"] = "DefaultRewardedVideo", ["Rwrd"] = player.HourlyBonus },
-                ["Pops"] = state.PopupsFor(player),
+                ["Pops"] = state.PopupsFor(player, false),
             };
         }
 

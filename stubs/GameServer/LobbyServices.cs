@@ -194,7 +194,6 @@ namespace Stubs.Servers
                 ["senderFirstName"] = from.Name, ["senderLastName"] = "", ["typeId"] = 1, ["giftTypeId"] = 1, ["giftRewardType"] = 1, ["groupId"] = 1,
                 ["isGiftBackAllowed"] = true, ["userToUser"] = true, ["quantity"] = GiftAmount, ["createdDate"] = Ms(DateTime.UtcNow),
             });
-            server.Stomp.Push(to, Social.Event, Social.Message("GIFT_RECEIVED", from));
         }
     }
 }

@@ -5,8 +5,10 @@
 // invite-friends bonus). Players are named by their external (Telrania) ids. A stand-in opponent
 // befriended at a table answers at once: it confirms a friend request and sends a gift back; every
 // fifth hand a player plays, an opponent of the hand asks for his friendship. The
-// STOMP pushes go out as "social.event" messages: a friend request (REQUEST_FRIENDSHIP), its
-// confirmation (CONFIRM_FRIENDSHIP), a gift (GIFT_RECEIVED) and a table invite (TABLE_INVITE).
+// STOMP pushes go out as "social.event" messages of the kinds the game reads: a friend request
+// (REQUEST_FRIENDSHIP) and its confirmation (CONFIRM_FRIENDSHIP). The game hears of no gift or
+// table invite by STOMP: gifts are read from the coupon service, an invite reaches a friend as a
+// link to the game.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -164,7 +166,7 @@ namespace Stubs.Servers
             };
         }
 
-        /// <summary>Invites friends to the player's table: each invited friend is told (TABLE_INVITE, with the game).</summary>
+        /// <summary>Invites friends to the player's table: the number of his friends among the receivers.</summary>
         private static JsonNode Invite(GameServer server, Player player, Call call)
         {
             Game game = server.State.Games.FirstOrDefault(g => g.Id.ToString() == call.Get("gameId") && g.SeatOf(player) >= 0);
@@ -179,10 +181,6 @@ namespace Stubs.Servers
                 Player friend = server.State.FindByTelrania(receiver?.ToString());
                 if (friend != null && player.Friends.Contains(friend.Id))
                 {
-                    JsonObject message = Message("TABLE_INVITE", player);
-                    message["gameId"] = game.Id.ToString();
-                    message["tableName"] = game.Stakes.Name;
-                    server.Stomp.Push(friend, Event, message);
                     invited++;
                 }
             }

@@ -41,6 +41,7 @@ namespace Stubs.Servers
         public readonly List<JsonObject> Gifts = new List<JsonObject>();
         public readonly List<JsonObject> Bonuses = new List<JsonObject>();
         public readonly HashSet<string> Claimed = new HashSet<string>();
+        public readonly List<JsonObject> Popups = new List<JsonObject>();
         public int MissionStep;
         public double LeaguePoints;
         public readonly Dictionary<int, int> RingPoints = new Dictionary<int, int>();
@@ -122,6 +123,9 @@ namespace Stubs.Servers
 
         public long NextId() => Interlocked.Increment(ref _nextId);
 
+        /// <summary>When the stand-in started, in Unix milliseconds.</summary>
+        public readonly long StartedAt = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+
         public int Random(int max)
         {
             lock (_random)
@@ -202,24 +206,27 @@ namespace Stubs.Servers
         /// <summary>Applied to each popup handed out (the table view's in-game promotion shows the player's progress).</summary>
         public Action<Player, JsonObject> PopupShown;
 
-        /// <summary>The popups queued for the player (popups.json: an array, each entry for everyone or for "UserId"), those not yet consumed, in their Seq order.</summary>
-        public JsonArray PopupsFor(Player player, bool consumedToo = false)
+        /// <summary>The popups queued for the player: those of popups.json (an array, each entry for everyone or for "UserId") and those the state queued for him.</summary>
+        public IEnumerable<JsonObject> Queued(Player player)
+        {
+            IEnumerable<JsonObject> queued = (_server.ReadDataFile("popups.json") as JsonArray ?? new JsonArray()).OfType<JsonObject>()
+                .Where(p => p["UserId"] == null || (long)p["UserId"] == player.Id);
+            foreach (JsonObject popup in queued.Concat(player.Popups))
+            {
+                var copy = (JsonObject)popup.DeepClone();
+                Servers.Popups.Stamp(this, copy);
+                yield return copy;
+            }
+        }
+
+        /// <summary>The queued popups the lobby (or, atTable, the round info) hands out now (Popups.Hands).</summary>
+        public JsonArray PopupsFor(Player player, bool atTable)
         {
             var popups = new JsonArray();
-            if (!(_server.ReadDataFile("popups.json") is JsonArray queued))
+            foreach (JsonObject popup in Queued(player).Where(p => Servers.Popups.Hands(player, p, atTable)).ToList())
             {
-                return popups;
-            }
-            foreach (JsonNode popup in queued)
-            {
-                JsonNode user = popup?["UserId"];
-                double seq = (double?)popup?["Seq"] ?? 0;
-                if ((user == null || (long)user == player.Id) && (consumedToo || seq > player.PopupsConsumed))
-                {
-                    var shown = (JsonObject)popup.DeepClone();
-                    PopupShown?.Invoke(player, shown);
-                    popups.Add(shown);
-                }
+                PopupShown?.Invoke(player, popup);
+                popups.Add(popup);
             }
             return popups;
         }

@@ -247,7 +247,7 @@ namespace Stubs.Servers
                 ["Td"] = (int)Game.TurnDuration.TotalSeconds, ["TimeLeft"] = (left < TimeSpan.Zero ? TimeSpan.Zero : left).ToString(@"hh\:mm\:ss\.fff"),
                 ["Version"] = game.Version.ToString(), ["Xp"] = viewer.LevelData(), ["Lpi"] = 10000, ["Dealer"] = hand.DealerId,
                 ["Pgm"] = new JsonArray(), ["Maintenance"] = false, ["timestamp"] = new DateTimeOffset(now).ToUnixTimeMilliseconds(),
-                ["GameMode"] = stakes.GameMode, ["Image"] = "", ["Pa"] = hand == game.Hand ? state.PopupsFor(viewer) : new JsonArray(),
+                ["GameMode"] = stakes.GameMode, ["Image"] = "", ["Pa"] = hand == game.Hand ? state.PopupsFor(viewer, true) : new JsonArray(),
             };
         }
 
