@@ -65,7 +65,7 @@ namespace heat.megabonus
 		/// <summary>
 		/// The promotion goes in before the wheel data, which draws the streak days from it.
 		/// </summary>
-		public virtual global::hxasync.Task<global::Unit> onPresenterBuilt(global::hxasync.Task<global::heat.megabonus.IMegaBonusPresenter> task)
+		public virtual global::Unit onPresenterBuilt(global::hxasync.Task<global::heat.megabonus.IMegaBonusPresenter> task)
 		{
 			this._presenter = task.get_result().@value;
 			this._presenter.setDailyStreakPromotion(this._megabonusService.promotedDailyStreak);
@@ -77,7 +77,7 @@ namespace heat.megabonus
 			{
 				((global::heat.megabonus.dailystreak.MegaBonusWithActivateDailyStreakPopupPresenter) (this._presenter) ).activateClicked.@add(new global::haxe.lang.Closure(this, "onActivateClicked", 1050046677));
 			}
-			return global::hxasync.Task<object>.forResult<global::Unit>(new global::haxe.lang.Null<global::Unit>(global::Unit.NOTHING, true), null);
+			return global::Unit.NOTHING;
 		}
 
 		public override void onStart()

@@ -35,7 +35,7 @@ namespace lorvinor.logic.megabonus
 		public override global::hxasync.Task<global::Unit> onInitializeAsync(global::hxasync.cancellation.CancellationToken cancellationToken)
 		{
 			this._initializeToken = cancellationToken;
-			return this._megabonusService.getMegabonusSettings().onSuccess<global::Unit>(new global::haxe.lang.Closure(this, "onSettingsLoaded", 1969525447), null, null);
+			return this._megabonusService.getMegabonusSettings().continueWithTask<global::Unit>(new global::haxe.lang.Closure(this, "onSettingsLoaded", 1969525447), null, null);
 		}
 
 		/// <summary>
@@ -44,6 +44,14 @@ namespace lorvinor.logic.megabonus
 		/// </summary>
 		public virtual global::hxasync.Task<global::Unit> onSettingsLoaded(global::hxasync.Task<global::lorvinor.servercommunication.megabonusservice.data.MegabonusSettingsDto> task)
 		{
+			if (task.get_isFaulted())
+			{
+				return global::hxasync.Task<object>.forError<global::Unit>(task.get_error());
+			}
+			if (task.get_isCancelled())
+			{
+				return global::hxasync.Task<object>.cancelled<global::Unit>();
+			}
 			global::lorvinor.servercommunication.megabonusservice.data.MegabonusSettingsDto settings = task.get_result().@value;
 			global::lorvinor.servercommunication.megabonusservice.data.MegabonusInfoDto info = this._megabonusService.get_megabonusInfo();
 			this._wheelData = new global::heat.megabonus.data.WheelData(settings.segments, this._megabonusConfig.getPromoImageBaseUrl(), (info != null) ? info.dailyStreak : null, settings.dailyStreakDays, (info != null) ? info.spinResult : null);
@@ -55,10 +63,10 @@ namespace lorvinor.logic.megabonus
 			popupController.setupData(this._wheelData);
 		}
 
-		public virtual global::hxasync.Task<global::Unit> onPopupControllerBuilt(global::hxasync.Task<global::heat.megabonus.MegaBonusPopupController> task)
+		public virtual global::Unit onPopupControllerBuilt(global::hxasync.Task<global::heat.megabonus.MegaBonusPopupController> task)
 		{
 			this._popupController = task.get_result().@value;
-			return global::hxasync.Task<object>.forResult<global::Unit>(new global::haxe.lang.Null<global::Unit>(global::Unit.NOTHING, true), null);
+			return global::Unit.NOTHING;
 		}
 
 		public override void onStart()

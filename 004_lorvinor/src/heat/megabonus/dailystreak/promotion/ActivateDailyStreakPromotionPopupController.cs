@@ -29,10 +29,10 @@ namespace heat.megabonus.dailystreak.promotion
 			return this._presenterFactory.createAndInitializePopupAsync_heat_megabonus_dailystreak_promotion_ActivateDailyStreakPopupResult_heat_views_ext_megabonus_ScenePopupActivateDSView_heat_megabonus_dailystreak_promotion_ActivateDailyStreakPromotionPopupPresenter(typeof(global::heat.megabonus.dailystreak.promotion.ActivateDailyStreakPromotionPopupPresenter), cancellationToken).onSuccess<global::Unit>(new global::haxe.lang.Closure(this, "onPresenterBuilt", 1393180533), null, null);
 		}
 
-		public virtual global::hxasync.Task<global::Unit> onPresenterBuilt(global::hxasync.Task<global::heat.megabonus.dailystreak.promotion.ActivateDailyStreakPromotionPopupPresenter> task)
+		public virtual global::Unit onPresenterBuilt(global::hxasync.Task<global::heat.megabonus.dailystreak.promotion.ActivateDailyStreakPromotionPopupPresenter> task)
 		{
 			this._presenter = task.get_result().@value;
-			return global::hxasync.Task<object>.forResult<global::Unit>(new global::haxe.lang.Null<global::Unit>(global::Unit.NOTHING, true), null);
+			return global::Unit.NOTHING;
 		}
 
 		public override void onStart()
