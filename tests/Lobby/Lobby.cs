@@ -1,0 +1,173 @@
+using System;
+using System.Linq;
+using System.Threading;
+using Android.App;
+using Autofac;
+using Evtero.Scene.V3;
+using Evtero.Threading;
+using VelvaDex.Android;
+using Xunit;
+
+namespace Tests.Lobby
+{
+    using Client = global::Tests.ServerComm.StandInServerTests.Client;
+    using Shop = global::Tests.Purchase.Shop;
+
+    /// <summary>
+    /// The lobby as the root controller shows it: the game as Android starts it (MainActivity) with
+    /// its own content, its container's modules in a scope where a guest signed in to the game
+    /// servers' stand-in, and the lobby controller that scope builds (HeatLobbyController) on the
+    /// game's root, given the lobby the stand-in answered.
+    /// </summary>
+    internal sealed class Lobby : IDisposable
+    {
+        public readonly Client Client;
+        public readonly lorvinor.PokerFriendsGame Game;
+        public readonly ILifetimeScope Scope;
+        public heat.lobby.HeatLobbyController Controller;
+        private string _failure;
+        /// <summary>What the lobby ends with (a table chosen, …), as the root controller awaits it.</summary>
+        public readonly Tests.ServerComm.Captured Result = new Tests.ServerComm.Captured();
+        private readonly sydenor.common.controllers.infra.ControllerBase _owner = new sydenor.common.controllers.infra.ControllerBase();
+        private readonly Instrumentation _instrumentation = new Instrumentation();
+        private readonly MainActivity _activity = new MainActivity();
+
+        public Lobby(Action<Client> prepare = null)
+        {
+            Client = new Client();
+            Client.SignIn();
+            prepare?.Invoke(Client);
+            _instrumentation.CallActivityOnCreate(_activity, null);
+            _instrumentation.CallActivityOnResume(_activity);
+            Game = Assert.IsType<lorvinor.PokerFriendsGame>(_activity.Game);
+            Shop.WaitUntil(() => Game.get_bootstrapper().get_container() != null, "the container");
+            Scope = Game.get_bootstrapper().get_container().BeginLifetimeScope(builder =>
+            {
+                builder.RegisterModule(new lorvinor.bootstrap.common.CommonStaticTypesModule(Game));
+                global::Array<object> modules = global::common.bootstrap.ProjectModuleProvider.getCommonModules().concat(global::common.bootstrap.ProjectModuleProvider.getViewsModules());
+                for (int i = 0; i < modules.length; i++)
+                {
+                    builder.RegisterModule((Autofac.Core.IModule)modules[i]);
+                }
+                builder.RegisterModule(new lorvinor.serverpopup.ServerPopupModule());
+                builder.RegisterType<heat.lobby.HeatLobbyController>().As<lorvinor.controllers.lobby.BaseLobbyController>();
+                builder.RegisterInstance(Client.User).As<lorvinor.data.providers.UserDataProvider>().As<lorvinor.data.providers.IUserDataProvider>().As<lorvinor.data.memprovider.ICredentialsStorage>();
+                builder.RegisterInstance(Client.Uris).As<lorvinor.servercommunication.uriprovider.IUriProvider>();
+                builder.RegisterInstance(Client.Config).As<lorvinor.dynamicconfig.DynamicConfigWrapper>().As<lorvinor.dynamicconfig.IProjectConfig>();
+                builder.RegisterInstance(Client.Poker);
+                builder.RegisterInstance(Client.Manifest).As<lorvinor.data.memprovider.IApplicationManifest>();
+                builder.RegisterInstance(Tests.ServerComm.Answering.Storage()).As<lorvinor.storage.IStorage>();
+                builder.RegisterInstance(Tests.ServerComm.Answering.Make<lorvinor.authentication.helpers.IAuthDataStorage>((m, a) => null));
+                builder.RegisterInstance(Tests.ServerComm.Answering.Make<lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null));
+            });
+            // The lobby read as the root controller reads it: the player's info and balance, then
+            // the lobby controller built on the game's root and shown with that lobby.
+            lorvinor.data.dto.LobbyDTO lobby = Read();
+            OnGame(() =>
+            {
+                Scope.Resolve<lorvinor.data.providers.UserDataProvider>().updateUserInfo(lobby.player);
+                Scope.Resolve<britevex.shared.common.model.IBalance>().setRealBalance(lobby.player.TotalChips);
+                var canvas = new ContainerNode(Game, 0);
+                Game.RootNode.AddChild(canvas);
+                _owner.setViewContext(Scope.Resolve<sydenor.common.ui.viewcontext.ViewContextFactory>().create(canvas, "Lobby"));
+                _owner.start();
+                // As the root controller: its server popups under it, and one dynamic config
+                // shared through the session.
+                _owner.addController(Scope.Resolve<lorvinor.serverpopup.ServerPopupController>());
+                Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().setDynamicConfig(global::dynamicconfig.DynamicConfigFactory.createConfig());
+                Scope.Resolve<britevex.shared.IControllerFactory>().createEx<lorvinor.controllers.lobby.BaseLobbyController>(typeof(lorvinor.controllers.lobby.BaseLobbyController), null).withContext(_owner.viewContext).withCanvas(canvas).buildAsync(global::hxasync.cancellation.CancellationToken.NONE)
+                    .continueWith<object>(new Built(this, lobby), null, null);
+            });
+            Shop.WaitUntil(() => Controller != null || _failure != null, "the lobby controller");
+            Assert.True(_failure == null, _failure);
+        }
+
+        /// <summary>The lobby as the stand-in answers it now.</summary>
+        public lorvinor.data.dto.LobbyDTO Read()
+        {
+            var read = new Tests.ServerComm.Captured();
+            OnGame(() => Scope.Resolve<lorvinor.lobby.LobbyModelService>().getLobby(null).continueWith<object>(read, null, null));
+            Assert.True(read.Done.Wait(TimeSpan.FromSeconds(20)));
+            var result = ((global::hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult>)read.Value).get_result().value;
+            Assert.Equal("SUCCESS", result.getTag());
+            return (lorvinor.data.dto.LobbyDTO)result.@params[0];
+        }
+
+        private sealed class Built : global::haxe.lang.Function
+        {
+            private readonly Lobby _lobby;
+            private readonly lorvinor.data.dto.LobbyDTO _data;
+
+            public Built(Lobby lobby, lorvinor.data.dto.LobbyDTO data) : base(1, 0)
+            {
+                _lobby = lobby;
+                _data = data;
+            }
+
+            public override object __hx_invoke1_o(double f, object d)
+            {
+                var task = (global::hxasync.Task<lorvinor.controllers.lobby.BaseLobbyController>)d;
+                if (!task.get_isSuccessed())
+                {
+                    _lobby._failure = "the lobby was not built: " + task.get_error();
+                    return null;
+                }
+                var controller = (heat.lobby.HeatLobbyController)task.get_result().value;
+                controller.setupLobby(_data, false);
+                _lobby._owner.addController(controller);
+                controller.resetResult();
+                controller.get_result().continueWith<object>(_lobby.Result, null, null);
+                _lobby.Controller = controller;
+                return null;
+            }
+        }
+
+        public T Resolve<T>()
+        {
+            T resolved = default(T);
+            OnGame(() => resolved = Scope.Resolve<T>());
+            return resolved;
+        }
+
+        /// <summary>The chips the stand-in keeps for the signed-in guest.</summary>
+        public double ServerChips() => Client.Server.State.Players.Single(p => p.Id == (long)Client.User.userId).Chips;
+
+        public void OnGame(Action action)
+        {
+            var done = new ManualResetEventSlim();
+            ((IMarshaller)Game.Platform.GameThreadEnvironment).Marshal(() =>
+            {
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    done.Set();
+                }
+            });
+            Assert.True(done.Wait(TimeSpan.FromSeconds(20)), "the game thread did not run it");
+        }
+
+        public string[] Texts(string id)
+        {
+            string prefix = id + ": ";
+            string[] lines = null;
+            Shop.WaitUntil(() => (lines = Game.ListVisibleNodes().Where(l => l.StartsWith(prefix)).Select(l => l.Substring(prefix.Length)).ToArray()).Length > 0, id);
+            return lines;
+        }
+
+        public bool Shows(string id) => Game.ListVisibleNodes().Any(l => l == id || l.StartsWith(id + ": "));
+
+        public void Tap(string id) => Shop.WaitUntil(() => Game.Tap(id), "a tap on " + id);
+
+        public void Dispose()
+        {
+            _instrumentation.CallActivityOnPause(_activity);
+            _instrumentation.CallActivityOnStop(_activity);
+            _instrumentation.CallActivityOnDestroy(_activity);
+            global::evtero.ext.TaskUtils.initialize(null, null);
+            Client.Dispose();
+        }
+    }
+}

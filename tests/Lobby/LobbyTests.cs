@@ -1,0 +1,241 @@
+using System;
+using System.Linq;
+using System.Text.Json.Nodes;
+using Autofac;
+using Xunit;
+
+namespace Tests.Lobby
+{
+    using Captured = global::Tests.ServerComm.Captured;
+    using Shop = global::Tests.Purchase.Shop;
+
+    /// <summary>
+    /// The lobby the root controller shows (HeatLobbyController, built as BaseLobbyController) with
+    /// the lobby GetLobby answered by the game servers' stand-in: its rooms and tables, the table
+    /// the player picks, the hourly bonus, the megabonus wheel and a coupon a deep link brought.
+    /// </summary>
+    public class LobbyTests
+    {
+        /// <summary>Heard on the lobby's event dispatcher.</summary>
+        private sealed class Heard : global::haxe.lang.Function
+        {
+            public object Value;
+
+            public Heard() : base(1, 0)
+            {
+            }
+
+            public override object __hx_invoke1_o(double f, object d)
+            {
+                Value = d;
+                return null;
+            }
+        }
+
+        [Fact]
+        public void The_lobby_lists_the_rooms_tables_and_the_players_chips_and_level()
+        {
+            using (var lobby = new Lobby())
+            {
+                Assert.Equal(new[] { "$25/$50", "$50/$100", "$100/$200", "$500/$1,000", "$1,000/$2,000", "$2,500/$5,000", "$10,000/$20,000", "$50,000/$100,000" },
+                    lobby.Texts("txtBlind").Distinct());
+                Assert.Equal(new[] { "Min Buy-in $1K", "Min Buy-in $2K", "Min Buy-in $4K", "Min Buy-in $20K", "Min Buy-in $40K", "Min Buy-in $100K", "Min Buy-in $400K", "Min Buy-in $2M" },
+                    lobby.Texts("txtBuyIn").Distinct());
+                // The room the stand-in locks until league 3 says so over its tables.
+                Assert.Contains("REACH LEAGUE 3 LEAGUE TO UNLOCK", lobby.Texts("unlockTxt"));
+                Assert.Equal("$ 20,000", lobby.Texts("txtBalance").Single());
+                Assert.Equal("LEVEL 1", lobby.Texts("txtLevel").Last());
+            }
+        }
+
+        [Fact]
+        public void A_table_picked_opens_its_buy_in_and_the_lobby_ends_with_that_table_and_buy_in()
+        {
+            using (var lobby = new Lobby())
+            {
+                lobby.Tap("tableItem");
+                Assert.Equal("20,000", lobby.Texts("chipsBalance").Single());
+                lobby.Tap("btnBuyIn");
+
+                Assert.True(lobby.Result.Done.Wait(TimeSpan.FromSeconds(20)), "the lobby did not end");
+                var result = ((global::hxasync.Task<lorvinor.controllers.lobby.LobbyResult>)lobby.Result.Value).get_result().value;
+                Assert.Equal("OnlineGame", result.getTag());
+                Assert.Equal((double)lobby.Client.Server.State.Rooms[0].Tables[0].Id, result.@params[0]);
+                Assert.Equal("ph", result.@params[1]);
+                Assert.Equal(1000.0, result.@params[2]);
+                Assert.True((double)result.@params[3] >= 1000 && (double)result.@params[3] <= 20000);
+            }
+        }
+
+        [Fact]
+        public void A_locked_table_picked_does_nothing()
+        {
+            using (var lobby = new Lobby())
+            {
+                lobby.OnGame(() =>
+                {
+                    var list = lobby.Controller._lobbyScreen._roomsListView;
+                    int row = Enumerable.Range(0, list._roomsData.length).First(i => list._roomsData[i] is lorvinor.models.RoomTableModel table && table.get_isLocked());
+                    var index = new Evtero.MVC.Index(row, 0);
+                    Assert.True(((lorvinor.models.RoomTableModel)list._table.DataModel.Data(index)).get_isLocked());
+                    list.onItemClicked(index);
+                });
+                System.Threading.Thread.Sleep(500);
+                Assert.False(lobby.Result.Done.IsSet);
+                Assert.False(lobby.Shows("btnBuyIn"));
+            }
+        }
+
+        [Fact]
+        public void The_hourly_bonus_collected_adds_its_chips_and_starts_the_next_hour()
+        {
+            using (var lobby = new Lobby())
+            {
+                Assert.Equal("00:00:00", lobby.Texts("txtTimer").Single());
+                lobby.Tap("btnCollectBonus");
+
+                // The collect popup shows the bonus; the back key dismisses it.
+                Assert.Equal("600", lobby.Texts("txtValue").First(t => t.Length > 0));
+                Assert.Equal(20600, lobby.ServerChips());
+                lobby.OnGame(() => Assert.True(lobby.Scope.Resolve<core.INavigationStack>().cancelLast()));
+
+                Shop.WaitUntil(() => lobby.Texts("txtBalance").Single() == "$ 20,600", "the new balance");
+                string timer = lobby.Texts("txtBonusTimer").Single();
+                Assert.True(timer.StartsWith("00:59:") || timer == "01:00:00", timer);
+                Assert.False(lobby.Shows("btnCollectBonus"));
+            }
+        }
+
+        [Fact]
+        public void A_bonus_the_server_refuses_shows_the_error_and_keeps_the_chips()
+        {
+            using (var lobby = new Lobby(client =>
+            {
+                lock (client.Server.State.Lock)
+                {
+                    client.Server.State.Players.Single(p => p.Id == (long)client.User.userId).NextBonusAt = DateTime.UtcNow.AddMinutes(30);
+                }
+            }))
+            {
+                var heard = new Heard();
+                lobby.OnGame(() =>
+                {
+                    lobby.Scope.Resolve<lorvinor.events.EventDispatcher>().addListener("COMMON_UNHANDLED_ERROR_OCCURED", heard);
+                    lobby.Controller.onCollectBonus();
+                });
+
+                Shop.WaitUntil(() => heard.Value != null, "the error");
+                var popup = Assert.IsType<lorvinor.presenters.popup.SystemPopupData>(heard.Value);
+                Assert.Equal(lorvinor.text.generated.LocalizedText_en.gettingSpecialBonusGeneralErrorMessage, popup.content);
+                Assert.Equal(20000, lobby.ServerChips());
+                Assert.Equal("$ 20,000", lobby.Texts("txtBalance").Single());
+            }
+        }
+
+        [Fact]
+        public void The_megabonus_wheel_spun_gives_the_segment_it_stops_at()
+        {
+            using (var lobby = new Lobby())
+            using (var cdn = new Tests.Infra.LoopbackServer(r => (200, "")))
+            {
+                // The wheel's assets as the game downloads them, and the megabonus state read once
+                // the segmentation allows it.
+                var started = new Captured();
+                lobby.OnGame(() =>
+                {
+                    lobby.Scope.Resolve<sydenor.common.resources.ContentManagerResolver>().setupRemoteAssetsUrl(cdn.Url);
+                    lobby.Scope.Resolve<heat.megabonus.MegaBonusResourceMonitor>().loadResources();
+                    lobby.Scope.Resolve<lorvinor.logic.megabonus.MegabonusService>().start(global::hxasync.cancellation.CancellationToken.NONE).continueWith<object>(started, null, null);
+                });
+                Assert.True(started.Done.Wait(TimeSpan.FromSeconds(20)));
+                Shop.WaitUntil(() => lobby.Scope.Resolve<heat.megabonus.MegaBonusResourceMonitor>().get_assetsReady(), "the wheel's assets");
+
+                lobby.Tap("btnReady");
+                Shop.WaitUntil(() => lobby.Shows("btnSpin"), "the wheel");
+                Assert.Equal(new[] { "1,000", "2,500", "5,000", "1,500", "10,000", "2,000", "7,500", "3,000" },
+                    lobby.Game.ListVisibleNodes().SkipWhile(l => l != "wheel").Where(l => l.StartsWith("txt: ")).Select(l => l.Substring(5)).Take(8));
+                Assert.Equal("20,000", lobby.Texts("txtBalance").Last());
+
+                // The intro's timeline ends (the engine stand-in does not play it): the player may spin.
+                var megabonus = (lorvinor.logic.megabonus.MegaBonusController)Enumerable.Range(0, lobby.Controller._controllers.length).Select(i => lobby.Controller._controllers[i]).First(c => c is lorvinor.logic.megabonus.MegaBonusController);
+                var presenter = (heat.megabonus.BaseMegaBonusPopupPresenter)megabonus._popupController._presenter;
+                Timeline(lobby, presenter, "sndGo", "dayStreakEnded");
+                lobby.Tap("btnSpin");
+
+                Shop.WaitUntil(() => lobby.ServerChips() > 20000, "the collected win");
+                double chips = lobby.ServerChips();
+                Assert.Contains(chips - 20000, new double[] { 1000, 2500, 5000, 1500, 10000, 2000, 7500, 3000 });
+                Shop.WaitUntil(() => lobby.Resolve<britevex.shared.common.model.IBalance>().get_realBalance() == chips, "the balance");
+
+                // The win's timeline ends with the popup closing; the lobby shows the new balance.
+                Timeline(lobby, presenter, "popupClosed");
+                Shop.WaitUntil(() => !lobby.Shows("btnSpin"), "the wheel closed");
+                Shop.WaitUntil(() => lobby.Texts("txtBalance").Single() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby's balance");
+                Assert.False(lobby.Controller._isMegabonusPopupInProgress);
+            }
+        }
+
+        /// <summary>Named events of the wheel's timelines, as they reach the filters of its scene.</summary>
+        private static void Timeline(Lobby lobby, heat.megabonus.BaseMegaBonusPopupPresenter presenter, params string[] names)
+        {
+            lobby.OnGame(() =>
+            {
+                var node = (Evtero.Scene.V3.ContainerNode)global::haxe.lang.Runtime.getField(presenter.typedView, "megabonus", 476637677, true);
+                foreach (string name in names)
+                {
+                    foreach (var filter in node.EventFilters.ToList())
+                    {
+                        filter.FilterEvent(node, new Evtero.Events.ParamEvent<string>(name));
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void A_coupon_a_deep_link_brought_is_collected_and_the_lobby_shows_its_chips()
+        {
+            using (var lobby = new Lobby(client =>
+            {
+                lock (client.Server.State.Lock)
+                {
+                    client.Server.State.Players.Single(p => p.Id == (long)client.User.userId).Gifts.Add(new JsonObject
+                    {
+                        ["token"] = "link-1", ["senderId"] = 7.0, ["typeId"] = 1, ["quantity"] = 500.0, ["isGiftBackAllowed"] = false,
+                    });
+                }
+            }))
+            {
+                var collected = new Captured();
+                lobby.OnGame(() =>
+                {
+                    lobby.Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().deeplinkCouponToken = "link-1";
+                    lobby.Controller.collectDeeplinkCoupon().continueWith<object>(collected, null, null);
+                });
+                Assert.True(collected.Done.Wait(TimeSpan.FromSeconds(20)));
+
+                double chips = lobby.ServerChips();
+                Assert.True(chips >= 20500, "the gift's chips: " + chips);
+                lobby.OnGame(() => Assert.False(lobby.Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().isPgpDeeplinkCouponExists()));
+                Shop.WaitUntil(() => lobby.Texts("txtBalance").Single() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby reloaded with the new balance");
+            }
+        }
+
+        [Fact]
+        public void A_coupon_the_server_does_not_know_leaves_the_chips_and_is_forgotten()
+        {
+            using (var lobby = new Lobby())
+            {
+                var collected = new Captured();
+                lobby.OnGame(() =>
+                {
+                    lobby.Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().deeplinkCouponToken = "no-such-gift";
+                    lobby.Controller.collectDeeplinkCoupon().continueWith<object>(collected, null, null);
+                });
+                Assert.True(collected.Done.Wait(TimeSpan.FromSeconds(20)));
+                Assert.True(((global::hxasync.Task<global::Unit>)collected.Value).get_isSuccessed());
+                Assert.Equal(20000, lobby.ServerChips());
+                lobby.OnGame(() => Assert.False(lobby.Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().isPgpDeeplinkCouponExists()));
+            }
+        }
+    }
+}
