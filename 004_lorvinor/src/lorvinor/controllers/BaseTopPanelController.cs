@@ -4,18 +4,20 @@ namespace lorvinor.controllers
 	/// The top panel over the lobby, the table or a popup: the player's level, experience and
 	/// chips, and the menu. What its buttons ask for that belongs to the screen (connect, the social
 	/// center, the menu and tooltip states) goes out through its signals; the chips button opens the
-	/// payment page, the sound and full screen buttons change the app settings, and the settings
-	/// button opens the settings popup with the player's settings.
+	/// payment page, the sound and full screen buttons change the app settings, the settings
+	/// button opens the settings popup with the player's settings, and the support button the
+	/// support page.
 	/// </summary>
 	public class BaseTopPanelController : global::sydenor.common.controllers.infra.ControllerBase, global::hxautofac.IInjectable
 	{
-		public BaseTopPanelController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.purchase.IPurchaseFacade purchaseFacade, global::lorvinor.data.providers.AppSettingsProvider appSettingsProvider, global::lorvinor.servercommunication.PlayerServerCommunicator playerServerCommunicator, global::lorvinor.data.providers.UserDataProvider userDataProvider)
+		public BaseTopPanelController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.purchase.IPurchaseFacade purchaseFacade, global::lorvinor.data.providers.AppSettingsProvider appSettingsProvider, global::lorvinor.servercommunication.PlayerServerCommunicator playerServerCommunicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.logic.SupportPageLogic supportPageLogic)
 		{
 			this._presenterFactory = presenterFactory;
 			this._purchaseFacade = purchaseFacade;
 			this._appSettingsProvider = appSettingsProvider;
 			this._playerServerCommunicator = playerServerCommunicator;
 			this._userDataProvider = userDataProvider;
+			this._supportPageLogic = supportPageLogic;
 			this._context = global::lorvinor.onereward.topPanel.TopPanelContext.LOBBY;
 			this.snLoginClicked = global::momo.signals._Signal0.Signal0_Impl_._new();
 			this.logoutClicked = global::momo.signals._Signal0.Signal0_Impl_._new();
@@ -38,6 +40,8 @@ namespace lorvinor.controllers
 		public global::lorvinor.servercommunication.PlayerServerCommunicator _playerServerCommunicator;
 
 		public global::lorvinor.data.providers.UserDataProvider _userDataProvider;
+
+		public global::lorvinor.logic.SupportPageLogic _supportPageLogic;
 
 		public global::lorvinor.presenters.TopPanelViewPresenter _presenter;
 
@@ -88,6 +92,7 @@ namespace lorvinor.controllers
 			this._presenter.muteSoundsClicked.@add(new global::haxe.lang.Closure(this, "onMuteSoundsClicked", 1491029899));
 			this._presenter.fullScreenClicked.@add(new global::haxe.lang.Closure(this, "onFullScreenClicked", 1238855021));
 			this._presenter.settingsClicked.@add(new global::haxe.lang.Closure(this, "onSettingsClicked", 869832101));
+			this._presenter.supportClicked.@add(new global::haxe.lang.Closure(this, "onSupportClicked", 140431319));
 		}
 
 		/// <summary>
@@ -120,7 +125,16 @@ namespace lorvinor.controllers
 			this._presenter.muteSoundsClicked.@remove(new global::haxe.lang.Closure(this, "onMuteSoundsClicked", 1491029899));
 			this._presenter.fullScreenClicked.@remove(new global::haxe.lang.Closure(this, "onFullScreenClicked", 1238855021));
 			this._presenter.settingsClicked.@remove(new global::haxe.lang.Closure(this, "onSettingsClicked", 869832101));
+			this._presenter.supportClicked.@remove(new global::haxe.lang.Closure(this, "onSupportClicked", 140431319));
 			this._presenter.dispose();
+		}
+
+		/// <summary>
+		/// The menu's support button opens the support page.
+		/// </summary>
+		public virtual void onSupportClicked()
+		{
+			this._supportPageLogic.openSupportPage();
 		}
 
 		public virtual global::Evtero.Scene.V3.ContainerNode getParentNode()
