@@ -14,7 +14,7 @@ namespace Start
 {
     public static class Program
     {
-        private const string Help = "commands: scene (the visible nodes: id or id: text), tap <id>, back, quit";
+        private const string Help = "commands: scene (the visible nodes: id or id: text), tap <id>, back, intent <uri> (a link opened while the game runs), quit";
 
         public static int Main(string[] args)
         {
@@ -50,6 +50,19 @@ namespace Start
                         else
                         {
                             Console.WriteLine(activity.Game.Tap(words[1].Trim()) ? "tapped " + words[1].Trim() : "no visible node " + words[1].Trim() + " takes a tap");
+                        }
+                        break;
+                    case "intent":
+                        if (words.Length < 2)
+                        {
+                            Console.WriteLine("intent needs a uri");
+                        }
+                        else
+                        {
+                            // Intents reach an activity on Android's main thread.
+                            var intent = new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(words[1].Trim()));
+                            ((IMarshaller)activity.Game.Platform.MainThreadEnvironment).Marshal(() => instrumentation.CallActivityOnNewIntent(activity, intent));
+                            Console.WriteLine("intent " + words[1].Trim());
                         }
                         break;
                     case "back":

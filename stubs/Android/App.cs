@@ -161,6 +161,7 @@ namespace Android.App
         internal void PerformPause() { OnPause(); }
         internal void PerformStop() { OnStop(); }
         internal void PerformDestroy() { OnDestroy(); }
+        internal void PerformNewIntent(Intent intent) { OnNewIntent(intent); }
     }
 
     /// <summary>
@@ -182,6 +183,8 @@ namespace Android.App
         public virtual void CallActivityOnPause(Activity activity) { activity.PerformPause(); }
         public virtual void CallActivityOnStop(Activity activity) { activity.PerformStop(); }
         public virtual void CallActivityOnDestroy(Activity activity) { activity.PerformDestroy(); }
+        /// <summary>An intent for the running activity (a link opened while the app runs).</summary>
+        public virtual void CallActivityOnNewIntent(Activity activity, Intent intent) { activity.PerformNewIntent(intent); }
 
         public void AddMonitor(ActivityMonitor monitor)
         {

@@ -32,10 +32,16 @@ namespace lorvinor.data.providers
 			__hx_this._deviceInfo.OnDeepLinkChanged += __hx_this.onDeepLinkChanged;
 		}
 
+		/// <summary>
+		/// The platform tells of a link on its own thread; the game hears of it on the game thread.
+		/// </summary>
 		public virtual void onDeepLinkChanged(string link)
 		{
-			this.deepLink = link;
-			this.deepLinkReceived.emit(link);
+			((global::Evtero.Threading.IMarshaller) (global::evtero.ext.TaskUtils._gameThread) ).MarshalAsync(() =>
+			{
+				this.deepLink = link;
+				this.deepLinkReceived.emit(link);
+			});
 		}
 
 		public IDeviceInfo _deviceInfo;
