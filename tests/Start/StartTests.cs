@@ -90,6 +90,9 @@ namespace Tests.Start
         {
             WithStartedGame((instrumentation, activity, game, container) =>
             {
+                // The game's own root controller is in place once built; the stand-in takes its
+                // place for the errors.
+                WaitUntil(() => game._rootController != null, "the root controller");
                 var root = new Root();
                 game._rootController = root;
 
