@@ -14,9 +14,9 @@ namespace Tests.Purchase
     using Captured = global::Tests.ServerComm.Captured;
 
     /// <summary>
-    /// The game as Android starts it (MainActivity), its container with the game's common services,
-    /// the project's feature and view modules and the server popups, against the game servers' stand-in where a guest
-    /// signed in. The screen a test opens runs under a started owner controller whose view context
+    /// The game as Android starts it (MainActivity) and its container, against the game servers'
+    /// stand-in where a guest signed in, with the purchase screens' scenes loaded. The game's shared
+    /// services are made in a scope of the container that knows the guest and the stand-in. The screen a test opens runs under a started owner controller whose view context
     /// is on the game's root, so its popups are on the game's scene, where the test taps them.
     /// </summary>
     internal sealed class Shop : IDisposable
@@ -56,17 +56,17 @@ namespace Tests.Purchase
             Assert.True(loaded.Ran.Wait(10000));
             Scope = Game.get_bootstrapper().get_container().BeginLifetimeScope(builder =>
             {
-                builder.RegisterInstance(resolver).As<sydenor.common.resources.ContentManagerResolver>();
-                builder.RegisterType<sydenor.common.resources.ResourceManager>().WithParameter("defaultPackageName", "lobby").SingleInstance();
+                // The game's modules again in this scope, so that its shared services are made
+                // here, on the stand-in's addresses and the signed-in guest.
                 builder.RegisterModule(new lorvinor.bootstrap.common.CommonStaticTypesModule(Game));
-                global::Array<object> modules = global::common.bootstrap.ProjectModuleProvider.getCommonModules().concat(global::common.bootstrap.ProjectModuleProvider.getViewsModules());
+                global::Array<object> modules = global::common.bootstrap.ProjectModuleProvider.getCommonModules();
                 for (int i = 0; i < modules.length; i++)
                 {
                     builder.RegisterModule((Autofac.Core.IModule)modules[i]);
                 }
                 builder.RegisterModule(new lorvinor.serverpopup.ServerPopupModule());
-                // The game's screen is made in this scope, where the game is known.
-                builder.RegisterType<sydenor.common.screen.GameScreen>().AsSelf().As<sydenor.common.screen.IGetCurrentAspectRatio>().SingleInstance();
+                builder.RegisterInstance(resolver).As<sydenor.common.resources.ContentManagerResolver>();
+                builder.RegisterType<sydenor.common.resources.ResourceManager>().WithParameter("defaultPackageName", "lobby").SingleInstance();
                 // The guest the login signed in, the stand-in's addresses as the config gives them, and
                 // storage kept in memory.
                 builder.RegisterInstance(Client.User).As<lorvinor.data.providers.UserDataProvider>().As<lorvinor.data.providers.IUserDataProvider>().As<lorvinor.data.memprovider.ICredentialsStorage>();
@@ -75,11 +75,16 @@ namespace Tests.Purchase
                 builder.RegisterInstance(Client.Poker);
                 builder.RegisterInstance(Client.Manifest).As<lorvinor.data.memprovider.IApplicationManifest>();
                 builder.RegisterInstance(Tests.ServerComm.Answering.Storage()).As<lorvinor.storage.IStorage>();
-                builder.RegisterInstance(Tests.ServerComm.Answering.Make<lorvinor.authentication.helpers.IAuthDataStorage>((m, a) => null));
-                builder.RegisterInstance(Tests.ServerComm.Answering.Make<lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null));
             });
+            // What the game's own root controller shows (the splash, its popups) is hidden: the
+            // screen under test runs under the test's owner, first on the scene.
+            WaitUntil(() => Game._rootController != null, "the root controller");
             OnGame(() =>
             {
+                foreach (Evtero.Scene.V3.AbstractNode node in Game.RootNode.Children)
+                {
+                    node.Visible = false;
+                }
                 var overlay = new ContainerNode(Game, 0);
                 Game.RootNode.AddChild(overlay);
                 Owner = new sydenor.common.controllers.infra.ControllerBase();
