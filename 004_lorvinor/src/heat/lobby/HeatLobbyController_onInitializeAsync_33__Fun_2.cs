@@ -27,7 +27,7 @@ namespace heat.lobby
 			}
 			
 			this.me._advertisementController = task.get_result().@value;
-			global::Array<object> features = this.me._lobbyFeaturesProvider.createLobbyFeaturesControllersBuilders();
+			global::Array<object> features = this.me._lobbyFeaturesProvider.createLobbyFeaturesControllersBuilders(this.me._lobbyScreen);
 			int _g = 0;
 			while (( _g < features.length ))
 			{

@@ -6,7 +6,7 @@ namespace lorvinor.leagueservice
 	/// trophies, and which league first-time hints were seen. Ring updates change league points, so
 	/// once messaging is up each one refreshes the league lobby.
 	/// </summary>
-	public class LeagueService : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::lorvinor.leagueservice.IPlayoffsDataProvider, global::lorvinor.leagueservice.IPlayoffTrophiesService
+	public class LeagueService : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::lorvinor.leagueservice.IPlayoffsDataProvider, global::lorvinor.leagueservice.IPlayoffTrophiesService, global::lorvinor.data.providers.ILeagueDataProvider
 	{
 		static LeagueService()
 		{
@@ -81,6 +81,18 @@ namespace lorvinor.leagueservice
 		public virtual bool get_hasLeagueData()
 		{
 			return ( this.leagueData != null );
+		}
+		
+		
+		public virtual global::lorvinor.leagueservice.data.league.LeagueDto get_leagueInfo()
+		{
+			return this.leagueData.league;
+		}
+		
+		
+		public virtual global::lorvinor.leagueservice.data.subdivision.SubdivisionDto get_subdivisionInfo()
+		{
+			return this.leagueData.subdivision;
 		}
 		
 		

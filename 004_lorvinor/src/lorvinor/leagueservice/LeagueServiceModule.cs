@@ -8,8 +8,9 @@ namespace lorvinor.leagueservice {
 	public class LeagueServiceModule: Module, IInjectable {
 		protected override void Load( ContainerBuilder builder ) {
 			// One service holds the league data for the whole app; the table reads playoff data and
-			// trophies from it through its interfaces.
-			builder.RegisterType<LeagueService>().AsSelf().As<IPlayoffsDataProvider>().As<IPlayoffTrophiesService>().SingleInstance();
+			// trophies from it, the prize animations and the social center the league, through its
+			// interfaces.
+			builder.RegisterType<LeagueService>().AsSelf().As<IPlayoffsDataProvider>().As<IPlayoffTrophiesService>().As<global::lorvinor.data.providers.ILeagueDataProvider>().SingleInstance();
 			builder.RegisterType<LeagueServiceConfigWrapper>().SingleInstance();
 			builder.RegisterType<LeagueServiceCommunicator>().ExternallyOwned();
 			builder.RegisterType<LeagueServiceRequestFactory>().As<ILeagueServiceRequestFactory>().ExternallyOwned();

@@ -10,7 +10,7 @@ namespace heat.views.lobby.leagueLogosDefault
 		/// <summary>
 		/// Metadata for the /leagueLogoDefault/sceneLogoInLobby prefab.
 		/// </summary>
-		public static object __meta__ = new { obj = new { @object = new string[]{@"Lobby/LeagueLogosDefault/sceneLogoInLobby.object"}}};
+		public static object __meta__ = new { obj = new { SceneResourceAttribute = new global::Array<object>(new object[]{@"Lobby/LeagueLogosDefault/sceneLogoInLobby.object"})}};
 		
 		#region Node fields
 		/// <summary>
