@@ -286,6 +286,12 @@ namespace Evtero.Actions
 
         private void OnDone()
         {
+            // A Done handler that ran before this one may have stopped the activator already
+            // (a state left by an event its own action's end sent): then there is nothing to end.
+            if (running == null)
+            {
+                return;
+            }
             Detach();
             if (Ended != null)
             {
