@@ -24,6 +24,7 @@ namespace heat.rings {
 			builder.RegisterType<RingsServiceRequestFactory>().As<IRingsServiceRequestFactory>().ExternallyOwned();
 			builder.RegisterType<RingsFeatureResourceMonitor>().SingleInstance();
 			builder.RegisterType<CollectRingPointsResourceMonitor>().AsSelf().As<ICollectRingPointsResourceMonitor>().SingleInstance();
+			builder.RegisterType<CollectRingPointsService>().As<ICollectRingPointsService>().ExternallyOwned();
 			builder.RegisterType<RingsScenePathProvider>().AsSelf().As<IRingsScenePathProvider>().SingleInstance();
 			builder.RegisterType<RingsFormatter>().As<IRingsPointsFormatter>().As<IGameTableRingsMissionFormatter>().As<IRingsMissionProgressFormatter>().As<IRingsPopupFormatter>().SingleInstance();
 			builder.RegisterType<AddPointsAnimationStrategy>().As<IAddPointsAnimationStrategy>().ExternallyOwned();
