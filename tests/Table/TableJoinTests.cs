@@ -9,6 +9,7 @@ namespace Tests.Table
     using global::lorvinor.data.dto;
     using Client = global::Tests.ServerComm.StandInServerTests.Client;
     using Game = global::Tests.ServerComm.Game;
+    using Host = global::Tests.Engine.Host;
 
     /// <summary>
     /// A guest's way to a table and away from it against the game servers' stand-in, through the
@@ -18,7 +19,7 @@ namespace Tests.Table
     [Collection("TaskUtils")]
     public class TableJoinTests
     {
-        private static global::britevex.shared.ControllerFactory Controllers(Client client)
+        private static IContainer Container(Client client)
         {
             var builder = new ContainerBuilder();
             builder.RegisterInstance(client.Poker);
@@ -27,7 +28,7 @@ namespace Tests.Table
             builder.RegisterInstance(client.Uris).As<global::lorvinor.servercommunication.uriprovider.IUriProvider>();
             builder.RegisterType<global::britevex.shared.ControllerFactory>();
             builder.RegisterSource(new AnyConcreteTypeNotAlreadyRegisteredSource(t => typeof(global::hxautofac.IInjectable).IsAssignableFrom(t)));
-            return builder.Build().Resolve<global::britevex.shared.ControllerFactory>();
+            return builder.Build();
         }
 
         /// <summary>Starts the controller under a running parent, as the root controller adds it, and waits for its result.</summary>
@@ -54,7 +55,8 @@ namespace Tests.Table
             client.SignIn();
             var table = (LobbyTableDTO)((LobbyRoomDTO)client.Lobby().rooms[0]).tables[0];
             double me = client.User.userId;
-            var controllers = Controllers(client);
+            var container = Container(client);
+            var controllers = container.Resolve<global::britevex.shared.ControllerFactory>();
 
             var register = controllers.createEx<RegisterGameController>(typeof(RegisterGameController), null).build();
             register.minBuyIn = table.minimumBuyIn;
@@ -75,6 +77,59 @@ namespace Tests.Table
             var gone = controllers.createEx<ContinueGameController>(typeof(ContinueGameController), null).build();
             gone.set_gameId(global::Std.@string(seated.GameId));
             Assert.Null(Seat(Result(gone).pokerRoundInfo, me));
+        }
+        [Fact]
+        public void A_hand_follows_the_rounds_the_server_sends_through_the_player_s_turns_to_the_winners_and_his_balance()
+        {
+            using var client = new Client();
+            client.SignIn();
+            var table = (LobbyTableDTO)((LobbyRoomDTO)client.Lobby().rooms[0]).tables[0];
+            double me = client.User.userId;
+            var container = Container(client);
+            var controllers = container.Resolve<global::britevex.shared.ControllerFactory>();
+            var register = controllers.createEx<RegisterGameController>(typeof(RegisterGameController), null).build();
+            register.minBuyIn = table.minimumBuyIn;
+            register.gameMode = "ph";
+            PokerRoundInfoDTO round = Result(register).pokerRoundInfo;
+            var communicator = container.Resolve<global::lorvinor.gametable.GameTableCacheableServerCommunicator>();
+            var game = Host.NewGame();
+            var model = new global::lorvinor.gametable.GameTableModel(new global::lorvinor.gametable.PlayerModel(), client.User, new global::lorvinor.gametable.players.PlayersTrackingLogic());
+            var processor = new global::lorvinor.logic.GameTableProcessor(me, 5, game.FramePulse, new global::lorvinor.events.EventDispatcher(), model);
+
+            int moves = 0;
+            while (true)
+            {
+                Assert.True(processor.processRoundInfo(round, default(global::haxe.lang.Null<bool>)));
+                Assert.Equal(round.id, processor.gameTableState.roundId);
+                if (round.roundStatus == 4)
+                {
+                    break;
+                }
+                // The stand-in's opponents move at once: each round comes back on the player's turn.
+                Assert.True(processor.isUsersTurn);
+                Assert.Equal(16, processor.userState);
+                processor.startTurnCountdown();
+                Assert.True(processor.waitingForUserAction);
+                processor.stopTurnCountdown();
+                int move = round.OptionalActions.Actions.indexOf(1, default(global::haxe.lang.Null<int>)) >= 0 ? 1 : 2;
+                var answer = Game.Run(() => communicator.makeActionAsync(me, processor.gameTableState.gameId, processor.gameTableState.roundId, move, 0, processor.gameTableState.getPokerRoundRequestTimeOut, null));
+                round = ((MakeActionResponseDTO)answer.@params[0]).pokerRound;
+                moves++;
+            }
+
+            Assert.True(moves > 0);
+            Assert.False(processor.isUsersTurn);
+            var winners = processor.getWinners(round);
+            Assert.True(winners.length > 0);
+            double won = Enumerable.Range(0, winners.length).Sum(i => ((PlayerInTableDTO)winners[i]).TotalWin);
+            Assert.Equal(round.Pot, won);
+            PlayerInTableDTO mine = processor.getCurrentUserInfo(round.Players);
+            Assert.Equal(table.minimumBuyIn - round.BigBlind + mine.TotalWin, mine.Stack);
+
+            var leave = controllers.createEx<LeaveGameController>(typeof(LeaveGameController), null).build();
+            leave.set_gameId(global::Std.@string(round.GameId));
+            Result(leave);
+            Assert.Equal(round.totalChips + mine.Stack, client.Lobby().player.TotalChips);
         }
     }
 }
