@@ -13,6 +13,8 @@ namespace Stubs.Servers
         public static void Register(GameServer server)
         {
             server.Route("mobile", "config.json", call => Reply.Json(Entries(server)));
+            // The remote asset packages (Ext): blank, as the engine stand-in makes blank scenes of any package.
+            server.Route("mobile_assets", "*", call => new Reply(200, "", "application/octet-stream"));
         }
 
         private static JsonArray Entries(GameServer server)
@@ -38,6 +40,7 @@ namespace Stubs.Servers
                 ["AdviserServiceUrl"] = server.ServiceUrl("adviser"),
                 ["MegabonusServiceUrl"] = server.ServiceUrl("megabonus"),
                 ["LeagueServiceUrl"] = server.ServiceUrl("league"),
+                ["RemoteAssetsUrl"] = server.ServiceUrl("mobile_assets"),
                 ["GdprUrl"] = server.ServiceUrl("gdpr"),
                 ["casino:service_url"] = server.BaseUrl + "casino",
                 ["user_score_service"] = server.ServiceUrl("userscore"),

@@ -1,7 +1,9 @@
 // Stand-in for the leagues and rings services and the segmentation service. The league service
 // answers the player's league lobby (his league, the next one to jump to, the week's subdivision
 // with its prize pool, and the score table of its competitors by the points their won hands gave),
-// the leagues list and the playoff trophies. The rings service answers the rings' progress (one
+// the leagues list (with the playoffs league above them), the playoffs to come, the hall of fame
+// and the playoff trophies. When the week ends each player gets the prize of his place as a
+// league-end user bonus, which he claims on the user bonuses service. The rings service answers the rings' progress (one
 // ring progressing at a time, each with its target and its chips prize) for the player or another
 // one. Each hand a player ends adds ring points (more for a won hand); the player is told by a
 // "ring.event" STOMP message (RingProgress, and RingAchieved with RingUnlocked when a ring is
@@ -21,19 +23,27 @@ namespace Stubs.Servers
         public static string[] Names => LeagueNames;
         private const int PointsToJump = 1000;
 
+        /// <summary>The playoffs league, above the others; the best players meet there after a week.</summary>
+        private static int PlayoffLeague => LeagueNames.Length + 1;
+
         public static void Register(GameServer server)
         {
             State state = server.State;
             Func<int, string, JsonNode> service = (code, message) => new JsonObject { ["service"] = new JsonObject { ["statusCode"] = code, ["errorDescription"] = message } };
-            server.Route("league", "users/*", call => state.ForSession(call, player => call.Path.EndsWith("/lobby") ? Ok(LeagueLobby(state, player)) : null, service));
+            state.LeagueWeekEnd = WeekEnd(DateTime.UtcNow);
+            server.Route("league", "users/*", call => state.ForSession(call, player =>
+            {
+                EndWeekIfDue(state);
+                return call.Path.EndsWith("/lobby") ? Ok(LeagueLobby(state, player)) : null;
+            }, service));
             server.Route("league", "leagues", call => state.ForSession(call, player => Ok(new JsonObject
             {
-                ["leagues"] = J.Array(LeagueNames.Select((name, i) => (JsonNode)new JsonObject
+                ["leagues"] = J.Array(LeagueNames.Append("Playoffs").Select((name, i) => (JsonNode)new JsonObject
                 {
                     ["info"] = new JsonObject
                     {
                         ["leagueId"] = i + 1, ["leagueName"] = name, ["leagueGroupDivision"] = name, ["state"] = "ACTIVE",
-                        ["totalPlayersInLeague"] = state.Players.Count(p => LeagueOf(p) == i + 1), ["isPlayoff"] = false,
+                        ["totalPlayersInLeague"] = state.Players.Count(p => LeagueOf(p) == i + 1), ["isPlayoff"] = i + 1 == PlayoffLeague,
                     },
                     ["leagueGroup"] = Group(i + 1),
                     ["settings"] = new JsonObject
@@ -52,7 +62,10 @@ namespace Stubs.Servers
                 })),
                 ["totalPlayers"] = state.Players.Count,
             }), service));
-            server.Route("league", "playoff/trophies/*", call => state.ForSession(call, player => Ok(new JsonObject { ["userId"] = call.Last, ["trophies"] = 0 }), service));
+            server.Route("league", "playoff", call => state.ForSession(call, player => Ok(J.Items(Playoff(state.LeagueWeekEnd))), service));
+            server.Route("league", "playoff/hallOfFame", call => state.ForSession(call, player => Ok(J.Array(state.Players.Where(p => p.Trophies > 0).OrderByDescending(p => p.Trophies).ThenBy(p => p.Id)
+                .Select(p => (JsonNode)new JsonObject { ["userName"] = p.Name, ["userImageUrl"] = p.ImageUrl, ["trophies"] = p.Trophies }))), service));
+            server.Route("league", "playoff/trophies/*", call => state.ForSession(call, player => Ok(new JsonObject { ["userId"] = call.Last, ["trophies"] = state.FindByTelrania(call.Last)?.Trophies ?? 0 }), service));
 
             server.Route("rings", "progress", call => state.ForSession(call, player => Ok(Rings(player)), service));
             server.Route("rings", "profile/*", call => state.ForSession(call, player => state.FindByTelrania(call.Last) is Player other ? Ok(Rings(other)) : null, service));
@@ -78,20 +91,66 @@ namespace Stubs.Servers
 
         private static JsonObject Group(int league) => new JsonObject
         {
-            ["id"] = league, ["name"] = LeagueNames[league - 1], ["leagueStoreMultiplier"] = 1, ["levelUpRewardMultiplier"] = 1, ["giftMultiplier"] = 1,
+            ["id"] = league, ["name"] = league == PlayoffLeague ? "Playoffs" : LeagueNames[league - 1], ["leagueStoreMultiplier"] = 1, ["levelUpRewardMultiplier"] = 1, ["giftMultiplier"] = 1,
             ["giftsLimit"] = 50, ["specialBonusMultiplier"] = 1,
+        };
+
+        /// <summary>The Monday after the time, at midnight.</summary>
+        private static DateTime WeekEnd(DateTime time) => time.Date.AddDays(7 - ((int)time.DayOfWeek + 6) % 7);
+
+        /// <summary>The players of the league, best first.</summary>
+        private static List<Player> Table(State state, int league) => state.Players.Where(p => LeagueOf(p) == league).OrderByDescending(p => p.LeaguePoints).ThenBy(p => p.Id).ToList();
+
+        /// <summary>
+        /// Once the week's end has come, each player of a league gets the prize of his place as a
+        /// league-end bonus (the league he ends in is the one his points give), and the next week
+        /// runs to the next Monday.
+        /// </summary>
+        public static void EndWeekIfDue(State state)
+        {
+            if (DateTime.UtcNow < state.LeagueWeekEnd)
+            {
+                return;
+            }
+            state.LeagueWeekEnd = WeekEnd(DateTime.UtcNow);
+            for (int league = 1; league <= LeagueNames.Length; league++)
+            {
+                List<Player> table = Table(state, league);
+                foreach (Player player in table.Where(p => !p.IsStandIn))
+                {
+                    int position = table.IndexOf(player) + 1;
+                    player.Bonuses.Add(new JsonObject
+                    {
+                        ["id"] = state.NextId(), ["bonusTypeId"] = 97, ["amount"] = Prize(league, position),
+                        ["additionalData"] = new JsonObject
+                        {
+                            ["leagueIdBefore"] = league, ["leagueIdAfter"] = LeagueOf(player), ["position"] = position, ["prizeAmount"] = Prize(league, position), ["subdivisionId"] = league,
+                        },
+                    });
+                }
+            }
+        }
+
+        /// <summary>The playoffs to come: from the week's end for three days, the prize pools of their stages growing to the final.</summary>
+        private static JsonObject Playoff(DateTime start) => new JsonObject
+        {
+            ["startDate"] = LobbyServices.Ms(start), ["endDate"] = LobbyServices.Ms(start.AddDays(3)), ["activated"] = true,
+            ["quarterFinalInitialPrizePool"] = Prize(PlayoffLeague, 1), ["semiFinalInitialPrizePool"] = Prize(PlayoffLeague, 1) * 2, ["finalInitialPrizePool"] = Prize(PlayoffLeague, 1) * 3,
+            ["quarterFinalPromotionPercentage"] = 50, ["semiFinalPromotionPercentage"] = 50,
+            ["playoffPeriodText"] = start.ToString("MMM d", System.Globalization.CultureInfo.InvariantCulture) + " - " + start.AddDays(3).ToString("MMM d", System.Globalization.CultureInfo.InvariantCulture),
+            ["playoffEntranceData"] = "Top 3 of " + LeagueNames[LeagueNames.Length - 1], ["playoffGuaranteedPrizePool"] = (Prize(PlayoffLeague, 1) * 3).ToString("N0", System.Globalization.CultureInfo.InvariantCulture),
         };
 
         /// <summary>The week's subdivision: the players of the player's league, best first, in zones (the first three move up, the last three down).</summary>
         private static JsonObject LeagueLobby(State state, Player player)
         {
             int league = LeagueOf(player);
-            List<Player> competitors = state.Players.Where(p => LeagueOf(p) == league).OrderByDescending(p => p.LeaguePoints).ThenBy(p => p.Id).Take(10).ToList();
+            List<Player> competitors = Table(state, league).Take(10).ToList();
             if (!competitors.Contains(player))
             {
                 competitors[competitors.Count - 1] = player;
             }
-            DateTime weekEnd = DateTime.UtcNow.Date.AddDays(7 - ((int)DateTime.UtcNow.DayOfWeek + 6) % 7);
+            DateTime weekEnd = state.LeagueWeekEnd;
             double jumpAt = league * PointsToJump;
             return new JsonObject
             {

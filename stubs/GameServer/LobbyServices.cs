@@ -42,7 +42,11 @@ namespace Stubs.Servers
             server.Route("megabonus", "spin", call => state.ForSession(call, player => Spin(state, player), resultCode));
             server.Route("megabonus", "collect", call => state.ForSession(call, player => Collect(player), resultCode));
 
-            server.Route("userbonuses", "", call => state.ForSession(call, player => J.Array(player.Bonuses.Select(UserBonus)), (code, error) => Service(code)));
+            server.Route("userbonuses", "", call => state.ForSession(call, player =>
+            {
+                Leagues.EndWeekIfDue(state);
+                return J.Array(player.Bonuses.Select(UserBonus));
+            }, (code, error) => Service(code)));
             server.Route("userbonuses", "collect", call => state.ForSession(call, player =>
             {
                 JsonObject bonus = player.Bonuses.FirstOrDefault(b => (long)b["id"] == call.Id("bonusId"));
@@ -141,7 +145,7 @@ namespace Stubs.Servers
         private static JsonNode UserBonus(JsonObject bonus) => new JsonObject
         {
             ["id"] = (long)bonus["id"], ["bonusTypeId"] = (int)bonus["bonusTypeId"], ["createdTs"] = Ms(DateTime.UtcNow.Date),
-            ["additionalData"] = new JsonObject { ["winAmount"] = (double)bonus["amount"], ["image"] = "" },
+            ["additionalData"] = bonus["additionalData"]?.DeepClone() ?? new JsonObject { ["winAmount"] = (double)bonus["amount"], ["image"] = "" },
             ["activeFromTs"] = Ms(DateTime.UtcNow.Date), ["activeToTs"] = Ms(DateTime.UtcNow.Date.AddDays(7)),
             ["skuUnits"] = J.Items(new JsonObject { ["skuId"] = 1, ["additionalData"] = new JsonObject { ["amount"] = (double)bonus["amount"] } }),
         };

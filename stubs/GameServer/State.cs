@@ -43,6 +43,7 @@ namespace Stubs.Servers
         public readonly HashSet<string> Claimed = new HashSet<string>();
         public int MissionStep;
         public double LeaguePoints;
+        public int Trophies;
         public readonly Dictionary<int, int> RingPoints = new Dictionary<int, int>();
         public readonly Dictionary<int, bool> Notifications = new Dictionary<int, bool> { [1] = true, [2] = true, [3] = true };
 
@@ -116,6 +117,9 @@ namespace Stubs.Servers
 
         /// <summary>Told of each hand that ends, under the lock (leagues and rings count the points it adds).</summary>
         public Action<Game, Hand> HandEnded;
+
+        /// <summary>When the leagues' week ends: each player then gets the prize of his place.</summary>
+        public DateTime LeagueWeekEnd;
 
         /// <summary>Chips a new player starts with.</summary>
         public double StartingChips = 20000;
