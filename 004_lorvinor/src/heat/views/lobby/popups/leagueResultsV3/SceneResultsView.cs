@@ -43,6 +43,17 @@ namespace heat.views.lobby.popups.leagueResultsV3
 		public ControlNode title;
 		public BitmapTextNode txtTitleSmall;
 
+		/// <summary>
+		/// The scene the view is built on, as its siblings name theirs.
+		/// </summary>
+		public static object __meta__;
+
+		static SceneResultsView()
+		{
+			object sceneMeta = new haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Popups/LeagueResultsV3/sceneResults.object"})}, new int[0], new double[0]);
+			SceneResultsView.__meta__ = new haxe.lang.DynamicObject(new int[]{5541879}, new object[]{sceneMeta}, new int[0], new double[0]);
+		}
+
 		public SceneResultsView(ContainerNode rootSceneObject, IHierarchicContentManager contentManager) : base(rootSceneObject, contentManager)
 		{
 		}

@@ -11,6 +11,12 @@ namespace lorvinor.leagues.leagueend.newpopups.medals
 		}
 		
 		
+		public override global::System.Type getViewType()
+		{
+			return typeof(global::heat.views.lobby.popups.leagueResultsV3.SceneResultsMedalView);
+		}
+		
+		
 		public override void setupData(global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData data)
 		{
 			base.setupData(data);

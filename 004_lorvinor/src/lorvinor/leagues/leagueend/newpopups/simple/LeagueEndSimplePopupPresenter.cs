@@ -12,6 +12,12 @@ namespace lorvinor.leagues.leagueend.newpopups.simple
 		}
 		
 		
+		public override global::System.Type getViewType()
+		{
+			return typeof(global::heat.views.lobby.popups.leagueResultsV3.SceneResultsView);
+		}
+		
+		
 		public override void setupData(global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData data)
 		{
 			base.setupData(data);
