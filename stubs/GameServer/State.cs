@@ -44,6 +44,7 @@ namespace Stubs.Servers
         public readonly List<JsonObject> Popups = new List<JsonObject>();
         public int MissionStep;
         public double LeaguePoints;
+        public int Trophies;
         public readonly Dictionary<int, int> RingPoints = new Dictionary<int, int>();
         public readonly Dictionary<int, bool> Notifications = new Dictionary<int, bool> { [1] = true, [2] = true, [3] = true };
 
@@ -117,6 +118,9 @@ namespace Stubs.Servers
 
         /// <summary>Told of each hand that ends, under the lock (leagues and rings count the points it adds).</summary>
         public Action<Game, Hand> HandEnded;
+
+        /// <summary>When the leagues' week ends: each player then gets the prize of his place.</summary>
+        public DateTime LeagueWeekEnd;
 
         /// <summary>Chips a new player starts with.</summary>
         public double StartingChips = 20000;
