@@ -10,7 +10,8 @@
 // reward ("reward") goes to the balance when it is first handed. ClaimSpecialAction (a server
 // rule an in-app message triggers, taken once; the megabonus mission step is kept), ClaimReward
 // (the "reward" of the queued popup whose "rewardId", else Seq, it names, to the balance once) and
-// the GDPR consent check (no consent asked for). The my-name update is UpdateProfile (Lobby.cs).
+// the GDPR consent check (no consent asked for); the images a popup names, under images/, are
+// all a blank picture. The my-name update is UpdateProfile (Lobby.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -39,6 +40,8 @@ namespace Stubs.Servers
             server.Route("api", "ClaimReward", call => Lobby.ForPlayer(state, call, player => new JsonObject { ["ClaimRewardResult"] = ClaimReward(server, player, call.Get("rewardId")) }));
 
             Func<int, string, JsonNode> refusal = (code, message) => new JsonObject { ["service"] = new JsonObject { ["code"] = code } };
+            // The images a popup names (an in-app message's background): a blank picture.
+            server.Route("images", "*", call => new Reply(200, "<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"1\" height=\"1\"/>", "image/svg+xml"));
             server.Route("gdpr", "*", call => state.ForSession(call, player => new JsonObject { ["consentRequired"] = false }, refusal));
 
             state.HandEnded += (game, hand) => HandEnded(state, hand);

@@ -1,0 +1,139 @@
+using System;
+using System.IO;
+using System.Linq;
+using Autofac;
+using Xunit;
+
+namespace Tests.Social
+{
+    using Tests.Engine;
+    using Tests.ServerComm;
+    using Lobby = Tests.Social.ServerPopupsTests.Lobby;
+    using Player = global::Stubs.Servers.Player;
+
+    /// <summary>
+    /// Server popups as the game servers' stand-in hands them to a signed-in player: queued for him
+    /// (popups.json) or made by what he did, they come with the lobby or with a round, and show
+    /// through the program's own ServerPopupController, in the program's container.
+    /// </summary>
+    [Collection("TaskUtils")]
+    public class StandInPopupsTests
+    {
+        /// <summary>
+        /// The program as MainActivity starts it, pointed at a stand-in on a free port (the config
+        /// chosen and stored, as the server picker does) whose popups.json holds the popups given
+        /// ({base} the stand-in's URL); the player signs in as a guest through the program's own
+        /// auth service once the config is read.
+        /// </summary>
+        internal sealed class Program : IDisposable
+        {
+            public readonly global::Stubs.Servers.GameServer Server;
+            public readonly Android.App.Instrumentation Instrumentation = new Android.App.Instrumentation();
+            public readonly VelvaDex.Android.MainActivity Activity = new VelvaDex.Android.MainActivity();
+            public readonly IContainer Container;
+            public readonly global::lorvinor.serverpopup.ServerPopupController Popups;
+            public readonly System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult> Results = new System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult>();
+
+            public Program(string popups)
+            {
+                string data = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(data);
+                Server = new global::Stubs.Servers.GameServer(global::Stubs.Servers.GameServer.FreePort(), data);
+                Server.Start();
+                File.WriteAllText(Path.Combine(data, "popups.json"), popups.Replace("{base}", Server.BaseUrl));
+                var storage = new global::lorvinor.storage.CsStorage(new global::lorvinor.data.providers.UserDataProvider(new global::lorvinor.events.EventDispatcher()));
+                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_URL, Server.BaseUrl + "mobile/config.json", global::lorvinor.storage.StorageMode.ExactKey);
+                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_NAME, "stand-in", global::lorvinor.storage.StorageMode.ExactKey);
+                Instrumentation.CallActivityOnCreate(Activity, null);
+                var game = (global::lorvinor.PokerFriendsGame)Activity.Game;
+                Lobby.WaitUntil(() => game.get_bootstrapper().get_container() != null);
+                Container = game.get_bootstrapper().get_container();
+                Run(() => Container.Resolve<global::lorvinor.dynamicconfig.IProjectConfig>().loadConfig(null));
+                Run(() => Container.Resolve<global::lorvinor.authentication.services.IAuthService>().authenticate(null));
+                Popups = Container.Resolve<global::lorvinor.serverpopup.ServerPopupController>();
+                Lobby.WaitUntil(() => game._rootController != null);
+                OnGame(() =>
+                {
+                    // The lobby shows the server popups in its view context, the root controller's.
+                    Popups.setViewContext(game._rootController.viewContext);
+                    foreach (var type in new[] { global::lorvinor.serverpopup.ServerPopupResultType.CLOSED, global::lorvinor.serverpopup.ServerPopupResultType.ERROR })
+                    {
+                        Popups.registerListener(type, new Heard(Results));
+                    }
+                });
+            }
+
+            public global::lorvinor.data.providers.UserDataProvider User => Container.Resolve<global::lorvinor.data.providers.UserDataProvider>();
+
+            public Player Me => Server.State.Find((long)User.userId);
+
+            public void OnGame(Action action)
+            {
+                var done = new System.Threading.ManualResetEventSlim();
+                Exception thrown = null;
+                ((Evtero.Threading.IMarshaller)Activity.Game.Platform.GameThreadEnvironment).Marshal(() =>
+                {
+                    try { action(); } catch (Exception e) { thrown = e; }
+                    done.Set();
+                });
+                Assert.True(done.Wait(10000));
+                Assert.Null(thrown);
+            }
+
+            /// <summary>Starts a task on the game thread and waits for it to end well.</summary>
+            public T Run<T>(Func<global::hxasync.Task<T>> start)
+            {
+                var captured = new Captured();
+                OnGame(() => start().continueWith<object>(captured, null, null));
+                Assert.True(captured.Done.Wait(TimeSpan.FromSeconds(20)), "no answer");
+                var task = (global::hxasync.Task<T>)captured.Value;
+                Assert.True(task.get_isSuccessed(), "task failed: " + task.get_error());
+                return task.get_result().value;
+            }
+
+            public void Tap(string id) => Lobby.WaitUntil(() => Activity.Game.Tap(id));
+
+            public void Dispose()
+            {
+                Instrumentation.CallActivityOnDestroy(Activity);
+                global::evtero.ext.TaskUtils.initialize(null, null);
+                Server.Dispose();
+            }
+        }
+
+        private sealed class Heard : global::haxe.lang.Function
+        {
+            private readonly System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult> _results;
+
+            public Heard(System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult> results) : base(1, 0) => _results = results;
+
+            public override object __hx_invoke1_o(double f, object d)
+            {
+                lock (_results) _results.Add((global::lorvinor.serverpopup.ServerPopupResult)d);
+                return null;
+            }
+        }
+
+        /// <summary>The lobby's read of the player's lobby, through the program's lobby communicator.</summary>
+        private static global::lorvinor.data.dto.LobbyDTO ReadLobby(Program program)
+        {
+            var result = program.Run(() => program.Container.Resolve<global::lorvinor.lobby.LobbyModelService>().getLobby(null));
+            Assert.Equal("SUCCESS", result.getTag());
+            return (global::lorvinor.data.dto.LobbyDTO)result.@params[0];
+        }
+
+        [Fact]
+        public void A_message_queued_for_the_player_shows_in_the_lobby_its_button_claims_the_server_rule_and_once_seen_it_comes_no_more()
+        {
+            using var program = new Program("[{\"Seq\":3,\"Type\":11,\"Msg\":\"<id>welcome</id><bg>{base}images/welcome.png</bg><action id=\\\"18\\\" name=\\\"WelcomeChips\\\"/>\"}]");
+            var popups = ReadLobby(program).popups;
+            program.OnGame(() => program.Popups.handleAllPopups(popups));
+            program.Tap("btn1");
+            Lobby.WaitUntil(() => program.Results.Count == 1);
+            Lobby.WaitUntil(() => program.Me.PopupsConsumed == 3);
+
+            Assert.Contains("action:WelcomeChips:", program.Me.Claimed);
+            Assert.Equal(0, ReadLobby(program).popups.length);
+        }
+    }
+}
