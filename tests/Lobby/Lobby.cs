@@ -157,6 +157,14 @@ namespace Tests.Lobby
             return lines;
         }
 
+        /// <summary>The chips the lobby's top panel shows (the league panel's rows have a txtBalance too).</summary>
+        public string Balance()
+        {
+            string line = null;
+            Shop.WaitUntil(() => (line = Game.ListVisibleNodes().SkipWhile(l => l != "sceneTopPanel").FirstOrDefault(l => l.StartsWith("txtBalance: "))) != null, "the top panel's balance");
+            return line.Substring("txtBalance: ".Length);
+        }
+
         public bool Shows(string id) => Game.ListVisibleNodes().Any(l => l == id || l.StartsWith(id + ": "));
 
         public void Tap(string id) => Shop.WaitUntil(() => Game.Tap(id), "a tap on " + id);

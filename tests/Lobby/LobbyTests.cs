@@ -14,6 +14,7 @@ namespace Tests.Lobby
     /// the lobby GetLobby answered by the game servers' stand-in: its rooms and tables, the table
     /// the player picks, the hourly bonus, the megabonus wheel and a coupon a deep link brought.
     /// </summary>
+    [Collection("TaskUtils")]
     public class LobbyTests
     {
         /// <summary>Heard on the lobby's event dispatcher.</summary>
@@ -43,7 +44,7 @@ namespace Tests.Lobby
                     lobby.Texts("txtBuyIn").Distinct());
                 // The room the stand-in locks until league 3 says so over its tables.
                 Assert.Contains("REACH LEAGUE 3 LEAGUE TO UNLOCK", lobby.Texts("unlockTxt"));
-                Assert.Equal("$ 20,000", lobby.Texts("txtBalance").Single());
+                Assert.Equal("$ 20,000", lobby.Balance());
                 Assert.Equal("LEVEL 1", lobby.Texts("txtLevel").Last());
             }
         }
@@ -99,7 +100,7 @@ namespace Tests.Lobby
                 Assert.Equal(20600, lobby.ServerChips());
                 lobby.OnGame(() => Assert.True(lobby.Scope.Resolve<core.INavigationStack>().cancelLast()));
 
-                Shop.WaitUntil(() => lobby.Texts("txtBalance").Single() == "$ 20,600", "the new balance");
+                Shop.WaitUntil(() => lobby.Balance() == "$ 20,600", "the new balance");
                 string timer = lobby.Texts("txtBonusTimer").Single();
                 Assert.True(timer.StartsWith("00:59:") || timer == "01:00:00", timer);
                 Assert.False(lobby.Shows("btnCollectBonus"));
@@ -128,7 +129,7 @@ namespace Tests.Lobby
                 var popup = Assert.IsType<lorvinor.presenters.popup.SystemPopupData>(heard.Value);
                 Assert.Equal(lorvinor.text.generated.LocalizedText_en.gettingSpecialBonusGeneralErrorMessage, popup.content);
                 Assert.Equal(20000, lobby.ServerChips());
-                Assert.Equal("$ 20,000", lobby.Texts("txtBalance").Single());
+                Assert.Equal("$ 20,000", lobby.Balance());
             }
         }
 
@@ -154,7 +155,7 @@ namespace Tests.Lobby
                 Shop.WaitUntil(() => lobby.Shows("btnSpin"), "the wheel");
                 Assert.Equal(new[] { "1,000", "2,500", "5,000", "1,500", "10,000", "2,000", "7,500", "3,000" },
                     lobby.Game.ListVisibleNodes().SkipWhile(l => l != "wheel").Where(l => l.StartsWith("txt: ")).Select(l => l.Substring(5)).Take(8));
-                Assert.Equal("20,000", lobby.Texts("txtBalance").Last());
+                Assert.Equal("txtBalance: 20,000", lobby.Game.ListVisibleNodes().SkipWhile(l => l != "btnSpin").First(l => l.StartsWith("txtBalance: ")));
 
                 // The intro's timeline ends (the engine stand-in does not play it): the player may spin.
                 var megabonus = (lorvinor.logic.megabonus.MegaBonusController)Enumerable.Range(0, lobby.Controller._controllers.length).Select(i => lobby.Controller._controllers[i]).First(c => c is lorvinor.logic.megabonus.MegaBonusController);
@@ -170,7 +171,7 @@ namespace Tests.Lobby
                 // The win's timeline ends with the popup closing; the lobby shows the new balance.
                 Timeline(lobby, presenter, "popupClosed");
                 Shop.WaitUntil(() => !lobby.Shows("btnSpin"), "the wheel closed");
-                Shop.WaitUntil(() => lobby.Texts("txtBalance").Single() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby's balance");
+                Shop.WaitUntil(() => lobby.Balance() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby's balance");
                 Assert.False(lobby.Controller._isMegabonusPopupInProgress);
             }
         }
@@ -216,7 +217,7 @@ namespace Tests.Lobby
                 double chips = lobby.ServerChips();
                 Assert.True(chips >= 20500, "the gift's chips: " + chips);
                 lobby.OnGame(() => Assert.False(lobby.Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().isPgpDeeplinkCouponExists()));
-                Shop.WaitUntil(() => lobby.Texts("txtBalance").Single() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby reloaded with the new balance");
+                Shop.WaitUntil(() => lobby.Balance() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby reloaded with the new balance");
             }
         }
 
