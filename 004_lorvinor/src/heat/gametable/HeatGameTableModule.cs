@@ -3,14 +3,13 @@ using hxautofac;
 
 namespace heat.gametable {
 	/// <summary>
-	/// Autofac module for this game's table: the table controller (a new one for each table), the
-	/// table model with the user's player model and the corner features' model (one each for the
-	/// session, shared by the table's controllers, views and features), the features it starts with
-	/// the table, the raise options its A/B test group sees and the slot machine at it.
+	/// Autofac module for this game's table: the table model with the user's player model and the
+	/// corner features' model (one each for the session, shared by the table's controllers, views
+	/// and features), the features it starts with the table, the raise options its A/B test group
+	/// sees and the slot machine at it.
 	/// </summary>
 	public class HeatGameTableModule: Module, IInjectable {
 		protected override void Load( ContainerBuilder builder ) {
-			builder.RegisterType<lorvinor.gametable.GameTableController>().As<lorvinor.gametable.IGameTableController>().ExternallyOwned();
 			builder.RegisterType<lorvinor.gametable.GameTableModel>().AsSelf().As<lorvinor.gametable.IGameTableModel>().InstancePerLifetimeScope().ExternallyOwned();
 			builder.RegisterType<lorvinor.gametable.PlayerModel>().AsSelf().As<lorvinor.gametable.players.IPlayerModel>().InstancePerLifetimeScope().ExternallyOwned();
 			builder.RegisterType<heat.gametable.features.HeatInGameFeaturesModel>().InstancePerLifetimeScope().ExternallyOwned();
