@@ -56,6 +56,8 @@ namespace Tests.Table
             var storage = new global::lorvinor.storage.CsStorage(new global::lorvinor.data.providers.UserDataProvider(new global::lorvinor.events.EventDispatcher()));
             storage.save(DynamicConfigWrapper.SELECTED_CONFIG_URL, server.BaseUrl + "mobile/config.json", StorageMode.ExactKey);
             storage.save(DynamicConfigWrapper.SELECTED_CONFIG_NAME, "stand-in", StorageMode.ExactKey);
+            // A device with no player stored signs in as a new guest.
+            storage.save(global::lorvinor.authentication.helpers.LoginHelper.USER_ID_KEY, 0.0, StorageMode.ExactKey);
             var instrumentation = new Instrumentation();
             var activity = new MainActivity();
             instrumentation.CallActivityOnCreate(activity, null);
@@ -121,6 +123,7 @@ namespace Tests.Table
             {
                 storage.remove(DynamicConfigWrapper.SELECTED_CONFIG_URL, StorageMode.ExactKey);
                 storage.remove(DynamicConfigWrapper.SELECTED_CONFIG_NAME, StorageMode.ExactKey);
+                storage.save(global::lorvinor.authentication.helpers.LoginHelper.USER_ID_KEY, 0.0, StorageMode.ExactKey);
                 instrumentation.CallActivityOnPause(activity);
                 instrumentation.CallActivityOnStop(activity);
                 instrumentation.CallActivityOnDestroy(activity);
