@@ -30,7 +30,7 @@ namespace Tests.Start
         /// <summary>
         /// Runs the check on a started game once its container is built, then closes the activity.
         /// </summary>
-        private static void WithStartedGame(Action<Instrumentation, MainActivity, lorvinor.PokerFriendsGame, IContainer> check)
+        internal static void WithStartedGame(Action<Instrumentation, MainActivity, lorvinor.PokerFriendsGame, IContainer> check)
         {
             var instrumentation = new Instrumentation();
             var activity = new MainActivity();

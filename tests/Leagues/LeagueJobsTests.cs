@@ -1,0 +1,143 @@
+using System.Linq;
+using Xunit;
+
+namespace Tests.Leagues
+{
+    /// <summary>
+    /// The leagues' jobs as the started game runs them against the servers' stand-in, from the
+    /// guest's first tap: the lobby's league panel, the league end popup, the playoffs schedule,
+    /// the table's target list after a hand and the ring points a hand brings.
+    /// </summary>
+    [Collection("TaskUtils")]
+    public class LeagueJobsTests
+    {
+        /// <summary>Players of the first league, with the league points their won hands gave.</summary>
+        private static void Competitors(StartedGame game, params double[] points)
+        {
+            lock (game.Server.State.Lock)
+            {
+                foreach (double p in points)
+                {
+                    game.Server.State.AddPlayer("c-" + p, "Rival " + p, true).LeaguePoints = p;
+                }
+            }
+        }
+
+        [Fact]
+        public void The_lobbys_league_panel_shows_the_places_and_points_of_the_players_league_with_his_own_row()
+        {
+            using var game = new StartedGame();
+            Competitors(game, 300, 200, 100);
+
+            game.EnterLobby();
+
+            StartedGame.WaitUntil(() => game.Texts("txtPlace", "contentLeague").Length == 4, "four places");
+            Assert.Equal(new[] { "1", "2", "3", "4" }, game.Texts("txtPlace", "contentLeague"));
+            Assert.Equal(new[] { "300", "200", "100", "0" }, game.Texts("txtBalance", "contentLeague"));
+            // The first three are in the zone that moves up, the player stays.
+            Assert.Equal(new[] { "Top 3 move up", "Stay" }, game.Texts("txtLeague", "contentLeague"));
+            Assert.NotEqual("", game.Texts("txtLeagueTimer", "panelLeague").Single());
+        }
+
+        [Fact]
+        public void At_the_weeks_end_the_lobby_shows_the_medals_popup_of_a_top_three_place_and_its_continue_claims_the_prize()
+        {
+            using var game = new StartedGame();
+            Competitors(game, 200, 100);
+            game.Server.State.LeagueWeekEnd = System.DateTime.UtcNow;
+
+            game.EnterLobby();
+
+            StartedGame.WaitUntil(() => game.Texts("txtPosition", "sceneResultsMedal").Any(), "the league end popup");
+            double chips = game.Player.Chips;
+            Assert.True(game.Tap("btnContinue"));
+            StartedGame.WaitUntil(() => game.Player.Bonuses.Count(b => (int)b["bonusTypeId"] == 97) == 0, "the claim");
+            Assert.Equal(chips + 16666, game.Player.Chips);
+        }
+
+        [Fact]
+        public void The_playoffs_schedule_the_lobby_opens_shows_the_next_playoffs_and_the_hall_of_fame()
+        {
+            using var game = new StartedGame();
+            lock (game.Server.State.Lock)
+            {
+                for (int trophies = 1; trophies <= 5; trophies++)
+                {
+                    game.Server.State.AddPlayer("c-" + trophies, "Champ" + trophies, true).Trophies = trophies;
+                }
+            }
+            game.EnterLobby();
+
+            // As a server popup's playoffs button asks the lobby.
+            var lobby = game.Find<global::heat.lobby.HeatLobbyController>();
+            game.OnGame(() => lobby.openPlayoffSchedule(null));
+
+            StartedGame.WaitUntil(() => game.Texts("txtTop", "scenePlayoffsSchedule").Any(), "the playoffs schedule");
+            System.DateTime start = game.Server.State.LeagueWeekEnd;
+            string Day(System.DateTime day) => day.ToString("MMM d", System.Globalization.CultureInfo.InvariantCulture).ToUpperInvariant();
+            Assert.Equal(Day(start) + " - " + Day(start.AddDays(3)), game.Texts("txtTop", "scenePlayoffsSchedule").Single());
+            Assert.Equal("900,000", game.Texts("txtBottom", "scenePlayoffsSchedule").Single());
+            Assert.Equal(new[] { "5", "4", "3", "2", "1" }, game.Texts("trophyCount", "scenePlayoffsSchedule").Reverse());
+        }
+
+        [Fact]
+        public void After_a_hand_that_gave_the_player_points_the_target_list_moves_him_up_to_his_new_place()
+        {
+            using var game = new StartedGame();
+            Competitors(game, 400, 300, 200, 100, 50);
+            game.EnterLobby();
+
+            // Built and run as the table does, in its container (the lobby stands in for the table).
+            var lobby = game.Find<global::heat.lobby.HeatLobbyController>();
+            global::hxasync.Task<global::lorvinor.targetlist.TargetListController> built = null;
+            game.OnGame(() =>
+            {
+                var canvas = new global::Evtero.Scene.V3.ContainerNode(game.Game, global::Evtero.Scene.SizeMode.Expanding) { Id = "targetListCanvas" };
+                game.Game.RootNode.AddChild(canvas);
+                built = game.Resolve<global::britevex.shared.ControllerFactory>().createEx<global::lorvinor.targetlist.TargetListController>(typeof(global::lorvinor.targetlist.TargetListController), null)
+                    .withContext(lobby.viewContext).withCanvas(canvas).buildAsync(global::hxasync.cancellation.CancellationToken.NONE);
+            });
+            StartedGame.WaitUntil(() => built.get_isCompleted(), "the target list");
+            var list = built.get_result().value;
+            game.OnGame(() => lobby.addController(list));
+            // The last three rows (down, up, center): the player last, with 0 points.
+            StartedGame.WaitUntil(() => game.Texts("txtPlace", "targetListCanvas").Length == 3, "the rows");
+            Assert.Equal(new[] { "6", "4", "5" }, game.Texts("txtPlace", "targetListCanvas"));
+
+            // The hand won gave him the points of third place; the table hands the round on.
+            lock (game.Server.State.Lock)
+            {
+                game.Player.LeaguePoints = 250;
+            }
+            var started = new Tests.Engine.Calls(0);
+            var finished = new Tests.Engine.Calls(1);
+            var round = new global::lorvinor.data.dto.PokerRoundInfoDTO();
+            game.OnGame(() => list.updateAfterHand(round, started, finished));
+
+            StartedGame.WaitUntil(() => finished.Count == 1, "the update");
+            Assert.Equal((1, round), (started.Count, finished.Arguments[0]));
+            Assert.Equal(new[] { "4", "2", "3" }, game.Texts("txtPlace", "targetListCanvas"));
+            Assert.Equal(new[] { "200", "300", "250" }, game.Texts("txtBalance", "targetListCanvas"));
+        }
+
+        [Fact]
+        public void The_ring_points_of_a_ring_event_go_into_the_ring_in_progress()
+        {
+            using var game = new StartedGame();
+            game.EnterLobby();
+            var rings = game.Resolve<global::heat.rings.RingsService>();
+            StartedGame.WaitUntil(() => rings.get_dataReady(), "the rings");
+            Assert.Equal((1, 0), (rings.data.getProgressingRing().id, rings.data.getProgressingRing().currentPoints));
+
+            // The ring.event the servers send after a won hand, as the messenger hands it on.
+            const string RingEvent = "{\"updates\":[{\"type\":\"RingProgress\",\"payload\":{\"ringId\":1,\"currentPoints\":30,\"targetPoints\":100}}]}";
+            var payload = new global::coma.mapper.DataMapper(new global::haxe.lang.Null<bool>(true, true)).create<global::heat.rings.updates.RingsUpdateMessagesDto>(new global::haxe.format.JsonParser(RingEvent).parseRec(), typeof(global::heat.rings.updates.RingsUpdateMessagesDto));
+            global::hxasync.Task<global::Unit> handled = null;
+            game.OnGame(() => handled = rings.onInternalQueueMessage(new global::messaging.Message<global::heat.rings.updates.RingsUpdateMessagesDto>("m-1", global::heat.rings.RingsService.RING_EVENT, payload)));
+
+            StartedGame.WaitUntil(() => handled.get_isCompleted(), "the update");
+            Assert.False(handled.get_isFaulted());
+            Assert.Equal((1, 30), (rings.data.getProgressingRing().id, rings.data.getProgressingRing().currentPoints));
+        }
+    }
+}
