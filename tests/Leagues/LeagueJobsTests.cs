@@ -23,6 +23,24 @@ namespace Tests.Leagues
             }
         }
 
+        /// <summary>The target list built and run as the table does, in its container, on a canvas of its own (the lobby stands in for the table).</summary>
+        internal static global::lorvinor.targetlist.TargetListController TargetList(StartedGame game)
+        {
+            var lobby = game.Find<global::heat.lobby.HeatLobbyController>();
+            global::hxasync.Task<global::lorvinor.targetlist.TargetListController> built = null;
+            game.OnGame(() =>
+            {
+                var canvas = new global::Evtero.Scene.V3.ContainerNode(game.Game, global::Evtero.Scene.SizeMode.Expanding) { Id = "targetListCanvas" };
+                game.Game.RootNode.AddChild(canvas);
+                built = game.Resolve<global::britevex.shared.ControllerFactory>().createEx<global::lorvinor.targetlist.TargetListController>(typeof(global::lorvinor.targetlist.TargetListController), null)
+                    .withContext(lobby.viewContext).withCanvas(canvas).buildAsync(global::hxasync.cancellation.CancellationToken.NONE);
+            });
+            StartedGame.WaitUntil(() => built.get_isCompleted(), "the target list");
+            var list = built.get_result().value;
+            game.OnGame(() => lobby.addController(list));
+            return list;
+        }
+
         [Fact]
         public void The_lobbys_league_panel_shows_the_places_and_points_of_the_players_league_with_his_own_row()
         {
@@ -53,6 +71,9 @@ namespace Tests.Leagues
             Assert.True(game.Tap("btnContinue"));
             StartedGame.WaitUntil(() => game.Player.Bonuses.Count(b => (int)b["bonusTypeId"] == 97) == 0, "the claim");
             Assert.Equal(chips + 16666, game.Player.Chips);
+            // The popup collects the prize in its view.
+            var popup = (global::lorvinor.leagues.leagueend.newpopups.medals.LeagueEndMedalsPopupPresenter)game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>()._popupPresenter;
+            StartedGame.WaitUntil(() => popup.popup.view.results.StateMachine.GetActiveStates().Any(state => state.Id == "collect_prizes"), "the collect");
         }
 
         [Fact]
@@ -87,19 +108,7 @@ namespace Tests.Leagues
             Competitors(game, 400, 300, 200, 100, 50);
             game.EnterLobby();
 
-            // Built and run as the table does, in its container (the lobby stands in for the table).
-            var lobby = game.Find<global::heat.lobby.HeatLobbyController>();
-            global::hxasync.Task<global::lorvinor.targetlist.TargetListController> built = null;
-            game.OnGame(() =>
-            {
-                var canvas = new global::Evtero.Scene.V3.ContainerNode(game.Game, global::Evtero.Scene.SizeMode.Expanding) { Id = "targetListCanvas" };
-                game.Game.RootNode.AddChild(canvas);
-                built = game.Resolve<global::britevex.shared.ControllerFactory>().createEx<global::lorvinor.targetlist.TargetListController>(typeof(global::lorvinor.targetlist.TargetListController), null)
-                    .withContext(lobby.viewContext).withCanvas(canvas).buildAsync(global::hxasync.cancellation.CancellationToken.NONE);
-            });
-            StartedGame.WaitUntil(() => built.get_isCompleted(), "the target list");
-            var list = built.get_result().value;
-            game.OnGame(() => lobby.addController(list));
+            var list = TargetList(game);
             // The last three rows (down, up, center): the player last, with 0 points.
             StartedGame.WaitUntil(() => game.Texts("txtPlace", "targetListCanvas").Length == 3, "the rows");
             Assert.Equal(new[] { "6", "4", "5" }, game.Texts("txtPlace", "targetListCanvas"));
