@@ -115,7 +115,7 @@ namespace Stubs.Servers
                         player.Chips += LevelUpAward * level;
                         player.Popups.Add(new JsonObject
                         {
-                            ["Seq"] = state.NextId(), ["Type"] = 0, ["CreatedTs"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
+                            ["Seq"] = (double)state.NextId(), ["Type"] = 0, ["CreatedTs"] = (double)DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
                             ["Msg"] = "<t>11</t><cl>" + level + "</cl><ra>" + LevelUpAward * level + "</ra>",
                         });
                     }

@@ -128,12 +128,74 @@ namespace Tests.Social
             using var program = new Program("[{\"Seq\":3,\"Type\":11,\"Msg\":\"<id>welcome</id><bg>{base}images/welcome.png</bg><action id=\\\"18\\\" name=\\\"WelcomeChips\\\"/>\"}]");
             var popups = ReadLobby(program).popups;
             program.OnGame(() => program.Popups.handleAllPopups(popups));
+            // The button takes the tap once the message's picture is there (the spinner covers it until then).
+            Lobby.WaitUntil(() => Child<global::lorvinor.serverpopup.inapp.InAppController>(program.Popups)?._popupController?._presenter?._closeAllowed == true);
             program.Tap("btn1");
             Lobby.WaitUntil(() => program.Results.Count == 1);
             Lobby.WaitUntil(() => program.Me.PopupsConsumed == 3);
 
             Assert.Contains("action:WelcomeChips:", program.Me.Claimed);
             Assert.Equal(0, ReadLobby(program).popups.length);
+        }
+
+        [Fact]
+        public void The_name_popup_queued_for_the_player_keeps_a_new_name_at_the_server_and_takes_no_empty_one()
+        {
+            using var program = new Program("[{\"Seq\":4,\"Type\":0,\"Msg\":\"<t>16</t>\"}]");
+            var popups = ReadLobby(program).popups;
+            program.OnGame(() =>
+            {
+                program.Container.Resolve<global::lorvinor.serverpopup.myname.IMyNamePopupService>().onLobbyInit();
+                program.Popups.handleAllPopups(popups);
+            });
+            global::lorvinor.serverpopup.myname.MyNamePopupPresenter presenter = null;
+            Lobby.WaitUntil(() => (presenter = Child<global::lorvinor.serverpopup.myname.MyNameServerController>(program.Popups)?._popupController?._presenter) != null);
+
+            foreach (string typed in new[] { "  ", "Ann Lee" })
+            {
+                Assert.NotNull(Child<global::lorvinor.serverpopup.myname.MyNameServerController>(program.Popups));
+                program.Tap("name");
+                program.OnGame(() => presenter.popup.view.name.Text = typed);
+                program.Tap("btnDone");
+            }
+            Lobby.WaitUntil(() => program.Results.Count == 1);
+
+            Assert.Equal("Ann Lee", program.Me.Name);
+            Assert.Equal(4d, program.Me.PopupsConsumed);
+        }
+
+        [Fact]
+        public void The_level_reached_in_a_hand_and_a_queued_mission_come_with_the_rounds_info_and_show_at_the_table()
+        {
+            using var program = new Program("[{\"Seq\":5,\"Type\":0,\"Msg\":\"<t>24</t><layout>simple</layout><header>Play 5 hands</header>\"}]");
+            var table = program.Container.Resolve<global::lorvinor.servercommunication.GameTableServerCommunicator>();
+            double me = program.User.userId;
+            lock (program.Server.State.Lock)
+            {
+                program.Me.LevelPoints = program.Me.LevelLimit - 10;
+            }
+
+            // The table hands each round's popups to the popup controller, and shows a level-up after the hand.
+            var round = ((global::lorvinor.data.dto.RegisterLiveGameResponseDTO)program.Run(() => table.registerOnlineGameAsync(me, 1000, false, 0, "ph", null)).@params[0]).pokerRound;
+            program.OnGame(() => program.Popups.handleGameTablePopups(round.serverPopups));
+            while (round.roundStatus != 4)
+            {
+                int move = round.OptionalActions.Actions.indexOf(1, default) >= 0 ? 1 : 2;
+                round = ((global::lorvinor.data.dto.MakeActionResponseDTO)program.Run(() => table.makeActionAsync(me, round.GameId, round.id, move, 0, 7000, null)).@params[0]).pokerRound;
+                program.OnGame(() => program.Popups.handleGameTablePopups(round.serverPopups));
+            }
+            program.OnGame(() => program.Popups.showNextLevelupPopup());
+
+            Lobby.WaitUntil(() => program.Popups._currenLevelUpPopupController?._popupController != null);
+            var levelUp = program.Popups._currenLevelUpPopupController._popupController._presenter._data;
+            Assert.Equal((2, 2000d), (levelUp.level, levelUp.award));
+            Assert.IsType<global::heat.serverpopup.mission.simple.SimpleMissionPopupController>(program.Popups._currenMissionPopupController);
+        }
+
+        private static T Child<T>(global::sydenor.common.controllers.infra.ControllerBase parent)
+        {
+            var children = parent._controllers;
+            return children == null ? default(T) : children.__a.Take(children.length).OfType<T>().FirstOrDefault();
         }
     }
 }

@@ -54,11 +54,13 @@ namespace lorvinor.serverpopup.myname
 		}
 
 		/// <summary>
-		/// A tap on the field starts editing the name.
+		/// A tap on the field starts editing the name; done takes the name being typed.
 		/// </summary>
 		public virtual void onNameClicked()
 		{
 			this._nameField.startEditing(this._nameField.get_text());
+			this.popup.view.btnDone.Disabled = false;
+			this.popup.view.btnDone_Up();
 		}
 
 		public virtual void updateDoneButton()

@@ -17,6 +17,14 @@ namespace heat.views.lobby.popups.levelUp
 	/// </summary>
 	public class SceneLevelUpView : UIControl, IInjectable
 	{
+		public static object __meta__;
+
+		static SceneLevelUpView()
+		{
+			object viewMeta = new global::haxe.lang.DynamicObject(new int[]{68505250}, new object[]{new global::Array<object>(new object[]{"Lobby/Popups/LevelUp/sceneLevelUp.object"})}, new int[0], new double[0]);
+			global::heat.views.lobby.popups.levelUp.SceneLevelUpView.__meta__ = new global::haxe.lang.DynamicObject(new int[]{5541879}, new object[]{viewMeta}, new int[0], new double[0]);
+		}
+
 		public ControlNode levelUp;
 		public ButtonNode btnNoClick;
 		public BitmapTextNode txtNameTable;
