@@ -31,7 +31,7 @@ namespace Stubs.Servers
                         ["bundle"] = new JsonObject
                         {
                             ["bundleId"] = "bundle-" + (i + 1),
-                            ["bundleItems"] = J.Items(new JsonObject { ["skuId"] = 1, ["quantity"] = p.chips, ["quantityWithoutDiscount"] = p.chips, ["discountPercentage"] = 0 }),
+                            ["bundleItems"] = J.Items(new JsonObject { ["skuId"] = 0, ["quantity"] = p.chips, ["quantityWithoutDiscount"] = p.chips, ["discountPercentage"] = 0 }),
                         },
                     })),
                     ["paymentAdditionalData"] = new JsonObject { ["leagueMultiplier"] = 1 },
