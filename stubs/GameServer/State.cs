@@ -42,6 +42,7 @@ namespace Stubs.Servers
         public readonly List<JsonObject> Bonuses = new List<JsonObject>();
         public readonly HashSet<string> Claimed = new HashSet<string>();
         public readonly List<JsonObject> Popups = new List<JsonObject>();
+        public int[][] SlotRows;
         public int MissionStep;
         public double LeaguePoints;
         public int Trophies;

@@ -1,6 +1,7 @@
 // Stand-in for the table view's services: the casino service's slot machine (the game types, a
-// game's start with its bets and pay table, a spin: the bet taken from the balance, five rows of
-// three reels drawn, three alike on the middle row paying the bet times the symbol's prize), the
+// game's start with its bets, pay table, reel tapes and the rows of the player's last spin, a spin:
+// the bet taken from the balance, five rows of three reels drawn, three alike on the middle row
+// paying the bet times the symbol's prize), the
 // user score service's free spins (none), the megabonus mission (its step, kept by
 // ClaimSpecialAction, and its target as the player's statistics), and the progress of an
 // in-game promotion's mission: a queued promotion popup with a <missionProgress> shows the hands
@@ -27,7 +28,7 @@ namespace Stubs.Servers
             Func<int, string, JsonNode> refusal = (code, message) => new JsonObject { ["statusCode"] = code, ["errorDescription"] = message };
             server.Route("casino", "client-types/*", call => state.ForSession(call, player => new JsonObject { ["statusCode"] = 0, ["data"] = J.Items(Game(call.Path.Split('/')[2])) }, refusal));
             server.Route("casino", "slots/*", call => state.ForSession(call, player =>
-                call.Path.EndsWith("/startGame") ? Start(player) : call.Path.EndsWith("/spin") ? Spin(state, player, (int)call.Number("betId")) : null, refusal));
+                call.Path.EndsWith("/startGame") ? Start(state, player) : call.Path.EndsWith("/spin") ? Spin(state, player, (int)call.Number("betId")) : null, refusal));
             server.Route("userscore", "slot-balance/public-api/free-spin/trigger/*", call => state.ForSession(call, player => new JsonObject { ["quantity"] = 0 }, refusal));
 
             state.PopupShown += MissionProgress;
@@ -49,13 +50,21 @@ namespace Stubs.Servers
             ["gameFeatures"] = BetFeatures(),
         };
 
-        private static JsonNode Start(Player player) => new JsonObject
+        /// <summary>Rows of the three reels' symbols (2 to 7), drawn.</summary>
+        private static int[][] Draw(State state) => Enumerable.Range(0, Rows).Select(r => Enumerable.Range(0, Reels).Select(c => 2 + state.Random(Prizes.Length - 2)).ToArray()).ToArray();
+
+        /// <summary>A reel's tape for each reel: the symbols 2 to 7 in a drawn order.</summary>
+        private static JsonArray Tapes(State state) => J.Array(Enumerable.Range(0, Reels).Select(r => (JsonNode)J.Array(Enumerable.Range(2, Prizes.Length - 2).OrderBy(i => state.Random(100)))));
+
+        /// <summary>A game's start: the reels' tapes and the rows the player's last spin showed (drawn before his first), line by line.</summary>
+        private static JsonNode Start(State state, Player player) => new JsonObject
         {
             ["statusCode"] = 0,
             ["data"] = new JsonObject
             {
                 ["userStatus"] = new JsonObject { ["balanceInCoins"] = player.Chips }, ["gameFeatures"] = BetFeatures(),
-                ["linesCount"] = Rows, ["reelsToSpin"] = Reels, ["freeSpinsReelsToSpin"] = Reels,
+                ["linesCount"] = Rows, ["reelsToSpin"] = Tapes(state), ["freeSpinsReelsToSpin"] = Tapes(state),
+                ["lastSpinResult"] = new JsonObject { ["viewReels"] = J.Array((player.SlotRows ??= Draw(state)).Select(r => (JsonNode)J.Array(r))), ["progressiveStates"] = new JsonArray() },
                 ["payTable"] = J.Array(Enumerable.Range(2, Prizes.Length - 2).Select(icon => (JsonNode)new JsonObject
                 {
                     ["id"] = icon, ["type"] = 0, ["subType"] = 0, ["name"] = "Symbol " + icon, ["prizes"] = J.Items(0, 0, Prizes[icon]),
@@ -63,7 +72,7 @@ namespace Stubs.Servers
             },
         };
 
-        /// <summary>A spin at the bet the id names: the reels as rows of the three reels' symbols (2 to 7), the middle row paying when its three symbols are alike.</summary>
+        /// <summary>A spin at the bet the id names: rows of the three reels' symbols drawn, the middle row paying when its three symbols are alike; the reels are sent reel by reel.</summary>
         private static JsonNode Spin(State state, Player player, int betId)
         {
             if (betId < 1 || betId > Bets.Length || player.Chips < Bets[betId - 1])
@@ -71,7 +80,7 @@ namespace Stubs.Servers
                 return null;
             }
             double bet = Bets[betId - 1];
-            int[][] rows = Enumerable.Range(0, Rows).Select(r => Enumerable.Range(0, Reels).Select(c => 2 + state.Random(Prizes.Length - 2)).ToArray()).ToArray();
+            int[][] rows = player.SlotRows = Draw(state);
             int[] line = rows[PayRow];
             double win = line.All(icon => icon == line[0]) ? bet * Prizes[line[0]] : 0;
             player.Chips += win - bet;
@@ -85,7 +94,7 @@ namespace Stubs.Servers
                     {
                         ["bet"] = new JsonObject { ["type"] = "BET", ["id"] = betId, ["value"] = bet, ["levelId"] = 1 },
                         ["betMultiplier"] = new JsonObject { ["type"] = "BET_MULTIPLIER", ["id"] = 1, ["value"] = 1, ["levelId"] = 1 },
-                        ["linesCount"] = Rows, ["winAmount"] = win, ["viewReels"] = J.Array(rows.Select(r => (JsonNode)J.Array(r))),
+                        ["linesCount"] = Rows, ["winAmount"] = win, ["viewReels"] = J.Array(Enumerable.Range(0, Reels).Select(c => (JsonNode)J.Array(rows.Select(r => r[c])))),
                         ["winLines"] = win == 0 ? new JsonArray() : J.Items(new JsonObject
                         {
                             ["icons"] = J.Array(line), ["winAmount"] = win, ["lineId"] = PayRow, ["progressive"] = false, ["bonus"] = false, ["scatter"] = false,
