@@ -69,19 +69,24 @@ namespace Stubs.Servers
             server.Route("coupons", "coupons/collect-all", call => state.ForSession(call, player =>
                 new JsonObject { ["collectedCoupons"] = J.Array(player.Gifts.ToList().Select(g => (JsonNode)CollectGift(player, g))) }, couponError));
             server.Route("coupons", "coupons/send", call => state.ForSession(call, player => SendGifts(server, player, call), couponError));
-            server.Route("coupons", "coupons/user-stats", call => state.ForSession(call, player => new JsonObject
+            server.Route("coupons", "coupons/user-stats", call => state.ForSession(call, player =>
             {
-                ["millisToReset"] = (DateTime.UtcNow.Date.AddDays(1) - DateTime.UtcNow).TotalMilliseconds,
-                ["collectAllAvailable"] = player.Gifts.Count > 1, ["userSettings"] = new JsonObject(),
-                ["dailyStats"] = J.Items(new JsonObject
+                string[] receivers = player.Claimed.Where(c => c.StartsWith("gift-sent:" + Today)).Select(c => c.Substring(c.LastIndexOf(':') + 1)).ToArray();
+                return new JsonObject
                 {
-                    ["groupId"] = 1, ["sendLimit"] = 50, ["collectLimit"] = 50,
-                    ["types"] = J.Items(new JsonObject
+                    ["millisToReset"] = (DateTime.UtcNow.Date.AddDays(1) - DateTime.UtcNow).TotalMilliseconds,
+                    ["collectAllAvailable"] = player.Gifts.Count > 1, ["userSettings"] = new JsonObject(),
+                    ["dailyStats"] = J.Items(new JsonObject
                     {
-                        ["typeId"] = 1, ["collected"] = player.Claimed.Count(c => c.StartsWith("gift-collected:" + Today)),
-                        ["sent"] = player.Claimed.Count(c => c.StartsWith("gift-sent:" + Today)), ["receivers"] = "", ["dailyReceivers"] = new JsonArray(),
+                        ["groupId"] = 1, ["sendLimit"] = 50, ["collectLimit"] = 50,
+                        ["types"] = J.Items(new JsonObject
+                        {
+                            ["typeId"] = 1, ["collected"] = player.Claimed.Count(c => c.StartsWith("gift-collected:" + Today)),
+                            ["sent"] = player.Claimed.Count(c => c.StartsWith("gift-sent:" + Today)), ["receivers"] = J.Array(receivers),
+                            ["dailyReceivers"] = J.Array(receivers.Select(id => (JsonNode)new JsonObject { ["id"] = double.Parse(id), ["snId"] = id, ["snType"] = 0 })),
+                        }),
                     }),
-                }),
+                };
             }, couponError));
         }
 
@@ -177,7 +182,7 @@ namespace Stubs.Servers
                     continue;
                 }
                 Give(server, sender, to);
-                sender.Claimed.Add("gift-sent:" + Today + ":" + to.Id);
+                sender.Claimed.Add("gift-sent:" + Today + ":" + to.TelraniaId);
                 if (to.IsStandIn)
                 {
                     Give(server, to, sender);
