@@ -1,8 +1,9 @@
 // Stand-in for the game's config server: /mobile/config.json, the dynamic config as the game's
 // DynamicConfigParser reads it (an array of key and value entries). Every service URL key points at
 // the stand-in's own path for that service, the messaging keys at its STOMP server, and the feature
-// keys take the values that make each job reachable; the age gate is off. config.json in the data
-// folder (an object of key and value) replaces or adds entries, so a try can set one.
+// keys take the values that make each job reachable; the age gate is off; the support pages are
+// the stand-in's own. config.json in the data folder (an object of key and value) replaces or adds
+// entries, so a try can set one.
 using System.Collections.Generic;
 using System.Text.Json.Nodes;
 
@@ -15,6 +16,9 @@ namespace Stubs.Servers
             server.Route("mobile", "config.json", call => Reply.Json(Entries(server)));
             // The remote asset packages (Ext): blank, as the engine stand-in makes blank scenes of any package.
             server.Route("mobile_assets", "*", call => new Reply(200, "", "application/octet-stream"));
+            // The support pages the config names: a line naming the player the query's userId names.
+            server.Route("support", "*", call => new Reply(200, "<html><body>VelvaDex support" + (call.Path.EndsWith("ticket") ? ", a new ticket" : "") + " for "
+                + (server.State.Find(call.Id("userId")) is Player p ? "player " + p.Id + " (" + System.Net.WebUtility.HtmlEncode(p.Name) + ")" : "no player known") + "</body></html>", "text/html; charset=utf-8"));
         }
 
         private static JsonArray Entries(GameServer server)
@@ -42,6 +46,8 @@ namespace Stubs.Servers
                 ["LeagueServiceUrl"] = server.ServiceUrl("league"),
                 ["RemoteAssetsUrl"] = server.ServiceUrl("mobile_assets"),
                 ["GdprUrl"] = server.ServiceUrl("gdpr"),
+                ["SupportPageLinkTemplate"] = server.ServiceUrl("support") + "page",
+                ["SupportPageWithTicketLinkTemplate"] = server.ServiceUrl("support") + "ticket",
                 ["casino:service_url"] = server.BaseUrl + "casino",
                 ["user_score_service"] = server.ServiceUrl("userscore"),
                 ["EventStreamEnabled"] = "false",
