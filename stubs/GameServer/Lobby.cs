@@ -1,7 +1,9 @@
 // Stand-in for the game server's lobby and player calls: GetLobby (the player with his chips,
 // level and hourly bonus, the rooms with their tables and buy-ins, the popups queued for him),
 // GetPlayerProfile (by the game's id or the external one), GetPlayerSettings and
-// SetNotificationSetting, GetAllGuestAvatars and UpdateProfile (a new name or picture kept).
+// SetNotificationSetting, GetAllGuestAvatars and UpdateProfile (a new name or picture kept); the
+// Telrania profile service's profile (a player's by his external id) and profile/update (the
+// player's own name and avatar).
 using System;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -38,7 +40,33 @@ namespace Stubs.Servers
                 player.ImageUrl = call.Get("imageUrl") ?? player.ImageUrl;
                 return new JsonObject { ["DisplayName"] = player.Name, ["ImageUrl"] = player.ImageUrl };
             }));
+            Func<int, string, JsonNode> service = (code, error) => new JsonObject { ["service"] = new JsonObject { ["code"] = code } };
+            server.Route("profile", "profile", call => state.ForSession(call, player => state.FindByTelrania(call.Get("requestedUserId")) is Player other ? TelraniaProfile(state, other) : null, service));
+            server.Route("profile", "profile/update", call => state.ForSession(call, player =>
+            {
+                string name = call.Get("userName")?.Trim();
+                if (name == "")
+                {
+                    return null;
+                }
+                player.Name = name ?? player.Name;
+                player.ImageUrl = call.Get("avatarImageCustom") ?? player.ImageUrl;
+                return TelraniaProfile(state, player);
+            }, service));
         }
+
+        /// <summary>A player's profile as TelraniaProfileResponseDTO reads it, his league among his statistics.</summary>
+        private static JsonObject TelraniaProfile(State state, Player player) => new JsonObject
+        {
+            ["service"] = new JsonObject { ["code"] = 0 },
+            ["data"] = new JsonObject
+            {
+                ["userId"] = player.TelraniaId, ["userName"] = player.Name, ["avatarImageCustom"] = player.ImageUrl, ["countryCode"] = "",
+                ["balance"] = player.Chips + AtTable(state, player), ["userSnId"] = player.TelraniaId, ["defaultUserName"] = "Guest " + player.Id,
+                ["gameFriendsCount"] = player.Friends.Count, ["isPrivate"] = false,
+                ["statistics"] = new JsonObject { ["leagueId"] = Array.IndexOf(Leagues.Names, Leagues.LeagueName(player)) + 1 },
+            },
+        };
 
         /// <summary>A call for the player its userId names; a null answer is a refusal.</summary>
         public static Reply ForPlayer(State state, Call call, Func<Player, JsonNode> answer)
