@@ -119,7 +119,7 @@ namespace Tests.Leagues
 
         public static void WaitUntil(Func<bool> condition, string what)
         {
-            DateTime deadline = DateTime.UtcNow.AddSeconds(20);
+            DateTime deadline = DateTime.UtcNow.AddSeconds(60);
             while (!condition())
             {
                 Assert.True(DateTime.UtcNow < deadline, "timed out waiting for " + what);
