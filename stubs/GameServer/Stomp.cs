@@ -3,8 +3,8 @@
 // for a receipt gets its RECEIPT, DISCONNECT ends the session; ACK, NACK and SEND are taken as they
 // come. The areas push messages to a player as MESSAGE frames on his subscriptions, in the form the
 // game's messenger reads ({"id", "type", "payload"}); a message to a player with no session
-// subscribed yet waits for his SUBSCRIBE. A session is the player's that its CONNECT names (login
-// or userId header); a session that names nobody takes the messages of players with no session.
+// subscribed yet waits for his SUBSCRIBE. A session is the player's that its CONNECT names (his
+// Telrania or game id in the login or userId header); a session that names nobody takes the messages of players with no session.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -152,7 +152,7 @@ namespace Stubs.Servers
                     string user = headers.GetValueOrDefault("login") ?? headers.GetValueOrDefault("userId");
                     lock (_server.State.Lock)
                     {
-                        Player player = long.TryParse(user, out long id) ? _server.State.Find(id) : _server.State.FindByTelrania(user);
+                        Player player = _server.State.FindByTelrania(user) ?? (long.TryParse(user, out long id) ? _server.State.Find(id) : null);
                         session.PlayerId = player?.Id ?? 0;
                     }
                     await Send(session, "CONNECTED", "", ("version", "1.2"), ("heart-beat", "0,0"));

@@ -71,7 +71,7 @@ namespace Tests.Start
         /// Starts the game against the stand-in with the stored user, runs the job on it, then
         /// closes the activity and forgets the choice of server and the user.
         /// </summary>
-        private static void Started(string baseUrl, double storedUserId, Action<MainActivity, lorvinor.PokerFriendsGame> job)
+        internal static void Started(string baseUrl, double storedUserId, Action<MainActivity, lorvinor.PokerFriendsGame> job)
         {
             Store(baseUrl, storedUserId);
             var instrumentation = new Instrumentation();
@@ -96,7 +96,7 @@ namespace Tests.Start
             }
         }
 
-        private static void WaitUntil(Func<bool> condition, string what, lorvinor.PokerFriendsGame game)
+        internal static void WaitUntil(Func<bool> condition, string what, lorvinor.PokerFriendsGame game)
         {
             DateTime deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
             while (!condition())
@@ -110,7 +110,7 @@ namespace Tests.Start
             }
         }
 
-        private static bool Shows(lorvinor.PokerFriendsGame game, string node)
+        internal static bool Shows(lorvinor.PokerFriendsGame game, string node)
         {
             return game.ListVisibleNodes().Any(n => n == node || n.StartsWith(node + ":", StringComparison.Ordinal));
         }

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Text.Json.Nodes;
+using Autofac;
+using Evtero.Threading;
+using Stubs.Servers;
+using Tests.Start;
+using Xunit;
+
+namespace Tests.Messaging
+{
+    using SocialMessage = global::lorvinor.socialcenter.SocialMessage;
+    using SocialService = global::lorvinor.socialcenter.communication.socialservice.SocialService;
+
+    /// <summary>
+    /// The game's messaging service as the container joins it, against the game servers' stand-in:
+    /// the login connects it, and what the server pushes reaches the code's subscribers.
+    /// </summary>
+    [Collection("TaskUtils")]
+    public class MessagingServiceTests
+    {
+        private sealed class Listener : global::haxe.lang.Function
+        {
+            public readonly BlockingCollection<SocialMessage> Got = new BlockingCollection<SocialMessage>();
+
+            public Listener() : base(1, 0)
+            {
+            }
+
+            public override object __hx_invoke1_o(double f, object d)
+            {
+                Got.Add((SocialMessage) d);
+                return null;
+            }
+        }
+
+        [Fact]
+        public void After_the_login_a_friend_request_the_server_pushes_reaches_the_social_service()
+        {
+            using var server = new GameServer(GameServer.FreePort(), null);
+            server.Start();
+            StartToLobbyTests.Started(server.BaseUrl, 1001, (activity, game) =>
+            {
+                StartToLobbyTests.WaitUntil(() => StartToLobbyTests.Shows(game, "sceneTableItem16x9"), "the lobby's tables", game);
+                var listener = new Listener();
+                var social = game.get_bootstrapper().get_container().Resolve<SocialService>();
+                ((IMarshaller) game.Platform.GameThreadEnvironment).Marshal(() => social.socialMessageReceived.add(listener));
+
+                Player player, rival;
+                lock (server.State.Lock)
+                {
+                    player = server.State.Players.Single(p => !p.IsStandIn);
+                    rival = server.State.AddPlayer(null, "Rival", true);
+                }
+                server.Stomp.Push(player, "social.event", new JsonObject { ["messageType"] = "REQUEST_FRIENDSHIP", ["userId"] = double.Parse(rival.TelraniaId), ["userName"] = rival.Name });
+
+                Assert.True(listener.Got.TryTake(out SocialMessage message, TimeSpan.FromSeconds(10)), "no social message arrived");
+                Assert.Equal(("REQUEST_FRIENDSHIP", "Rival", double.Parse(rival.TelraniaId)), (message.messageType, message.userName, message.userId));
+            });
+        }
+    }
+}
