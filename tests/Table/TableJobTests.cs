@@ -2,14 +2,12 @@ using System;
 using System.Linq;
 using System.Threading;
 using Android.App;
-using Autofac;
 using Evtero.Threading;
 using VelvaDex.Android;
 using Xunit;
 
 namespace Tests.Table
 {
-    using Tests.ServerComm;
     using DynamicConfigWrapper = global::lorvinor.dynamicconfig.DynamicConfigWrapper;
     using StorageMode = global::lorvinor.storage.StorageMode;
 
@@ -73,9 +71,6 @@ namespace Tests.Table
 
                 var root = (global::lorvinor.controllers.RootController)((global::lorvinor.PokerFriendsGame)game)._rootController;
                 var lobby = (global::heat.lobby.HeatLobbyController)Enumerable.Range(0, root._controllers.length).Select(i => root._controllers[i]).Single(c => c is global::heat.lobby.HeatLobbyController);
-                // No class shows a ring at the seats yet: the root controller builds the table
-                // from a scope that shows none.
-                root._controllerFactory = ((global::lorvinor.PokerFriendsGame)game).get_bootstrapper().get_container().BeginLifetimeScope(builder => builder.RegisterInstance(Answering.Make<global::lorvinor.presenters.IPlayerRingView>((m, a) => null))).Resolve<global::britevex.shared.ControllerFactory>();
                 Stubs.Servers.Stakes stakes = server.State.AllStakes.OrderBy(s => s.MinBuyIn).First();
                 OnGame(game, () => lobby.showBuyInPopup(stakes.Id, "ph", stakes.MinBuyIn, stakes.MaxBuyIn, stakes.BigBlind, 2));
                 WaitUntil(() => Visible(game, "btnBuyIn"), "the buy-in popup");

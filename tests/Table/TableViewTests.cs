@@ -72,7 +72,7 @@ namespace Tests.Table
                     builder.RegisterInstance(Answering.Make<global::lorvinor.authentication.services.IRefreshSessionService>((m, a) => null));
                     builder.RegisterType<global::lorvinor.servercommunication.@base.TelraniaApiServiceCommunicator>().AsSelf().SingleInstance();
                     builder.RegisterModule(new global::heat.gametable.HeatGameTableModule());
-                    builder.RegisterInstance(Answering.Make<global::lorvinor.presenters.IPlayerRingView>((m, a) => null));
+                    builder.RegisterModule(new global::heat.rings.RingsModule());
                     builder.RegisterInstance(new LoopbackUris("http://127.0.0.1:9/")).As<global::lorvinor.servercommunication.uriprovider.IUriProvider>();
                     builder.RegisterInstance(Answering.Make<global::lorvinor.leagueservice.IPlayoffsDataProvider>((m, a) => null));
                     builder.RegisterModule(new global::heat.serverpopup.HeatServerPopupModule());

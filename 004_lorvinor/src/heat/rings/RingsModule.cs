@@ -29,6 +29,7 @@ namespace heat.rings {
 			builder.RegisterType<RingsFormatter>().As<IRingsPointsFormatter>().As<IGameTableRingsMissionFormatter>().As<IRingsMissionProgressFormatter>().As<IRingsPopupFormatter>().SingleInstance();
 			builder.RegisterType<AddPointsAnimationStrategy>().As<IAddPointsAnimationStrategy>().ExternallyOwned();
 			builder.RegisterType<RingsFtueModel>().SingleInstance();
+			builder.RegisterType<PlayerRingView>().As<lorvinor.presenters.IPlayerRingView>().ExternallyOwned();
 		}
 	}
 }
