@@ -79,7 +79,8 @@ namespace Tests.Leagues
         [Fact]
         public void The_playoffs_schedule_the_lobby_opens_shows_the_next_playoffs_and_the_hall_of_fame()
         {
-            using var game = new StartedGame();
+            // The schedule's scenes come with the remote assets (Ext), from the stand-in here.
+            using var game = new StartedGame("{\"RemoteAssetsUrl\":\"{base}mobile_assets/\"}");
             lock (game.Server.State.Lock)
             {
                 for (int trophies = 1; trophies <= 5; trophies++)
@@ -135,18 +136,15 @@ namespace Tests.Leagues
             using var game = new StartedGame();
             game.EnterLobby();
             var rings = game.Resolve<global::heat.rings.RingsService>();
-            StartedGame.WaitUntil(() => rings.get_dataReady(), "the rings");
+            StartedGame.WaitUntil(() => rings._subscriptionToken != null, "the rings' subscription");
             Assert.Equal((1, 0), (rings.data.getProgressingRing().id, rings.data.getProgressingRing().currentPoints));
 
-            // The ring.event the servers send after a won hand, as the messenger hands it on.
-            const string RingEvent = "{\"updates\":[{\"type\":\"RingProgress\",\"payload\":{\"ringId\":1,\"currentPoints\":30,\"targetPoints\":100}}]}";
-            var payload = new global::coma.mapper.DataMapper(new global::haxe.lang.Null<bool>(true, true)).create<global::heat.rings.updates.RingsUpdateMessagesDto>(new global::haxe.format.JsonParser(RingEvent).parseRec(), typeof(global::heat.rings.updates.RingsUpdateMessagesDto));
-            global::hxasync.Task<global::Unit> handled = null;
-            game.OnGame(() => handled = rings.onInternalQueueMessage(new global::messaging.Message<global::heat.rings.updates.RingsUpdateMessagesDto>("m-1", global::heat.rings.RingsService.RING_EVENT, payload)));
+            // The ring.event the servers push after a won hand.
+            game.Server.Stomp.Push(game.Player, "ring.event", System.Text.Json.Nodes.JsonNode.Parse(
+                "{\"updates\":[{\"type\":\"RingProgress\",\"payload\":{\"ringId\":1,\"currentPoints\":30,\"targetPoints\":100}}]}"));
 
-            StartedGame.WaitUntil(() => handled.get_isCompleted(), "the update");
-            Assert.False(handled.get_isFaulted());
-            Assert.Equal((1, 30), (rings.data.getProgressingRing().id, rings.data.getProgressingRing().currentPoints));
+            StartedGame.WaitUntil(() => rings.data.getProgressingRing().currentPoints == 30, "the ring's points");
+            Assert.Equal(1, rings.data.getProgressingRing().id);
         }
     }
 }

@@ -17,19 +17,29 @@ namespace Tests.Leagues
     /// The game as Android starts it (MainActivity), against the game servers' stand-in on a free
     /// port: the stored config selection points the game at the stand-in, the stand-in's state is
     /// prepared before the start, and a guest goes from the login screen to the lobby by the tap a
-    /// player makes. The stored selection goes when the game ends.
+    /// player makes. The stored selection and login go when the game ends.
     /// </summary>
     internal sealed class StartedGame : IDisposable
     {
-        public readonly GameServer Server = new GameServer(GameServer.FreePort(), null);
+        public readonly GameServer Server;
         public readonly Instrumentation Instrumentation = new Instrumentation();
         public readonly MainActivity Activity = new MainActivity();
         public global::lorvinor.PokerFriendsGame Game;
         public IContainer Container;
         private readonly global::lorvinor.storage.CsStorage _storage = new global::lorvinor.storage.CsStorage(new global::lorvinor.data.providers.UserDataProvider(new global::lorvinor.events.EventDispatcher()));
 
-        public StartedGame()
+        /// <summary>The config entries given (JSON, key to value; {base} the stand-in's URL) replace the stand-in's own.</summary>
+        public StartedGame(string config = null)
         {
+            string data = null;
+            int port = GameServer.FreePort();
+            if (config != null)
+            {
+                data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
+                System.IO.Directory.CreateDirectory(data);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(data, "config.json"), config.Replace("{base}", "http://127.0.0.1:" + port + "/"));
+            }
+            Server = new GameServer(port, data);
             Server.Start();
             _storage.save(DynamicConfigWrapper.SELECTED_CONFIG_URL, Server.BaseUrl + "mobile/config.json", StorageMode.ExactKey);
             _storage.save(DynamicConfigWrapper.SELECTED_CONFIG_NAME, "stand-in", StorageMode.ExactKey);
@@ -40,11 +50,18 @@ namespace Tests.Leagues
             Container = Game.get_bootstrapper().get_container();
         }
 
-        /// <summary>The guest's tap on the login screen; the lobby is up once its league panel shows the places.</summary>
+        /// <summary>
+        /// The guest's tap on the login screen (a game that kept a login from an earlier start goes
+        /// on by itself); the lobby is up once its league panel shows the places.
+        /// </summary>
         public void EnterLobby()
         {
-            WaitUntil(() => Game.Tap("btnPlayAsGuest"), "the login screen");
-            WaitUntil(() => Texts("txtPlace").Any(), "the lobby's league panel");
+            bool tapped = false;
+            WaitUntil(() =>
+            {
+                tapped = tapped || Game.Tap("btnPlayAsGuest");
+                return Texts("txtPlace").Any();
+            }, "the lobby's league panel");
         }
 
         /// <summary>The stand-in's player the guest is (the one not standing in).</summary>
@@ -135,6 +152,7 @@ namespace Tests.Leagues
             TaskUtils.initialize(null, null);
             _storage.save(DynamicConfigWrapper.SELECTED_CONFIG_URL, null, StorageMode.ExactKey);
             _storage.save(DynamicConfigWrapper.SELECTED_CONFIG_NAME, null, StorageMode.ExactKey);
+            _storage.save(global::lorvinor.authentication.helpers.LoginHelper.USER_ID_KEY, null, StorageMode.ExactKey);
             Server.Dispose();
         }
     }
