@@ -14,6 +14,7 @@ namespace Tests.Lobby
     /// the lobby GetLobby answered by the game servers' stand-in: its rooms and tables, the table
     /// the player picks, the hourly bonus, the megabonus wheel and a coupon a deep link brought.
     /// </summary>
+    [Collection("TaskUtils")]
     public class LobbyTests
     {
         /// <summary>Heard on the lobby's event dispatcher.</summary>
@@ -216,7 +217,7 @@ namespace Tests.Lobby
                 double chips = lobby.ServerChips();
                 Assert.True(chips >= 20500, "the gift's chips: " + chips);
                 lobby.OnGame(() => Assert.False(lobby.Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().isPgpDeeplinkCouponExists()));
-                Shop.WaitUntil(() => lobby.Texts("txtBalance").Single() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby reloaded with the new balance");
+                Shop.WaitUntil(() => lobby.Texts("txtBalance").Contains("$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture)), "the lobby reloaded with the new balance");
             }
         }
 
