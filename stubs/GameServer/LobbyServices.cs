@@ -79,13 +79,18 @@ namespace Stubs.Servers
                     ["types"] = J.Items(new JsonObject
                     {
                         ["typeId"] = 1, ["collected"] = player.Claimed.Count(c => c.StartsWith("gift-collected:" + Today)),
-                        ["sent"] = player.Claimed.Count(c => c.StartsWith("gift-sent:" + Today)), ["receivers"] = "", ["dailyReceivers"] = new JsonArray(),
+                        ["sent"] = player.Claimed.Count(c => c.StartsWith("gift-sent:" + Today)), ["receivers"] = J.Array(SentToday(server.State, player).Select(p => p.TelraniaId)),
+                        ["dailyReceivers"] = J.Array(SentToday(server.State, player).Select(p => (JsonNode)new JsonObject { ["id"] = double.Parse(p.TelraniaId), ["snId"] = p.TelraniaId, ["snType"] = 0 })),
                     }),
                 }),
             }, couponError));
         }
 
         private static string Today => DateTime.UtcNow.ToString("yyyy-MM-dd");
+
+        /// <summary>The friends the player sent a gift to today.</summary>
+        private static System.Collections.Generic.IEnumerable<Player> SentToday(State state, Player player) =>
+            player.Claimed.Where(c => c.StartsWith("gift-sent:" + Today + ":")).Select(c => state.Find(long.Parse(c.Substring(c.LastIndexOf(':') + 1)))).Where(p => p != null);
 
         public static double Ms(DateTime time) => new DateTimeOffset(DateTime.SpecifyKind(time == default ? DateTime.UtcNow : time, DateTimeKind.Utc)).ToUnixTimeMilliseconds();
 
@@ -186,7 +191,7 @@ namespace Stubs.Servers
             return new JsonObject
             {
                 ["token"] = token, ["senderId"] = double.Parse(sender.TelraniaId), ["senderSnId"] = sender.TelraniaId, ["senderSnType"] = 0, ["typeId"] = 1,
-                ["receivers"] = string.Join(",", receivers.Select(r => r?["id"]?.ToString())), ["sentTo"] = receivers.DeepClone(),
+                ["receivers"] = J.Array(receivers.Select(r => r?["id"]?.ToString())), ["sentTo"] = receivers.DeepClone(),
             };
         }
 

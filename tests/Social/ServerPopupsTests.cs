@@ -99,9 +99,9 @@ namespace Tests.Social
 
             public void Tap(string id) => Assert.True(Game.Tap(id), "no visible " + id);
 
-            public static void WaitUntil(Func<bool> condition)
+            public static void WaitUntil(Func<bool> condition, int seconds = 10)
             {
-                DateTime deadline = DateTime.UtcNow.AddSeconds(10);
+                DateTime deadline = DateTime.UtcNow.AddSeconds(seconds);
                 while (!condition())
                 {
                     Assert.True(DateTime.UtcNow < deadline, "timed out");

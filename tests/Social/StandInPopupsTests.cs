@@ -22,8 +22,7 @@ namespace Tests.Social
         /// <summary>
         /// The program as MainActivity starts it, pointed at a stand-in on a free port (the config
         /// chosen and stored, as the server picker does) whose popups.json holds the popups given
-        /// ({base} the stand-in's URL); the player signs in as a guest through the program's own
-        /// auth service once the config is read.
+        /// ({base} the stand-in's URL): a guest is taken from the login screen to the lobby.
         /// </summary>
         internal sealed class Program : IDisposable
         {
@@ -31,6 +30,7 @@ namespace Tests.Social
             public readonly Android.App.Instrumentation Instrumentation = new Android.App.Instrumentation();
             public readonly VelvaDex.Android.MainActivity Activity = new VelvaDex.Android.MainActivity();
             public readonly IContainer Container;
+            public readonly global::lorvinor.controllers.RootController Root;
             public readonly global::lorvinor.serverpopup.ServerPopupController Popups;
             public readonly System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult> Results = new System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult>();
 
@@ -45,17 +45,16 @@ namespace Tests.Social
                 storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_URL, Server.BaseUrl + "mobile/config.json", global::lorvinor.storage.StorageMode.ExactKey);
                 storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_NAME, "stand-in", global::lorvinor.storage.StorageMode.ExactKey);
                 Instrumentation.CallActivityOnCreate(Activity, null);
+                Instrumentation.CallActivityOnResume(Activity);
                 var game = (global::lorvinor.PokerFriendsGame)Activity.Game;
-                Lobby.WaitUntil(() => game.get_bootstrapper().get_container() != null);
+                // A guest the device kept from an earlier start comes back without the login screen.
+                Lobby.WaitUntil(() => Visible("tableItem") || Activity.Game.Tap("btnPlayAsGuest"), 60);
+                Lobby.WaitUntil(() => Visible("tableItem"), 60);
                 Container = game.get_bootstrapper().get_container();
-                Run(() => Container.Resolve<global::lorvinor.dynamicconfig.IProjectConfig>().loadConfig(null));
-                Run(() => Container.Resolve<global::lorvinor.authentication.services.IAuthService>().authenticate(null));
+                Root = (global::lorvinor.controllers.RootController)game._rootController;
                 Popups = Container.Resolve<global::lorvinor.serverpopup.ServerPopupController>();
-                Lobby.WaitUntil(() => game._rootController != null);
                 OnGame(() =>
                 {
-                    // The lobby shows the server popups in its view context, the root controller's.
-                    Popups.setViewContext(game._rootController.viewContext);
                     foreach (var type in new[] { global::lorvinor.serverpopup.ServerPopupResultType.CLOSED, global::lorvinor.serverpopup.ServerPopupResultType.ERROR })
                     {
                         Popups.registerListener(type, new Heard(Results));
@@ -91,10 +90,14 @@ namespace Tests.Social
                 return task.get_result().value;
             }
 
-            public void Tap(string id) => Lobby.WaitUntil(() => Activity.Game.Tap(id));
+            public bool Visible(string id) => Activity.Game.ListVisibleNodes().Contains(id);
+
+            public void Tap(string id) => Lobby.WaitUntil(() => Activity.Game.Tap(id), 60);
 
             public void Dispose()
             {
+                Instrumentation.CallActivityOnPause(Activity);
+                Instrumentation.CallActivityOnStop(Activity);
                 Instrumentation.CallActivityOnDestroy(Activity);
                 global::evtero.ext.TaskUtils.initialize(null, null);
                 Server.Dispose();
@@ -126,8 +129,6 @@ namespace Tests.Social
         public void A_message_queued_for_the_player_shows_in_the_lobby_its_button_claims_the_server_rule_and_once_seen_it_comes_no_more()
         {
             using var program = new Program("[{\"Seq\":3,\"Type\":11,\"Msg\":\"<id>welcome</id><bg>{base}images/welcome.png</bg><action id=\\\"18\\\" name=\\\"WelcomeChips\\\"/>\"}]");
-            var popups = ReadLobby(program).popups;
-            program.OnGame(() => program.Popups.handleAllPopups(popups));
             // The button takes the tap once the message's picture is there (the spinner covers it until then).
             Lobby.WaitUntil(() => Child<global::lorvinor.serverpopup.inapp.InAppController>(program.Popups)?._popupController?._presenter?._closeAllowed == true);
             program.Tap("btn1");
@@ -142,12 +143,6 @@ namespace Tests.Social
         public void The_name_popup_queued_for_the_player_keeps_a_new_name_at_the_server_and_takes_no_empty_one()
         {
             using var program = new Program("[{\"Seq\":4,\"Type\":0,\"Msg\":\"<t>16</t>\"}]");
-            var popups = ReadLobby(program).popups;
-            program.OnGame(() =>
-            {
-                program.Container.Resolve<global::lorvinor.serverpopup.myname.IMyNamePopupService>().onLobbyInit();
-                program.Popups.handleAllPopups(popups);
-            });
             global::lorvinor.serverpopup.myname.MyNamePopupPresenter presenter = null;
             Lobby.WaitUntil(() => (presenter = Child<global::lorvinor.serverpopup.myname.MyNameServerController>(program.Popups)?._popupController?._presenter) != null);
 

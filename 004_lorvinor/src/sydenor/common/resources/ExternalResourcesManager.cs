@@ -2,7 +2,7 @@ namespace sydenor.common.resources
 {
 	/// <summary>
 	/// Starts loading the resources the game takes from the remote assets once the start is under
-	/// way: the table backgrounds for the screen's shape. Their monitor tells when they are in.
+	/// way: the table backgrounds for the screen's shape and the social center's. Their monitors tell when they are in.
 	/// </summary>
 	public class ExternalResourcesManager : global::haxe.lang.HxObject, global::hxautofac.IInjectable
 	{
@@ -11,23 +11,27 @@ namespace sydenor.common.resources
 		}
 		
 		
-		public ExternalResourcesManager(global::lorvinor.assets.BackgroundsResourceMonitor backgroundsResourceMonitor)
+		public ExternalResourcesManager(global::lorvinor.assets.BackgroundsResourceMonitor backgroundsResourceMonitor, global::heat.assets.SocialCenterResourceMonitor socialCenterResourceMonitor)
 		{
-			global::sydenor.common.resources.ExternalResourcesManager.__hx_ctor_sf_common_resources_ExternalResourcesManager(this, backgroundsResourceMonitor);
+			global::sydenor.common.resources.ExternalResourcesManager.__hx_ctor_sf_common_resources_ExternalResourcesManager(this, backgroundsResourceMonitor, socialCenterResourceMonitor);
 		}
 		
 		
-		public static void __hx_ctor_sf_common_resources_ExternalResourcesManager(global::sydenor.common.resources.ExternalResourcesManager __hx_this, global::lorvinor.assets.BackgroundsResourceMonitor backgroundsResourceMonitor)
+		public static void __hx_ctor_sf_common_resources_ExternalResourcesManager(global::sydenor.common.resources.ExternalResourcesManager __hx_this, global::lorvinor.assets.BackgroundsResourceMonitor backgroundsResourceMonitor, global::heat.assets.SocialCenterResourceMonitor socialCenterResourceMonitor)
 		{
 			__hx_this._backgroundsResourceMonitor = backgroundsResourceMonitor;
+			__hx_this._socialCenterResourceMonitor = socialCenterResourceMonitor;
 		}
 		
 		
 		public global::lorvinor.assets.BackgroundsResourceMonitor _backgroundsResourceMonitor;
 		
+		public global::heat.assets.SocialCenterResourceMonitor _socialCenterResourceMonitor;
+		
 		public virtual void loadExternalResources()
 		{
 			this._backgroundsResourceMonitor.loadResources();
+			this._socialCenterResourceMonitor.loadResources();
 		}
 		
 		
