@@ -13,18 +13,20 @@ namespace heat.rings.collectringspoints
 		{
 		}
 
-		public CollectRingPointsService(global::heat.bonus.BonusService bonusService, global::heat.rings.RingsService ringsService)
+		public CollectRingPointsService(global::heat.bonus.BonusService bonusService, global::Autofac.ILifetimeScope scope)
 		{
-			global::heat.rings.collectringspoints.CollectRingPointsService.__hx_ctor_heat_rings_collectringspoints_CollectRingPointsService(this, bonusService, ringsService);
+			global::heat.rings.collectringspoints.CollectRingPointsService.__hx_ctor_heat_rings_collectringspoints_CollectRingPointsService(this, bonusService, scope);
 		}
 
-		public static void __hx_ctor_heat_rings_collectringspoints_CollectRingPointsService(global::heat.rings.collectringspoints.CollectRingPointsService __hx_this, global::heat.bonus.BonusService bonusService, global::heat.rings.RingsService ringsService)
+		public static void __hx_ctor_heat_rings_collectringspoints_CollectRingPointsService(global::heat.rings.collectringspoints.CollectRingPointsService __hx_this, global::heat.bonus.BonusService bonusService, global::Autofac.ILifetimeScope scope)
 		{
 			__hx_this._bonusService = bonusService;
-			__hx_this._ringsService = ringsService;
+			__hx_this._scope = scope;
 		}
 
 		public global::heat.bonus.BonusService _bonusService;
+
+		public global::Autofac.ILifetimeScope _scope;
 
 		public global::heat.rings.RingsService _ringsService;
 
@@ -38,6 +40,8 @@ namespace heat.rings.collectringspoints
 
 		public virtual global::hxasync.Task<global::heat.rings.collectringspoints.CollectRingPointsResult> collect(double bonusId, global::hxasync.cancellation.CancellationToken cancellationToken)
 		{
+			// The game's rings are taken when a bonus is collected, not when the gifts tab is made.
+			this._ringsService = global::Autofac.ResolutionExtensions.Resolve<global::heat.rings.RingsService>(this._scope);
 			this._ring = ( this._ringsService.data == null ) ? null : this._ringsService.data.getProgressingRing();
 			if (this._ring == null)
 			{
