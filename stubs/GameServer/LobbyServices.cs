@@ -69,20 +69,25 @@ namespace Stubs.Servers
             server.Route("coupons", "coupons/collect-all", call => state.ForSession(call, player =>
                 new JsonObject { ["collectedCoupons"] = J.Array(player.Gifts.ToList().Select(g => (JsonNode)CollectGift(player, g))) }, couponError));
             server.Route("coupons", "coupons/send", call => state.ForSession(call, player => SendGifts(server, player, call), couponError));
-            server.Route("coupons", "coupons/user-stats", call => state.ForSession(call, player => new JsonObject
+            server.Route("coupons", "coupons/user-stats", call => state.ForSession(call, player =>
             {
-                ["millisToReset"] = (DateTime.UtcNow.Date.AddDays(1) - DateTime.UtcNow).TotalMilliseconds,
-                ["collectAllAvailable"] = player.Gifts.Count > 1, ["userSettings"] = new JsonObject(),
-                ["dailyStats"] = J.Items(new JsonObject
+                // The friends sent a gift today, by their external ids, as the gifts tab knows them.
+                string[] receivers = SentToday(server.State, player).Select(p => p.TelraniaId).ToArray();
+                return new JsonObject
                 {
-                    ["groupId"] = 1, ["sendLimit"] = 50, ["collectLimit"] = 50,
-                    ["types"] = J.Items(new JsonObject
+                    ["millisToReset"] = (DateTime.UtcNow.Date.AddDays(1) - DateTime.UtcNow).TotalMilliseconds,
+                    ["collectAllAvailable"] = player.Gifts.Count > 1, ["userSettings"] = new JsonObject(),
+                    ["dailyStats"] = J.Items(new JsonObject
                     {
-                        ["typeId"] = 1, ["collected"] = player.Claimed.Count(c => c.StartsWith("gift-collected:" + Today)),
-                        ["sent"] = player.Claimed.Count(c => c.StartsWith("gift-sent:" + Today)), ["receivers"] = J.Array(SentToday(server.State, player).Select(p => p.TelraniaId)),
-                        ["dailyReceivers"] = J.Array(SentToday(server.State, player).Select(p => (JsonNode)new JsonObject { ["id"] = double.Parse(p.TelraniaId), ["snId"] = p.TelraniaId, ["snType"] = 0 })),
+                        ["groupId"] = 1, ["sendLimit"] = 50, ["collectLimit"] = 50,
+                        ["types"] = J.Items(new JsonObject
+                        {
+                            ["typeId"] = 1, ["collected"] = player.Claimed.Count(c => c.StartsWith("gift-collected:" + Today)),
+                            ["sent"] = player.Claimed.Count(c => c.StartsWith("gift-sent:" + Today)), ["receivers"] = J.Array(receivers),
+                            ["dailyReceivers"] = J.Array(receivers.Select(id => (JsonNode)new JsonObject { ["id"] = double.Parse(id), ["snId"] = id, ["snType"] = 0 })),
+                        }),
                     }),
-                }),
+                };
             }, couponError));
         }
 
@@ -182,7 +187,7 @@ namespace Stubs.Servers
                     continue;
                 }
                 Give(server, sender, to);
-                sender.Claimed.Add("gift-sent:" + Today + ":" + to.Id);
+                sender.Claimed.Add("gift-sent:" + Today + ":" + to.TelraniaId);
                 if (to.IsStandIn)
                 {
                     Give(server, to, sender);

@@ -2,14 +2,12 @@ using System;
 using System.Linq;
 using System.Threading;
 using Android.App;
-using Autofac;
 using Evtero.Threading;
 using VelvaDex.Android;
 using Xunit;
 
 namespace Tests.Table
 {
-    using Tests.ServerComm;
     using DynamicConfigWrapper = global::lorvinor.dynamicconfig.DynamicConfigWrapper;
     using StorageMode = global::lorvinor.storage.StorageMode;
 
@@ -56,6 +54,8 @@ namespace Tests.Table
             var storage = new global::lorvinor.storage.CsStorage(new global::lorvinor.data.providers.UserDataProvider(new global::lorvinor.events.EventDispatcher()));
             storage.save(DynamicConfigWrapper.SELECTED_CONFIG_URL, server.BaseUrl + "mobile/config.json", StorageMode.ExactKey);
             storage.save(DynamicConfigWrapper.SELECTED_CONFIG_NAME, "stand-in", StorageMode.ExactKey);
+            // A device with no player stored signs in as a new guest.
+            storage.save(global::lorvinor.authentication.helpers.LoginHelper.USER_ID_KEY, 0.0, StorageMode.ExactKey);
             var instrumentation = new Instrumentation();
             var activity = new MainActivity();
             instrumentation.CallActivityOnCreate(activity, null);
@@ -71,9 +71,6 @@ namespace Tests.Table
 
                 var root = (global::lorvinor.controllers.RootController)((global::lorvinor.PokerFriendsGame)game)._rootController;
                 var lobby = (global::heat.lobby.HeatLobbyController)Enumerable.Range(0, root._controllers.length).Select(i => root._controllers[i]).Single(c => c is global::heat.lobby.HeatLobbyController);
-                // No class shows a ring at the seats yet: the root controller builds the table
-                // from a scope that shows none.
-                root._controllerFactory = ((global::lorvinor.PokerFriendsGame)game).get_bootstrapper().get_container().BeginLifetimeScope(builder => builder.RegisterInstance(Answering.Make<global::lorvinor.presenters.IPlayerRingView>((m, a) => null))).Resolve<global::britevex.shared.ControllerFactory>();
                 Stubs.Servers.Stakes stakes = server.State.AllStakes.OrderBy(s => s.MinBuyIn).First();
                 OnGame(game, () => lobby.showBuyInPopup(stakes.Id, "ph", stakes.MinBuyIn, stakes.MaxBuyIn, stakes.BigBlind, 2));
                 WaitUntil(() => Visible(game, "btnBuyIn"), "the buy-in popup");
@@ -121,6 +118,7 @@ namespace Tests.Table
             {
                 storage.remove(DynamicConfigWrapper.SELECTED_CONFIG_URL, StorageMode.ExactKey);
                 storage.remove(DynamicConfigWrapper.SELECTED_CONFIG_NAME, StorageMode.ExactKey);
+                storage.save(global::lorvinor.authentication.helpers.LoginHelper.USER_ID_KEY, 0.0, StorageMode.ExactKey);
                 instrumentation.CallActivityOnPause(activity);
                 instrumentation.CallActivityOnStop(activity);
                 instrumentation.CallActivityOnDestroy(activity);
