@@ -71,7 +71,8 @@ namespace Stubs.Servers
             server.Route("coupons", "coupons/send", call => state.ForSession(call, player => SendGifts(server, player, call), couponError));
             server.Route("coupons", "coupons/user-stats", call => state.ForSession(call, player =>
             {
-                string[] receivers = player.Claimed.Where(c => c.StartsWith("gift-sent:" + Today)).Select(c => c.Substring(c.LastIndexOf(':') + 1)).ToArray();
+                // The friends sent a gift today, by their external ids, as the gifts tab knows them.
+                string[] receivers = SentToday(server.State, player).Select(p => p.TelraniaId).ToArray();
                 return new JsonObject
                 {
                     ["millisToReset"] = (DateTime.UtcNow.Date.AddDays(1) - DateTime.UtcNow).TotalMilliseconds,
@@ -91,6 +92,10 @@ namespace Stubs.Servers
         }
 
         private static string Today => DateTime.UtcNow.ToString("yyyy-MM-dd");
+
+        /// <summary>The friends the player sent a gift to today.</summary>
+        private static System.Collections.Generic.IEnumerable<Player> SentToday(State state, Player player) =>
+            player.Claimed.Where(c => c.StartsWith("gift-sent:" + Today + ":")).Select(c => state.Find(long.Parse(c.Substring(c.LastIndexOf(':') + 1)))).Where(p => p != null);
 
         public static double Ms(DateTime time) => new DateTimeOffset(DateTime.SpecifyKind(time == default ? DateTime.UtcNow : time, DateTimeKind.Utc)).ToUnixTimeMilliseconds();
 
@@ -191,7 +196,7 @@ namespace Stubs.Servers
             return new JsonObject
             {
                 ["token"] = token, ["senderId"] = double.Parse(sender.TelraniaId), ["senderSnId"] = sender.TelraniaId, ["senderSnType"] = 0, ["typeId"] = 1,
-                ["receivers"] = string.Join(",", receivers.Select(r => r?["id"]?.ToString())), ["sentTo"] = receivers.DeepClone(),
+                ["receivers"] = J.Array(receivers.Select(r => r?["id"]?.ToString())), ["sentTo"] = receivers.DeepClone(),
             };
         }
 
