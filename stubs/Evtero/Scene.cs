@@ -354,7 +354,14 @@ namespace Evtero.Scene.V3
             base.Dispose(disposing);
         }
 
-        /// <summary>Makes a blank node of type T (through its (Game) or (Game, SizeMode) constructor) and keeps it.</summary>
+        /// <summary>Between two blank nodes made one after the other in a placeholder scene, on each axis.</summary>
+        private const float BlankSpacing = 100f;
+
+        /// <summary>
+        /// Makes a blank node of type T (through its (Game) or (Game, SizeMode) constructor) and keeps it.
+        /// As a scene file's nodes stand each at its own place, the blank nodes of a placeholder are laid
+        /// out in the order they are made, each one BlankSpacing right of and below the one before.
+        /// </summary>
         internal T AddBlank<T>(string id) where T : AbstractNode
         {
             ConstructorInfo byGame = typeof(T).GetConstructor(new[] { typeof(Game) });
@@ -368,6 +375,7 @@ namespace Evtero.Scene.V3
                 : (T)byGameAndMode.Invoke(new object[] { Game, Scene.SizeMode.Expanding });
             blank.Id = id;
             blank.IsPlaceholder = true;
+            blank.TransformModel.Position = new Vector2D(Children.Count * BlankSpacing, Children.Count * BlankSpacing);
             AddChild(blank);
             return blank;
         }
