@@ -123,6 +123,10 @@ namespace Evtero.Actions
             if (current < actions.Length)
             {
                 actions[current].Step(elapsedMilliseconds);
+                if (IsDone)
+                {
+                    return;
+                }
                 if (actions[current].IsDone)
                 {
                     Next();
@@ -151,12 +155,19 @@ namespace Evtero.Actions
             base.End();
         }
 
-        /// <summary>Begins the next action; actions done as they begin are passed over in the same step.</summary>
+        /// <summary>
+        /// Begins the next action; actions done as they begin are passed over in the same step. An
+        /// action may end the sequence itself as it runs (a function that clears the player running it).
+        /// </summary>
         private void Next()
         {
             for (current++; current < actions.Length; current++)
             {
                 actions[current].Begin();
+                if (IsDone)
+                {
+                    return;
+                }
                 if (!actions[current].IsDone)
                 {
                     return;
