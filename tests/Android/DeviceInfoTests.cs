@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.AndroidInfra
 {
-    [Collection("Android host")]
+    [Collection("TaskUtils")]
     public class DeviceInfoTests
     {
         private static async Task<IDeviceInfo> CreateInitialized()

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.AndroidInfra
 {
-    [Collection("Android host")]
+    [Collection("TaskUtils")]
     public class NotificationTests
     {
         private static NotificationManager Notifications =>

@@ -6,20 +6,13 @@ using Xunit;
 
 namespace Tests.AndroidInfra
 {
-    [Collection("Android host")]
+    [Collection("TaskUtils")]
     public class StorageTests
     {
-        private readonly AndroidHost host;
-
-        public StorageTests(AndroidHost host)
-        {
-            this.host = host;
-        }
-
         [Fact]
         public void KeyValueStorageKeepsTheLastValueAcrossInstances()
         {
-            var folder = Path.Combine(host.Home, "kv");
+            var folder = Path.Combine(Path.GetTempPath(), "kv-" + System.Guid.NewGuid().ToString("N"));
             new FilePerKeyValueStorage(new XDirectory(folder), new JsonObjectSerializer()).Put("nickname", "a rather long first nickname");
             new FilePerKeyValueStorage(new XDirectory(folder), new JsonObjectSerializer()).Put("nickname", "short");
 

@@ -8,7 +8,7 @@ namespace Tests.AndroidInfra
 {
     using System.Collections.Generic;
 
-    [Collection("Android host")]
+    [Collection("TaskUtils")]
     public class UriOpenerTests
     {
         /// <summary>Records the intents the app starts; with no store app, market links find no activity.</summary>

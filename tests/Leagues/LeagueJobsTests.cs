@@ -1,4 +1,5 @@
 using System.Linq;
+using Tests.Start;
 using Xunit;
 
 namespace Tests.Leagues
@@ -68,7 +69,7 @@ namespace Tests.Leagues
 
             StartedGame.WaitUntil(() => game.Texts("txtPosition", "sceneResultsMedal").Any(), "the league end popup");
             double chips = game.Player.Chips;
-            Assert.True(game.Tap("btnContinue"));
+            game.Tap("btnContinue");
             StartedGame.WaitUntil(() => game.Player.Bonuses.Count(b => (int)b["bonusTypeId"] == 97) == 0, "the claim");
             Assert.Equal(chips + 16666, game.Player.Chips);
             // The popup collects the prize in its view.
@@ -80,7 +81,7 @@ namespace Tests.Leagues
         public void The_playoffs_schedule_the_lobby_opens_shows_the_next_playoffs_and_the_hall_of_fame()
         {
             // The schedule's scenes come with the remote assets (Ext), from the stand-in here.
-            using var game = new StartedGame("{\"RemoteAssetsUrl\":\"{base}mobile_assets/\"}");
+            using var game = new StartedGame(config: "{\"RemoteAssetsUrl\":\"{base}mobile_assets/\"}");
             lock (game.Server.State.Lock)
             {
                 for (int trophies = 1; trophies <= 5; trophies++)

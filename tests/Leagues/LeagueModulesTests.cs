@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Autofac;
 using Autofac.Core;
-using Evtero.Threading;
 using Xunit;
 
 namespace Tests.Leagues
@@ -32,28 +31,25 @@ namespace Tests.Leagues
             IEnumerable<System.Type> registered = area.Build().ComponentRegistry.Registrations.SelectMany(r => r.Services).OfType<TypedService>().Select(s => s.ServiceType);
             var failed = new System.Collections.Generic.List<string>();
 
-            Tests.Start.StartTests.WithStartedGame((instrumentation, activity, game, container) =>
+            using (var game = new Tests.Start.StartedGame())
             {
-                var done = new System.Threading.ManualResetEventSlim();
-                ((IMarshaller)game.Platform.GameThreadEnvironment).Marshal(() =>
+                game.OnGame(() =>
                 {
                     // A prize animation strategy is made for the config its factory gives.
-                    var config = new TypedParameter(typeof(global::lorvinor.leagues.prize.increaseanimation.IPrizeIncreaseAnimationConfig), container.Resolve<global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayerPrizeIncreaseAnimationAbConfig>());
+                    var config = new TypedParameter(typeof(global::lorvinor.leagues.prize.increaseanimation.IPrizeIncreaseAnimationConfig), game.Container.Resolve<global::heat.lobby.league.prizespanel.prizeincreaseanimation.PlayerPrizeIncreaseAnimationAbConfig>());
                     foreach (System.Type type in registered.Concat(BuiltControllers).Distinct())
                     {
                         try
                         {
-                            container.Resolve(type, config);
+                            game.Container.Resolve(type, config);
                         }
                         catch (Exception e)
                         {
                             failed.Add(type.Name + ": " + (e.InnerException ?? e).Message.Split('\n')[0] + " | " + e.Message);
                         }
                     }
-                    done.Set();
                 });
-                Assert.True(done.Wait(20000));
-            });
+            }
 
             Assert.True(failed.Count == 0, string.Join("\n", failed));
         }

@@ -1,4 +1,5 @@
 using System.Linq;
+using Tests.Start;
 using Xunit;
 
 namespace Tests.Leagues
@@ -50,7 +51,7 @@ namespace Tests.Leagues
                 chips = game.Player.Chips;
             }
 
-            Assert.True(game.Tap("btnContinue"));
+            game.Tap("btnContinue");
 
             var popup = (global::lorvinor.leagues.leagueend.newpopups.medals.LeagueEndMedalsPopupPresenter)game.Find<LeagueEndPopupController>()._popupPresenter;
             StartedGame.WaitUntil(() => popup.popup.view.results.StateMachine.GetActiveStates().Any(state => state.Id == "finish_no_benefits"), "the popup's end");

@@ -12,6 +12,7 @@ namespace Tests.Libs
     /// hxasync, the game's task library: continuations chained on completion sources, errors and
     /// cancellations passed along the chain.
     /// </summary>
+    [Collection("TaskUtils")]
     public class HxTaskTests
     {
         /// <summary>

@@ -1,17 +1,14 @@
 using System;
 using System.Linq;
-using System.Threading;
-using Android.App;
 using Autofac;
 using Evtero.Scene.V3;
-using Evtero.Threading;
-using VelvaDex.Android;
+using Tests.Start;
 using Xunit;
 
 namespace Tests.Lobby
 {
     using Client = global::Tests.ServerComm.StandInServerTests.Client;
-    using Shop = global::Tests.Purchase.Shop;
+    using GameServer = global::Stubs.Servers.GameServer;
 
     /// <summary>
     /// The lobby as the root controller shows it: the game as Android starts it (MainActivity) with
@@ -19,76 +16,83 @@ namespace Tests.Lobby
     /// servers' stand-in, and the lobby controller that scope builds (HeatLobbyController) on the
     /// game's root, given the lobby the stand-in answered.
     /// </summary>
-    internal sealed class Lobby : IDisposable
+    internal sealed class Lobby : StartedGame
     {
         public readonly Client Client;
-        public readonly lorvinor.PokerFriendsGame Game;
-        public readonly ILifetimeScope Scope;
         public heat.lobby.HeatLobbyController Controller;
         private string _failure;
         /// <summary>What the lobby ends with (a table chosen, …), as the root controller awaits it.</summary>
         public readonly Tests.ServerComm.Captured Result = new Tests.ServerComm.Captured();
         private readonly sydenor.common.controllers.infra.ControllerBase _owner = new sydenor.common.controllers.infra.ControllerBase();
-        private readonly Instrumentation _instrumentation = new Instrumentation();
-        private readonly MainActivity _activity = new MainActivity();
 
-        public Lobby(Action<Client> prepare = null)
+        public Lobby(Action<Client> prepare = null) : this(new Client(), prepare)
         {
-            Client = new Client();
-            Client.SignIn();
-            prepare?.Invoke(Client);
-            _instrumentation.CallActivityOnCreate(_activity, null);
-            _instrumentation.CallActivityOnResume(_activity);
-            Game = Assert.IsType<lorvinor.PokerFriendsGame>(_activity.Game);
-            Shop.WaitUntil(() => Game.get_bootstrapper().get_container() != null, "the container");
-            Scope = Game.get_bootstrapper().get_container().BeginLifetimeScope(builder =>
+        }
+
+        /// <summary>The game, on the stand-in where the guest signed in, stays at its login screen.</summary>
+        private Lobby(Client client, Action<Client> prepare) : base(server: SignedIn(client, prepare))
+        {
+            Client = client;
+            try
             {
-                builder.RegisterModule(new lorvinor.bootstrap.common.CommonStaticTypesModule(Game));
-                global::Array<object> modules = global::common.bootstrap.ProjectModuleProvider.getCommonModules().concat(global::common.bootstrap.ProjectModuleProvider.getViewsModules());
-                for (int i = 0; i < modules.length; i++)
+                Scope = Game.get_bootstrapper().get_container().BeginLifetimeScope(builder =>
                 {
-                    builder.RegisterModule((Autofac.Core.IModule)modules[i]);
-                }
-                builder.RegisterModule(new lorvinor.serverpopup.ServerPopupModule());
-                builder.RegisterType<heat.lobby.HeatLobbyController>().As<lorvinor.controllers.lobby.BaseLobbyController>();
-                builder.RegisterInstance(Client.User).As<lorvinor.data.providers.UserDataProvider>().As<lorvinor.data.providers.IUserDataProvider>().As<lorvinor.data.memprovider.ICredentialsStorage>();
-                builder.RegisterInstance(Client.Uris).As<lorvinor.servercommunication.uriprovider.IUriProvider>();
-                builder.RegisterInstance(Client.Config).As<lorvinor.dynamicconfig.DynamicConfigWrapper>().As<lorvinor.dynamicconfig.IProjectConfig>();
-                builder.RegisterInstance(Client.Poker);
-                builder.RegisterInstance(Client.Manifest).As<lorvinor.data.memprovider.IApplicationManifest>();
-                builder.RegisterInstance(Tests.ServerComm.Answering.Storage()).As<lorvinor.storage.IStorage>();
-                builder.RegisterInstance(Tests.ServerComm.Answering.Make<lorvinor.authentication.helpers.IAuthDataStorage>((m, a) => null));
-                builder.RegisterInstance(Tests.ServerComm.Answering.Make<lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null));
-            });
-            // The lobby read as the root controller reads it: the player's info and balance, then
-            // the lobby controller built on the game's root and shown with that lobby.
-            lorvinor.data.dto.LobbyDTO lobby = Read();
-            OnGame(() =>
+                    builder.RegisterModule(new lorvinor.bootstrap.common.CommonStaticTypesModule(Game));
+                    global::Array<object> modules = global::common.bootstrap.ProjectModuleProvider.getCommonModules().concat(global::common.bootstrap.ProjectModuleProvider.getViewsModules());
+                    for (int i = 0; i < modules.length; i++)
+                    {
+                        builder.RegisterModule((Autofac.Core.IModule)modules[i]);
+                    }
+                    builder.RegisterModule(new lorvinor.serverpopup.ServerPopupModule());
+                    builder.RegisterType<heat.lobby.HeatLobbyController>().As<lorvinor.controllers.lobby.BaseLobbyController>();
+                    builder.RegisterInstance(Client.User).As<lorvinor.data.providers.UserDataProvider>().As<lorvinor.data.providers.IUserDataProvider>().As<lorvinor.data.memprovider.ICredentialsStorage>();
+                    builder.RegisterInstance(Client.Uris).As<lorvinor.servercommunication.uriprovider.IUriProvider>();
+                    builder.RegisterInstance(Client.Config).As<lorvinor.dynamicconfig.DynamicConfigWrapper>().As<lorvinor.dynamicconfig.IProjectConfig>();
+                    builder.RegisterInstance(Client.Poker);
+                    builder.RegisterInstance(Client.Manifest).As<lorvinor.data.memprovider.IApplicationManifest>();
+                    builder.RegisterInstance(Tests.ServerComm.Answering.Storage()).As<lorvinor.storage.IStorage>();
+                    builder.RegisterInstance(Tests.ServerComm.Answering.Make<lorvinor.authentication.helpers.IAuthDataStorage>((m, a) => null));
+                    builder.RegisterInstance(Tests.ServerComm.Answering.Make<lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null));
+                });
+                // The lobby read as the root controller reads it: the player's info and balance, then
+                // the lobby controller built on the game's root and shown with that lobby.
+                lorvinor.data.dto.LobbyDTO lobby = Read();
+                OnGame(() =>
+                {
+                    Scope.Resolve<lorvinor.data.providers.UserDataProvider>().updateUserInfo(lobby.player);
+                    Scope.Resolve<britevex.shared.common.model.IBalance>().setRealBalance(lobby.player.TotalChips);
+                    var canvas = new ContainerNode(Game, 0);
+                    Game.RootNode.AddChild(canvas);
+                    _owner.setViewContext(Scope.Resolve<sydenor.common.ui.viewcontext.ViewContextFactory>().create(canvas, "Lobby"));
+                    _owner.start();
+                    // As the root controller: its server popups under it, and one dynamic config
+                    // shared through the session.
+                    _owner.addController(Scope.Resolve<lorvinor.serverpopup.ServerPopupController>());
+                    Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().setDynamicConfig(global::dynamicconfig.DynamicConfigFactory.createConfig());
+                    Scope.Resolve<britevex.shared.IControllerFactory>().createEx<lorvinor.controllers.lobby.BaseLobbyController>(typeof(lorvinor.controllers.lobby.BaseLobbyController), null).withContext(_owner.viewContext).withCanvas(canvas).buildAsync(global::hxasync.cancellation.CancellationToken.NONE)
+                        .continueWith<object>(new Built(this, lobby), null, null);
+                });
+                WaitUntil(() => Controller != null || _failure != null, "the lobby controller");
+                Assert.True(_failure == null, _failure);
+            }
+            catch
             {
-                Scope.Resolve<lorvinor.data.providers.UserDataProvider>().updateUserInfo(lobby.player);
-                Scope.Resolve<britevex.shared.common.model.IBalance>().setRealBalance(lobby.player.TotalChips);
-                var canvas = new ContainerNode(Game, 0);
-                Game.RootNode.AddChild(canvas);
-                _owner.setViewContext(Scope.Resolve<sydenor.common.ui.viewcontext.ViewContextFactory>().create(canvas, "Lobby"));
-                _owner.start();
-                // As the root controller: its server popups under it, and one dynamic config
-                // shared through the session.
-                _owner.addController(Scope.Resolve<lorvinor.serverpopup.ServerPopupController>());
-                Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().setDynamicConfig(global::dynamicconfig.DynamicConfigFactory.createConfig());
-                Scope.Resolve<britevex.shared.IControllerFactory>().createEx<lorvinor.controllers.lobby.BaseLobbyController>(typeof(lorvinor.controllers.lobby.BaseLobbyController), null).withContext(_owner.viewContext).withCanvas(canvas).buildAsync(global::hxasync.cancellation.CancellationToken.NONE)
-                    .continueWith<object>(new Built(this, lobby), null, null);
-            });
-            Shop.WaitUntil(() => Controller != null || _failure != null, "the lobby controller");
-            Assert.True(_failure == null, _failure);
+                Dispose();
+                throw;
+            }
+        }
+
+        private static GameServer SignedIn(Client client, Action<Client> prepare)
+        {
+            client.SignIn();
+            prepare?.Invoke(client);
+            return client.Server;
         }
 
         /// <summary>The lobby as the stand-in answers it now.</summary>
         public lorvinor.data.dto.LobbyDTO Read()
         {
-            var read = new Tests.ServerComm.Captured();
-            OnGame(() => Scope.Resolve<lorvinor.lobby.LobbyModelService>().getLobby(null).continueWith<object>(read, null, null));
-            Assert.True(read.Done.Wait(TimeSpan.FromSeconds(20)));
-            var result = ((global::hxasync.Task<lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult>)read.Value).get_result().value;
+            var result = Run(() => Scope.Resolve<lorvinor.lobby.LobbyModelService>().getLobby(null));
             Assert.Equal("SUCCESS", result.getTag());
             return (lorvinor.data.dto.LobbyDTO)result.@params[0];
         }
@@ -122,59 +126,20 @@ namespace Tests.Lobby
             }
         }
 
-        public T Resolve<T>()
-        {
-            T resolved = default(T);
-            OnGame(() => resolved = Scope.Resolve<T>());
-            return resolved;
-        }
-
         /// <summary>The chips the stand-in keeps for the signed-in guest.</summary>
         public double ServerChips() => Client.Server.State.Players.Single(p => p.Id == (long)Client.User.userId).Chips;
-
-        public void OnGame(Action action)
-        {
-            var done = new ManualResetEventSlim();
-            ((IMarshaller)Game.Platform.GameThreadEnvironment).Marshal(() =>
-            {
-                try
-                {
-                    action();
-                }
-                finally
-                {
-                    done.Set();
-                }
-            });
-            Assert.True(done.Wait(TimeSpan.FromSeconds(20)), "the game thread did not run it");
-        }
-
-        public string[] Texts(string id)
-        {
-            string prefix = id + ": ";
-            string[] lines = null;
-            Shop.WaitUntil(() => (lines = Game.ListVisibleNodes().Where(l => l.StartsWith(prefix)).Select(l => l.Substring(prefix.Length)).ToArray()).Length > 0, id);
-            return lines;
-        }
 
         /// <summary>The chips the lobby's top panel shows (the league panel's rows have a txtBalance too).</summary>
         public string Balance()
         {
             string line = null;
-            Shop.WaitUntil(() => (line = Game.ListVisibleNodes().SkipWhile(l => l != "sceneTopPanel").FirstOrDefault(l => l.StartsWith("txtBalance: "))) != null, "the top panel's balance");
+            WaitUntil(() => (line = Game.ListVisibleNodes().SkipWhile(l => l != "sceneTopPanel").FirstOrDefault(l => l.StartsWith("txtBalance: "))) != null, "the top panel's balance");
             return line.Substring("txtBalance: ".Length);
         }
 
-        public bool Shows(string id) => Game.ListVisibleNodes().Any(l => l == id || l.StartsWith(id + ": "));
-
-        public void Tap(string id) => Shop.WaitUntil(() => Game.Tap(id), "a tap on " + id);
-
-        public void Dispose()
+        public override void Dispose()
         {
-            _instrumentation.CallActivityOnPause(_activity);
-            _instrumentation.CallActivityOnStop(_activity);
-            _instrumentation.CallActivityOnDestroy(_activity);
-            global::evtero.ext.TaskUtils.initialize(null, null);
+            base.Dispose();
             Client.Dispose();
         }
     }

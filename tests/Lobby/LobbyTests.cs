@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests.Lobby
 {
     using Captured = global::Tests.ServerComm.Captured;
-    using Shop = global::Tests.Purchase.Shop;
+    using StartedGame = global::Tests.Start.StartedGame;
 
     /// <summary>
     /// The lobby the root controller shows (HeatLobbyController, built as BaseLobbyController) with
@@ -100,7 +100,7 @@ namespace Tests.Lobby
                 Assert.Equal(20600, lobby.ServerChips());
                 lobby.OnGame(() => Assert.True(lobby.Scope.Resolve<core.INavigationStack>().cancelLast()));
 
-                Shop.WaitUntil(() => lobby.Balance() == "$ 20,600", "the new balance");
+                StartedGame.WaitUntil(() => lobby.Balance() == "$ 20,600", "the new balance");
                 string timer = lobby.Texts("txtBonusTimer").Single();
                 Assert.True(timer.StartsWith("00:59:") || timer == "01:00:00", timer);
                 Assert.False(lobby.Shows("btnCollectBonus"));
@@ -125,7 +125,7 @@ namespace Tests.Lobby
                     lobby.Controller.onCollectBonus();
                 });
 
-                Shop.WaitUntil(() => heard.Value != null, "the error");
+                StartedGame.WaitUntil(() => heard.Value != null, "the error");
                 var popup = Assert.IsType<lorvinor.presenters.popup.SystemPopupData>(heard.Value);
                 Assert.Equal(lorvinor.text.generated.LocalizedText_en.gettingSpecialBonusGeneralErrorMessage, popup.content);
                 Assert.Equal(20000, lobby.ServerChips());
@@ -149,10 +149,10 @@ namespace Tests.Lobby
                     lobby.Scope.Resolve<lorvinor.logic.megabonus.MegabonusService>().start(global::hxasync.cancellation.CancellationToken.NONE).continueWith<object>(started, null, null);
                 });
                 Assert.True(started.Done.Wait(TimeSpan.FromSeconds(20)));
-                Shop.WaitUntil(() => lobby.Scope.Resolve<heat.megabonus.MegaBonusResourceMonitor>().get_assetsReady(), "the wheel's assets");
+                StartedGame.WaitUntil(() => lobby.Scope.Resolve<heat.megabonus.MegaBonusResourceMonitor>().get_assetsReady(), "the wheel's assets");
 
                 lobby.Tap("btnReady");
-                Shop.WaitUntil(() => lobby.Shows("btnSpin"), "the wheel");
+                StartedGame.WaitUntil(() => lobby.Shows("btnSpin"), "the wheel");
                 Assert.Equal(new[] { "1,000", "2,500", "5,000", "1,500", "10,000", "2,000", "7,500", "3,000" },
                     lobby.Game.ListVisibleNodes().SkipWhile(l => l != "wheel").Where(l => l.StartsWith("txt: ")).Select(l => l.Substring(5)).Take(8));
                 Assert.Equal("txtBalance: 20,000", lobby.Game.ListVisibleNodes().SkipWhile(l => l != "btnSpin").First(l => l.StartsWith("txtBalance: ")));
@@ -163,15 +163,15 @@ namespace Tests.Lobby
                 Timeline(lobby, presenter, "sndGo", "dayStreakEnded");
                 lobby.Tap("btnSpin");
 
-                Shop.WaitUntil(() => lobby.ServerChips() > 20000, "the collected win");
+                StartedGame.WaitUntil(() => lobby.ServerChips() > 20000, "the collected win");
                 double chips = lobby.ServerChips();
                 Assert.Contains(chips - 20000, new double[] { 1000, 2500, 5000, 1500, 10000, 2000, 7500, 3000 });
-                Shop.WaitUntil(() => lobby.Resolve<britevex.shared.common.model.IBalance>().get_realBalance() == chips, "the balance");
+                StartedGame.WaitUntil(() => lobby.Resolve<britevex.shared.common.model.IBalance>().get_realBalance() == chips, "the balance");
 
                 // The win's timeline ends with the popup closing; the lobby shows the new balance.
                 Timeline(lobby, presenter, "popupClosed");
-                Shop.WaitUntil(() => !lobby.Shows("btnSpin"), "the wheel closed");
-                Shop.WaitUntil(() => lobby.Balance() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby's balance");
+                StartedGame.WaitUntil(() => !lobby.Shows("btnSpin"), "the wheel closed");
+                StartedGame.WaitUntil(() => lobby.Balance() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby's balance");
                 Assert.False(lobby.Controller._isMegabonusPopupInProgress);
             }
         }
@@ -217,7 +217,7 @@ namespace Tests.Lobby
                 double chips = lobby.ServerChips();
                 Assert.True(chips >= 20500, "the gift's chips: " + chips);
                 lobby.OnGame(() => Assert.False(lobby.Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().isPgpDeeplinkCouponExists()));
-                Shop.WaitUntil(() => lobby.Balance() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby reloaded with the new balance");
+                StartedGame.WaitUntil(() => lobby.Balance() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby reloaded with the new balance");
             }
         }
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Text.Json.Nodes;
-using Autofac;
-using Evtero.Threading;
 using Stubs.Servers;
 using Tests.Start;
 using Xunit;
@@ -38,26 +36,22 @@ namespace Tests.Messaging
         [Fact]
         public void After_the_login_a_friend_request_the_server_pushes_reaches_the_social_service()
         {
-            using var server = new GameServer(GameServer.FreePort(), null);
-            server.Start();
-            StartToLobbyTests.Started(server.BaseUrl, 1001, (activity, game) =>
+            using var game = new StartedGame(1001);
+            StartedGame.WaitUntil(() => game.Shows("sceneTableItem16x9"), "the lobby's tables", game.Game);
+            var listener = new Listener();
+            var social = game.Resolve<SocialService>();
+            game.OnGame(() => social.socialMessageReceived.add(listener));
+
+            Player player, rival;
+            lock (game.Server.State.Lock)
             {
-                StartToLobbyTests.WaitUntil(() => StartToLobbyTests.Shows(game, "sceneTableItem16x9"), "the lobby's tables", game);
-                var listener = new Listener();
-                var social = game.get_bootstrapper().get_container().Resolve<SocialService>();
-                ((IMarshaller) game.Platform.GameThreadEnvironment).Marshal(() => social.socialMessageReceived.add(listener));
+                player = game.Player;
+                rival = game.Server.State.AddPlayer(null, "Rival", true);
+            }
+            game.Server.Stomp.Push(player, "social.event", new JsonObject { ["messageType"] = "REQUEST_FRIENDSHIP", ["userId"] = double.Parse(rival.TelraniaId), ["userName"] = rival.Name });
 
-                Player player, rival;
-                lock (server.State.Lock)
-                {
-                    player = server.State.Players.Single(p => !p.IsStandIn);
-                    rival = server.State.AddPlayer(null, "Rival", true);
-                }
-                server.Stomp.Push(player, "social.event", new JsonObject { ["messageType"] = "REQUEST_FRIENDSHIP", ["userId"] = double.Parse(rival.TelraniaId), ["userName"] = rival.Name });
-
-                Assert.True(listener.Got.TryTake(out SocialMessage message, TimeSpan.FromSeconds(10)), "no social message arrived");
-                Assert.Equal(("REQUEST_FRIENDSHIP", "Rival", double.Parse(rival.TelraniaId)), (message.messageType, message.userName, message.userId));
-            });
+            Assert.True(listener.Got.TryTake(out SocialMessage message, TimeSpan.FromSeconds(10)), "no social message arrived");
+            Assert.Equal(("REQUEST_FRIENDSHIP", "Rival", double.Parse(rival.TelraniaId)), (message.messageType, message.userName, message.userId));
         }
     }
 }

@@ -26,64 +26,42 @@ namespace Tests.Social
             }
         }
 
-        private static void OnGame(Evtero.Game game, Action action)
-        {
-            var done = new System.Threading.ManualResetEventSlim();
-            ((Evtero.Threading.IMarshaller)game.Platform.GameThreadEnvironment).Marshal(() =>
-            {
-                try { action(); } finally { done.Set(); }
-            });
-            Assert.True(done.Wait(30000));
-        }
-
         [Fact]
         public void Each_controller_and_mapped_popup_and_action_of_the_popups_and_the_social_center_resolves()
         {
-            var instrumentation = new Android.App.Instrumentation();
-            var activity = new VelvaDex.Android.MainActivity();
-            instrumentation.CallActivityOnCreate(activity, null);
-            try
+            using var game = new Tests.Start.StartedGame();
+            IContainer container = game.Container;
+            var mapping = new global::lorvinor.serverpopup.ServerPopupMapping();
+            var failed = new List<string>();
+            void Try(string what, Func<ILifetimeScope, object> resolve)
             {
-                var game = (global::lorvinor.PokerFriendsGame)activity.Game;
-                ServerPopupsTests.Lobby.WaitUntil(() => game.get_bootstrapper().get_container() != null);
-                IContainer container = game.get_bootstrapper().get_container();
-                var mapping = new global::lorvinor.serverpopup.ServerPopupMapping();
-                var failed = new List<string>();
-                void Try(string what, Func<ILifetimeScope, object> resolve)
+                // Not disposed: a controller never started has nothing to let go.
+                ILifetimeScope scope = container.BeginLifetimeScope();
+                try { resolve(scope); } catch (Exception e) { failed.Add(what + ": " + e.GetBaseException().Message); }
+            }
+
+            IEnumerable<Type> controllers = typeof(global::lorvinor.serverpopup.ServerPopupController).Assembly.GetTypes().Where(t =>
+                Areas.Any(a => t.Namespace != null && t.Namespace.StartsWith(a)) && t.IsClass && !t.IsAbstract && !t.IsGenericTypeDefinition && !t.Name.Contains("__Fun")
+                && typeof(global::sydenor.common.controllers.infra.ControllerBase).IsAssignableFrom(t));
+            game.OnGame(() =>
+            {
+                foreach (Type type in controllers)
                 {
-                    // Not disposed: a controller never started has nothing to let go.
-                    ILifetimeScope scope = container.BeginLifetimeScope();
-                    try { resolve(scope); } catch (Exception e) { failed.Add(what + ": " + e.GetBaseException().Message); }
+                    Try(type.FullName, scope => scope.Resolve(type));
                 }
-
-                IEnumerable<Type> controllers = typeof(global::lorvinor.serverpopup.ServerPopupController).Assembly.GetTypes().Where(t =>
-                    Areas.Any(a => t.Namespace != null && t.Namespace.StartsWith(a)) && t.IsClass && !t.IsAbstract && !t.IsGenericTypeDefinition && !t.Name.Contains("__Fun")
-                    && typeof(global::sydenor.common.controllers.infra.ControllerBase).IsAssignableFrom(t));
-                OnGame(game, () =>
+                foreach (string name in Keys(mapping._idToNameMap).Select(id => mapping.getName(id)).Where(n => n != "LEVEL_UP_POPUP"))
                 {
-                    foreach (Type type in controllers)
-                    {
-                        Try(type.FullName, scope => scope.Resolve(type));
-                    }
-                    foreach (string name in Keys(mapping._idToNameMap).Select(id => mapping.getName(id)).Where(n => n != "LEVEL_UP_POPUP"))
-                    {
-                        Try(name, scope => scope.ResolveNamed<global::lorvinor.serverpopup.DynamicPopupController>(name));
-                    }
-                    foreach (string id in Keys(mapping._idToActionNameMap))
-                    {
-                        Try(mapping.getInAppName(id), scope => scope.ResolveNamed<global::lorvinor.serverpopup.inapp.InAppActionController>(mapping.getInAppName(id)));
-                    }
-                    Try("IMissionPopupFactory", scope => scope.Resolve<global::lorvinor.serverpopup.mission.IMissionPopupFactory>());
-                });
+                    Try(name, scope => scope.ResolveNamed<global::lorvinor.serverpopup.DynamicPopupController>(name));
+                }
+                foreach (string id in Keys(mapping._idToActionNameMap))
+                {
+                    Try(mapping.getInAppName(id), scope => scope.ResolveNamed<global::lorvinor.serverpopup.inapp.InAppActionController>(mapping.getInAppName(id)));
+                }
+                Try("IMissionPopupFactory", scope => scope.Resolve<global::lorvinor.serverpopup.mission.IMissionPopupFactory>());
+            });
 
-                Assert.True(failed.Count == 0, string.Join("\n", failed));
-                Assert.True(controllers.Count() > 40);
-            }
-            finally
-            {
-                instrumentation.CallActivityOnDestroy(activity);
-                global::evtero.ext.TaskUtils.initialize(null, null);
-            }
+            Assert.True(failed.Count == 0, string.Join("\n", failed));
+            Assert.True(controllers.Count() > 40);
         }
     }
 }

@@ -1,14 +1,11 @@
 using System;
-using System.IO;
 using System.Linq;
 using Autofac;
 using Xunit;
 
 namespace Tests.Social
 {
-    using Tests.Engine;
-    using Tests.ServerComm;
-    using Lobby = Tests.Social.ServerPopupsTests.Lobby;
+    using Tests.Start;
     using Player = global::Stubs.Servers.Player;
 
     /// <summary>
@@ -20,38 +17,18 @@ namespace Tests.Social
     public class StandInPopupsTests
     {
         /// <summary>
-        /// The program as MainActivity starts it, pointed at a stand-in on a free port (the config
-        /// chosen and stored, as the server picker does) whose popups.json holds the popups given
-        /// ({base} the stand-in's URL): a guest is taken from the login screen to the lobby.
+        /// The started game whose stand-in's popups.json holds the popups given ({base} the
+        /// stand-in's URL), a guest taken from the login screen to the lobby, and the results of
+        /// the program's ServerPopupController heard.
         /// </summary>
-        internal sealed class Program : IDisposable
+        internal sealed class Program : StartedGame
         {
-            public readonly global::Stubs.Servers.GameServer Server;
-            public readonly Android.App.Instrumentation Instrumentation = new Android.App.Instrumentation();
-            public readonly VelvaDex.Android.MainActivity Activity = new VelvaDex.Android.MainActivity();
-            public readonly IContainer Container;
-            public readonly global::lorvinor.controllers.RootController Root;
             public readonly global::lorvinor.serverpopup.ServerPopupController Popups;
             public readonly System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult> Results = new System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult>();
 
-            public Program(string popups)
+            public Program(string popups) : base(popups: popups)
             {
-                string data = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(data);
-                Server = new global::Stubs.Servers.GameServer(global::Stubs.Servers.GameServer.FreePort(), data);
-                Server.Start();
-                File.WriteAllText(Path.Combine(data, "popups.json"), popups.Replace("{base}", Server.BaseUrl));
-                var storage = new global::lorvinor.storage.CsStorage(new global::lorvinor.data.providers.UserDataProvider(new global::lorvinor.events.EventDispatcher()));
-                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_URL, Server.BaseUrl + "mobile/config.json", global::lorvinor.storage.StorageMode.ExactKey);
-                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_NAME, "stand-in", global::lorvinor.storage.StorageMode.ExactKey);
-                Instrumentation.CallActivityOnCreate(Activity, null);
-                Instrumentation.CallActivityOnResume(Activity);
-                var game = (global::lorvinor.PokerFriendsGame)Activity.Game;
-                // A guest the device kept from an earlier start comes back without the login screen.
-                Lobby.WaitUntil(() => Visible("tableItem") || Activity.Game.Tap("btnPlayAsGuest"), 60);
-                Lobby.WaitUntil(() => Visible("tableItem"), 60);
-                Container = game.get_bootstrapper().get_container();
-                Root = (global::lorvinor.controllers.RootController)game._rootController;
+                EnterLobby();
                 Popups = Container.Resolve<global::lorvinor.serverpopup.ServerPopupController>();
                 OnGame(() =>
                 {
@@ -65,43 +42,6 @@ namespace Tests.Social
             public global::lorvinor.data.providers.UserDataProvider User => Container.Resolve<global::lorvinor.data.providers.UserDataProvider>();
 
             public Player Me => Server.State.Find((long)User.userId);
-
-            public void OnGame(Action action)
-            {
-                var done = new System.Threading.ManualResetEventSlim();
-                Exception thrown = null;
-                ((Evtero.Threading.IMarshaller)Activity.Game.Platform.GameThreadEnvironment).Marshal(() =>
-                {
-                    try { action(); } catch (Exception e) { thrown = e; }
-                    done.Set();
-                });
-                Assert.True(done.Wait(10000));
-                Assert.Null(thrown);
-            }
-
-            /// <summary>Starts a task on the game thread and waits for it to end well.</summary>
-            public T Run<T>(Func<global::hxasync.Task<T>> start)
-            {
-                var captured = new Captured();
-                OnGame(() => start().continueWith<object>(captured, null, null));
-                Assert.True(captured.Done.Wait(TimeSpan.FromSeconds(20)), "no answer");
-                var task = (global::hxasync.Task<T>)captured.Value;
-                Assert.True(task.get_isSuccessed(), "task failed: " + task.get_error());
-                return task.get_result().value;
-            }
-
-            public bool Visible(string id) => Activity.Game.ListVisibleNodes().Contains(id);
-
-            public void Tap(string id) => Lobby.WaitUntil(() => Activity.Game.Tap(id), 60);
-
-            public void Dispose()
-            {
-                Instrumentation.CallActivityOnPause(Activity);
-                Instrumentation.CallActivityOnStop(Activity);
-                Instrumentation.CallActivityOnDestroy(Activity);
-                global::evtero.ext.TaskUtils.initialize(null, null);
-                Server.Dispose();
-            }
         }
 
         private sealed class Heard : global::haxe.lang.Function
@@ -130,10 +70,10 @@ namespace Tests.Social
         {
             using var program = new Program("[{\"Seq\":3,\"Type\":11,\"Msg\":\"<id>welcome</id><bg>{base}images/welcome.png</bg><action id=\\\"18\\\" name=\\\"WelcomeChips\\\"/>\"}]");
             // The button takes the tap once the message's picture is there (the spinner covers it until then).
-            Lobby.WaitUntil(() => Child<global::lorvinor.serverpopup.inapp.InAppController>(program.Popups)?._popupController?._presenter?._closeAllowed == true);
+            StartedGame.WaitUntil(() => Child<global::lorvinor.serverpopup.inapp.InAppController>(program.Popups)?._popupController?._presenter?._closeAllowed == true, "the message's button");
             program.Tap("btn1");
-            Lobby.WaitUntil(() => program.Results.Count == 1);
-            Lobby.WaitUntil(() => program.Me.PopupsConsumed == 3);
+            StartedGame.WaitUntil(() => program.Results.Count == 1, "the popup's result");
+            StartedGame.WaitUntil(() => program.Me.PopupsConsumed == 3, "the popups seen");
 
             Assert.Contains("action:WelcomeChips:", program.Me.Claimed);
             Assert.Equal(0, ReadLobby(program).popups.length);
@@ -144,7 +84,7 @@ namespace Tests.Social
         {
             using var program = new Program("[{\"Seq\":4,\"Type\":0,\"Msg\":\"<t>16</t>\"}]");
             global::lorvinor.serverpopup.myname.MyNamePopupPresenter presenter = null;
-            Lobby.WaitUntil(() => (presenter = Child<global::lorvinor.serverpopup.myname.MyNameServerController>(program.Popups)?._popupController?._presenter) != null);
+            StartedGame.WaitUntil(() => (presenter = Child<global::lorvinor.serverpopup.myname.MyNameServerController>(program.Popups)?._popupController?._presenter) != null, "the name popup");
 
             foreach (string typed in new[] { "  ", "Ann Lee" })
             {
@@ -153,7 +93,7 @@ namespace Tests.Social
                 program.OnGame(() => presenter.popup.view.name.Text = typed);
                 program.Tap("btnDone");
             }
-            Lobby.WaitUntil(() => program.Results.Count == 1);
+            StartedGame.WaitUntil(() => program.Results.Count == 1, "the popup's result");
 
             Assert.Equal("Ann Lee", program.Me.Name);
             Assert.Equal(4d, program.Me.PopupsConsumed);
@@ -181,7 +121,7 @@ namespace Tests.Social
             }
             program.OnGame(() => program.Popups.showNextLevelupPopup());
 
-            Lobby.WaitUntil(() => program.Popups._currenLevelUpPopupController?._popupController != null);
+            StartedGame.WaitUntil(() => program.Popups._currenLevelUpPopupController?._popupController != null, "the level-up popup");
             var levelUp = program.Popups._currenLevelUpPopupController._popupController._presenter._data;
             Assert.Equal((2, 2000d), (levelUp.level, levelUp.award));
             Assert.IsType<global::heat.serverpopup.mission.simple.SimpleMissionPopupController>(program.Popups._currenMissionPopupController);

@@ -1,14 +1,9 @@
 using System;
 using System.Threading;
-using Android.App;
-using Autofac;
-using VelvaDex.Android;
 using Xunit;
 
 namespace Tests.Start
 {
-    using TimeSpan = System.TimeSpan;
-    using TaskUtils = global::evtero.ext.TaskUtils;
 
     /// <summary>
     /// The start as Android runs it: MainActivity is created, OnCreate builds the platform services
@@ -17,92 +12,51 @@ namespace Tests.Start
     [Collection("TaskUtils")]
     public class StartTests
     {
-        private static void WaitUntil(Func<bool> condition, string what)
-        {
-            DateTime deadline = DateTime.UtcNow + TimeSpan.FromSeconds(20);
-            while (!condition())
-            {
-                Assert.True(DateTime.UtcNow < deadline, "timed out waiting for " + what);
-                Thread.Sleep(20);
-            }
-        }
-
-        /// <summary>
-        /// Runs the check on a started game once its container is built, then closes the activity.
-        /// </summary>
-        internal static void WithStartedGame(Action<Instrumentation, MainActivity, lorvinor.PokerFriendsGame, IContainer> check)
-        {
-            var instrumentation = new Instrumentation();
-            var activity = new MainActivity();
-            instrumentation.CallActivityOnCreate(activity, null);
-            try
-            {
-                instrumentation.CallActivityOnResume(activity);
-                var game = Assert.IsType<lorvinor.PokerFriendsGame>(activity.Game);
-
-                // The container is built on the game thread once the default package is loaded.
-                WaitUntil(() => game.get_bootstrapper().get_container() != null, "the container");
-                check(instrumentation, activity, game, game.get_bootstrapper().get_container());
-            }
-            finally
-            {
-                instrumentation.CallActivityOnPause(activity);
-                instrumentation.CallActivityOnStop(activity);
-                instrumentation.CallActivityOnDestroy(activity);
-                TaskUtils.initialize(null, null);
-            }
-        }
-
         [Fact]
         public void OnCreateBuildsTheGameAndItsLoopTicks()
         {
-            WithStartedGame((instrumentation, activity, game, container) =>
-            {
-                Assert.Same(game.get_resourceManager(), container.Resolve<sydenor.common.resources.ResourceManager>());
-                Assert.NotNull(container.Resolve<Poker.Mobile.Infra.Device.IDeviceInfo>());
+            // The container is built on the game thread once the default package is loaded.
+            using var game = new StartedGame();
+            Assert.Same(game.Game.get_resourceManager(), game.Resolve<sydenor.common.resources.ResourceManager>());
+            Assert.NotNull(game.Resolve<Poker.Mobile.Infra.Device.IDeviceInfo>());
 
-                int frames = 0;
-                game.FramePulse.FramePulsate += elapsed => Interlocked.Increment(ref frames);
-                WaitUntil(() => Volatile.Read(ref frames) > 3, "game frames");
-            });
+            int frames = 0;
+            game.Game.FramePulse.FramePulsate += elapsed => Interlocked.Increment(ref frames);
+            StartedGame.WaitUntil(() => Volatile.Read(ref frames) > 3, "game frames");
         }
 
         [Fact]
         public void PauseAndResumeOfTheActivityReachTheGameAsBackgroundSignals()
         {
-            WithStartedGame((instrumentation, activity, game, container) =>
-            {
-                var appState = new lorvinor.service.AppStateNotificator(game);
-                int background = 0, foreground = 0;
-                appState.get_onGoToBackground().add(new Count(() => Interlocked.Increment(ref background)));
-                appState.get_onBackFromBackground().add(new Count(() => Interlocked.Increment(ref foreground)));
+            using var game = new StartedGame();
+            var appState = new lorvinor.service.AppStateNotificator(game.Game);
+            int background = 0, foreground = 0;
+            appState.get_onGoToBackground().add(new Count(() => Interlocked.Increment(ref background)));
+            appState.get_onBackFromBackground().add(new Count(() => Interlocked.Increment(ref foreground)));
 
-                instrumentation.CallActivityOnPause(activity);
-                WaitUntil(() => Volatile.Read(ref background) == 1, "the background signal");
-                instrumentation.CallActivityOnResume(activity);
-                WaitUntil(() => Volatile.Read(ref foreground) == 1, "the foreground signal");
-                Assert.Equal(1, Volatile.Read(ref background));
-            });
+            game.Instrumentation.CallActivityOnPause(game.Activity);
+            StartedGame.WaitUntil(() => Volatile.Read(ref background) == 1, "the background signal");
+            game.Instrumentation.CallActivityOnResume(game.Activity);
+            StartedGame.WaitUntil(() => Volatile.Read(ref foreground) == 1, "the foreground signal");
+            Assert.Equal(1, Volatile.Read(ref background));
         }
 
         [Fact]
         public void An_error_at_the_end_of_a_flow_nobody_awaits_reaches_the_root_controller_as_an_uncaught_error()
         {
-            WithStartedGame((instrumentation, activity, game, container) =>
-            {
-                // The game's own root controller is in place once built; the stand-in takes its
-                // place for the errors.
-                WaitUntil(() => game._rootController != null, "the root controller");
-                var root = new Root();
-                game._rootController = root;
+            using var game = new StartedGame();
+            // The game's own root controller is in place once built; the stand-in takes its
+            // place for the errors.
+            StartedGame.WaitUntil(() => game.Game._rootController != null, "the root controller");
+            var root = new Root();
+            game.Game._rootController = root;
 
-                // At a table the slot machine loads its start info as soon as it is made, and no
-                // one awaits the load; here its game id does not come.
-                var noGameId = Tests.ServerComm.Answering.Make<lorvinor.gametable.slotMachine.models.ISlotGameIdProvider>((m, a) => global::hxasync.Task<object>.forError<int>("no game id"));
-                ((Evtero.Threading.IMarshaller)game.Platform.GameThreadEnvironment).Marshal(() => new lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel(new Tests.Table.SlotMachineTests.Table(), noGameId, null, null, new Tests.Table.SlotMachineTests.FeatureOn(), null));
+            // At a table the slot machine loads its start info as soon as it is made, and no
+            // one awaits the load; here its game id does not come.
+            var noGameId = Tests.ServerComm.Answering.Make<lorvinor.gametable.slotMachine.models.ISlotGameIdProvider>((m, a) => global::hxasync.Task<object>.forError<int>("no game id"));
+            game.OnGame(() => new lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel(new Tests.Table.SlotMachineTests.Table(), noGameId, null, null, new Tests.Table.SlotMachineTests.FeatureOn(), null));
 
-                WaitUntil(() => System.Linq.Enumerable.Contains(root.Errors, "no game id"), "the uncaught error");
-            });
+            StartedGame.WaitUntil(() => System.Linq.Enumerable.Contains(root.Errors, "no game id"), "the uncaught error");
         }
 
         /// <summary>

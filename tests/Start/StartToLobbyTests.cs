@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -9,139 +8,37 @@ using System.Text;
 using System.Text.Json.Nodes;
 using System.Threading;
 using Android.App;
-using Autofac;
 using Evtero.Threading;
 using Stubs.Servers;
-using VelvaDex.Android;
 using Xunit;
 
 namespace Tests.Start
 {
     using Task = System.Threading.Tasks.Task;
-    using TaskUtils = global::evtero.ext.TaskUtils;
     using Text = global::lorvinor.text.generated.LocalizedText_en;
 
     /// <summary>
     /// The start as the container joins it, from MainActivity to the lobby, against the game
-    /// servers' stand-in on a port of its own: the configuration stored as chosen points the game at
-    /// it. AppsFlyer's stand-in never answers with conversion data, so each test tells the device
-    /// info that AppsFlyer is ready, as its answer would, instead of waiting out its 15 s.
+    /// servers' stand-in on a port of its own (StartedGame).
     /// </summary>
     [Collection("TaskUtils")]
     public class StartToLobbyTests
     {
-        private const string LoginScreen = "btnPlayAsGuest";
         private const string LobbyTable = "sceneTableItem16x9";
-
-        private static global::lorvinor.storage.CsStorage Storage()
-        {
-            return new global::lorvinor.storage.CsStorage(new global::lorvinor.data.providers.UserDataProvider(new global::lorvinor.events.EventDispatcher()));
-        }
-
-        /// <summary>
-        /// Points the game at the stand-in (or forgets the choice) and sets the device's stored
-        /// user (0 for none).
-        /// </summary>
-        private static void Store(string baseUrl, double userId)
-        {
-            var storage = Storage();
-            global::lorvinor.storage.StorageMode exact = global::lorvinor.storage.StorageMode.ExactKey;
-            if (baseUrl == null)
-            {
-                storage.remove(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_URL, exact);
-                storage.remove(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_NAME, exact);
-                storage.remove(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_VISUAL_NAME, exact);
-            }
-            else
-            {
-                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_URL, baseUrl + "mobile/config.json", exact);
-                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_NAME, "test", exact);
-                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_VISUAL_NAME, "Test", exact);
-            }
-            storage.save(global::lorvinor.authentication.helpers.LoginHelper.USER_ID_KEY, userId, exact);
-        }
-
-        private static double StoredUserId()
-        {
-            object stored = Storage().get(global::lorvinor.authentication.helpers.LoginHelper.USER_ID_KEY, global::lorvinor.storage.StorageMode.ExactKey);
-            return stored == null ? 0 : global::haxe.lang.Runtime.toDouble(stored);
-        }
-
-        /// <summary>
-        /// Starts the game against the stand-in with the stored user, runs the job on it, then
-        /// closes the activity and forgets the choice of server and the user.
-        /// </summary>
-        internal static void Started(string baseUrl, double storedUserId, Action<MainActivity, lorvinor.PokerFriendsGame> job)
-        {
-            Store(baseUrl, storedUserId);
-            var instrumentation = new Instrumentation();
-            var activity = new MainActivity();
-            instrumentation.CallActivityOnCreate(activity, null);
-            try
-            {
-                instrumentation.CallActivityOnResume(activity);
-                var game = Assert.IsType<lorvinor.PokerFriendsGame>(activity.Game);
-                WaitUntil(() => game.get_bootstrapper().get_container() != null, "the container", game);
-                var deviceInfo = game.get_bootstrapper().get_container().Resolve<Poker.Mobile.Infra.Device.IDeviceInfo>();
-                ((IMarshaller)game.Platform.GameThreadEnvironment).Marshal(() => deviceInfo.AppsFlyerReady = true);
-                job(activity, game);
-            }
-            finally
-            {
-                instrumentation.CallActivityOnPause(activity);
-                instrumentation.CallActivityOnStop(activity);
-                instrumentation.CallActivityOnDestroy(activity);
-                TaskUtils.initialize(null, null);
-                Store(null, 0);
-            }
-        }
-
-        internal static void WaitUntil(Func<bool> condition, string what, lorvinor.PokerFriendsGame game)
-        {
-            DateTime deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            while (!condition())
-            {
-                if (DateTime.UtcNow > deadline)
-                {
-                    string scene = game == null ? "" : string.Join(", ", game.ListVisibleNodes().Where(n => !n.StartsWith("generic") && !n.StartsWith("snd")));
-                    Assert.Fail("timed out waiting for " + what + "; the scene: " + scene);
-                }
-                Thread.Sleep(50);
-            }
-        }
-
-        internal static bool Shows(lorvinor.PokerFriendsGame game, string node)
-        {
-            return game.ListVisibleNodes().Any(n => n == node || n.StartsWith(node + ":", StringComparison.Ordinal));
-        }
-
-        private static bool ShowsText(lorvinor.PokerFriendsGame game, string text)
-        {
-            return game.ListVisibleNodes().Any(n => n.EndsWith(": " + text, StringComparison.OrdinalIgnoreCase));
-        }
-
-        private static void Tap(lorvinor.PokerFriendsGame game, string node)
-        {
-            Assert.True(game.Tap(node), "nothing visible takes a tap as " + node);
-        }
 
         [Fact]
         public void NewPlayerGetsTheLoginScreenAndTheGuestButtonReachesTheLobby()
         {
-            using var server = new GameServer(GameServer.FreePort(), null);
-            server.Start();
-            Started(server.BaseUrl, 0, (activity, game) =>
-            {
-                WaitUntil(() => Shows(game, LoginScreen), "the login screen", game);
-                Assert.True(Shows(game, "btnConnect"));
+            using var game = new StartedGame();
+            StartedGame.WaitUntil(() => game.Shows(StartedGame.LoginScreen), "the login screen", game.Game);
+            Assert.True(game.Shows("btnConnect"));
 
-                Tap(game, LoginScreen);
+            game.Tap(StartedGame.LoginScreen);
 
-                WaitUntil(() => Shows(game, LobbyTable), "the lobby's tables", game);
-                Assert.False(Shows(game, LoginScreen));
-                // The player the server made is now the device's user.
-                Assert.Contains(server.State.Players, p => p.Id == StoredUserId());
-            });
+            StartedGame.WaitUntil(() => game.Shows(LobbyTable), "the lobby's tables", game.Game);
+            Assert.False(game.Shows(StartedGame.LoginScreen));
+            // The player the server made is now the device's user.
+            Assert.Contains(game.Server.State.Players, p => p.Id == StartedGame.StoredUserId());
         }
 
         [Fact]
@@ -150,18 +47,16 @@ namespace Tests.Start
             var requests = new ConcurrentQueue<string>();
             using var server = new GameServer(GameServer.FreePort(), null) { Log = requests.Enqueue };
             server.Start();
-            Started(server.BaseUrl, 1001, (activity, game) =>
+            using var game = new StartedGame(1001, server: server);
+            bool loginScreenSeen = false;
+            StartedGame.WaitUntil(() =>
             {
-                bool loginScreenSeen = false;
-                WaitUntil(() =>
-                {
-                    loginScreenSeen |= Shows(game, LoginScreen);
-                    return Shows(game, LobbyTable);
-                }, "the lobby's tables", game);
+                loginScreenSeen |= game.Shows(StartedGame.LoginScreen);
+                return game.Shows(LobbyTable);
+            }, "the lobby's tables", game.Game);
 
-                Assert.False(loginScreenSeen);
-                Assert.Contains(requests, r => r.Contains("/api/Authenticate?") && r.Contains("&userId=1001&"));
-            });
+            Assert.False(loginScreenSeen);
+            Assert.Contains(requests, r => r.Contains("/api/Authenticate?") && r.Contains("&userId=1001&"));
         }
 
         [Fact]
@@ -170,14 +65,12 @@ namespace Tests.Start
             using var server = new GameServer(GameServer.FreePort(), null);
             server.Start();
             using var proxy = new LegacyApiProxy(server, authenticate => Reply(400, new JsonObject { ["Code"] = 405, ["Message"] = "The user is banned" }));
-            Started(proxy.BaseUrl, 1001, (activity, game) =>
-            {
-                WaitUntil(() => ShowsText(game, Text.userBannedPopupTitle), "the banned popup", game);
-                Assert.True(ShowsText(game, Text.userBannedPopupDescription));
-                // The login signed the player out before telling him.
-                Assert.Equal(0, StoredUserId());
-                Assert.False(Shows(game, LobbyTable));
-            });
+            using var game = new StartedGame(1001, server: server, url: proxy.BaseUrl);
+            StartedGame.WaitUntil(() => game.ShowsText(Text.userBannedPopupTitle), "the banned popup", game.Game);
+            Assert.True(game.ShowsText(Text.userBannedPopupDescription));
+            // The login signed the player out before telling him.
+            Assert.Equal(0, StartedGame.StoredUserId());
+            Assert.False(game.Shows(LobbyTable));
         }
 
         [Fact]
@@ -186,13 +79,11 @@ namespace Tests.Start
             using var server = new GameServer(GameServer.FreePort(), null);
             server.Start();
             using var proxy = new LegacyApiProxy(server, authenticate => WithVersionStatus(authenticate, 2));
-            Started(proxy.BaseUrl, 1001, (activity, game) =>
-            {
-                WaitUntil(() => ShowsText(game, Text.forceUpdatePopupHeader), "the update popup", game);
-                Assert.True(ShowsText(game, Text.forceUpdatePopupMessage));
-                Thread.Sleep(1000);
-                Assert.False(Shows(game, LobbyTable));
-            });
+            using var game = new StartedGame(1001, server: server, url: proxy.BaseUrl);
+            StartedGame.WaitUntil(() => game.ShowsText(Text.forceUpdatePopupHeader), "the update popup", game.Game);
+            Assert.True(game.ShowsText(Text.forceUpdatePopupMessage));
+            Thread.Sleep(1000);
+            Assert.False(game.Shows(LobbyTable));
         }
 
         [Fact]
@@ -201,52 +92,43 @@ namespace Tests.Start
             using var server = new GameServer(GameServer.FreePort(), null);
             server.Start();
             using var proxy = new LegacyApiProxy(server, authenticate => WithVersionStatus(authenticate, 1));
-            Started(proxy.BaseUrl, 1001, (activity, game) =>
-            {
-                WaitUntil(() => ShowsText(game, Text.optionalUpdatePopupHeader), "the update popup", game);
-                Assert.False(Shows(game, LobbyTable));
+            using var game = new StartedGame(1001, server: server, url: proxy.BaseUrl);
+            StartedGame.WaitUntil(() => game.ShowsText(Text.optionalUpdatePopupHeader), "the update popup", game.Game);
+            Assert.False(game.Shows(LobbyTable));
 
-                // The second button leaves the update for later.
-                Tap(game, "btn2");
+            // The second button leaves the update for later.
+            game.Tap("btn2");
 
-                WaitUntil(() => Shows(game, LobbyTable), "the lobby's tables", game);
-            });
+            StartedGame.WaitUntil(() => game.Shows(LobbyTable), "the lobby's tables", game.Game);
         }
 
         [Fact]
         public void UnreachableServerShowsTheReconnectPopup()
         {
             // Nothing listens on the chosen server's port.
-            Started("http://127.0.0.1:" + GameServer.FreePort() + "/", 0, (activity, game) =>
-            {
-                WaitUntil(() => ShowsText(game, Text.networkErrorDefaultTitle), "the reconnect popup", game);
-                Assert.True(ShowsText(game, Text.networkErrorDefaultMessage));
-                Assert.False(Shows(game, LoginScreen));
-            });
+            using var game = new StartedGame(url: "http://127.0.0.1:" + GameServer.FreePort() + "/");
+            StartedGame.WaitUntil(() => game.ShowsText(Text.networkErrorDefaultTitle), "the reconnect popup", game.Game);
+            Assert.True(game.ShowsText(Text.networkErrorDefaultMessage));
+            Assert.False(game.Shows(StartedGame.LoginScreen));
         }
 
         [Fact]
         public void BackInTheLobbyAsksBeforeLeavingAndNoStays()
         {
-            using var server = new GameServer(GameServer.FreePort(), null);
-            server.Start();
-            Started(server.BaseUrl, 1001, (activity, game) =>
-            {
-                WaitUntil(() => Shows(game, LobbyTable), "the lobby's tables", game);
-                Action back = () => ((IMarshaller)game.Platform.MainThreadEnvironment).Marshal(activity.OnBackPressed);
+            using var game = new StartedGame(1001);
+            StartedGame.WaitUntil(() => game.Shows(LobbyTable), "the lobby's tables", game.Game);
 
-                back();
-                WaitUntil(() => ShowsText(game, Text.exitGamePopupMessage), "the exit popup", game);
-                Tap(game, "btn2");
-                WaitUntil(() => !ShowsText(game, Text.exitGamePopupMessage), "the exit popup to close", game);
-                Assert.False(activity.IsFinishing);
-                Assert.True(Shows(game, LobbyTable));
+            game.Back();
+            StartedGame.WaitUntil(() => game.ShowsText(Text.exitGamePopupMessage), "the exit popup", game.Game);
+            game.Tap("btn2");
+            StartedGame.WaitUntil(() => !game.ShowsText(Text.exitGamePopupMessage), "the exit popup to close", game.Game);
+            Assert.False(game.Activity.IsFinishing);
+            Assert.True(game.Shows(LobbyTable));
 
-                back();
-                WaitUntil(() => ShowsText(game, Text.exitGamePopupMessage), "the exit popup again", game);
-                Tap(game, "btn1");
-                WaitUntil(() => activity.IsFinishing, "the activity to finish", game);
-            });
+            game.Back();
+            StartedGame.WaitUntil(() => game.ShowsText(Text.exitGamePopupMessage), "the exit popup again", game.Game);
+            game.Tap("btn1");
+            StartedGame.WaitUntil(() => game.Activity.IsFinishing, "the activity to finish", game.Game);
         }
 
         [Fact]
@@ -255,48 +137,37 @@ namespace Tests.Start
             var requests = new ConcurrentQueue<string>();
             using var server = new GameServer(GameServer.FreePort(), null) { Log = requests.Enqueue };
             server.Start();
-            Started(server.BaseUrl, 1001, (activity, game) =>
-            {
-                WaitUntil(() => Shows(game, LobbyTable), "the lobby's tables", game);
-                var intent = new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse("velvadex://freechips?pid=mail&c=spring&coupon_token=T1"));
-                ((IMarshaller)game.Platform.MainThreadEnvironment).Marshal(() => new Instrumentation().CallActivityOnNewIntent(activity, intent));
+            using var game = new StartedGame(1001, server: server);
+            StartedGame.WaitUntil(() => game.Shows(LobbyTable), "the lobby's tables", game.Game);
+            var intent = new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse("velvadex://freechips?pid=mail&c=spring&coupon_token=T1"));
+            ((IMarshaller)game.Game.Platform.MainThreadEnvironment).Marshal(() => new Instrumentation().CallActivityOnNewIntent(game.Activity, intent));
 
-                // The link's coupon is kept for the session and its action claimed from the server.
-                var session = game.get_bootstrapper().get_container().Resolve<global::lorvinor.data.providers.SessionDataProvider>();
-                WaitUntil(() => session.deeplinkCouponToken == "T1", "the link's coupon", game);
-                WaitUntil(() => requests.Any(r => r.Contains("/api/ClaimSpecialAction")), "the link's action", game);
-            });
+            // The link's coupon is kept for the session and its action claimed from the server.
+            var session = game.Resolve<global::lorvinor.data.providers.SessionDataProvider>();
+            StartedGame.WaitUntil(() => session.deeplinkCouponToken == "T1", "the link's coupon", game.Game);
+            StartedGame.WaitUntil(() => requests.Any(r => r.Contains("/api/ClaimSpecialAction")), "the link's action", game.Game);
         }
 
         [Fact]
         public void SupportButtonOfTheMenuOpensTheSupportPage()
         {
-            // The stand-in's config names no support page; this one does.
-            string data = Path.Combine(Path.GetTempPath(), "support-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(data);
-            File.WriteAllText(Path.Combine(data, "config.json"), "{\"SupportPageLinkTemplate\": \"http://127.0.0.1/support\"}");
-            using var server = new GameServer(GameServer.FreePort(), data);
-            server.Start();
             var opened = new Opened();
             var instrumentation = new Instrumentation();
             instrumentation.AddMonitor(opened);
             try
             {
-                Started(server.BaseUrl, 1001, (activity, game) =>
-                {
-                    WaitUntil(() => Shows(game, LobbyTable), "the lobby's tables", game);
-                    Tap(game, "btnMenu");
-                    WaitUntil(() => Shows(game, "btnSupport"), "the menu", game);
-                    Tap(game, "btnSupport");
+                // The stand-in's config names no support page; this one does.
+                using var game = new StartedGame(1001, config: "{\"SupportPageLinkTemplate\": \"http://127.0.0.1/support\"}");
+                StartedGame.WaitUntil(() => game.Shows(LobbyTable), "the lobby's tables", game.Game);
+                game.Tap("btnMenu");
+                game.Tap("btnSupport");
 
-                    WaitUntil(() => !opened.Urls.IsEmpty, "a page to open", game);
-                    Assert.Contains("http://127.0.0.1/support", opened.Urls);
-                });
+                StartedGame.WaitUntil(() => !opened.Urls.IsEmpty, "a page to open", game.Game);
+                Assert.Contains("http://127.0.0.1/support", opened.Urls);
             }
             finally
             {
                 instrumentation.RemoveMonitor(opened);
-                Directory.Delete(data, true);
             }
         }
 
