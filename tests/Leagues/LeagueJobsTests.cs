@@ -42,6 +42,24 @@ namespace Tests.Leagues
             return list;
         }
 
+        /// <summary>
+        /// The medals popup once it shows the player's results and awaits the continue press (a
+        /// press before that is not heard, as the popup's showLeagueResults tells).
+        /// </summary>
+        internal static global::lorvinor.leagues.leagueend.newpopups.medals.LeagueEndMedalsPopupPresenter ShowingResults(StartedGame game)
+        {
+            global::lorvinor.leagues.leagueend.newpopups.medals.LeagueEndMedalsPopupPresenter popup = null;
+            StartedGame.WaitUntil(() => (popup = game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>()?._popupPresenter as global::lorvinor.leagues.leagueend.newpopups.medals.LeagueEndMedalsPopupPresenter) != null && InState(game, popup, "show_results"), "the league end popup's results", game.Game);
+            return popup;
+        }
+
+        internal static bool InState(StartedGame game, global::lorvinor.leagues.leagueend.newpopups.medals.LeagueEndMedalsPopupPresenter popup, string state)
+        {
+            bool active = false;
+            game.OnGame(() => active = popup.popup.view.results.StateMachine.GetActiveStates().Any(s => s.Id == state));
+            return active;
+        }
+
         [Fact]
         public void The_lobbys_league_panel_shows_the_places_and_points_of_the_players_league_with_his_own_row()
         {
@@ -67,14 +85,15 @@ namespace Tests.Leagues
 
             game.EnterLobby();
 
-            StartedGame.WaitUntil(() => game.Texts("txtPosition", "sceneResultsMedal").Any(), "the league end popup");
+            var popup = ShowingResults(game);
+            Assert.NotEmpty(game.Texts("txtPosition", "sceneResultsMedal"));
             double chips = game.Player.Chips;
             game.Tap("btnContinue");
-            StartedGame.WaitUntil(() => game.Player.Bonuses.Count(b => (int)b["bonusTypeId"] == 97) == 0, "the claim");
+            // The stand-in takes the bonus and adds its chips under its lock.
+            StartedGame.WaitUntil(() => { lock (game.Server.State.Lock) { return !game.Player.Bonuses.Any(b => (int)b["bonusTypeId"] == 97); } }, "the claim");
             Assert.Equal(chips + 16666, game.Player.Chips);
             // The popup collects the prize in its view.
-            var popup = (global::lorvinor.leagues.leagueend.newpopups.medals.LeagueEndMedalsPopupPresenter)game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>()._popupPresenter;
-            StartedGame.WaitUntil(() => popup.popup.view.results.StateMachine.GetActiveStates().Any(state => state.Id == "collect_prizes"), "the collect");
+            StartedGame.WaitUntil(() => InState(game, popup, "collect_prizes"), "the collect");
         }
 
         [Fact]

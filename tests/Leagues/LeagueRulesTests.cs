@@ -42,7 +42,7 @@ namespace Tests.Leagues
             using var game = new StartedGame();
             game.Server.State.LeagueWeekEnd = System.DateTime.UtcNow;
             game.EnterLobby();
-            StartedGame.WaitUntil(() => game.Texts("txtPosition", "sceneResultsMedal").Any(), "the league end popup");
+            var popup = LeagueJobsTests.ShowingResults(game);
             double chips;
             lock (game.Server.State.Lock)
             {
@@ -53,8 +53,7 @@ namespace Tests.Leagues
 
             game.Tap("btnContinue");
 
-            var popup = (global::lorvinor.leagues.leagueend.newpopups.medals.LeagueEndMedalsPopupPresenter)game.Find<LeagueEndPopupController>()._popupPresenter;
-            StartedGame.WaitUntil(() => popup.popup.view.results.StateMachine.GetActiveStates().Any(state => state.Id == "finish_no_benefits"), "the popup's end");
+            StartedGame.WaitUntil(() => LeagueJobsTests.InState(game, popup, "finish_no_benefits"), "the popup's end");
             Assert.Equal(chips, game.Player.Chips);
         }
 
