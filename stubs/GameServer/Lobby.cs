@@ -103,7 +103,7 @@ namespace Stubs.Servers
                 ["Rooms"] = J.Array(state.Rooms.Select(room => (JsonNode)new JsonObject
                 {
                     ["Id"] = room.Id, ["Name"] = room.Name, ["Image"] = "", ["MinimumLeague"] = room.MinimumLeague,
-                    ["LeagueToUnlock"] = room.MinimumLeague == 0 ? "" : "League " + room.MinimumLeague, ["IsLocked"] = room.Tables.All(t => t.LevelRequirement > player.Level),
+                    ["LeagueToUnlock"] = room.MinimumLeague == 0 ? "" : Leagues.Names[room.MinimumLeague - 1], ["IsLocked"] = room.Tables.All(t => t.LevelRequirement > player.Level),
                     ["Tables"] = J.Array(room.Tables.Select(table => (JsonNode)new JsonObject
                     {
                         ["Id"] = table.Id, ["Name"] = table.Name, ["Image"] = "", ["IsLocked"] = table.LevelRequirement > player.Level,

@@ -12,7 +12,7 @@ namespace Stubs.Servers
 {
     internal static class LobbyServices
     {
-        public static readonly double[] Segments = { 1000, 2500, 5000, 1500, 10000, 2000, 7500, 3000 };
+        public static readonly double[] Segments = { 1000, 2500, 5000, 1500, 10000, 2000, 7500, 3000, 4000, 1200, 25000, 6000 };
         private static readonly int[] StreakPercents = { 0, 10, 20, 35, 50 };
         private static readonly TimeSpan MegabonusEvery = TimeSpan.FromHours(3);
         public const double GiftAmount = 500;

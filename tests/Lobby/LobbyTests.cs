@@ -43,7 +43,7 @@ namespace Tests.Lobby
                 Assert.Equal(new[] { "Min Buy-in $1K", "Min Buy-in $2K", "Min Buy-in $4K", "Min Buy-in $20K", "Min Buy-in $40K", "Min Buy-in $100K", "Min Buy-in $400K", "Min Buy-in $2M" },
                     lobby.Texts("txtBuyIn").Distinct());
                 // The room the stand-in locks until league 3 says so over its tables.
-                Assert.Contains("REACH LEAGUE 3 LEAGUE TO UNLOCK", lobby.Texts("unlockTxt"));
+                Assert.Contains("REACH GOLD LEAGUE TO UNLOCK", lobby.Texts("unlockTxt"));
                 Assert.Equal("$ 20,000", lobby.Balance());
                 Assert.Equal("LEVEL 1", lobby.Texts("txtLevel").Last());
             }
@@ -153,8 +153,8 @@ namespace Tests.Lobby
 
                 lobby.Tap("btnReady");
                 Shop.WaitUntil(() => lobby.Shows("btnSpin"), "the wheel");
-                Assert.Equal(new[] { "1,000", "2,500", "5,000", "1,500", "10,000", "2,000", "7,500", "3,000" },
-                    lobby.Game.ListVisibleNodes().SkipWhile(l => l != "wheel").Where(l => l.StartsWith("txt: ")).Select(l => l.Substring(5)).Take(8));
+                Assert.Equal(new[] { "1,000", "2,500", "5,000", "1,500", "10,000", "2,000", "7,500", "3,000", "4,000", "1,200", "25,000", "6,000" },
+                    lobby.Game.ListVisibleNodes().SkipWhile(l => l != "wheel").Where(l => l.StartsWith("txt: ")).Select(l => l.Substring(5)).Take(12));
                 Assert.Equal("txtBalance: 20,000", lobby.Game.ListVisibleNodes().SkipWhile(l => l != "btnSpin").First(l => l.StartsWith("txtBalance: ")));
 
                 // The intro's timeline ends (the engine stand-in does not play it): the player may spin.
@@ -165,7 +165,7 @@ namespace Tests.Lobby
 
                 Shop.WaitUntil(() => lobby.ServerChips() > 20000, "the collected win");
                 double chips = lobby.ServerChips();
-                Assert.Contains(chips - 20000, new double[] { 1000, 2500, 5000, 1500, 10000, 2000, 7500, 3000 });
+                Assert.Contains(chips - 20000, new double[] { 1000, 2500, 5000, 1500, 10000, 2000, 7500, 3000, 4000, 1200, 25000, 6000 });
                 Shop.WaitUntil(() => lobby.Resolve<britevex.shared.common.model.IBalance>().get_realBalance() == chips, "the balance");
 
                 // The win's timeline ends with the popup closing; the lobby shows the new balance.

@@ -2,7 +2,7 @@ namespace sydenor.common.resources
 {
 	/// <summary>
 	/// Starts loading the resources the game takes from the remote assets once the start is under
-	/// way: the table backgrounds for the screen's shape and the social center's. Their monitors tell when they are in.
+	/// way: the table backgrounds for the screen's shape, the social center's and the lobby's promotion button. Their monitors tell when they are in.
 	/// </summary>
 	public class ExternalResourcesManager : global::haxe.lang.HxObject, global::hxautofac.IInjectable
 	{
@@ -11,16 +11,17 @@ namespace sydenor.common.resources
 		}
 		
 		
-		public ExternalResourcesManager(global::lorvinor.assets.BackgroundsResourceMonitor backgroundsResourceMonitor, global::heat.assets.SocialCenterResourceMonitor socialCenterResourceMonitor)
+		public ExternalResourcesManager(global::lorvinor.assets.BackgroundsResourceMonitor backgroundsResourceMonitor, global::heat.assets.SocialCenterResourceMonitor socialCenterResourceMonitor, global::heat.lobby.promotions.PromotionButtonResourceMonitor promotionButtonResourceMonitor)
 		{
-			global::sydenor.common.resources.ExternalResourcesManager.__hx_ctor_sf_common_resources_ExternalResourcesManager(this, backgroundsResourceMonitor, socialCenterResourceMonitor);
+			global::sydenor.common.resources.ExternalResourcesManager.__hx_ctor_sf_common_resources_ExternalResourcesManager(this, backgroundsResourceMonitor, socialCenterResourceMonitor, promotionButtonResourceMonitor);
 		}
 		
 		
-		public static void __hx_ctor_sf_common_resources_ExternalResourcesManager(global::sydenor.common.resources.ExternalResourcesManager __hx_this, global::lorvinor.assets.BackgroundsResourceMonitor backgroundsResourceMonitor, global::heat.assets.SocialCenterResourceMonitor socialCenterResourceMonitor)
+		public static void __hx_ctor_sf_common_resources_ExternalResourcesManager(global::sydenor.common.resources.ExternalResourcesManager __hx_this, global::lorvinor.assets.BackgroundsResourceMonitor backgroundsResourceMonitor, global::heat.assets.SocialCenterResourceMonitor socialCenterResourceMonitor, global::heat.lobby.promotions.PromotionButtonResourceMonitor promotionButtonResourceMonitor)
 		{
 			__hx_this._backgroundsResourceMonitor = backgroundsResourceMonitor;
 			__hx_this._socialCenterResourceMonitor = socialCenterResourceMonitor;
+			__hx_this._promotionButtonResourceMonitor = promotionButtonResourceMonitor;
 		}
 		
 		
@@ -28,10 +29,13 @@ namespace sydenor.common.resources
 		
 		public global::heat.assets.SocialCenterResourceMonitor _socialCenterResourceMonitor;
 		
+		public global::heat.lobby.promotions.PromotionButtonResourceMonitor _promotionButtonResourceMonitor;
+		
 		public virtual void loadExternalResources()
 		{
 			this._backgroundsResourceMonitor.loadResources();
 			this._socialCenterResourceMonitor.loadResources();
+			this._promotionButtonResourceMonitor.loadResources();
 		}
 		
 		

@@ -1,8 +1,8 @@
 namespace evtero.platform.mobile.loaders {
 	/// <summary>
 	/// Loads a package from the remote assets server. The download is kept in the file cache
-	/// under the package path and version suffix, so a later load of that version reads it from
-	/// the cache. content is the package (a PackageSource) once loaded.
+	/// under the package path ("/" as "_", the key the resolver deletes) and version suffix, so a
+	/// later load of that version reads it from the cache. content is the package (a PackageSource) once loaded.
 	/// </summary>
 	public class WebPackageLoader : evtero.platform.mobile.loaders.BytesLoader {
 		public WebPackageLoader(haxe.lang.EmptyObject empty) : base(haxe.lang.EmptyObject.EMPTY) {
@@ -14,7 +14,7 @@ namespace evtero.platform.mobile.loaders {
 			evtero.platform.mobile.loaders.BytesLoader.__hx_ctor_evtero_platform_mobile_loaders_BytesLoader(__temp_me, url);
 			__temp_me.path = path;
 			__temp_me._cacheManager = cacheManager;
-			__temp_me._cacheKey = path + versionSuffix;
+			__temp_me._cacheKey = path.Replace("/", "_") + versionSuffix;
 		}
 		public string path;
 		public evtero.platform.mobile.content.IFileCacheManager _cacheManager;
