@@ -59,9 +59,14 @@ namespace Start
                         }
                         else
                         {
-                            // Intents reach an activity on Android's main thread.
+                            // Intents reach an activity on Android's main thread, which pauses it before and resumes it after.
                             var intent = new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(words[1].Trim()));
-                            ((IMarshaller)activity.Game.Platform.MainThreadEnvironment).Marshal(() => instrumentation.CallActivityOnNewIntent(activity, intent));
+                            ((IMarshaller)activity.Game.Platform.MainThreadEnvironment).Marshal(() =>
+                            {
+                                instrumentation.CallActivityOnPause(activity);
+                                instrumentation.CallActivityOnNewIntent(activity, intent);
+                                instrumentation.CallActivityOnResume(activity);
+                            });
                             Console.WriteLine("intent " + words[1].Trim());
                         }
                         break;
