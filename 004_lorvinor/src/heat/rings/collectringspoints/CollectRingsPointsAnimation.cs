@@ -16,8 +16,14 @@ namespace heat.rings.collectringspoints
 		
 		public CollectRingsPointsAnimation(global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.rings.RingsService ringsService)
 		{
-			this._presenterFactory = presenterFactory;
-			this._ringsService = ringsService;
+			global::heat.rings.collectringspoints.CollectRingsPointsAnimation.__hx_ctor_heat_rings_collectringspoints_CollectRingsPointsAnimation(this, presenterFactory, ringsService);
+		}
+		
+		
+		public static void __hx_ctor_heat_rings_collectringspoints_CollectRingsPointsAnimation(global::heat.rings.collectringspoints.CollectRingsPointsAnimation __hx_this, global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.rings.RingsService ringsService)
+		{
+			__hx_this._presenterFactory = presenterFactory;
+			__hx_this._ringsService = ringsService;
 		}
 		
 		
