@@ -41,14 +41,11 @@ namespace Tests.Social
                 Server = new global::Stubs.Servers.GameServer(global::Stubs.Servers.GameServer.FreePort(), data);
                 Server.Start();
                 File.WriteAllText(Path.Combine(data, "popups.json"), popups.Replace("{base}", Server.BaseUrl));
-                var storage = new global::lorvinor.storage.CsStorage(new global::lorvinor.data.providers.UserDataProvider(new global::lorvinor.events.EventDispatcher()));
-                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_URL, Server.BaseUrl + "mobile/config.json", global::lorvinor.storage.StorageMode.ExactKey);
-                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_NAME, "stand-in", global::lorvinor.storage.StorageMode.ExactKey);
+                Keep(Server.BaseUrl + "mobile/config.json", "stand-in");
                 Instrumentation.CallActivityOnCreate(Activity, null);
                 Instrumentation.CallActivityOnResume(Activity);
                 var game = (global::lorvinor.PokerFriendsGame)Activity.Game;
-                // A guest the device kept from an earlier start comes back without the login screen.
-                Lobby.WaitUntil(() => Visible("tableItem") || Activity.Game.Tap("btnPlayAsGuest"), 60);
+                Tap("btnPlayAsGuest");
                 Lobby.WaitUntil(() => Visible("tableItem"), 60);
                 Container = game.get_bootstrapper().get_container();
                 Root = (global::lorvinor.controllers.RootController)game._rootController;
@@ -60,6 +57,15 @@ namespace Tests.Social
                         Popups.registerListener(type, new Heard(Results));
                     }
                 });
+            }
+
+            /// <summary>The config the server picker chose, and no player kept on the device (the login screen shows).</summary>
+            private static void Keep(string configUrl, string configName)
+            {
+                var storage = new global::lorvinor.storage.CsStorage(new global::lorvinor.data.providers.UserDataProvider(new global::lorvinor.events.EventDispatcher()));
+                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_URL, configUrl, global::lorvinor.storage.StorageMode.ExactKey);
+                storage.save(global::lorvinor.dynamicconfig.DynamicConfigWrapper.SELECTED_CONFIG_NAME, configName, global::lorvinor.storage.StorageMode.ExactKey);
+                storage.save(global::lorvinor.authentication.helpers.LoginHelper.USER_ID_KEY, 0.0, global::lorvinor.storage.StorageMode.ExactKey);
             }
 
             public global::lorvinor.data.providers.UserDataProvider User => Container.Resolve<global::lorvinor.data.providers.UserDataProvider>();
@@ -100,6 +106,7 @@ namespace Tests.Social
                 Instrumentation.CallActivityOnStop(Activity);
                 Instrumentation.CallActivityOnDestroy(Activity);
                 global::evtero.ext.TaskUtils.initialize(null, null);
+                Keep(null, null);
                 Server.Dispose();
             }
         }
