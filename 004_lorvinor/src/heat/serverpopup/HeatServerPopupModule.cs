@@ -3,7 +3,7 @@ namespace heat.serverpopup
 	/// <summary>
 	/// The server popups of this game: those of ServerPopupModule, and the game's mission popups
 	/// (their controllers by layout through HeatMissionPopupFactory, their presenters and the
-	/// amounts their texts show), and where a popup's unlocked room is read.
+	/// amounts their texts show), the new in-app offers' text lines by font, and where a popup's unlocked room is read.
 	/// </summary>
 	public class HeatServerPopupModule : global::lorvinor.serverpopup.ServerPopupModule
 	{
@@ -11,6 +11,7 @@ namespace heat.serverpopup
 		{
 			base.configureInjections(builder);
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.serverpopup.mission.HeatMissionPopupFactory)).As(new global::System.Type[]{typeof(global::lorvinor.serverpopup.mission.IMissionPopupFactory)}).SingleInstance();
+			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.serverpopup.newinapp.HeatNewInAppTextLinePresenterFactory)).As(new global::System.Type[]{typeof(global::lorvinor.serverpopup.newinapp.INewInAppTextLinePresenterFactory)}).SingleInstance();
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.serverpopup.mission.formatter.HeatMissionPopupAmountFormatter)).As(new global::System.Type[]{typeof(global::lorvinor.xml.IXmlDynamicTextAmountFormatter)}).SingleInstance();
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.serverpopup.roomunlocked.UnlockedRoomIdExtractor)).As(new global::System.Type[]{typeof(global::lorvinor.serverpopup.roomunlocked.IUnlockedRoomIdExtractor)}).SingleInstance();
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.serverpopup.mission.simple.SimpleMissionPopupController)).ExternallyOwned();
