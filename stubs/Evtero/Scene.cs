@@ -394,11 +394,18 @@ namespace Evtero.Scene.V3
         /// <summary>
         /// The named events a state's timeline ends with, as the scene files (not written) would
         /// have them: a state that hides or closes the view (its id holds "hide" or "close") ends
-        /// with "popupClosed".
+        /// with "popupClosed"; a state that shows a popup or a mission ("popup_show", "show_mission")
+        /// ends with the cue its presenter waits for, under each name the presenters use.
         /// </summary>
         internal static IEnumerable<string> NamedEventsOf(string stateId)
         {
             string id = stateId == null ? "" : stateId.ToLowerInvariant();
+            if (id.Contains("popup_show") || id.Contains("show_mission"))
+            {
+                yield return "popupOpened";
+                yield return "popupShown";
+                yield return "showPopup";
+            }
             if (id.Contains("hide") || id.Contains("close"))
             {
                 yield return "popupClosed";
