@@ -3,16 +3,18 @@ namespace lorvinor.advertisement.controllers
 	/// <summary>
 	/// The lobby's rewarded video button: put on the lobby's side panel once, it shows the chips a
 	/// video gives and is visible while a video is available (checked again when one becomes
-	/// ready and after each offer); a tap opens the rewarded video offer.
+	/// ready and after each offer) once the offer's package (AdvertisementResourceMonitor) is
+	/// loaded; a tap opens the rewarded video offer.
 	/// </summary>
 	public class AdvertisementController : global::sydenor.common.controllers.infra.ControllerBase, global::hxautofac.IInjectable
 	{
-		public AdvertisementController(global::lorvinor.advertisement.services.IAdvertisementService advertisementService, global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.lobby.presenters.RightPanelPresenter rightPanel, global::britevex.shared.ControllerFactory controllerFactory)
+		public AdvertisementController(global::lorvinor.advertisement.services.IAdvertisementService advertisementService, global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.lobby.presenters.RightPanelPresenter rightPanel, global::britevex.shared.ControllerFactory controllerFactory, global::lorvinor.advertisement.resources.AdvertisementResourceMonitor resourceMonitor)
 		{
 			this._advertisementService = advertisementService;
 			this._presenterFactory = presenterFactory;
 			this._rightPanel = rightPanel;
 			this._controllerFactory = controllerFactory;
+			this._resourceMonitor = resourceMonitor;
 		}
 
 		public global::lorvinor.advertisement.services.IAdvertisementService _advertisementService;
@@ -22,6 +24,8 @@ namespace lorvinor.advertisement.controllers
 		public global::heat.lobby.presenters.RightPanelPresenter _rightPanel;
 
 		public global::britevex.shared.ControllerFactory _controllerFactory;
+
+		public global::lorvinor.advertisement.resources.AdvertisementResourceMonitor _resourceMonitor;
 
 		public global::lorvinor.advertisement.presenters.AdvertisementLobbyButtonPresenter _button;
 
@@ -43,6 +47,8 @@ namespace lorvinor.advertisement.controllers
 			this._rightPanel.getNextButtonContainer().AddChild(this._button.view);
 			this._button.clicked.@add(new global::haxe.lang.Closure(this, "onButtonClicked", 537896502));
 			this._advertisementService.get_videoReady().@add(new global::haxe.lang.Closure(this, "updateButton", 1503922395));
+			this._resourceMonitor.onAssetsLoadingFinished.@add(new global::haxe.lang.Closure(this, "updateButton", 1503922395));
+			this._resourceMonitor.loadResources();
 			this.updateButton();
 		}
 
@@ -57,7 +63,7 @@ namespace lorvinor.advertisement.controllers
 		public virtual void updateButton()
 		{
 			this._button.setupReward(this._advertisementService.getReward());
-			this._button.setVisible(this._advertisementService.isAdvertisementAvailable(default(global::haxe.lang.Null<int>)));
+			this._button.setVisible(this._resourceMonitor.get_assetsReady() && this._advertisementService.isAdvertisementAvailable(default(global::haxe.lang.Null<int>)));
 		}
 
 		/// <summary>
@@ -88,6 +94,7 @@ namespace lorvinor.advertisement.controllers
 			if (( this._button != null ))
 			{
 				this._advertisementService.get_videoReady().@remove(new global::haxe.lang.Closure(this, "updateButton", 1503922395));
+				this._resourceMonitor.onAssetsLoadingFinished.@remove(new global::haxe.lang.Closure(this, "updateButton", 1503922395));
 				this._button.clicked.@remove(new global::haxe.lang.Closure(this, "onButtonClicked", 537896502));
 				this._button.Dispose();
 			}
