@@ -75,7 +75,10 @@ namespace Tests.Social
             StartedGame.WaitUntil(() => program.Results.Count == 1, "the popup's result");
             StartedGame.WaitUntil(() => program.Me.PopupsConsumed == 3, "the popups seen");
 
-            Assert.Contains("action:WelcomeChips:", program.Me.Claimed);
+            lock (program.Server.State.Lock)
+            {
+                Assert.Contains("action:WelcomeChips:", program.Me.Claimed);
+            }
             Assert.Equal(0, ReadLobby(program).popups.length);
         }
 

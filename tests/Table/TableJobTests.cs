@@ -34,9 +34,13 @@ namespace Tests.Table
             // the balance covers, the table's maximum).
             StartedGame.WaitUntil(() => player.GameId != 0, "the registration");
             Assert.Equal(chips - stakes.MaxBuyIn, player.Chips);
-            Stubs.Servers.Game seated = game.Server.State.Games.Single(g => g.Id == player.GameId);
+            Stubs.Servers.Game seated;
             long firstHand;
-            lock (game.Server.State.Lock) { firstHand = seated.Hand.Id; }
+            lock (game.Server.State.Lock)
+            {
+                seated = game.Server.State.Games.Single(g => g.Id == player.GameId);
+                firstHand = seated.Hand.Id;
+            }
 
             // Each turn of the player's, the first of the table's buttons (check or call).
             int moves = 0;
