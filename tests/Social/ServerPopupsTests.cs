@@ -84,30 +84,9 @@ namespace Tests.Social
                 });
             }
 
-            public void OnGame(Action action)
-            {
-                var done = new System.Threading.ManualResetEventSlim();
-                Exception thrown = null;
-                ((IMarshaller)Game.Platform.GameThreadEnvironment).Marshal(() =>
-                {
-                    try { action(); } catch (Exception e) { thrown = e; }
-                    done.Set();
-                });
-                Assert.True(done.Wait(10000));
-                Assert.Null(thrown);
-            }
+            public void OnGame(Action action) => ((IMarshaller)Game.Platform.GameThreadEnvironment).Marshal(action);
 
-            public void Tap(string id) => Assert.True(Game.Tap(id), "no visible " + id);
-
-            public static void WaitUntil(Func<bool> condition, int seconds = 10)
-            {
-                DateTime deadline = DateTime.UtcNow.AddSeconds(seconds);
-                while (!condition())
-                {
-                    Assert.True(DateTime.UtcNow < deadline, "timed out");
-                    System.Threading.Thread.Sleep(20);
-                }
-            }
+            public void Tap(string id) => Tests.Start.StartedGame.WaitUntil(() => Game.Tap(id), "a tap on " + id, Game);
         }
 
         private sealed class Heard : global::haxe.lang.Function
@@ -139,7 +118,7 @@ namespace Tests.Social
                 lobby.OnGame(() => lobby.Popups.handleAllPopups(new global::Array<object>(new object[] { Popup(7, "<t>19</t>") })));
                 lobby.Tap("btnStar5");
                 lobby.Tap("btnRate");
-                Lobby.WaitUntil(() => server.Requests.Any(r => r.PathAndQuery.Contains("UpdatePopupConsumption")));
+                Tests.Start.StartedGame.WaitUntil(() => server.Requests.Any(r => r.PathAndQuery.Contains("UpdatePopupConsumption")), "the popup seen");
 
                 Assert.Equal(1, openedStore);
                 var result = Assert.Single(lobby.Results);

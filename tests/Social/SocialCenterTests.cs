@@ -51,13 +51,13 @@ namespace Tests.Social
                     table.Popups.addController(invite);
                     invite.showView();
                 });
-                Lobby.WaitUntil(() => invite._presenter._rows.length == 1);
+                Tests.Start.StartedGame.WaitUntil(() => invite._presenter._rows.length == 1, "the invite's rows");
                 Assert.True(invite._presenter.popup.view.btnInvite.Disabled);
 
                 table.Tap("switcher");
                 Assert.False(invite._presenter.popup.view.btnInvite.Disabled);
                 table.Tap("btnInvite");
-                Lobby.WaitUntil(() => server.Requests.Any(r => r.PathAndQuery.StartsWith("/invite?")));
+                Tests.Start.StartedGame.WaitUntil(() => server.Requests.Any(r => r.PathAndQuery.StartsWith("/invite?")), "the invite");
 
                 var sent = server.Requests.Single(r => r.PathAndQuery.StartsWith("/invite?"));
                 Assert.Equal("POST", sent.Method);

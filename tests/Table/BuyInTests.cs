@@ -83,7 +83,7 @@ namespace Tests.Table
                 Assert.Equal(("1K", "3K", "5K"), (Text(lobby.Game, "label1"), Text(lobby.Game, "label2"), Text(lobby.Game, "label3")));
                 Assert.Equal("4K", Text(lobby.Game, "titleTxt"));
                 lobby.Tap("btnBuyIn");
-                Lobby.WaitUntil(() => popup.get_result().get_isCompleted());
+                Tests.Start.StartedGame.WaitUntil(() => popup.get_result().get_isCompleted(), "the popup's end");
 
                 BuyInPopupResult result = popup.get_result().get_result().value;
                 Assert.Same(BuyInPopupResultType.Selected, result.type);
@@ -109,13 +109,13 @@ namespace Tests.Table
 
                 // The purchase is closed unpaid: the popup stays.
                 lobby.Tap("btnBuyIn");
-                Lobby.WaitUntil(() => purchases.Asked.Count == 1);
+                Tests.Start.StartedGame.WaitUntil(() => purchases.Asked.Count == 1, "the fast purchase");
                 Assert.Equal((5000d, 5000d, PurchaseScreen.FastPurchaseGameBuyIn), ((double)purchases.Asked[0][1], (double)purchases.Asked[0][2], (PurchaseScreen)purchases.Asked[0][3]));
                 Assert.False(popup.get_result().get_isCompleted());
 
                 purchases.Buys = true;
                 lobby.Tap("btnBuyIn");
-                Lobby.WaitUntil(() => popup.get_result().get_isCompleted());
+                Tests.Start.StartedGame.WaitUntil(() => popup.get_result().get_isCompleted(), "the popup's end");
                 BuyInPopupResult result = popup.get_result().get_result().value;
                 Assert.Same(BuyInPopupResultType.Selected, result.type);
                 Assert.Equal(5000, result.buyIn.value);
