@@ -150,6 +150,8 @@ namespace Tests.Lobby
                 });
                 Assert.True(started.Done.Wait(TimeSpan.FromSeconds(20)));
                 Shop.WaitUntil(() => lobby.Scope.Resolve<heat.megabonus.MegaBonusResourceMonitor>().get_assetsReady(), "the wheel's assets");
+                // The download is kept in the file cache under the key the resolver deletes it by.
+                Assert.True(lobby.Resolve<sydenor.common.resources.ContentManagerResolver>().deleteRemoteAssetFromCache("Ext/Megabonus", lobby.Resolve<heat.megabonus.MegaBonusResourceMonitor>().versionSuffix()));
 
                 lobby.Tap("btnReady");
                 Shop.WaitUntil(() => lobby.Shows("btnSpin"), "the wheel");
