@@ -395,7 +395,8 @@ namespace Evtero.Scene.V3
         /// The named events a state's timeline ends with, as the scene files (not written) would
         /// have them: a state that hides or closes the view (its id holds "hide" or "close") ends
         /// with "popupClosed"; a state that shows a popup or a mission ("popup_show", "show_mission")
-        /// ends with the cue its presenter waits for, under each name the presenters use.
+        /// ends with the cue its presenter waits for, under each name the presenters use; the
+        /// purchase success popup's ("show_purchase_popup") with "purchaseSuccessfulShown".
         /// </summary>
         internal static IEnumerable<string> NamedEventsOf(string stateId)
         {
@@ -405,6 +406,10 @@ namespace Evtero.Scene.V3
                 yield return "popupOpened";
                 yield return "popupShown";
                 yield return "showPopup";
+            }
+            if (id.Contains("show_purchase_popup"))
+            {
+                yield return "purchaseSuccessfulShown";
             }
             if (id.Contains("hide") || id.Contains("close"))
             {

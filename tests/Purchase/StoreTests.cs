@@ -107,13 +107,15 @@ namespace Tests.Purchase
             var completed = shop.Resolve<global::britevex.shared.ControllerFactory>().createExNamed<global::lorvinor.serverpopup.DynamicPopupController>(typeof(global::lorvinor.serverpopup.DynamicPopupController), "DELAYED_PURCHASE_COMPLETE", null).withContext(shop.Owner.viewContext).build();
             completed.setupData(popup);
 
-            shop.Start(() =>
+            var shown = shop.Start(() =>
             {
                 shop.Owner.addController(completed);
                 return completed.get_result();
             });
 
-            Assert.Equal("$60,000", shop.Text("txtValue"));
+            // The popup closes itself once its animation has shown the chips.
+            Assert.Equal("MADE_PURCHASE", Shop.Result<global::lorvinor.serverpopup.ServerPopupResult>(shown).type.getTag());
+            Assert.Equal("$60,000", ((global::lorvinor.serverpopup.DelayedPurchaseCompleteController)completed)._presenter.popup.view.txtValue.FormattedTextLine.Text);
             Assert.Equal(60000.0, shop.Resolve<IBalance>().get_realBalance());
         }
 
