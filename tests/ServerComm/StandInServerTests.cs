@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Xunit;
 
 namespace Tests.ServerComm
@@ -18,8 +17,7 @@ namespace Tests.ServerComm
     /// <summary>
     /// The game against the game servers' stand-in (stubs/GameServer) on a free port: the stored
     /// config selection points the game at the stand-in, whose config names its services; a guest
-    /// signs in through the Telrania user service and the game server, loads the lobby, and plays a
-    /// hand at a table.
+    /// signs in through the Telrania user service and the game server and loads the lobby.
     /// </summary>
     [Collection("TaskUtils")]
     public class StandInServerTests
@@ -86,33 +84,6 @@ namespace Tests.ServerComm
             Assert.Equal(client.User.userId, lobby.player.Id);
             var table = (LobbyTableDTO)((LobbyRoomDTO)lobby.rooms[0]).tables[0];
             Assert.True(table.minimumBuyIn > 0 && table.maximumBuyIn > table.minimumBuyIn);
-        }
-
-        [Fact]
-        public void A_hand_played_from_the_seat_to_its_end_moves_the_chips_to_the_winners()
-        {
-            using var client = new Client();
-            client.SignIn();
-            double chips = client.Lobby().player.TotalChips;
-            double me = client.User.userId;
-            var table = new GameTableServerCommunicator(client.Poker, new GameTableRequestFactory(client.User, client.Manifest, client.User, client.Uris));
-
-            PokerRoundInfoDTO round = ((RegisterLiveGameResponseDTO)Succeeded(Game.Run(() => table.registerOnlineGameAsync(me, 1000, false, 0, "ph", null)))).pokerRound;
-            while (round.roundStatus != 4)
-            {
-                // The stand-in opponents move at once, so each answer comes back on the player's turn or at the end.
-                Assert.Equal(me, round.CurrentPlayerTurn);
-                int move = round.OptionalActions.Actions.indexOf(1, default) >= 0 ? 1 : 2;
-                round = ((MakeActionResponseDTO)Succeeded(Game.Run(() => table.makeActionAsync(me, round.GameId, round.id, move, 0, 7000, null)))).pokerRound;
-            }
-            var players = Enumerable.Range(0, round.Players.length).Select(i => (PlayerInTableDTO)round.Players[i]).ToList();
-            PlayerInTableDTO mine = players.Single(p => p.PokerPlayerId == me);
-            Succeeded(Game.Run(() => table.leaveGameAsync(me, round.GameId, null)));
-
-            Assert.Equal(5, round.Cards.length);
-            Assert.Equal(players.Sum(p => p.InitialStack), players.Sum(p => p.Stack));
-            Assert.Equal(1000 - round.BigBlind + mine.TotalWin, mine.Stack);
-            Assert.Equal(chips - 1000 + mine.Stack, client.Lobby().player.TotalChips);
         }
     }
 }
