@@ -451,17 +451,9 @@ namespace lorvinor.bootstrap.common {
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.analytics.eventstreaming.EventStreamTracker)).As(new global::System.Type[]{typeof(global::lorvinor.analytics.eventstreaming.IEventStreamTracker)}).SingleInstance();
 			// The Telrania API sender the GDPR and slot communicators send through.
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.servercommunication.@base.TelraniaApiServiceCommunicator)).As(new global::System.Type[]{typeof(global::lorvinor.servercommunication.@base.TelraniaApiServiceCommunicator)}).SingleInstance();
-			// The lobby's parts the lobby controller and its view take by their interfaces: its features, its rooms list's items, the promotions' filter.
-			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.lobby.features.HeatLobbyFeaturesProvider)).As(new global::System.Type[]{typeof(global::heat.lobby.features.ILobbyFeaturesProvider)});
-			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.lobby.rooms.RoomsListItemsFactory)).As(new global::System.Type[]{typeof(global::heat.lobby.rooms.IRoomsListItemsFactory)});
-			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.lobby.promotions.ThreeLastValidPromotionsWithTypeFilter)).As(new global::System.Type[]{typeof(global::heat.lobby.promotions.IPromotionsFilter)});
-			// The table's parts its controllers take by their interfaces: backgrounds, amounts, players' chat bubbles, the level-up popup's texts.
-			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.data.providers.TableBackgroundProvider)).As(new global::System.Type[]{typeof(global::lorvinor.data.providers.ITableBackgroundProvider)}).SingleInstance();
+			// The table's parts its controllers take by their interfaces: amounts, players' chat bubbles.
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.formatting.gametable.GameTableFormatter)).As(new global::System.Type[]{typeof(global::lorvinor.formatting.gametable.IGameTableFormatter)}).SingleInstance();
 			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::lorvinor.gametable.chat.playermessage.ShowPlayerMessageInFewOneLineTextNodesStrategy)).As(new global::System.Type[]{typeof(global::lorvinor.gametable.chat.playermessage.IShowPlayerMessageStrategy)});
-			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.gametable.levelUp.HeatLevelUpPopupFormatter)).As(new global::System.Type[]{typeof(global::lorvinor.gametable.levelUp.ILevelUpPopupFormatter)}).SingleInstance();
-			// The lobby's side panel is one: the lobby's view sets its containers up, and its features and the video button take their places in it; the lobby's view disposes of what it holds.
-			global::Autofac.RegistrationExtensions.RegisterType(builder, typeof(global::heat.lobby.presenters.RightPanelPresenter)).As(new global::System.Type[]{typeof(global::heat.lobby.presenters.RightPanelPresenter)}).SingleInstance().ExternallyOwned();
 			// -- end of the start's services --
 		}
 	}
