@@ -60,7 +60,7 @@ namespace lorvinor.presenters{
 				// completes the task. It also receives this factory, unlike the plain screen
 				// variants. The second continuation passes to onError anything the first one
 				// raises, so a failing init still fails the task instead of leaving it pending.
-				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<SceneGenericPopupView>(presenter.getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializePopupAsync_pf_presenters_popup_SystemPopupResult_heat_views_common_commonPopups_SceneGenericPopupView_pf_presenters_popup_ReconnectPopupPresenter_33__Fun(presenter, _gthis, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializePopupAsync_pf_presenters_popup_SystemPopupResult_heat_views_common_commonPopups_SceneGenericPopupView_pf_presenters_popup_ReconnectPopupPresenter_39__Fun(onError) , null, null);
+				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<SceneGenericPopupView>(( ( IPresenter ) (presenter) ).getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializePopupAsync_pf_presenters_popup_SystemPopupResult_heat_views_common_commonPopups_SceneGenericPopupView_pf_presenters_popup_ReconnectPopupPresenter_33__Fun(presenter, _gthis, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializePopupAsync_pf_presenters_popup_SystemPopupResult_heat_views_common_commonPopups_SceneGenericPopupView_pf_presenters_popup_ReconnectPopupPresenter_39__Fun(onError) , null, null);
 			}
 			catch (global::System.Exception ex){
 				// Records the exception for the Haxe runtime before it is handed on.
@@ -90,7 +90,7 @@ namespace lorvinor.presenters{
 			ExitGamePopupPresenter presenter = (( ExitGamePopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
 			// The presenter decides which view type is built. The generic argument only fixes the
 			// static type the result is treated as.
-			SceneGenericPopupView screen = this._uiFactory.createAndInitialize<SceneGenericPopupView>(presenter.getViewType());
+			SceneGenericPopupView screen = this._uiFactory.createAndInitialize<SceneGenericPopupView>(( ( IPresenter ) (presenter) ).getViewType());
 			// The sound controller is resolved on each call, after the screen exists, and passed
 			// to init together with the screen's content manager.
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
@@ -105,7 +105,7 @@ namespace lorvinor.presenters{
 		public virtual ConfigSelectPopupPresenter createAndInitializePopup_pf_config_ConfigDto_heat_views_common_commonPopups_SceneServiceView_pf_presenters_popup_serverselect_ConfigSelectPopupPresenter(Type presenterType){
 			ConfigSelectPopupPresenter presenter = (( ConfigSelectPopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
 			// Fully qualified because SceneServiceView is referred to by its full namespace here.
-			heat.views.common.commonPopups.SceneServiceView screen = this._uiFactory.createAndInitialize<heat.views.common.commonPopups.SceneServiceView>(presenter.getViewType());
+			heat.views.common.commonPopups.SceneServiceView screen = this._uiFactory.createAndInitialize<heat.views.common.commonPopups.SceneServiceView>(( ( IPresenter ) (presenter) ).getViewType());
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
 			( ( ConfigSelectPopupPresenter )(presenter) ).init(screen, screen.contentManager, soundController);
 			return presenter;
@@ -126,7 +126,7 @@ namespace lorvinor.presenters{
 				// If building the view fails or is cancelled, the failure reaches onError through
 				// the second continuation. A throw before the chain is built goes through the
 				// catch block.
-				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<SceneAgeGateView>(presenter.getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializePopupAsync_Unit_heat_views_common_commonPopups_SceneAgeGateView_pf_presenters_popup_agegate_AgeGatePopupPresenter_33__Fun(presenter, _gthis, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializePopupAsync_Unit_heat_views_common_commonPopups_SceneAgeGateView_pf_presenters_popup_agegate_AgeGatePopupPresenter_39__Fun(onError) , null, null);
+				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<SceneAgeGateView>(( ( IPresenter ) (presenter) ).getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializePopupAsync_Unit_heat_views_common_commonPopups_SceneAgeGateView_pf_presenters_popup_agegate_AgeGatePopupPresenter_33__Fun(presenter, _gthis, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializePopupAsync_Unit_heat_views_common_commonPopups_SceneAgeGateView_pf_presenters_popup_agegate_AgeGatePopupPresenter_39__Fun(onError) , null, null);
 			}
 			catch (global::System.Exception ex){
 				global::haxe.lang.Exceptions.exception = ex;
@@ -153,7 +153,7 @@ namespace lorvinor.presenters{
 				LoginScreenPresenter presenter = (( LoginScreenPresenter )(this._serviceLocator.Resolve(presenterType)) );
 				// The view creation honours cancellationToken. Any failure it reports ends the
 				// returned task through onError.
-				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<SceneConnectFBView>(presenter.getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_login_splashScreen_SceneConnectFBView_pf_authentication_presenters_LoginScreenPresenter_33__Fun(presenter, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_login_splashScreen_SceneConnectFBView_pf_authentication_presenters_LoginScreenPresenter_39__Fun(onError) , null, null);
+				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<SceneConnectFBView>(( ( IPresenter ) (presenter) ).getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_login_splashScreen_SceneConnectFBView_pf_authentication_presenters_LoginScreenPresenter_33__Fun(presenter, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_login_splashScreen_SceneConnectFBView_pf_authentication_presenters_LoginScreenPresenter_39__Fun(onError) , null, null);
 			}
 			catch (global::System.Exception ex){
 				global::haxe.lang.Exceptions.exception = ex;
@@ -177,7 +177,7 @@ namespace lorvinor.presenters{
 			Function onError = new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_topPanel_SceneTopPanelView_pf_presenters_TopPanelViewPresenter_366__Fun(error);
 			try {
 				TopPanelViewPresenter presenter = (( TopPanelViewPresenter )(this._serviceLocator.Resolve(presenterType)) );
-				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<SceneTopPanelView>(presenter.getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_topPanel_SceneTopPanelView_pf_presenters_TopPanelViewPresenter_33__Fun(presenter, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_topPanel_SceneTopPanelView_pf_presenters_TopPanelViewPresenter_39__Fun(onError) , null, null);
+				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<SceneTopPanelView>(( ( IPresenter ) (presenter) ).getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_topPanel_SceneTopPanelView_pf_presenters_TopPanelViewPresenter_33__Fun(presenter, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_topPanel_SceneTopPanelView_pf_presenters_TopPanelViewPresenter_39__Fun(onError) , null, null);
 			}
 			catch (global::System.Exception ex){
 				global::haxe.lang.Exceptions.exception = ex;
@@ -198,7 +198,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual TopPanelViewPresenter createAndInitialize_heat_views_lobby_selectTable_topPanel_SceneTopPanelView_pf_presenters_TopPanelViewPresenter(Type presenterType){
 			TopPanelViewPresenter presenter = (( TopPanelViewPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			SceneTopPanelView screen = this._uiFactory.createAndInitialize<SceneTopPanelView>(presenter.getViewType());
+			SceneTopPanelView screen = this._uiFactory.createAndInitialize<SceneTopPanelView>(( ( IPresenter ) (presenter) ).getViewType());
 			( ( TopPanelViewPresenter )(presenter) ).initWithView(screen);
 			return presenter;
 		}
@@ -206,7 +206,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual AvatarsPopupPresenter createAndInitializePopup_heat_profile_avatars_AvatarsPopupResult_heat_views_lobby_popups_profile_SceneAvatarsView_heat_profile_avatars_AvatarsPopupPresenter(Type presenterType){
 			AvatarsPopupPresenter presenter = (( AvatarsPopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			SceneAvatarsView screen = this._uiFactory.createAndInitialize<SceneAvatarsView>(presenter.getViewType());
+			SceneAvatarsView screen = this._uiFactory.createAndInitialize<SceneAvatarsView>(( ( IPresenter ) (presenter) ).getViewType());
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
 			( ( AvatarsPopupPresenter )(presenter) ).init(screen, screen.contentManager, soundController);
 			return presenter;
@@ -233,7 +233,7 @@ namespace lorvinor.presenters{
 			Function onError = new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_SceneView_heat_lobby_presenters_HeatLobbyViewPresenter_366__Fun(error);
 			try {
 				HeatLobbyViewPresenter presenter = (( HeatLobbyViewPresenter )(this._serviceLocator.Resolve(presenterType)) );
-				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<heat.views.lobby.selectTable.SceneView>(presenter.getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_SceneView_heat_lobby_presenters_HeatLobbyViewPresenter_33__Fun(presenter, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_SceneView_heat_lobby_presenters_HeatLobbyViewPresenter_39__Fun(onError) , null, null);
+				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<heat.views.lobby.selectTable.SceneView>(( ( IPresenter ) (presenter) ).getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_SceneView_heat_lobby_presenters_HeatLobbyViewPresenter_33__Fun(presenter, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_SceneView_heat_lobby_presenters_HeatLobbyViewPresenter_39__Fun(onError) , null, null);
 			}
 			catch (global::System.Exception ex){
 				global::haxe.lang.Exceptions.exception = ex;
@@ -254,7 +254,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual RoomUnlockPopupPresenter createAndInitializePopup_Unit_heat_views_lobby_popups_roomUnlocked_SceneRoomUnlockedView_pf_presenters_popup_RoomUnlockPopupPresenter(Type presenterType){
 			RoomUnlockPopupPresenter presenter = (( RoomUnlockPopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			SceneRoomUnlockedView screen = this._uiFactory.createAndInitialize<SceneRoomUnlockedView>(presenter.getViewType());
+			SceneRoomUnlockedView screen = this._uiFactory.createAndInitialize<SceneRoomUnlockedView>(( ( IPresenter ) (presenter) ).getViewType());
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
 			( ( RoomUnlockPopupPresenter )(presenter) ).init(screen, screen.contentManager, soundController);
 			return presenter;
@@ -266,7 +266,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual ClaimRewardPopupPresenter createAndInitializePopup_pf_presenters_popup_ClaimRewardPopupResult_heat_views_lobby_popups_purchaseSuccessfullV2_SceneClaimRewardView_pf_presenters_popup_ClaimRewardPopupPresenter(Type presenterType){
 			ClaimRewardPopupPresenter presenter = (( ClaimRewardPopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			SceneClaimRewardView screen = this._uiFactory.createAndInitialize<SceneClaimRewardView>(presenter.getViewType());
+			SceneClaimRewardView screen = this._uiFactory.createAndInitialize<SceneClaimRewardView>(( ( IPresenter ) (presenter) ).getViewType());
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
 			( ( ClaimRewardPopupPresenter )(presenter) ).init(screen, screen.contentManager, soundController);
 			return presenter;
@@ -280,7 +280,7 @@ namespace lorvinor.presenters{
 		public virtual PaymentItemPresenter createAndInitializeListItem_pf_purchase_ui_paymentpage_general_presenters_PaymentItemPresenter(Type presenterType){
 			PaymentItemPresenter presenter = (( PaymentItemPresenter )(this._serviceLocator.Resolve(presenterType)) );
 			// A null result from the UI factory passes the cast and reaches init as null.
-			UIControl item = (( UIControl )(this._uiFactory.createAndInitialize<object>(presenter.getViewType())) );
+			UIControl item = (( UIControl )(this._uiFactory.createAndInitialize<object>(( ( IPresenter ) (presenter) ).getViewType())) );
 			( (PaymentItemPresenter)(presenter) ).init(item);
 			return presenter;
 		}
@@ -291,7 +291,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual lorvinor.presenters.popup.AddChipsPopupPresenter createAndInitializePopup_Unit_heat_views_lobby_popups_purchaseSuccessfullV2_ScenePurchaseSuccessfullView_pf_presenters_popup_AddChipsPopupPresenter(Type presenterType){
 			AddChipsPopupPresenter presenter = (( AddChipsPopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			ScenePurchaseSuccessfullView screen = this._uiFactory.createAndInitialize<ScenePurchaseSuccessfullView>(presenter.getViewType());
+			ScenePurchaseSuccessfullView screen = this._uiFactory.createAndInitialize<ScenePurchaseSuccessfullView>(( ( IPresenter ) (presenter) ).getViewType());
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
 			( ( AddChipsPopupPresenter )(presenter) ).init(screen, screen.contentManager, soundController);
 			return presenter;
@@ -303,7 +303,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual LevelUpPopupPresenter createAndInitializePopup_pf_gametable_levelUp_LevelUpPopupResult_sf_common_ui_UIControl_pf_gametable_levelUp_LevelUpPopupPresenter(Type presenterType){
 			LevelUpPopupPresenter presenter = (( LevelUpPopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			UIControl screen = this._uiFactory.createAndInitialize<UIControl>(presenter.getViewType());
+			UIControl screen = this._uiFactory.createAndInitialize<UIControl>(( ( IPresenter ) (presenter) ).getViewType());
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
 			( ( LevelUpPopupPresenter )(presenter) ).init(screen, screen.contentManager, soundController);
 			return presenter;
@@ -320,7 +320,7 @@ namespace lorvinor.presenters{
 			Function onError = new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_rewardedVideos_RewardedVideosView_pf_advertisement_presenters_AdvertisementLobbyButtonPresenter_366__Fun(error);
 			try {
 				AdvertisementLobbyButtonPresenter presenter = (( AdvertisementLobbyButtonPresenter )(this._serviceLocator.Resolve(presenterType)) );
-				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<RewardedVideosView>(presenter.getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_rewardedVideos_RewardedVideosView_pf_advertisement_presenters_AdvertisementLobbyButtonPresenter_33__Fun(presenter, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_rewardedVideos_RewardedVideosView_pf_advertisement_presenters_AdvertisementLobbyButtonPresenter_39__Fun(onError) , null, null);
+				AsyncCallStack.csWrap(this._uiFactory.createAndInitializeAsync<RewardedVideosView>(( ( IPresenter ) (presenter) ).getViewType(), cancellationToken).getAwaiter()).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_rewardedVideos_RewardedVideosView_pf_advertisement_presenters_AdvertisementLobbyButtonPresenter_33__Fun(presenter, onError, tcs) , null, null).continueWith<object>(new PresenterFactory_createAndInitializeAsync_heat_views_lobby_selectTable_rewardedVideos_RewardedVideosView_pf_advertisement_presenters_AdvertisementLobbyButtonPresenter_39__Fun(onError) , null, null);
 			}
 			catch (global::System.Exception ex){
 				global::haxe.lang.Exceptions.exception = ex;
@@ -341,7 +341,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual SocialCenterPopupSoundPresenter createAndInitializeSound_heat_socialcenter_sounds_SocialCenterPopupSoundPresenter(Type presenterType){
 			SocialCenterPopupSoundPresenter presenter = (( SocialCenterPopupSoundPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			UIControl item = (( UIControl )(this._uiFactory.createAndInitialize<object>(presenter.getViewType())) );
+			UIControl item = (( UIControl )(this._uiFactory.createAndInitialize<object>(( ( IPresenter ) (presenter) ).getViewType())) );
 			( ( SocialCenterPopupSoundPresenter )(presenter) ).init(item);
 			return presenter;
 		}
@@ -352,7 +352,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual SocialCenterPopupPresenter createAndInitializePopup_heat_socialcenter_popup_SocialCenterPopupResultType_heat_views_ext_social_SceneSocialView_heat_socialcenter_popup_SocialCenterPopupPresenter(Type presenterType){
 			SocialCenterPopupPresenter presenter = (( SocialCenterPopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			SceneSocialView screen = this._uiFactory.createAndInitialize<SceneSocialView>(presenter.getViewType());
+			SceneSocialView screen = this._uiFactory.createAndInitialize<SceneSocialView>(( ( IPresenter ) (presenter) ).getViewType());
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
 			( ( SocialCenterPopupPresenter )(presenter) ).init(screen, screen.contentManager, soundController);
 			return presenter;
@@ -364,7 +364,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual FriendReplyPopupPresenter createAndInitializePopup_Unit_heat_views_ext_social_SceneFriendRequestReplayView_pf_presenters_popup_friendmessages_FriendReplyPopupPresenter(Type presenterType){
 			FriendReplyPopupPresenter presenter = (( FriendReplyPopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			SceneFriendRequestReplayView screen = this._uiFactory.createAndInitialize<SceneFriendRequestReplayView>(presenter.getViewType());
+			SceneFriendRequestReplayView screen = this._uiFactory.createAndInitialize<SceneFriendRequestReplayView>(( ( IPresenter ) (presenter) ).getViewType());
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
 			( ( FriendReplyPopupPresenter )(presenter) ).init(screen, screen.contentManager, soundController);
 			return presenter;
@@ -377,7 +377,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual SocialCenterInviteFriendsPresenter createAndInitialize_sf_common_ui_UIControl_heat_socialcenter_popup_invites_SocialCenterInviteFriendsPresenter(Type presenterType){
 			SocialCenterInviteFriendsPresenter presenter = (( SocialCenterInviteFriendsPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			UIControl screen = this._uiFactory.createAndInitialize<UIControl>(presenter.getViewType());
+			UIControl screen = this._uiFactory.createAndInitialize<UIControl>(( ( IPresenter ) (presenter) ).getViewType());
 			( ( SocialCenterInviteFriendsPresenter )(presenter) ).initWithView(screen);
 			return presenter;
 		}
@@ -388,7 +388,7 @@ namespace lorvinor.presenters{
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual InviteFriendsPopupPresenter createAndInitializePopup_Unit_heat_views_lobby_popups_inviteFriends_SceneInviteFriendsStartView_pf_invitefriends_presenters_InviteFriendsPopupPresenter(Type presenterType){
 			InviteFriendsPopupPresenter presenter = (( InviteFriendsPopupPresenter )(this._serviceLocator.Resolve(presenterType)) );
-			heat.views.lobby.popups.inviteFriends.SceneInviteFriendsStartView screen = this._uiFactory.createAndInitialize<heat.views.lobby.popups.inviteFriends.SceneInviteFriendsStartView>(presenter.getViewType());
+			heat.views.lobby.popups.inviteFriends.SceneInviteFriendsStartView screen = this._uiFactory.createAndInitialize<heat.views.lobby.popups.inviteFriends.SceneInviteFriendsStartView>(( ( IPresenter ) (presenter) ).getViewType());
 			SoundController soundController = (( SoundController )(this._serviceLocator.Resolve(typeof(SoundController))) );
 			( ( InviteFriendsPopupPresenter )(presenter) ).init(screen, screen.contentManager, soundController);
 			return presenter;
