@@ -147,6 +147,18 @@ namespace Tests.Social
         }
 
         [Fact]
+        public void A_new_offer_queued_for_the_player_shows_its_lines_in_their_fonts_and_its_first_button_claims_the_server_rule()
+        {
+            using var program = new Program("[{\"Seq\":6,\"Type\":0,\"Msg\":\"<t>27</t><bg>{base}images/o.png</bg><line><font>PNB</font><text>Big offer</text></line><line><font>TSPR</font><text>today</text></line><action1 id=\\\"18\\\" name=\\\"OfferRule\\\"/><action2 id=\\\"3\\\"/>\"}]");
+            Lobby.WaitUntil(() => program.Visible("InAppLine_TSPR") && program.Visible("txtLine: Big offer"));
+            program.Tap("btn1");
+            Lobby.WaitUntil(() => program.Results.Count == 1);
+
+            Assert.Contains("action:OfferRule:", program.Me.Claimed);
+            Assert.Equal(6d, program.Me.PopupsConsumed);
+        }
+
+        [Fact]
         public void The_name_popup_queued_for_the_player_keeps_a_new_name_at_the_server_and_takes_no_empty_one()
         {
             using var program = new Program("[{\"Seq\":4,\"Type\":0,\"Msg\":\"<t>16</t>\"}]");
