@@ -394,13 +394,14 @@ namespace Evtero.Scene.V3
         /// <summary>
         /// The named events a state's timeline ends with, as the scene files (not written) would
         /// have them: a state that hides or closes the view (its id holds "hide" or "close") ends
-        /// with "popupClosed"; a state that shows a popup or a mission ("popup_show", "show_mission")
+        /// with "popupClosed"; a state that shows a popup, a mission or the social center ("popup_show",
+        /// "show_mission", "social_show")
         /// ends with the cue its presenter waits for, under each name the presenters use.
         /// </summary>
         internal static IEnumerable<string> NamedEventsOf(string stateId)
         {
             string id = stateId == null ? "" : stateId.ToLowerInvariant();
-            if (id.Contains("popup_show") || id.Contains("show_mission"))
+            if (id.Contains("popup_show") || id.Contains("show_mission") || id.Contains("social_show"))
             {
                 yield return "popupOpened";
                 yield return "popupShown";
@@ -412,12 +413,22 @@ namespace Evtero.Scene.V3
             }
         }
 
-        /// <summary>A state was entered: its named events go to the filters on the way to this node.</summary>
+        /// <summary>
+        /// A state was entered: its named events go to this node's own filters, as a timeline's events
+        /// come from the node it animates (a panel's or a tab's "hide" does not close the popup around it).
+        /// </summary>
         private void OnStateEntered(string stateId)
         {
             foreach (string name in NamedEventsOf(stateId))
             {
-                SceneInput.Route(this, new Events.ParamEvent<string>(name));
+                var e = new Events.ParamEvent<string>(name) { Target = this };
+                foreach (Events.Filters.AbstractEventFilter filter in new List<Events.Filters.AbstractEventFilter>(EventFilters))
+                {
+                    if (filter.FilterEvent(this, e))
+                    {
+                        break;
+                    }
+                }
             }
         }
 
