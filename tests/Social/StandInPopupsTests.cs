@@ -22,7 +22,8 @@ namespace Tests.Social
         /// <summary>
         /// The program as MainActivity starts it, pointed at a stand-in on a free port (the config
         /// chosen and stored, as the server picker does) whose popups.json holds the popups given
-        /// ({base} the stand-in's URL): a guest is taken from the login screen to the lobby.
+        /// ({base} the stand-in's URL), and whose config.json the entries given, if any: a guest is
+        /// taken from the login screen to the lobby.
         /// </summary>
         internal sealed class Program : IDisposable
         {
@@ -34,13 +35,17 @@ namespace Tests.Social
             public readonly global::lorvinor.serverpopup.ServerPopupController Popups;
             public readonly System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult> Results = new System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult>();
 
-            public Program(string popups)
+            public Program(string popups, string config = null)
             {
                 string data = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
                 Directory.CreateDirectory(data);
                 Server = new global::Stubs.Servers.GameServer(global::Stubs.Servers.GameServer.FreePort(), data);
                 Server.Start();
                 File.WriteAllText(Path.Combine(data, "popups.json"), popups.Replace("{base}", Server.BaseUrl));
+                if (config != null)
+                {
+                    File.WriteAllText(Path.Combine(data, "config.json"), config.Replace("{base}", Server.BaseUrl));
+                }
                 Keep(Server.BaseUrl + "mobile/config.json", "stand-in");
                 Instrumentation.CallActivityOnCreate(Activity, null);
                 Instrumentation.CallActivityOnResume(Activity);
@@ -156,6 +161,19 @@ namespace Tests.Social
 
             Assert.Contains("action:OfferRule:", program.Me.Claimed);
             Assert.Equal(6d, program.Me.PopupsConsumed);
+        }
+
+        [Fact]
+        public void The_lobbys_gifts_button_opens_the_social_center_on_its_gifts_tab_whose_side_buttons_switch_tabs_and_whose_close_button_closes_it()
+        {
+            using var program = new Program("[]", "{\"RemoteAssetsUrl\":\"{base}mobile_assets/\"}");
+            program.Tap("btnGifts");
+            Lobby.WaitUntil(() => program.Visible("sceneGiftsGU_16x9"));
+            program.Tap("btnInvites");
+            Lobby.WaitUntil(() => program.Visible("sceneInviteFriendsStart_16x9") && !program.Visible("sceneGiftsGU_16x9"));
+            program.Tap("CloseBtn");
+
+            Lobby.WaitUntil(() => !program.Visible("sceneSocial_16x9"));
         }
 
         [Fact]
