@@ -395,8 +395,9 @@ namespace Evtero.Scene.V3
         /// The named events a state's timeline ends with, as the scene files (not written) would
         /// have them: a state that hides or closes the view (its id holds "hide" or "close") ends
         /// with "popupClosed"; a state that shows a popup, a mission or the social center ("popup_show",
-        /// "show_mission", "social_show")
-        /// ends with the cue its presenter waits for, under each name the presenters use.
+        /// "show_mission", "social_show") ends with the cue its presenter waits for, under each name
+        /// the presenters use; the purchase success popup's ("show_purchase_popup") with
+        /// "purchaseSuccessfulShown".
         /// </summary>
         internal static IEnumerable<string> NamedEventsOf(string stateId)
         {
@@ -406,6 +407,10 @@ namespace Evtero.Scene.V3
                 yield return "popupOpened";
                 yield return "popupShown";
                 yield return "showPopup";
+            }
+            if (id.Contains("show_purchase_popup"))
+            {
+                yield return "purchaseSuccessfulShown";
             }
             if (id.Contains("hide") || id.Contains("close"))
             {

@@ -1,4 +1,5 @@
 using System.Linq;
+using Tests.Start;
 using Xunit;
 
 namespace Tests.Leagues
@@ -41,7 +42,7 @@ namespace Tests.Leagues
             using var game = new StartedGame();
             game.Server.State.LeagueWeekEnd = System.DateTime.UtcNow;
             game.EnterLobby();
-            StartedGame.WaitUntil(() => game.Texts("txtPosition", "sceneResultsMedal").Any(), "the league end popup");
+            var popup = LeagueJobsTests.ShowingResults(game);
             double chips;
             lock (game.Server.State.Lock)
             {
@@ -50,10 +51,9 @@ namespace Tests.Leagues
                 chips = game.Player.Chips;
             }
 
-            Assert.True(game.Tap("btnContinue"));
+            game.Tap("btnContinue");
 
-            var popup = (global::lorvinor.leagues.leagueend.newpopups.medals.LeagueEndMedalsPopupPresenter)game.Find<LeagueEndPopupController>()._popupPresenter;
-            StartedGame.WaitUntil(() => popup.popup.view.results.StateMachine.GetActiveStates().Any(state => state.Id == "finish_no_benefits"), "the popup's end");
+            StartedGame.WaitUntil(() => LeagueJobsTests.InState(game, popup, "finish_no_benefits"), "the popup's end");
             Assert.Equal(chips, game.Player.Chips);
         }
 
