@@ -29,7 +29,7 @@ namespace lorvinor.sound
 
 namespace lorvinor.sound
 {
-    public interface ISoundPresenter<TView> : haxe.lang.IHxObject, global::lorvinor.sound.ISoundPresenter, haxe.lang.IGenericObject
+    public interface ISoundPresenter<TView> : haxe.lang.IHxObject, global::lorvinor.sound.ISoundPresenter, global::lorvinor.presenters.IPresenter, haxe.lang.IGenericObject
     {
         System.Type getViewType();
 
@@ -72,6 +72,11 @@ namespace lorvinor.sound
         }
 
         public virtual object pf_sound_ISoundPresenter_cast<TView_c>()
+        {
+            return this.pf_sound_BaseSoundsPresenter_cast<TView_c>();
+        }
+
+        public virtual object pf_presenters_IPresenter_cast<TView_c>()
         {
             return this.pf_sound_BaseSoundsPresenter_cast<TView_c>();
         }
