@@ -14,8 +14,8 @@ namespace Stubs.Servers
         public static void Register(GameServer server)
         {
             server.Route("mobile", "config.json", call => Reply.Json(Entries(server)));
-            // The remote asset packages (Ext) for a config that names the stand-in as RemoteAssetsUrl
-            // (mobile_assets/): blank, as the engine stand-in makes blank scenes of any package.
+            // The remote asset packages (Ext), which the config names (RemoteAssetsUrl): blank, as the
+            // engine stand-in makes blank scenes of any package.
             server.Route("mobile_assets", "*", call => new Reply(200, "", "application/octet-stream"));
             // The support pages the config names: a line naming the player the query's userId names.
             server.Route("support", "*", call => new Reply(200, "<html><body>VelvaDex support" + (call.Path.EndsWith("ticket") ? ", a new ticket" : "") + " for "
@@ -45,6 +45,7 @@ namespace Stubs.Servers
                 ["AdviserServiceUrl"] = server.ServiceUrl("adviser"),
                 ["MegabonusServiceUrl"] = server.ServiceUrl("megabonus"),
                 ["LeagueServiceUrl"] = server.ServiceUrl("league"),
+                ["RemoteAssetsUrl"] = server.ServiceUrl("mobile_assets"),
                 ["GdprUrl"] = server.ServiceUrl("gdpr"),
                 ["SupportPageLinkTemplate"] = server.ServiceUrl("support") + "page",
                 ["SupportPageWithTicketLinkTemplate"] = server.ServiceUrl("support") + "ticket",
