@@ -417,12 +417,34 @@ namespace Evtero.Scene.V3
             }
         }
 
-        /// <summary>A state was entered: its named events go to the filters on the way to this node.</summary>
+        /// <summary>
+        /// A state was entered: its named events go to the filters on the way to this node. A part
+        /// inside a view's blank control (its loader, a panel) hiding does not close the view.
+        /// </summary>
         private void OnStateEntered(string stateId)
         {
             foreach (string name in NamedEventsOf(stateId))
             {
-                SceneInput.Route(this, new Events.ParamEvent<string>(name));
+                if (name != "popupClosed" || !IsPartOfBlankControl)
+                {
+                    SceneInput.Route(this, new Events.ParamEvent<string>(name));
+                }
+            }
+        }
+
+        /// <summary>Under a control made blank in a placeholder scene (not the scene itself).</summary>
+        private bool IsPartOfBlankControl
+        {
+            get
+            {
+                for (AbstractNode node = Parent; node != null; node = node.Parent)
+                {
+                    if (node is ControlNode && node.IsPlaceholder && node.Parent != null && node.Parent.IsPlaceholder)
+                    {
+                        return true;
+                    }
+                }
+                return false;
             }
         }
 
