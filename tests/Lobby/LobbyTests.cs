@@ -206,10 +206,10 @@ namespace Tests.Lobby
                     lobby.Scope.Resolve<sydenor.common.resources.ContentManagerResolver>().setupRemoteAssetsUrl(lobby.Client.Config.getRemoteAssetsUrl());
                     assets.loadResources();
                 });
-                Shop.WaitUntil(() => assets.get_assetsReady(), "the social center's assets");
+                StartedGame.WaitUntil(() => assets.get_assetsReady(), "the social center's assets");
 
                 lobby.Tap("btnGifts");
-                Shop.WaitUntil(() => lobby.Shows("sceneGiftsGU_16x9"), "the social center's gifts tab");
+                StartedGame.WaitUntil(() => lobby.Shows("sceneGiftsGU_16x9"), "the social center's gifts tab");
                 Assert.True(lobby.Shows("btnFriends") && lobby.Shows("btnInvites"));
             }
         }
