@@ -394,14 +394,15 @@ namespace Evtero.Scene.V3
         /// <summary>
         /// The named events a state's timeline ends with, as the scene files (not written) would
         /// have them: a state that hides or closes the view (its id holds "hide" or "close") ends
-        /// with "popupClosed"; a state that shows a popup or a mission ("popup_show", "show_mission")
-        /// ends with the cue its presenter waits for, under each name the presenters use; the
-        /// purchase success popup's ("show_purchase_popup") with "purchaseSuccessfulShown".
+        /// with "popupClosed"; a state that shows a popup, a mission or the social center ("popup_show",
+        /// "show_mission", "social_show") ends with the cue its presenter waits for, under each name
+        /// the presenters use; the purchase success popup's ("show_purchase_popup") with
+        /// "purchaseSuccessfulShown".
         /// </summary>
         internal static IEnumerable<string> NamedEventsOf(string stateId)
         {
             string id = stateId == null ? "" : stateId.ToLowerInvariant();
-            if (id.Contains("popup_show") || id.Contains("show_mission"))
+            if (id.Contains("popup_show") || id.Contains("show_mission") || id.Contains("social_show"))
             {
                 yield return "popupOpened";
                 yield return "popupShown";
@@ -418,33 +419,21 @@ namespace Evtero.Scene.V3
         }
 
         /// <summary>
-        /// A state was entered: its named events go to the filters on the way to this node. A part
-        /// inside a view's blank control (its loader, a panel) hiding does not close the view.
+        /// A state was entered: its named events go to this node's own filters, as a timeline's events
+        /// come from the node it animates (a panel's or a tab's "hide" does not close the popup around it).
         /// </summary>
         private void OnStateEntered(string stateId)
         {
             foreach (string name in NamedEventsOf(stateId))
             {
-                if (name != "popupClosed" || !IsPartOfBlankControl)
+                var e = new Events.ParamEvent<string>(name) { Target = this };
+                foreach (Events.Filters.AbstractEventFilter filter in new List<Events.Filters.AbstractEventFilter>(EventFilters))
                 {
-                    SceneInput.Route(this, new Events.ParamEvent<string>(name));
-                }
-            }
-        }
-
-        /// <summary>Under a control made blank in a placeholder scene (not the scene itself).</summary>
-        private bool IsPartOfBlankControl
-        {
-            get
-            {
-                for (AbstractNode node = Parent; node != null; node = node.Parent)
-                {
-                    if (node is ControlNode && node.IsPlaceholder && node.Parent != null && node.Parent.IsPlaceholder)
+                    if (filter.FilterEvent(this, e))
                     {
-                        return true;
+                        break;
                     }
                 }
-                return false;
             }
         }
 

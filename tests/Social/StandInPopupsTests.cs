@@ -18,15 +18,15 @@ namespace Tests.Social
     {
         /// <summary>
         /// The started game whose stand-in's popups.json holds the popups given ({base} the
-        /// stand-in's URL), a guest taken from the login screen to the lobby, and the results of
-        /// the program's ServerPopupController heard.
+        /// stand-in's URL) and whose config.json the entries given, if any, a guest taken from the
+        /// login screen to the lobby, and the results of the program's ServerPopupController heard.
         /// </summary>
         internal sealed class Program : StartedGame
         {
             public readonly global::lorvinor.serverpopup.ServerPopupController Popups;
             public readonly System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult> Results = new System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult>();
 
-            public Program(string popups) : base(popups: popups)
+            public Program(string popups, string config = null) : base(config: config, popups: popups)
             {
                 EnterLobby();
                 Popups = Container.Resolve<global::lorvinor.serverpopup.ServerPopupController>();
@@ -80,6 +80,34 @@ namespace Tests.Social
                 Assert.Contains("action:WelcomeChips:", program.Me.Claimed);
             }
             Assert.Equal(0, ReadLobby(program).popups.length);
+        }
+
+        [Fact]
+        public void A_new_offer_queued_for_the_player_shows_its_lines_in_their_fonts_and_its_first_button_claims_the_server_rule()
+        {
+            using var program = new Program("[{\"Seq\":6,\"Type\":0,\"Msg\":\"<t>27</t><bg>{base}images/o.png</bg><line><font>PNB</font><text>Big offer</text></line><line><font>TSPR</font><text>today</text></line><action1 id=\\\"18\\\" name=\\\"OfferRule\\\"/><action2 id=\\\"3\\\"/>\"}]");
+            StartedGame.WaitUntil(() => program.Shows("InAppLine_TSPR") && program.ShowsText("Big offer"), "the offer's lines");
+            program.Tap("btn1");
+            StartedGame.WaitUntil(() => program.Results.Count == 1, "the popup's result");
+
+            lock (program.Server.State.Lock)
+            {
+                Assert.Contains("action:OfferRule:", program.Me.Claimed);
+                Assert.Equal(6d, program.Me.PopupsConsumed);
+            }
+        }
+
+        [Fact]
+        public void The_lobbys_gifts_button_opens_the_social_center_on_its_gifts_tab_whose_side_buttons_switch_tabs_and_whose_close_button_closes_it()
+        {
+            using var program = new Program("[]", "{\"RemoteAssetsUrl\":\"{base}mobile_assets/\"}");
+            program.Tap("btnGifts");
+            StartedGame.WaitUntil(() => program.Shows("sceneGiftsGU_16x9"), "the gifts tab");
+            program.Tap("btnInvites");
+            StartedGame.WaitUntil(() => program.Shows("sceneInviteFriendsStart_16x9") && !program.Shows("sceneGiftsGU_16x9"), "the invites tab");
+            program.Tap("CloseBtn");
+
+            StartedGame.WaitUntil(() => !program.Shows("sceneSocial_16x9"), "the social center closed");
         }
 
         [Fact]
