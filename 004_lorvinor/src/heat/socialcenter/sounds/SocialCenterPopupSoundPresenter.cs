@@ -6,7 +6,7 @@ namespace heat.socialcenter.sounds{
 	/// <summary>
 	/// This class is present as the presenter to the Sound View with all the methods to be called
 	/// </summary>
-	public class SocialCenterPopupSoundPresenter : global::lorvinor.sound.BaseSoundsPresenter<object>, global::lorvinor.presenters.IPresenter {
+	public class SocialCenterPopupSoundPresenter : global::lorvinor.sound.BaseSoundsPresenter<object> {
 		/// <summary>
 		/// Haxe construction path that skips the body. The argument is ignored and EMPTY is always
 		/// passed up, leaving field setup to the __hx_ctor helper.
@@ -26,9 +26,6 @@ namespace heat.socialcenter.sounds{
 		/// </summary>
 		public static void __hx_ctor_heat_socialcenter_sounds_SocialCenterPopupSoundPresenter(global::heat.socialcenter.sounds.SocialCenterPopupSoundPresenter __hx_this) {
 			global::lorvinor.sound.BaseSoundsPresenter<object>.__hx_ctor_pf_sound_BaseSoundsPresenter<object>(((global::lorvinor.sound.BaseSoundsPresenter<object>)( ((global::lorvinor.sound.BaseSoundsPresenter<object>)( __hx_this ) ) )));
-		}
-		public virtual object pf_presenters_IPresenter_cast<TView_c>() {
-			return this;
 		}
 		/// <summary>
 		/// Every play method casts view to SoundsView, so a view of any other type throws
