@@ -100,7 +100,7 @@ namespace Tests.Leagues
         public void The_playoffs_schedule_the_lobby_opens_shows_the_next_playoffs_and_the_hall_of_fame()
         {
             // The schedule's scenes come with the remote assets (Ext), from the stand-in here.
-            using var game = new StartedGame(config: "{\"RemoteAssetsUrl\":\"{base}mobile_assets/\"}");
+            using var game = new StartedGame();
             lock (game.Server.State.Lock)
             {
                 for (int trophies = 1; trophies <= 5; trophies++)

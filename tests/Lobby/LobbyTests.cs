@@ -195,26 +195,6 @@ namespace Tests.Lobby
         }
 
         [Fact]
-        public void The_gifts_button_opens_the_social_center_on_its_gifts_tab_once_its_downloaded_assets_are_in()
-        {
-            using (var lobby = new Lobby())
-            {
-                // The social center's package (Ext/Social) from the remote assets server the config names.
-                var assets = lobby.Scope.Resolve<heat.assets.SocialCenterResourceMonitor>();
-                lobby.OnGame(() =>
-                {
-                    lobby.Scope.Resolve<sydenor.common.resources.ContentManagerResolver>().setupRemoteAssetsUrl(lobby.Client.Config.getRemoteAssetsUrl());
-                    assets.loadResources();
-                });
-                StartedGame.WaitUntil(() => assets.get_assetsReady(), "the social center's assets");
-
-                lobby.Tap("btnGifts");
-                StartedGame.WaitUntil(() => lobby.Shows("sceneGiftsGU_16x9"), "the social center's gifts tab");
-                Assert.True(lobby.Shows("btnFriends") && lobby.Shows("btnInvites"));
-            }
-        }
-
-        [Fact]
         public void A_coupon_a_deep_link_brought_is_collected_and_the_lobby_shows_its_chips()
         {
             using (var lobby = new Lobby(client =>

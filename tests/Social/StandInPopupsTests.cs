@@ -26,7 +26,7 @@ namespace Tests.Social
             public readonly global::lorvinor.serverpopup.ServerPopupController Popups;
             public readonly System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult> Results = new System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult>();
 
-            public Program(string popups, string config = null) : base(config: config, popups: popups)
+            public Program(string popups) : base(popups: popups)
             {
                 EnterLobby();
                 Popups = Container.Resolve<global::lorvinor.serverpopup.ServerPopupController>();
@@ -100,7 +100,7 @@ namespace Tests.Social
         [Fact]
         public void The_lobbys_gifts_button_opens_the_social_center_on_its_gifts_tab_whose_side_buttons_switch_tabs_and_whose_close_button_closes_it()
         {
-            using var program = new Program("[]", "{\"RemoteAssetsUrl\":\"{base}mobile_assets/\"}");
+            using var program = new Program("[]");
             program.Tap("btnGifts");
             StartedGame.WaitUntil(() => program.Shows("sceneGiftsGU_16x9"), "the gifts tab");
             program.Tap("btnInvites");
