@@ -711,10 +711,7 @@ namespace lorvinor.gametable.players
 			{
 				this._model.totalChipsAmount = amount;
 				PFLog.d("FORCE UPDATE BALANCE FOR WIN: " + amount, null, new haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"forceUpdateTotalChipsForWin", "pf.gametable.players.GameTableUserViewController", "GameTableUserViewController.hx"}, new int[]{1981972957}, new double[]{589}));
-				this._updateBalanceActionPlayer.push(FuncActionExt.funcAction(new Func<object>(( () => {
-							_gthis._currentBalanceValue = amount;
-							return null;
-						} ))), null);
+				this._updateBalanceActionPlayer.push(FuncActionExt.funcAction(new GameTableUserViewController_forceUpdateTotalChipsForWin_590__Fun(amount, _gthis)), null);
 			}
 		}
 		
@@ -996,10 +993,7 @@ namespace lorvinor.gametable.players
 		public override void updateBalanceValue(double value)
 		{
 			GameTableUserViewController _gthis = this;
-			this._updateBalanceActionPlayer.push(FuncActionExt.funcAction(new Func<object>(( () => {
-						_gthis._model.totalChipsAmount = _gthis._currentBalanceValue = value;
-						return null;
-					} ))), null);
+			this._updateBalanceActionPlayer.push(FuncActionExt.funcAction(new GameTableUserViewController_updateBalanceValue_814__Fun(value, _gthis)), null);
 		}
 	}
 }
