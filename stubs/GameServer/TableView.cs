@@ -72,10 +72,10 @@ namespace Stubs.Servers
             },
         };
 
-        /// <summary>A spin at the bet the id names: rows of the three reels' symbols drawn, the middle row paying when its three symbols are alike; the reels are sent reel by reel.</summary>
+        /// <summary>A spin at the bet the id names, a line's bet on each of the lines: rows of the three reels' symbols drawn, the middle row paying when its three symbols are alike (its line's icons are the cells it runs through, row by row); the reels are sent reel by reel.</summary>
         private static JsonNode Spin(State state, Player player, int betId)
         {
-            if (betId < 1 || betId > Bets.Length || player.Chips < Bets[betId - 1])
+            if (betId < 1 || betId > Bets.Length || player.Chips < Bets[betId - 1] * Rows)
             {
                 return null;
             }
@@ -83,7 +83,7 @@ namespace Stubs.Servers
             int[][] rows = player.SlotRows = Draw(state);
             int[] line = rows[PayRow];
             double win = line.All(icon => icon == line[0]) ? bet * Prizes[line[0]] : 0;
-            player.Chips += win - bet;
+            player.Chips += win - bet * Rows;
             return new JsonObject
             {
                 ["statusCode"] = 0,
@@ -97,7 +97,7 @@ namespace Stubs.Servers
                         ["linesCount"] = Rows, ["winAmount"] = win, ["viewReels"] = J.Array(Enumerable.Range(0, Reels).Select(c => (JsonNode)J.Array(rows.Select(r => r[c])))),
                         ["winLines"] = win == 0 ? new JsonArray() : J.Items(new JsonObject
                         {
-                            ["icons"] = J.Array(line), ["winAmount"] = win, ["lineId"] = PayRow, ["progressive"] = false, ["bonus"] = false, ["scatter"] = false,
+                            ["icons"] = J.Array(Enumerable.Range(0, Reels).Select(c => PayRow * Reels + c)), ["winAmount"] = win, ["lineId"] = PayRow, ["progressive"] = false, ["bonus"] = false, ["scatter"] = false,
                             ["wild"] = false, ["iconsCountInRow"] = Reels,
                         }),
                         ["progressiveStates"] = new JsonArray(),

@@ -91,7 +91,8 @@ namespace lorvinor.gametable.slotMachine.slotGame.models
 		
 		/// <summary>
 		/// The reels shown are copied, since the reels model fills their gaps in place; a win line
-		/// of the progressive is the jackpot.
+		/// of the progressive is the jackpot. Each win line goes on as the reels and the win lines
+		/// read it: its id (lineID) and the cells it runs through (symbols).
 		/// </summary>
 		public virtual global::lorvinor.gametable.slotMachine.slotGame.models.SlotGameSpinSuccessRequestResult getSuccessResult(global::lorvinor.gametable.slotMachine.communication.SlotSpinResponsePayload payload)
 		{
@@ -112,15 +113,16 @@ namespace lorvinor.gametable.slotMachine.slotGame.models
 				
 				if (( spinResult.winLines != null ))
 				{
-					winLines = spinResult.winLines;
 					int j = 0;
-					while (( j < winLines.length ))
+					while (( j < spinResult.winLines.length ))
 					{
-						if (((global::lorvinor.gametable.slotMachine.communication.SlotWinLine) (winLines[j]) ).progressive)
+						global::lorvinor.gametable.slotMachine.communication.SlotWinLine winLine = ((global::lorvinor.gametable.slotMachine.communication.SlotWinLine) (spinResult.winLines[j]) );
+						if (winLine.progressive)
 						{
 							didUserWinJackpot = true;
 						}
 						
+						winLines.push(new global::haxe.lang.DynamicObject(new int[]{320585243}, new object[]{winLine.icons}, new int[]{1822440655}, new double[]{((double) (winLine.lineId) )}));
 						++j;
 					}
 					
