@@ -14,7 +14,7 @@ namespace Start
 {
     public static class Program
     {
-        private const string Help = "commands: scene (the visible nodes: id or id: text), tap <id>, back, intent <uri> (a link opened while the game runs), quit";
+        private const string Help = "commands: scene (the visible nodes: id or id: text), tap <id> (<id>/<id>: a node under another), back, intent <uri> (a link opened while the game runs), quit";
 
         public static int Main(string[] args)
         {

@@ -198,13 +198,20 @@ namespace Evtero
             return lines;
         }
 
-        /// <summary>Taps the first visible node with the id; false when there is none or it takes no input.</summary>
+        /// <summary>
+        /// Taps the first visible node with the id ("a/b": the first b under the first a); false when
+        /// there is none or it takes no input.
+        /// </summary>
         public bool Tap(string id)
         {
             bool tapped = false;
             OnGameThread(() =>
             {
-                AbstractNode node = FindVisible(RootNode, id);
+                AbstractNode node = RootNode;
+                foreach (string part in id.Split('/'))
+                {
+                    node = node == null ? null : FindVisible(node, part);
+                }
                 tapped = node != null && SceneInput.Tap(node);
             });
             return tapped;

@@ -1,7 +1,8 @@
 // Stand-in for the game server's table chat: GetChatTexts (the set phrases by screen and group:
 // screen 1 the chat panel, screen 2 the panel after a move), SendChatMessage (a set phrase said at
 // the table), AddMessage (a typed line) and GetChat (the game's lines since the version asked for).
-// A player's last line also shows at his seat in the round (Ct).
+// A player's last line also shows at his seat in the round (Ct). A stand-in opponent who wins a
+// hand says thanks.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,6 +45,16 @@ namespace Stubs.Servers
             server.Route("api", "SendChatMessage", call => Say(state, call.Id("gameId"), call.Id("playerId"), TextOf((int)call.Number("chatTextId")), null));
             server.Route("api", "AddMessage", call => Say(state, call.Id("pokerGameId"), call.Id("userId"), call.Get("message"), new JsonObject { ["AddMessageResult"] = 0 }));
             server.Route("api", "GetChat", call => Read(state, call));
+            state.HandEnded += Thank;
+        }
+
+        /// <summary>A stand-in opponent who won the hand thanks the table with a set phrase.</summary>
+        private static void Thank(Game game, Hand hand)
+        {
+            foreach (HandPlayer winner in hand.Players.Where(p => p.Player.IsStandIn && p.Won > p.Total))
+            {
+                game.ChatLines.Add(new Line { PlayerId = winner.Player.Id, Text = Groups[2][1], Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() });
+            }
         }
 
         private static int TextId(int group, int index) => group * 100 + index + 1;

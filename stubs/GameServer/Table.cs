@@ -273,7 +273,9 @@ namespace Stubs.Servers
         /// <summary>
         /// The moves offered: on the player's turn the live ones (1 check, 2 call, 3 raise, 4 fold,
         /// 5 all in); before it the ones he may pick in advance (1 check or fold, 2 check, 3 fold,
-        /// 4 call, 5 call any, 6 all in); with the call amount and the raise amounts up to all in.
+        /// 4 call, 5 call any, 6 all in); with the call amount and the raise amounts up to all in. The
+        /// table's buttons take them in order, the raise bar's on the last one: fold first, the bet or
+        /// raise last.
         /// </summary>
         private static JsonObject Moves(Game game, Hand hand, HandPlayer own, bool turn)
         {
@@ -287,7 +289,7 @@ namespace Stubs.Servers
             double most = own.Bet + stack;
             double least = Math.Min(most, hand.CurrentBet + hand.MinRaise);
             double big = game.Stakes.BigBlind;
-            moves["Actions"] = !turn ? new JsonArray() : toCall == 0 ? J.Items(1, 3, 4, 5) : stack > toCall ? J.Items(2, 3, 4, 5) : J.Items(5, 4);
+            moves["Actions"] = !turn ? new JsonArray() : toCall == 0 ? J.Items(4, 1, 3, 5) : stack > toCall ? J.Items(4, 2, 3, 5) : J.Items(4, 5);
             moves["DelayedActions"] = turn ? new JsonArray() : toCall == 0 ? J.Items(1, 2, 5, 6) : J.Items(3, 4, 5, 6);
             moves["CurrentCallAmount"] = Math.Min(toCall, stack);
             moves["MaximumRaise"] = most;

@@ -84,7 +84,7 @@ namespace Tests.Table
                 long firstHand;
                 lock (server.State.Lock) { firstHand = seated.Hand.Id; }
 
-                // Each turn of the player's, the first of the table's buttons (check or call).
+                // Each turn of the player's, the second of the table's buttons (check or call).
                 int moves = 0;
                 WaitUntil(() =>
                 {
@@ -96,8 +96,8 @@ namespace Tests.Table
                         }
                     }
                     var nodes = game.ListVisibleNodes().ToList();
-                    int buttons = nodes.IndexOf("btn0");
-                    if (buttons >= 0 && nodes.Skip(buttons).Take(3).Any(n => n == "btnName: CHECK" || n.StartsWith("btnName: CALL")) && game.Tap("action"))
+                    int buttons = nodes.IndexOf("btn1");
+                    if (buttons >= 0 && nodes.Skip(buttons).Take(3).Any(n => n == "btnName: CHECK" || n.StartsWith("btnName: CALL")) && game.Tap("btn1/action"))
                     {
                         moves++;
                         Thread.Sleep(1000);
