@@ -1,7 +1,7 @@
 // Stand-in for the table view's services: the casino service's slot machine (the game types, a
 // game's start with its bets, pay table, reel tapes and the rows of the player's last spin, a spin:
 // the bet taken from the balance, five rows of three reels drawn, three alike on the middle row
-// paying the bet times the symbol's prize), the
+// (one spin in four draws it so) paying the bet times the symbol's prize), the
 // user score service's free spins (none), the megabonus mission (its step, kept by
 // ClaimSpecialAction, and its target as the player's statistics), and the progress of an
 // in-game promotion's mission: a queued promotion popup with a <missionProgress> shows the hands
@@ -72,18 +72,22 @@ namespace Stubs.Servers
             },
         };
 
-        /// <summary>A spin at the bet the id names: rows of the three reels' symbols drawn, the middle row paying when its three symbols are alike; the reels are sent reel by reel.</summary>
+        /// <summary>A spin at the bet the id names, a line's bet on each of the lines: rows of the three reels' symbols drawn, the middle row paying when its three symbols are alike (its line's icons are the cells it runs through, row by row); the reels are sent reel by reel.</summary>
         private static JsonNode Spin(State state, Player player, int betId)
         {
-            if (betId < 1 || betId > Bets.Length || player.Chips < Bets[betId - 1])
+            if (betId < 1 || betId > Bets.Length || player.Chips < Bets[betId - 1] * Rows)
             {
                 return null;
             }
             double bet = Bets[betId - 1];
             int[][] rows = player.SlotRows = Draw(state);
+            if (state.Random(4) == 0)
+            {
+                rows[PayRow] = Enumerable.Repeat(rows[PayRow][0], Reels).ToArray();
+            }
             int[] line = rows[PayRow];
             double win = line.All(icon => icon == line[0]) ? bet * Prizes[line[0]] : 0;
-            player.Chips += win - bet;
+            player.Chips += win - bet * Rows;
             return new JsonObject
             {
                 ["statusCode"] = 0,
@@ -97,7 +101,7 @@ namespace Stubs.Servers
                         ["linesCount"] = Rows, ["winAmount"] = win, ["viewReels"] = J.Array(Enumerable.Range(0, Reels).Select(c => (JsonNode)J.Array(rows.Select(r => r[c])))),
                         ["winLines"] = win == 0 ? new JsonArray() : J.Items(new JsonObject
                         {
-                            ["icons"] = J.Array(line), ["winAmount"] = win, ["lineId"] = PayRow, ["progressive"] = false, ["bonus"] = false, ["scatter"] = false,
+                            ["icons"] = J.Array(Enumerable.Range(0, Reels).Select(c => PayRow * Reels + c)), ["winAmount"] = win, ["lineId"] = PayRow, ["progressive"] = false, ["bonus"] = false, ["scatter"] = false,
                             ["wild"] = false, ["iconsCountInRow"] = Reels,
                         }),
                         ["progressiveStates"] = new JsonArray(),
