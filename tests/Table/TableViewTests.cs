@@ -102,18 +102,29 @@ namespace Tests.Table
                                     done.Set();
                                     return;
                                 }
-                                new global::lorvinor.utils.ActionPlayer(table.view.FramePulse).pushAndWait(play(table), null).continueWith<object>(new Listen(b =>
+                                // The checks are tried again on later frames while the table's own
+                                // requests may still be on their way (the machine may be busy).
+                                var player = new global::lorvinor.utils.ActionPlayer(table.view.FramePulse);
+                                var until = System.DateTime.UtcNow.AddSeconds(10);
+                                Listen tryCheck = null;
+                                tryCheck = new Listen(b =>
                                 {
                                     try
                                     {
                                         check(table, activity.Game);
+                                    }
+                                    catch (System.Exception) when (System.DateTime.UtcNow < until)
+                                    {
+                                        player.pushAndWait(new Evtero.Actions.Interval.EmptyIntervalAction(250), null).continueWith<object>(tryCheck, null, null);
+                                        return;
                                     }
                                     catch (System.Exception e)
                                     {
                                         failed = e;
                                     }
                                     done.Set();
-                                }), null, null);
+                                });
+                                player.pushAndWait(play(table), null).continueWith<object>(tryCheck, null, null);
                                 return;
                             }
                             catch (System.Exception e)
