@@ -8,13 +8,15 @@ namespace lorvinor.profile
 	/// </summary>
 	public class LoadAndShowProfileController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::hxautofac.IInjectable
 	{
-		public LoadAndShowProfileController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.profile.IGetPlayerProfileService getPlayerProfileService, global::lorvinor.data.providers.UserDataProvider userDataProvider)
+		public LoadAndShowProfileController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.profile.IGetPlayerProfileService getPlayerProfileService, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.socialcenter.communication.socialservice.SocialServiceCommunicator socialServiceCommunicator, global::lorvinor.socialcenter.SocialDataProvider socialDataProvider)
 		{
 			this._players = new global::Array<object>();
 			this._index = 0;
 			this._presenterFactory = presenterFactory;
 			this._getPlayerProfileService = getPlayerProfileService;
 			this._userDataProvider = userDataProvider;
+			this._socialServiceCommunicator = socialServiceCommunicator;
+			this._socialDataProvider = socialDataProvider;
 		}
 		
 		
@@ -23,6 +25,10 @@ namespace lorvinor.profile
 		public global::lorvinor.profile.IGetPlayerProfileService _getPlayerProfileService;
 		
 		public global::lorvinor.data.providers.UserDataProvider _userDataProvider;
+		
+		public global::lorvinor.socialcenter.communication.socialservice.SocialServiceCommunicator _socialServiceCommunicator;
+		
+		public global::lorvinor.socialcenter.SocialDataProvider _socialDataProvider;
 		
 		public global::lorvinor.profile.ProfilePopupPresenter _popupPresenter;
 		
@@ -39,12 +45,12 @@ namespace lorvinor.profile
 		public int _index;
 		
 		/// <summary>
-		/// The chosen player is looked for in the list by his game id, or by his external id when he
-		/// has none; one not in the list is shown alone.
+		/// The chosen player is looked for in the list (its empty seats left out) by his game id, or
+		/// by his external id when he has none; one not in the list is shown alone.
 		/// </summary>
 		public virtual void setupPlayers(global::Array<object> players, global::lorvinor.models.UserId selectedPlayer)
 		{
-			this._players = ( (( players == null )) ? (new global::Array<object>()) : (players) );
+			this._players = ( (( players == null )) ? (new global::Array<object>()) : (players.filter(new global::lorvinor.profile.LoadAndShowProfileController_setupPlayers_47__Fun())) );
 			this._index = -1;
 			int i = 0;
 			while (( i < this._players.length ))
@@ -88,6 +94,7 @@ namespace lorvinor.profile
 		public override void onStart()
 		{
 			this._popupPresenter.playerSwitchRequested.@add(new global::haxe.lang.Closure(this, "onPlayerSwitchRequested", 6873818));
+			this._popupPresenter.typedPlayerPresenter.addFriendClicked.@add(new global::haxe.lang.Closure(this, "onAddFriendClicked", 1690039367));
 			this.viewContext.show<global::lorvinor.profile.ProfilePopupResult>(this._popupPresenter.popup, this.get_stopToken(), default(global::sydenor.common.ui.IShowingBehavior), default(global::haxe.lang.Null<bool>)).continueWith<object>(new global::lorvinor.profile.LoadAndShowProfileController_onStart_96__Fun(this), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			this.loadSelectedPlayer();
 		}
@@ -134,13 +141,26 @@ namespace lorvinor.profile
 			model.leagueId = model.playerStatistics.get_leagueId();
 			model.socialNetworkId = profile.FacebookId;
 			model.editable = ( profile.Id == this._userDataProvider.userId );
+			model.friendshipType = this._socialDataProvider.getFriendshipType(player.externalId);
 			this._popupPresenter.displayPlayer(model);
+		}
+		
+		
+		/// <summary>
+		/// The card's add-friend button asks the shown player for his friendship by his external id;
+		/// his answer comes as a social message.
+		/// </summary>
+		public virtual void onAddFriendClicked()
+		{
+			global::lorvinor.models.UserId player = ((global::lorvinor.models.UserId) (this._players[this._index]) );
+			this._socialServiceCommunicator.requestFriend(global::Std.parseFloat(player.externalId));
 		}
 		
 		
 		public override void onStop()
 		{
 			this._popupPresenter.playerSwitchRequested.@remove(new global::haxe.lang.Closure(this, "onPlayerSwitchRequested", 6873818));
+			this._popupPresenter.typedPlayerPresenter.addFriendClicked.@remove(new global::haxe.lang.Closure(this, "onAddFriendClicked", 1690039367));
 		}
 		
 		

@@ -56,6 +56,8 @@ namespace lorvinor.profile
 		{
 			this._mainPlayer = this.createPlayerPresenter();
 			((global::Evtero.Scene.V3.ContainerNode) (global::haxe.lang.Runtime.getField(this.popup.view, "userContMain", 909643958, true)) ).AddChild(((global::Evtero.Scene.V3.AbstractNode) (this._mainPlayer.view) ));
+			this._mainPlayer.sounds = this._uiFactory.createAndInitialize<global::heat.views.lobby.popups.profile.SoundsView>(typeof(global::heat.views.lobby.popups.profile.SoundsView));
+			((global::Evtero.Scene.V3.ContainerNode) (global::haxe.lang.Runtime.getField(this.popup.view, "userContMain", 909643958, true)) ).AddChild(((global::Evtero.Scene.V3.AbstractNode) (this._mainPlayer.sounds) ));
 			((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (this.getButton("btnClose", 333166524)) ).Clicked += new global::System.Action(this.onClose);
 			((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (this.getButton("btnArrowTop", 1913545416)) ).Clicked += new global::System.Action(this.onPreviousPlayer);
 			((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (this.getButton("btnArrowBottom", 1717456024)) ).Clicked += new global::System.Action(this.onNextPlayer);
