@@ -3,9 +3,9 @@ namespace lorvinor.controllers.popup.friendmessages
 	/// <summary>
 	/// At the table: a player accepted the player's friendship. The reply popup shows both pictures
 	/// and the friend's name with the social center's sounds until its time is up or it is closed
-	/// (close).
+	/// (close); it ends with Ignore, as the friendship is already made.
 	/// </summary>
-	public class FriendReplyPopupController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::lorvinor.controllers.popup.friendmessages.IFriendPopupController, global::hxautofac.IInjectable
+	public class FriendReplyPopupController : global::sydenor.common.controllers.infra.ControllerWithResultBase<global::lorvinor.presenters.popup.friendmessages.FriendResponseType>, global::lorvinor.controllers.popup.friendmessages.IFriendPopupController, global::hxautofac.IInjectable
 	{
 		public FriendReplyPopupController(global::lorvinor.presenters.PresenterFactory presenterFactory)
 		{
@@ -55,7 +55,7 @@ namespace lorvinor.controllers.popup.friendmessages
 			{
 				this._sounds.playSndFriendshipApprovedDisappears();
 			}
-			this.complete(global::Unit.NOTHING);
+			this.complete(global::lorvinor.presenters.popup.friendmessages.FriendResponseType.Ignore);
 		}
 
 		public virtual void close()
