@@ -76,7 +76,7 @@ namespace Tests.Purchase
         public void A_reward_the_server_queued_is_claimed_on_collect_and_added_to_the_chips()
         {
             string data = Directory.CreateTempSubdirectory("popups").FullName;
-            File.WriteAllText(Path.Combine(data, "popups.json"), "[{\"Seq\":7,\"Msg\":\"<t>17</t><header>Welcome back</header><body>A gift</body><reward>2500</reward><rewardId>r-7</rewardId>\",\"RewardId\":\"r-7\",\"RewardChips\":2500}]");
+            File.WriteAllText(Path.Combine(data, "popups.json"), "[{\"Seq\":7,\"Msg\":\"<t>17</t><header>Welcome back</header><body>A gift</body><reward>2500</reward><rewardId>r-7</rewardId>\"}]");
             using var shop = new Shop(data);
             double chips = shop.ServerChips();
             var popup = new global::lorvinor.data.dto.ServerPopupDTO();
