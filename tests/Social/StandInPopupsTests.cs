@@ -158,6 +158,22 @@ namespace Tests.Social
             Assert.IsType<global::heat.serverpopup.mission.simple.SimpleMissionPopupController>(program.Popups._currenMissionPopupController);
         }
 
+        [Fact]
+        public void A_player_met_at_the_table_is_asked_for_his_friendship_on_his_profile_and_his_confirmation_shows_the_reply_popup()
+        {
+            using var program = new Program("[]");
+            program.Tap("tableItem");
+            program.Tap("btnBuyIn");
+            StartedGame.WaitUntil(() => program.Game.Tap("opp1/btnUser") && program.Shows("btnFriends"), "the profile of a player at the table");
+            program.Tap("btnFriends");
+
+            StartedGame.WaitUntil(() => program.Shows("sceneFriendRequestReplay"), "the friend reply popup");
+            lock (program.Server.State.Lock)
+            {
+                Assert.Single(program.Me.Friends);
+            }
+        }
+
         private static T Child<T>(global::sydenor.common.controllers.infra.ControllerBase parent)
         {
             var children = parent._controllers;
