@@ -144,6 +144,7 @@ namespace Tests.Social
             // The table hands each round's popups to the popup controller, and shows a level-up after the hand.
             var round = ((global::lorvinor.data.dto.RegisterLiveGameResponseDTO)program.Run(() => table.registerOnlineGameAsync(me, 1000, false, 0, "ph", null)).@params[0]).pokerRound;
             program.OnGame(() => program.Popups.handleGameTablePopups(round.serverPopups));
+            StartedGame.WaitUntil(() => program.Popups._currenMissionPopupController is global::heat.serverpopup.mission.simple.SimpleMissionPopupController, "the mission popup");
             while (round.roundStatus != 4)
             {
                 int move = round.OptionalActions.Actions.indexOf(1, default) >= 0 ? 1 : 2;
@@ -155,7 +156,6 @@ namespace Tests.Social
             StartedGame.WaitUntil(() => program.Popups._currenLevelUpPopupController?._popupController != null, "the level-up popup");
             var levelUp = program.Popups._currenLevelUpPopupController._popupController._presenter._data;
             Assert.Equal((2, 2000d), (levelUp.level, levelUp.award));
-            Assert.IsType<global::heat.serverpopup.mission.simple.SimpleMissionPopupController>(program.Popups._currenMissionPopupController);
         }
 
         [Fact]
