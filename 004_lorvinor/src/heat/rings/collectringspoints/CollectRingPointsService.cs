@@ -68,7 +68,7 @@ namespace heat.rings.collectringspoints
 
 		public virtual void onRingsLoaded(global::hxasync.Task<global::Unit> task)
 		{
-			global::heat.rings.dto.RingDto ring = this.findRing(this._ring.id);
+			global::heat.rings.dto.RingDto ring = ( this._ringsService.data == null ) ? null : this._ringsService.data.getRingById(this._ring.id);
 			if (task.get_isFaulted() || task.get_isCancelled() || ring == null)
 			{
 				this._tcs.setResult(global::heat.rings.collectringspoints.CollectRingPointsResult.Failed);
@@ -84,21 +84,6 @@ namespace heat.rings.collectringspoints
 			}
 
 			this._tcs.setResult(global::heat.rings.collectringspoints.CollectRingPointsResult.Collected(ring.currentPoints - this._pointsBefore, ring.currentPoints));
-		}
-
-		public virtual global::heat.rings.dto.RingDto findRing(int id)
-		{
-			global::Array<object> rings = ( this._ringsService.data == null ) ? null : this._ringsService.data.rings;
-			for (int i = 0; rings != null && i < rings.length; i++)
-			{
-				global::heat.rings.dto.RingDto ring = (global::heat.rings.dto.RingDto) rings[i];
-				if (ring.id == id)
-				{
-					return ring;
-				}
-			}
-
-			return null;
 		}
 	}
 }
