@@ -8,7 +8,6 @@ using Xunit;
 namespace Tests.Lobby
 {
     using Client = global::Tests.ServerComm.StandInServerTests.Client;
-    using GameServer = global::Stubs.Servers.GameServer;
 
     /// <summary>
     /// The lobby as the root controller shows it: the game as Android starts it (MainActivity) with
@@ -16,9 +15,8 @@ namespace Tests.Lobby
     /// servers' stand-in, and the lobby controller that scope builds (HeatLobbyController) on the
     /// game's root, given the lobby the stand-in answered.
     /// </summary>
-    internal sealed class Lobby : StartedGame
+    internal sealed class Lobby : SignedInGame
     {
-        public readonly Client Client;
         public heat.lobby.HeatLobbyController Controller;
         private string _failure;
         /// <summary>What the lobby ends with (a table chosen, …), as the root controller awaits it.</summary>
@@ -30,9 +28,8 @@ namespace Tests.Lobby
         }
 
         /// <summary>The game, on the stand-in where the guest signed in, stays at its login screen.</summary>
-        private Lobby(Client client, Action<Client> prepare) : base(server: SignedIn(client, prepare))
+        private Lobby(Client client, Action<Client> prepare) : base(client, prepare)
         {
-            Client = client;
             try
             {
                 Scope = Game.get_bootstrapper().get_container().BeginLifetimeScope(builder =>
@@ -45,12 +42,7 @@ namespace Tests.Lobby
                     }
                     builder.RegisterModule(new lorvinor.serverpopup.ServerPopupModule());
                     builder.RegisterType<heat.lobby.HeatLobbyController>().As<lorvinor.controllers.lobby.BaseLobbyController>();
-                    builder.RegisterInstance(Client.User).As<lorvinor.data.providers.UserDataProvider>().As<lorvinor.data.providers.IUserDataProvider>().As<lorvinor.data.memprovider.ICredentialsStorage>();
-                    builder.RegisterInstance(Client.Uris).As<lorvinor.servercommunication.uriprovider.IUriProvider>();
-                    builder.RegisterInstance(Client.Config).As<lorvinor.dynamicconfig.DynamicConfigWrapper>().As<lorvinor.dynamicconfig.IProjectConfig>();
-                    builder.RegisterInstance(Client.Poker);
-                    builder.RegisterInstance(Client.Manifest).As<lorvinor.data.memprovider.IApplicationManifest>();
-                    builder.RegisterInstance(Tests.ServerComm.Answering.Storage()).As<lorvinor.storage.IStorage>();
+                    RegisterSignedIn(builder);
                     builder.RegisterInstance(Tests.ServerComm.Answering.Make<lorvinor.authentication.helpers.IAuthDataStorage>((m, a) => null));
                     builder.RegisterInstance(Tests.ServerComm.Answering.Make<lorvinor.controllers.analytics.IAnalyticsTracker>((m, a) => null));
                 });
@@ -80,13 +72,6 @@ namespace Tests.Lobby
                 Dispose();
                 throw;
             }
-        }
-
-        private static GameServer SignedIn(Client client, Action<Client> prepare)
-        {
-            client.SignIn();
-            prepare?.Invoke(client);
-            return client.Server;
         }
 
         /// <summary>The lobby as the stand-in answers it now.</summary>
@@ -126,21 +111,12 @@ namespace Tests.Lobby
             }
         }
 
-        /// <summary>The chips the stand-in keeps for the signed-in guest.</summary>
-        public double ServerChips() => Client.Server.State.Players.Single(p => p.Id == (long)Client.User.userId).Chips;
-
         /// <summary>The chips the lobby's top panel shows (the league panel's rows have a txtBalance too).</summary>
         public string Balance()
         {
             string line = null;
             WaitUntil(() => (line = Game.ListVisibleNodes().SkipWhile(l => l != "sceneTopPanel").FirstOrDefault(l => l.StartsWith("txtBalance: "))) != null, "the top panel's balance");
             return line.Substring("txtBalance: ".Length);
-        }
-
-        public override void Dispose()
-        {
-            base.Dispose();
-            Client.Dispose();
         }
     }
 }

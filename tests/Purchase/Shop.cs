@@ -8,7 +8,6 @@ using Xunit;
 namespace Tests.Purchase
 {
     using Client = global::Tests.ServerComm.StandInServerTests.Client;
-    using GameServer = global::Stubs.Servers.GameServer;
 
     /// <summary>
     /// The game as Android starts it (MainActivity) and its container, against the game servers'
@@ -16,7 +15,7 @@ namespace Tests.Purchase
     /// services are made in a scope of the container that knows the guest and the stand-in. The screen a test opens runs under a started owner controller whose view context
     /// is on the game's root, so its popups are on the game's scene, where the test taps them.
     /// </summary>
-    internal sealed class Shop : StartedGame
+    internal sealed class Shop : SignedInGame
     {
         private const string PackageConfig = "{\"lobby\":[" +
             "{\"path\":\"assets/lobby/Popups/PaymentPage\",\"hasBip\":true,\"subFolders\":[]}," +
@@ -27,7 +26,6 @@ namespace Tests.Purchase
             "{\"path\":\"assets/lobby/Sounds\",\"hasBip\":true,\"subFolders\":[]}," +
             "{\"path\":\"assets/lobby/CommonSounds\",\"hasBip\":true,\"subFolders\":[]}]}";
 
-        public readonly Client Client;
         public sydenor.common.controllers.infra.ControllerBase Owner;
 
         public Shop(string dataDirectory = null) : this(new Client(dataDirectory))
@@ -35,9 +33,8 @@ namespace Tests.Purchase
         }
 
         /// <summary>The game, on the stand-in where the guest signed in, stays at its login screen.</summary>
-        private Shop(Client client) : base(server: SignedIn(client))
+        private Shop(Client client) : base(client)
         {
-            Client = client;
             try
             {
                 // The purchase screens' scenes, loaded as the game loads its package.
@@ -62,14 +59,7 @@ namespace Tests.Purchase
                     builder.RegisterModule(new lorvinor.serverpopup.ServerPopupModule());
                     builder.RegisterInstance(resolver).As<sydenor.common.resources.ContentManagerResolver>();
                     builder.RegisterType<sydenor.common.resources.ResourceManager>().WithParameter("defaultPackageName", "lobby").SingleInstance();
-                    // The guest the login signed in, the stand-in's addresses as the config gives them, and
-                    // storage kept in memory.
-                    builder.RegisterInstance(Client.User).As<lorvinor.data.providers.UserDataProvider>().As<lorvinor.data.providers.IUserDataProvider>().As<lorvinor.data.memprovider.ICredentialsStorage>();
-                    builder.RegisterInstance(Client.Uris).As<lorvinor.servercommunication.uriprovider.IUriProvider>();
-                    builder.RegisterInstance(Client.Config).As<lorvinor.dynamicconfig.DynamicConfigWrapper>().As<lorvinor.dynamicconfig.IProjectConfig>();
-                    builder.RegisterInstance(Client.Poker);
-                    builder.RegisterInstance(Client.Manifest).As<lorvinor.data.memprovider.IApplicationManifest>();
-                    builder.RegisterInstance(Tests.ServerComm.Answering.Storage()).As<lorvinor.storage.IStorage>();
+                    RegisterSignedIn(builder);
                 });
                 // What the game's own root controller shows (the splash, its popups) is hidden: the
                 // screen under test runs under the test's owner, first on the scene.
@@ -92,21 +82,6 @@ namespace Tests.Purchase
                 Dispose();
                 throw;
             }
-        }
-
-        /// <summary>The chips the stand-in keeps for the signed-in guest.</summary>
-        public double ServerChips() => Client.Server.State.Players.Single(p => p.Id == (long)Client.User.userId).Chips;
-
-        private static GameServer SignedIn(Client client)
-        {
-            client.SignIn();
-            return client.Server;
-        }
-
-        public override void Dispose()
-        {
-            base.Dispose();
-            Client.Dispose();
         }
     }
 }
