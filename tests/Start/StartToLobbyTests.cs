@@ -206,89 +206,58 @@ namespace Tests.Start
         private sealed class LegacyApiProxy : IDisposable
         {
             private static readonly HttpClient Client = new HttpClient();
-            private readonly HttpListener _listener = new HttpListener();
             private readonly GameServer _standIn;
             private readonly Func<(int Status, string Body), (int Status, string Body)> _authenticate;
+            private readonly Tests.Infra.LoopbackServer _server;
 
             public LegacyApiProxy(GameServer standIn, Func<(int Status, string Body), (int Status, string Body)> authenticate)
             {
                 _standIn = standIn;
                 _authenticate = authenticate;
-                BaseUrl = "http://127.0.0.1:" + GameServer.FreePort() + "/";
-                _listener.Prefixes.Add(BaseUrl);
-                _listener.Start();
-                Task.Run(Serve);
+                _server = new Tests.Infra.LoopbackServer(Forward);
             }
 
-            public string BaseUrl { get; }
+            public string BaseUrl => _server.Url;
 
-            private async Task Serve()
+            private (int, string) Forward(Tests.Infra.Received request)
             {
-                while (_listener.IsListening)
+                var forwarded = new HttpRequestMessage(new HttpMethod(request.Method), _standIn.BaseUrl + request.PathAndQuery.TrimStart('/'));
+                if (request.Body.Length > 0)
                 {
-                    HttpListenerContext context;
-                    try
+                    forwarded.Content = new StringContent(request.Body, Encoding.UTF8);
+                    forwarded.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(request.ContentType ?? "application/json");
+                }
+                foreach (string header in request.Headers.AllKeys)
+                {
+                    if (header != "Host" && header != "Content-Length" && header != "Content-Type" && header != "Connection")
                     {
-                        context = await _listener.GetContextAsync();
-                    }
-                    catch (Exception)
-                    {
-                        return;
-                    }
-                    try
-                    {
-                        HttpListenerRequest request = context.Request;
-                        var forwarded = new HttpRequestMessage(new HttpMethod(request.HttpMethod), _standIn.BaseUrl + request.Url.PathAndQuery.TrimStart('/'));
-                        string body = new StreamReader(request.InputStream, Encoding.UTF8).ReadToEnd();
-                        if (body.Length > 0)
-                        {
-                            forwarded.Content = new StringContent(body, Encoding.UTF8);
-                            forwarded.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(request.ContentType ?? "application/json");
-                        }
-                        foreach (string header in request.Headers.AllKeys)
-                        {
-                            if (header != "Host" && header != "Content-Length" && header != "Content-Type" && header != "Connection")
-                            {
-                                forwarded.Headers.TryAddWithoutValidation(header, request.Headers[header]);
-                            }
-                        }
-                        HttpResponseMessage answer = await Client.SendAsync(forwarded);
-                        (int Status, string Body) reply = ((int)answer.StatusCode, await answer.Content.ReadAsStringAsync());
-                        if (request.Url.AbsolutePath.EndsWith("/Authenticate", StringComparison.Ordinal))
-                        {
-                            reply = _authenticate(reply);
-                        }
-                        else if (request.Url.AbsolutePath.EndsWith("/mobile/config.json", StringComparison.Ordinal))
-                        {
-                            // The game API is this proxy; the other services stay the stand-in's.
-                            var entries = (JsonArray)JsonNode.Parse(reply.Body);
-                            foreach (JsonNode entry in entries)
-                            {
-                                if ((string)entry["key"] == "ServerEndpoint")
-                                {
-                                    entry["value"] = BaseUrl + "api/";
-                                }
-                            }
-                            reply = (reply.Status, entries.ToJsonString());
-                        }
-                        byte[] bytes = Encoding.UTF8.GetBytes(reply.Body);
-                        context.Response.StatusCode = reply.Status;
-                        context.Response.ContentType = "application/json; charset=utf-8";
-                        context.Response.ContentLength64 = bytes.Length;
-                        context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                        context.Response.Close();
-                    }
-                    catch (Exception)
-                    {
-                        context.Response.Abort();
+                        forwarded.Headers.TryAddWithoutValidation(header, request.Headers[header]);
                     }
                 }
+                HttpResponseMessage answer = Client.Send(forwarded);
+                (int Status, string Body) reply = ((int)answer.StatusCode, new StreamReader(answer.Content.ReadAsStream()).ReadToEnd());
+                string path = request.PathAndQuery.Split('?')[0];
+                if (path.EndsWith("/Authenticate", StringComparison.Ordinal))
+                {
+                    reply = _authenticate(reply);
+                }
+                else if (path.EndsWith("/mobile/config.json", StringComparison.Ordinal))
+                {
+                    // The game API is this proxy; the other services stay the stand-in's.
+                    var entries = (JsonArray)JsonNode.Parse(reply.Body);
+                    foreach (JsonNode entry in entries)
+                    {
+                        if ((string)entry["key"] == "ServerEndpoint")
+                        {
+                            entry["value"] = BaseUrl + "api/";
+                        }
+                    }
+                    reply = (reply.Status, entries.ToJsonString());
+                }
+                return reply;
             }
 
-            public void Dispose()
-            {
-                _listener.Close();
-            }
+            public void Dispose() => _server.Dispose();
         }
     }
 }
