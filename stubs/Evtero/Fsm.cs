@@ -1,7 +1,9 @@
 // Stand-in for the Evtero engine's state machines (Evtero.Fsm). Each control's states come from its
 // scene file, which is not written, so the machine takes any event name as a transition to the
 // state of that id, making the state when first named, and keeps the current state. Entering a
-// state runs its (empty) enter action on the game's frame pulse; Entered follows when it is done.
+// state runs its (empty) enter action, the state's timeline, on the game's frame pulse; Entered
+// follows when it is done. A timeline ends in the state the code began waiting to enter (Entered)
+// while the state before it was current, as a hide ends in the empty state its presenter waits for.
 // The machine's owner hears of each state entered, so it can send the named events that the state's
 // timeline would (see ControlNode).
 using System;
@@ -33,9 +35,36 @@ namespace Evtero.Fsm
 
         public event Action Entering;
 
-        public event Action Entered;
+        private Action entered;
+
+        public event Action Entered
+        {
+            add
+            {
+                entered += value;
+                if (Machine != null && Machine.Current != null)
+                {
+                    AwaitedAt = Machine.Changes;
+                }
+            }
+            remove { entered -= value; }
+        }
 
         public event Action Exited;
+
+        /// <summary>The machine this state is a state of; null for a machine's root.</summary>
+        internal BaseState Machine { get; set; }
+
+        /// <summary>How many states the machine had been set to when the code last began waiting to enter this one while a state was current.</summary>
+        internal int AwaitedAt { get; private set; } = -1;
+
+        internal bool IsAwaited
+        {
+            get { return entered != null; }
+        }
+
+        /// <summary>Told when the enter action is done, after Entered.</summary>
+        internal Action Ended;
 
         /// <summary>The state of that id under this one, made when first asked for.</summary>
         public virtual AbstractState FindStateById(string id)
@@ -83,9 +112,13 @@ namespace Evtero.Fsm
                 return;
             }
             entering = false;
-            if (Entered != null)
+            if (entered != null)
             {
-                Entered();
+                entered();
+            }
+            if (Ended != null)
+            {
+                Ended();
             }
         }
     }
@@ -95,7 +128,6 @@ namespace Evtero.Fsm
         private readonly Dictionary<string, BaseState> states = new Dictionary<string, BaseState>();
         private readonly IFramePulse framePulse;
         private BaseState active;
-        private Action pendingEntered;
 
         /// <summary>Told the id of each state this machine entered, once its enter action is done.</summary>
         internal Action<string> StateEntered;
@@ -104,6 +136,14 @@ namespace Evtero.Fsm
         {
             this.framePulse = framePulse;
         }
+
+        internal BaseState Current
+        {
+            get { return active; }
+        }
+
+        /// <summary>How many times a state was set.</summary>
+        internal int Changes { get; private set; }
 
         public override AbstractState FindStateById(string id)
         {
@@ -114,7 +154,8 @@ namespace Evtero.Fsm
             BaseState state;
             if (!states.TryGetValue(id, out state))
             {
-                state = new State(id, framePulse);
+                state = new State(id, framePulse) { Machine = this };
+                state.Ended = () => OnStateEnded(state);
                 states[id] = state;
             }
             return state;
@@ -130,27 +171,35 @@ namespace Evtero.Fsm
             }
             if (active != null)
             {
-                if (pendingEntered != null)
-                {
-                    active.Entered -= pendingEntered;
-                    pendingEntered = null;
-                }
                 active.Exit();
             }
             active = target;
+            Changes++;
+            target.Enter();
+        }
+
+        /// <summary>
+        /// The state's timeline is over: its owner hears of it, and the machine goes on to the state
+        /// the code began waiting to enter while the state before it was current, if any.
+        /// </summary>
+        private void OnStateEnded(BaseState state)
+        {
+            if (state != active)
+            {
+                return;
+            }
             if (StateEntered != null)
             {
-                Action entered = null;
-                entered = () =>
-                {
-                    target.Entered -= entered;
-                    pendingEntered = null;
-                    StateEntered(target.Id);
-                };
-                pendingEntered = entered;
-                target.Entered += entered;
+                StateEntered(state.Id);
             }
-            target.Enter();
+            foreach (BaseState next in states.Values)
+            {
+                if (next != state && active == state && next.IsAwaited && next.AwaitedAt >= Changes - 1)
+                {
+                    SendEvent(new ParamEvent<string>(next.Id));
+                    return;
+                }
+            }
         }
 
         /// <summary>The current state and the current states within it, outermost first.</summary>

@@ -172,6 +172,10 @@ namespace Tests.Social
             {
                 Assert.Single(program.Me.Friends);
             }
+            // Hidden as its time up does, the popup closes once its panel has hidden to its empty state.
+            var reply = program.Find<global::lorvinor.controllers.popup.friendmessages.FriendReplyPopupController>();
+            program.OnGame(() => reply._presenter.hide());
+            StartedGame.WaitUntil(() => !program.Shows("sceneFriendRequestReplay"), "the friend reply popup closed");
         }
 
         private static T Child<T>(global::sydenor.common.controllers.infra.ControllerBase parent)
