@@ -218,6 +218,7 @@ namespace lorvinor.presenters {
 				global::Evtero.Scene.V3.Widgets.WidgetNode tmp21 = ((global::Evtero.Scene.V3.Widgets.WidgetNode) (((global::Evtero.Scene.V3.Widgets.ButtonNode) (tmp20) )) );
 				global::Evtero.Scene.V3.Widgets.WidgetNode _g10 = ((global::Evtero.Scene.V3.Widgets.WidgetNode) (tmp21) );
 				_g10.EventOccured += new global::System.Action<global::Evtero.Scene.V3.Widgets.WidgetNode, global::Evtero.Events.Event>(this.onHoverEventOccured);
+				((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (this.view.btnSocial) ).Clicked += new global::System.Action(this.socialCenterClicked.emit);
 			}
 		}
 		
@@ -808,6 +809,7 @@ namespace lorvinor.presenters {
 				global::Evtero.Scene.V3.Widgets.WidgetNode tmp17 = ((global::Evtero.Scene.V3.Widgets.WidgetNode) (((global::Evtero.Scene.V3.Widgets.ButtonNode) (tmp16) )) );
 				global::Evtero.Scene.V3.Widgets.WidgetNode _g8 = ((global::Evtero.Scene.V3.Widgets.WidgetNode) (tmp17) );
 				_g8.EventOccured -= new global::System.Action<global::Evtero.Scene.V3.Widgets.WidgetNode, global::Evtero.Events.Event>(this.onHoverEventOccured);
+				((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (this.view.btnSocial) ).Clicked -= new global::System.Action(this.socialCenterClicked.emit);
 			}
 		}
 		
