@@ -111,6 +111,31 @@ namespace Tests.Social
         }
 
         [Fact]
+        public void The_top_panels_social_button_opens_the_social_center()
+        {
+            using var program = new Program("[]");
+            program.Tap("btnSocial");
+
+            StartedGame.WaitUntil(() => program.Shows("sceneSocial_16x9"), "the social center");
+        }
+
+        [Fact]
+        public void The_menus_invite_opens_the_invite_popup_whose_facebook_way_facebook_refuses_a_guest_and_the_popup_goes_on()
+        {
+            using var program = new Program("[]");
+            program.Tap("btnMenu");
+            program.Tap("btnInvite");
+            StartedGame.WaitUntil(() => program.Shows("sceneInviteFriendsStart"), "the invite popup");
+            var invite = program.Find<global::lorvinor.invitefriends.controllers.InviteFriendsController>();
+
+            program.Tap("btnFbInvite");
+            StartedGame.WaitUntil(() => invite._appRequestService._requestCompletion?.task.get_isCompleted() == true, "Facebook's answer");
+            program.OnGame(() => Assert.Equal("FAIL", invite._appRequestService._requestCompletion.task.get_result().@value.getTag()));
+            program.Tap("CloseBtn");
+            StartedGame.WaitUntil(() => !program.Shows("sceneInviteFriendsStart"), "the invite popup closed");
+        }
+
+        [Fact]
         public void The_name_popup_queued_for_the_player_keeps_a_new_name_at_the_server_and_takes_no_empty_one()
         {
             using var program = new Program("[{\"Seq\":4,\"Type\":0,\"Msg\":\"<t>16</t>\"}]");

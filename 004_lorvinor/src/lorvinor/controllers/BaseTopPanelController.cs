@@ -5,12 +5,12 @@ namespace lorvinor.controllers
 	/// chips, and the menu. What its buttons ask for that belongs to the screen (connect, the social
 	/// center, the menu and tooltip states) goes out through its signals; the chips button opens the
 	/// payment page, the sound and full screen buttons change the app settings, the settings
-	/// button opens the settings popup with the player's settings, and the support button the
-	/// support page.
+	/// button opens the settings popup with the player's settings, the support button the
+	/// support page, and the invite button the invite friends popup.
 	/// </summary>
 	public class BaseTopPanelController : global::sydenor.common.controllers.infra.ControllerBase, global::hxautofac.IInjectable
 	{
-		public BaseTopPanelController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.purchase.IPurchaseFacade purchaseFacade, global::lorvinor.data.providers.AppSettingsProvider appSettingsProvider, global::lorvinor.servercommunication.PlayerServerCommunicator playerServerCommunicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.logic.SupportPageLogic supportPageLogic)
+		public BaseTopPanelController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.purchase.IPurchaseFacade purchaseFacade, global::lorvinor.data.providers.AppSettingsProvider appSettingsProvider, global::lorvinor.servercommunication.PlayerServerCommunicator playerServerCommunicator, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.logic.SupportPageLogic supportPageLogic, global::britevex.shared.ControllerFactory controllerFactory)
 		{
 			this._presenterFactory = presenterFactory;
 			this._purchaseFacade = purchaseFacade;
@@ -18,6 +18,7 @@ namespace lorvinor.controllers
 			this._playerServerCommunicator = playerServerCommunicator;
 			this._userDataProvider = userDataProvider;
 			this._supportPageLogic = supportPageLogic;
+			this._controllerFactory = controllerFactory;
 			this._context = global::lorvinor.onereward.topPanel.TopPanelContext.LOBBY;
 			this.snLoginClicked = global::momo.signals._Signal0.Signal0_Impl_._new();
 			this.logoutClicked = global::momo.signals._Signal0.Signal0_Impl_._new();
@@ -42,6 +43,10 @@ namespace lorvinor.controllers
 		public global::lorvinor.data.providers.UserDataProvider _userDataProvider;
 
 		public global::lorvinor.logic.SupportPageLogic _supportPageLogic;
+
+		public global::britevex.shared.ControllerFactory _controllerFactory;
+
+		public global::lorvinor.invitefriends.controllers.InviteFriendsController _inviteFriendsController;
 
 		public global::lorvinor.presenters.TopPanelViewPresenter _presenter;
 
@@ -93,6 +98,7 @@ namespace lorvinor.controllers
 			this._presenter.fullScreenClicked.@add(new global::haxe.lang.Closure(this, "onFullScreenClicked", 1238855021));
 			this._presenter.settingsClicked.@add(new global::haxe.lang.Closure(this, "onSettingsClicked", 869832101));
 			this._presenter.supportClicked.@add(new global::haxe.lang.Closure(this, "onSupportClicked", 140431319));
+			this._presenter.inviteFriendsClicked.@add(new global::haxe.lang.Closure(this, "onInviteFriendsClicked", 652752186));
 		}
 
 		/// <summary>
@@ -126,6 +132,7 @@ namespace lorvinor.controllers
 			this._presenter.fullScreenClicked.@remove(new global::haxe.lang.Closure(this, "onFullScreenClicked", 1238855021));
 			this._presenter.settingsClicked.@remove(new global::haxe.lang.Closure(this, "onSettingsClicked", 869832101));
 			this._presenter.supportClicked.@remove(new global::haxe.lang.Closure(this, "onSupportClicked", 140431319));
+			this._presenter.inviteFriendsClicked.@remove(new global::haxe.lang.Closure(this, "onInviteFriendsClicked", 652752186));
 			this._presenter.dispose();
 		}
 
@@ -135,6 +142,23 @@ namespace lorvinor.controllers
 		public virtual void onSupportClicked()
 		{
 			this._supportPageLogic.openSupportPage();
+		}
+
+		/// <summary>
+		/// The menu's invite button opens the invite friends popup; it is let go once it closed.
+		/// </summary>
+		public virtual void onInviteFriendsClicked()
+		{
+			this._inviteFriendsController = this._controllerFactory.createEx<global::lorvinor.invitefriends.controllers.InviteFriendsController>(typeof(global::lorvinor.invitefriends.controllers.InviteFriendsController), null).withContext(this.viewContext).build();
+			this.addController(this._inviteFriendsController);
+			this._inviteFriendsController.loadInviteMethodsData();
+			this._inviteFriendsController.get_result().continueWith<object>(new global::haxe.lang.Closure(this, "onInviteFriendsDone", 1221699599), null, null);
+		}
+
+		public virtual void onInviteFriendsDone(object task)
+		{
+			this.removeController(this._inviteFriendsController);
+			this._inviteFriendsController.Dispose();
 		}
 
 		public virtual global::Evtero.Scene.V3.ContainerNode getParentNode()

@@ -2,7 +2,7 @@ namespace lorvinor.invitefriends.controllers
 {
 	/// <summary>
 	/// Invites friends to the game: the invite popup offers sharing the player's invite link
-	/// (InviteMethod.Other) and, for a player signed in with Facebook, a Facebook app request; its
+	/// (InviteMethod.Other) and a Facebook app request (InviteMethod.Facebook); its
 	/// reward and texts come from the invite settings of the screen it was opened from
 	/// (set_callScreen). A share sends the invite text with the player's link through the device;
 	/// the Facebook way asks Facebook for the friends to invite. The controller ends when the popup
@@ -12,13 +12,12 @@ namespace lorvinor.invitefriends.controllers
 	/// </summary>
 	public class InviteFriendsController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::hxautofac.IInjectable
 	{
-		public InviteFriendsController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.invitefriends.communication.InviteFriendsServiceCommunicator communicator, global::lorvinor.controllers.socialnetwork.apprequest.SocialNetworkAppRequestService appRequestService, global::lorvinor.logic.moreinviteoption.ITextCommunicatorLogic textCommunicatorLogic, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.events.IEventDispatcher eventDispatcher)
+		public InviteFriendsController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.invitefriends.communication.InviteFriendsServiceCommunicator communicator, global::lorvinor.controllers.socialnetwork.apprequest.SocialNetworkAppRequestService appRequestService, global::lorvinor.logic.moreinviteoption.ITextCommunicatorLogic textCommunicatorLogic, global::lorvinor.events.IEventDispatcher eventDispatcher)
 		{
 			this._presenterFactory = presenterFactory;
 			this._communicator = communicator;
 			this._appRequestService = appRequestService;
 			this._textCommunicatorLogic = textCommunicatorLogic;
-			this._userDataProvider = userDataProvider;
 			this._eventDispatcher = eventDispatcher;
 			this._callScreen = "lobby";
 		}
@@ -30,8 +29,6 @@ namespace lorvinor.invitefriends.controllers
 		public global::lorvinor.controllers.socialnetwork.apprequest.SocialNetworkAppRequestService _appRequestService;
 
 		public global::lorvinor.logic.moreinviteoption.ITextCommunicatorLogic _textCommunicatorLogic;
-
-		public global::lorvinor.data.providers.UserDataProvider _userDataProvider;
 
 		public global::lorvinor.events.IEventDispatcher _eventDispatcher;
 
@@ -80,16 +77,12 @@ namespace lorvinor.invitefriends.controllers
 		}
 
 		/// <summary>
-		/// A Facebook player may also invite through Facebook.
+		/// The popup's second button is the Facebook way for every player: Facebook asks a player
+		/// who has not signed in with it for the permission the request needs.
 		/// </summary>
 		public virtual global::Array<object> getInviteMethods()
 		{
-			global::Array<object> methods = new global::Array<object>(new object[]{global::lorvinor.invitefriends.InviteMethod.Other});
-			if (!this._userDataProvider.get_isGuestUser())
-			{
-				methods.push(global::lorvinor.invitefriends.InviteMethod.Facebook);
-			}
-			return methods;
+			return new global::Array<object>(new object[]{global::lorvinor.invitefriends.InviteMethod.Other, global::lorvinor.invitefriends.InviteMethod.Facebook});
 		}
 
 		/// <summary>
