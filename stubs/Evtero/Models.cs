@@ -136,7 +136,7 @@ namespace Evtero.Text
     public class FormattedTextLine
     {
         /// <summary>Every character advances this far: the stand-in lays out no glyphs.</summary>
-        private const float CharacterAdvance = 10f;
+        internal const float CharacterAdvance = 10f;
 
         public string Text { get; set; }
 

@@ -474,9 +474,17 @@ namespace Evtero.Scene.V3
 
     public class AbstractTextRendererNode : AbstractNode
     {
+        /// <summary>
+        /// The characters a text node's line holds: the label of the scene file, which is not here,
+        /// gives way to bounds as wide as a name of this length, since the game cuts a name to its
+        /// label's width.
+        /// </summary>
+        private const int LineCharacters = 20;
+
         public AbstractTextRendererNode(Game game) : base(game)
         {
             FormattedTextLine = new Text.FormattedTextLine();
+            BoundingRect = new Rectangle(0, 0, (int)(LineCharacters * Text.FormattedTextLine.CharacterAdvance), 0);
         }
 
         public Text.FormattedTextLine FormattedTextLine { get; private set; }
