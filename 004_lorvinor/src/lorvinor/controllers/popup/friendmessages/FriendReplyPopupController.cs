@@ -39,6 +39,7 @@ namespace lorvinor.controllers.popup.friendmessages
 			global::sydenor.common.ui.viewcontext.GenericShowingBehavior behavior = new global::sydenor.common.ui.viewcontext.GenericShowingBehavior(null);
 			behavior.flags = 0;
 			this.viewContext.show<global::Unit>(this._presenter.popup, this.get_stopToken(), behavior, new global::haxe.lang.Null<bool>(false, true)).continueWith<object>(new global::haxe.lang.Closure(this, "onPopupClosed", 108604953), null, null);
+			this._presenter.startShowTimer();
 		}
 
 		public virtual void onAcceptRequestSound()
