@@ -24,8 +24,8 @@ namespace Stubs.Servers
 
         /// <summary>
         /// The port and the folder of the files a try or a test fills: popups.json (the popups
-        /// queued for the players) and config.json (config entries that replace the stand-in's own,
-        /// key to value).
+        /// queued for the players), friendRequests.json (the hands after which an opponent asks for
+        /// friendship) and config.json (config entries that replace the stand-in's own, key to value).
         /// </summary>
         public GameServer(int port, string dataDirectory)
         {

@@ -3,8 +3,9 @@
 // at a table), the gifts multiplier service, and the table invite service (invites to the player's
 // table, the online friends with their tables, the invite link and its settings with the
 // invite-friends bonus). Players are named by their external (Telrania) ids. A stand-in opponent
-// befriended at a table answers at once: it confirms a friend request and sends a gift back; every
-// fifth hand a player plays, an opponent of the hand asks for his friendship. The
+// befriended at a table answers at once: it confirms a friend request and sends a gift back; after
+// a hand that friendRequests.json in the data folder names, an opponent of the hand asks for his
+// friendship. The
 // STOMP pushes go out as "social.event" messages of the kinds the game reads: a friend request
 // (REQUEST_FRIENDSHIP) and its confirmation (CONFIRM_FRIENDSHIP). The game hears of no gift or
 // table invite by STOMP: gifts are read from the coupon service, an invite reaches a friend as a
@@ -110,10 +111,15 @@ namespace Stubs.Servers
             state.HandEnded += (game, hand) => StandInAsks(server, hand);
         }
 
-        /// <summary>Every fifth hand a player plays, a stand-in opponent of the hand who is not his friend yet asks for his friendship.</summary>
+        /// <summary>
+        /// After a hand that friendRequests.json names (an array of entries whose "Hand" is the count
+        /// of hands the player has played; none without the file), a stand-in opponent of the hand who
+        /// is not his friend yet asks for his friendship.
+        /// </summary>
         private static void StandInAsks(GameServer server, Hand hand)
         {
-            foreach (Player player in hand.Players.Select(p => p.Player).Where(p => !p.IsStandIn && p.HandsPlayed % 5 == 0))
+            var asked = (server.ReadDataFile("friendRequests.json") as JsonArray ?? new JsonArray()).Select(entry => (int?)entry?["Hand"]).ToList();
+            foreach (Player player in hand.Players.Select(p => p.Player).Where(p => !p.IsStandIn && asked.Contains(p.HandsPlayed)))
             {
                 Player standIn = hand.Players.Select(p => p.Player).FirstOrDefault(p => p.IsStandIn && !player.Friends.Contains(p.Id) && !player.FriendRequests.Contains(p.Id));
                 if (standIn != null)
