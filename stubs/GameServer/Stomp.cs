@@ -4,7 +4,7 @@
 // come. The areas push messages to a player as MESSAGE frames on his subscriptions, in the form the
 // game's messenger reads ({"id", "type", "payload"}); a message to a player with no session
 // subscribed yet waits for his SUBSCRIBE. A session is the player's that its CONNECT names (his
-// Telrania or game id in the login or userId header); a session that names nobody takes the messages of players with no session.
+// Telrania or game id in the login or userId header); a session that names nobody gets no message.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -49,10 +49,6 @@ namespace Stubs.Servers
             lock (_sessions)
             {
                 sessions = _sessions.Where(s => s.PlayerId == player.Id && s.Subscriptions.Count > 0).ToList();
-                if (sessions.Count == 0 && !_sessions.Any(s => s.PlayerId == player.Id))
-                {
-                    sessions = _sessions.Where(s => s.PlayerId == 0 && s.Subscriptions.Count > 0).ToList();
-                }
                 if (sessions.Count == 0)
                 {
                     if (!_waiting.TryGetValue(player.Id, out List<string> waiting))
@@ -162,7 +158,7 @@ namespace Stubs.Servers
                     lock (_sessions)
                     {
                         session.Subscriptions[headers.GetValueOrDefault("id") ?? "0"] = headers.GetValueOrDefault("destination") ?? "";
-                        foreach (long player in _waiting.Keys.Where(p => p == session.PlayerId || (session.PlayerId == 0 && !_sessions.Any(s => s.PlayerId == p))).ToList())
+                        foreach (long player in _waiting.Keys.Where(p => p == session.PlayerId).ToList())
                         {
                             waiting.AddRange(_waiting[player]);
                             _waiting.Remove(player);
