@@ -102,7 +102,7 @@ namespace heat.socialcenter.popup
 			this._tabController = this.createTabController(index);
 			this._tabController.applyToViewParent(this._presenter.getContainer());
 			this.addController(this._tabController);
-			this._tabController.loadData().continueWith<object>(new global::heat.socialcenter.popup.SocialCenterPopupController_openTab_Fun(this, this._tabController), null, null);
+			this._tabController.loadData().continueWith<object>(new global::heat.socialcenter.popup.SocialCenterPopupController_openTab_Fun(this, this._tabController), null, null).continueWith<object>(new global::heat.socialcenter.popup.SocialCenterPopupController_openTab_39__Fun(new global::haxe.lang.Closure(this, "onTabError", 1065689458)), null, null);
 		}
 
 		public virtual global::lorvinor.controllers.popup.social.ISocialCenterUIController createTabController(int index)
@@ -157,6 +157,15 @@ namespace heat.socialcenter.popup
 			{
 				this._presenter.showGiftsBenefitsPanel();
 			}
+		}
+
+		/// <summary>
+		/// The tab could not be shown: its error shows instead.
+		/// </summary>
+		public virtual void onTabError(object error)
+		{
+			global::lorvinor.log.PFLog.e("Social center tab not shown", error, null);
+			this.showTabError();
 		}
 
 		public virtual void showTabError()

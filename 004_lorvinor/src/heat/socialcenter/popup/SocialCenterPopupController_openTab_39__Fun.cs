@@ -1,0 +1,26 @@
+namespace heat.socialcenter.popup
+{
+	/// <summary>
+	/// Attached after the continuation of openTab: an error thrown inside it goes to onError.
+	/// </summary>
+	public class SocialCenterPopupController_openTab_39__Fun : global::haxe.lang.Function
+	{
+		public SocialCenterPopupController_openTab_39__Fun(global::haxe.lang.Function onError) : base(1, 0)
+		{
+			this.onError = onError;
+		}
+
+		public global::haxe.lang.Function onError;
+
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<object> task = ((global::hxasync.Task<object>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (task.get_isFaulted())
+			{
+				this.onError.__hx_invoke1_o(0.0, task.get_error());
+			}
+
+			return null;
+		}
+	}
+}
