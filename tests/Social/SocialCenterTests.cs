@@ -52,6 +52,7 @@ namespace Tests.Social
                     invite.showView();
                 });
                 Tests.Start.StartedGame.WaitUntil(() => invite._presenter._rows.length == 1, "the invite's rows");
+                Assert.Equal("Ann", ((global::heat.socialcenter.popup.tableinvite.list.TableInviteFriendPresenter)invite._presenter._rows[0]).view.txtName.FormattedTextLine.Text);
                 Assert.True(invite._presenter.popup.view.btnInvite.Disabled);
 
                 table.Tap("switcher");

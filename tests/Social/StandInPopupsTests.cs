@@ -26,7 +26,7 @@ namespace Tests.Social
             public readonly global::lorvinor.serverpopup.ServerPopupController Popups;
             public readonly System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult> Results = new System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult>();
 
-            public Program(string popups) : base(popups: popups)
+            public Program(string popups, string friendRequests = null) : base(popups: popups, friendRequests: friendRequests)
             {
                 EnterLobby();
                 Popups = Container.Resolve<global::lorvinor.serverpopup.ServerPopupController>();
@@ -184,23 +184,54 @@ namespace Tests.Social
         }
 
         [Fact]
-        public void A_player_met_at_the_table_is_asked_for_his_friendship_on_his_profile_and_his_confirmation_shows_the_reply_popup()
+        public void Players_met_at_the_table_are_asked_for_their_friendship_on_their_profiles_and_their_replies_show_one_after_the_other_with_their_names_and_close()
         {
             using var program = new Program("[]");
             program.Tap("tableItem");
             program.Tap("btnBuyIn");
-            StartedGame.WaitUntil(() => program.Game.Tap("opp1/btnUser") && program.Shows("btnFriends"), "the profile of a player at the table");
-            program.Tap("btnFriends");
+            foreach (string seat in new[] { "opp1", "opp2" })
+            {
+                StartedGame.WaitUntil(() => program.Game.Tap(seat + "/btnUser") && program.Shows("btnFriends"), "the profile of a player at the table");
+                program.Tap("btnFriends");
+                StartedGame.WaitUntil(() => program.Shows("sceneFriendRequestReplay"), "a friend reply popup");
+            }
 
-            StartedGame.WaitUntil(() => program.Shows("sceneFriendRequestReplay"), "the friend reply popup");
+            // Each reply shows its friend's name until its time is up; the second shows once the first has closed.
+            var shown = new System.Collections.Generic.List<string>();
+            StartedGame.WaitUntil(() =>
+            {
+                string name = program.Texts("txtName", "sceneFriendRequestReplay").FirstOrDefault();
+                if (name != null && !shown.Contains(name))
+                {
+                    shown.Add(name);
+                }
+                return shown.Count == 2 && !program.Shows("sceneFriendRequestReplay");
+            }, "both replies shown and closed", program.Game);
             lock (program.Server.State.Lock)
             {
-                Assert.Single(program.Me.Friends);
+                Assert.Equal(program.Me.Friends.Select(id => program.Server.State.Find(id).Name).OrderBy(n => n), shown.OrderBy(n => n));
             }
-            // Hidden as its time up does, the popup closes once its panel has hidden to its empty state.
-            var reply = program.Find<global::lorvinor.controllers.popup.friendmessages.FriendReplyPopupController>();
-            program.OnGame(() => reply._presenter.hide());
-            StartedGame.WaitUntil(() => !program.Shows("sceneFriendRequestReplay"), "the friend reply popup closed");
+        }
+
+        [Fact]
+        public void A_friend_request_the_data_folder_queues_after_the_first_hand_shows_the_opponents_name_at_the_table_and_its_approval_befriends_him()
+        {
+            using var program = new Program("[]", "[{\"Hand\":1}]");
+            program.Tap("tableItem");
+            program.Tap("btnBuyIn");
+            StartedGame.WaitUntil(() =>
+            {
+                program.Game.Tap("btn1/action");
+                return program.Shows("sceneFriendRequest");
+            }, "the friend request after the first hand", program.Game);
+            string name = program.Texts("name", "sceneFriendRequest").Single();
+
+            program.Tap("btnApprove");
+            StartedGame.WaitUntil(() => !program.Shows("sceneFriendRequest"), "the request popup closed", program.Game);
+            lock (program.Server.State.Lock)
+            {
+                Assert.Equal(name, program.Server.State.Find(program.Me.Friends.Single()).Name);
+            }
         }
 
         private static T Child<T>(global::sydenor.common.controllers.infra.ControllerBase parent)

@@ -39,11 +39,11 @@ namespace Tests.Start
 
         /// <summary>
         /// The stand-in is the one given (the caller's to dispose) or one of the game's own, whose
-        /// config.json (entries that replace the stand-in's own) and popups.json are those given
-        /// ({base} its URL). The game reads its config at the URL given (a proxy, or nothing), else
+        /// config.json (entries that replace the stand-in's own), popups.json and friendRequests.json
+        /// are those given ({base} its URL). The game reads its config at the URL given (a proxy, or nothing), else
         /// at the stand-in.
         /// </summary>
-        public StartedGame(double userId = 0, string config = null, string popups = null, GameServer server = null, string url = null)
+        public StartedGame(double userId = 0, string config = null, string popups = null, GameServer server = null, string url = null, string friendRequests = null)
         {
             _ownServer = server == null && url == null;
             if (_ownServer)
@@ -51,7 +51,7 @@ namespace Tests.Start
                 int port = GameServer.FreePort();
                 string data = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
                 Directory.CreateDirectory(data);
-                foreach ((string file, string text) in new[] { ("config.json", config), ("popups.json", popups) }.Where(f => f.Item2 != null))
+                foreach ((string file, string text) in new[] { ("config.json", config), ("popups.json", popups), ("friendRequests.json", friendRequests) }.Where(f => f.Item2 != null))
                 {
                     File.WriteAllText(Path.Combine(data, file), text.Replace("{base}", "http://127.0.0.1:" + port + "/"));
                 }
