@@ -189,24 +189,28 @@ namespace Tests.Social
             using var program = new Program("[]");
             program.Tap("tableItem");
             program.Tap("btnBuyIn");
-            foreach (string seat in new[] { "opp1", "opp2" })
-            {
-                StartedGame.WaitUntil(() => program.Game.Tap(seat + "/btnUser") && program.Shows("btnFriends"), "the profile of a player at the table");
-                program.Tap("btnFriends");
-                StartedGame.WaitUntil(() => program.Shows("sceneFriendRequestReplay"), "a friend reply popup");
-            }
-
             // Each reply shows its friend's name until its time is up; the second shows once the first has closed.
             var shown = new System.Collections.Generic.List<string>();
-            StartedGame.WaitUntil(() =>
+            bool Seen()
             {
                 string name = program.Texts("txtName", "sceneFriendRequestReplay").FirstOrDefault();
                 if (name != null && !shown.Contains(name))
                 {
                     shown.Add(name);
                 }
-                return shown.Count == 2 && !program.Shows("sceneFriendRequestReplay");
-            }, "both replies shown and closed", program.Game);
+                return true;
+            }
+            foreach (string seat in new[] { "opp1", "opp2" })
+            {
+                StartedGame.WaitUntil(() => Seen() && program.Game.Tap(seat + "/btnUser") && program.Shows("btnFriends"), "the profile of a player at the table");
+                program.Tap("btnFriends");
+                int friends = seat == "opp1" ? 1 : 2;
+                StartedGame.WaitUntil(() => Seen() && program.Me.Friends.Count == friends, "the friendship asked on " + seat);
+                program.Tap("profile/btnClose");
+                StartedGame.WaitUntil(() => Seen() && !program.Shows("sceneProfileLeft"), "the profile closed", program.Game);
+            }
+
+            StartedGame.WaitUntil(() => Seen() && shown.Count == 2 && !program.Shows("sceneFriendRequestReplay"), "both replies shown and closed", program.Game);
             lock (program.Server.State.Lock)
             {
                 Assert.Equal(program.Me.Friends.Select(id => program.Server.State.Find(id).Name).OrderBy(n => n), shown.OrderBy(n => n));
