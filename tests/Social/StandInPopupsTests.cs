@@ -26,7 +26,7 @@ namespace Tests.Social
             public readonly global::lorvinor.serverpopup.ServerPopupController Popups;
             public readonly System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult> Results = new System.Collections.Generic.List<global::lorvinor.serverpopup.ServerPopupResult>();
 
-            public Program(string popups) : base(popups: popups)
+            public Program(string popups, string friendRequests = null) : base(popups: popups, friendRequests: friendRequests)
             {
                 EnterLobby();
                 Popups = Container.Resolve<global::lorvinor.serverpopup.ServerPopupController>();
@@ -111,6 +111,31 @@ namespace Tests.Social
         }
 
         [Fact]
+        public void The_top_panels_social_button_opens_the_social_center()
+        {
+            using var program = new Program("[]");
+            program.Tap("btnSocial");
+
+            StartedGame.WaitUntil(() => program.Shows("sceneSocial_16x9"), "the social center");
+        }
+
+        [Fact]
+        public void The_menus_invite_opens_the_invite_popup_whose_facebook_way_facebook_refuses_a_guest_and_the_popup_goes_on()
+        {
+            using var program = new Program("[]");
+            program.Tap("btnMenu");
+            program.Tap("btnInvite");
+            StartedGame.WaitUntil(() => program.Shows("sceneInviteFriendsStart"), "the invite popup");
+            var invite = program.Find<global::lorvinor.invitefriends.controllers.InviteFriendsController>();
+
+            program.Tap("btnFbInvite");
+            StartedGame.WaitUntil(() => invite._appRequestService._requestCompletion?.task.get_isCompleted() == true, "Facebook's answer");
+            program.OnGame(() => Assert.Equal("FAIL", invite._appRequestService._requestCompletion.task.get_result().@value.getTag()));
+            program.Tap("CloseBtn");
+            StartedGame.WaitUntil(() => !program.Shows("sceneInviteFriendsStart"), "the invite popup closed");
+        }
+
+        [Fact]
         public void The_name_popup_queued_for_the_player_keeps_a_new_name_at_the_server_and_takes_no_empty_one()
         {
             using var program = new Program("[{\"Seq\":4,\"Type\":0,\"Msg\":\"<t>16</t>\"}]");
@@ -159,23 +184,58 @@ namespace Tests.Social
         }
 
         [Fact]
-        public void A_player_met_at_the_table_is_asked_for_his_friendship_on_his_profile_and_his_confirmation_shows_the_reply_popup()
+        public void Players_met_at_the_table_are_asked_for_their_friendship_on_their_profiles_and_their_replies_show_one_after_the_other_with_their_names_and_close()
         {
             using var program = new Program("[]");
             program.Tap("tableItem");
             program.Tap("btnBuyIn");
-            StartedGame.WaitUntil(() => program.Game.Tap("opp1/btnUser") && program.Shows("btnFriends"), "the profile of a player at the table");
-            program.Tap("btnFriends");
+            // Each reply shows its friend's name until its time is up; the second shows once the first has closed.
+            var shown = new System.Collections.Generic.List<string>();
+            bool Seen()
+            {
+                string name = program.Texts("txtName", "sceneFriendRequestReplay").FirstOrDefault();
+                if (name != null && !shown.Contains(name))
+                {
+                    shown.Add(name);
+                }
+                return true;
+            }
+            foreach (string seat in new[] { "opp1", "opp2" })
+            {
+                StartedGame.WaitUntil(() => Seen() && program.Game.Tap(seat + "/btnUser") && program.Shows("btnFriends"), "the profile of a player at the table");
+                program.Tap("btnFriends");
+                int friends = seat == "opp1" ? 1 : 2;
+                StartedGame.WaitUntil(() => Seen() && program.Me.Friends.Count == friends, "the friendship asked on " + seat);
+                program.Tap("profile/btnClose");
+                StartedGame.WaitUntil(() => Seen() && !program.Shows("sceneProfileLeft"), "the profile closed", program.Game);
+            }
 
-            StartedGame.WaitUntil(() => program.Shows("sceneFriendRequestReplay"), "the friend reply popup");
+            StartedGame.WaitUntil(() => Seen() && shown.Count == 2 && !program.Shows("sceneFriendRequestReplay"), "both replies shown and closed", program.Game);
             lock (program.Server.State.Lock)
             {
-                Assert.Single(program.Me.Friends);
+                Assert.Equal(program.Me.Friends.Select(id => program.Server.State.Find(id).Name).OrderBy(n => n), shown.OrderBy(n => n));
             }
-            // Hidden as its time up does, the popup closes once its panel has hidden to its empty state.
-            var reply = program.Find<global::lorvinor.controllers.popup.friendmessages.FriendReplyPopupController>();
-            program.OnGame(() => reply._presenter.hide());
-            StartedGame.WaitUntil(() => !program.Shows("sceneFriendRequestReplay"), "the friend reply popup closed");
+        }
+
+        [Fact]
+        public void A_friend_request_the_data_folder_queues_after_the_first_hand_shows_the_opponents_name_at_the_table_and_its_approval_befriends_him()
+        {
+            using var program = new Program("[]", "[{\"Hand\":1}]");
+            program.Tap("tableItem");
+            program.Tap("btnBuyIn");
+            StartedGame.WaitUntil(() =>
+            {
+                program.Game.Tap("btn1/action");
+                return program.Shows("sceneFriendRequest");
+            }, "the friend request after the first hand", program.Game);
+            string name = program.Texts("name", "sceneFriendRequest").Single();
+
+            program.Tap("btnApprove");
+            StartedGame.WaitUntil(() => !program.Shows("sceneFriendRequest"), "the request popup closed", program.Game);
+            lock (program.Server.State.Lock)
+            {
+                Assert.Equal(name, program.Server.State.Find(program.Me.Friends.Single()).Name);
+            }
         }
 
         private static T Child<T>(global::sydenor.common.controllers.infra.ControllerBase parent)
