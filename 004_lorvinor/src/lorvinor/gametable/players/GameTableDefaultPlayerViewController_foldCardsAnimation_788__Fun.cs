@@ -19,8 +19,9 @@ namespace lorvinor.gametable.players {
 				i++;
 				global::lorvinor.presenters.GameTableCardView card = holder.FindById<global::lorvinor.presenters.GameTableCardView>(global::lorvinor.gametable.players.GameTableDefaultPlayerViewController.CARD_VIEW_NAME);
 				if (( card != null )) {
-					global::Evtero.Actions.Interval.AbstractIntervalAction move = new global::evtero.ext.actions.MoveToObjectV3(((global::Evtero.Scene.V3.AbstractNode) (card) ), this.dealer);
-					move.DurationInMilliseconds = global::lorvinor.gametable.players.GameTableDefaultPlayerViewController.FOLD_ANIM_DURATION;
+					global::evtero.ext.actions.MoveToObjectV3 move = new global::evtero.ext.actions.MoveToObjectV3(((global::Evtero.Scene.V3.AbstractNode) (card) ), this.dealer);
+					((global::Evtero.Actions.Interval.AbstractIntervalAction) (move) ).DurationInMilliseconds = global::lorvinor.gametable.players.GameTableDefaultPlayerViewController.FOLD_ANIM_DURATION;
+					move.InterpolateFunction = global::Evtero.Vector2D.LinearInterpolationDelegate;
 					actions.push(new global::Evtero.Actions.Interval.EmptyIntervalAction(global::lorvinor.gametable.players.GameTableDefaultPlayerViewController.FOLD_ANIM_DELAY));
 					actions.push(global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::haxe.lang.Closure(card, "sceneCards_Fall", 662491491), default(global::haxe.lang.Null<bool>)));
 					actions.push(move);
