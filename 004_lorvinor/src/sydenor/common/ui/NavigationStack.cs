@@ -51,7 +51,7 @@ namespace sydenor.common.ui
 		
 		
 		/// <summary>
-		/// The last item leaves the stack before it is cancelled.
+		/// The last item is cancelled and stays on the stack: its owner unregisters it when it goes.
 		/// </summary>
 		public virtual bool cancelLast()
 		{
@@ -60,9 +60,7 @@ namespace sydenor.common.ui
 				return false;
 			}
 			
-			global::core.ICancallable item = ((global::core.ICancallable) (this._items.pop().@value) );
-			this.updated.emit();
-			item.cancel();
+			((global::core.ICancallable) (this._items[this._items.length - 1]) ).cancel();
 			return true;
 		}
 		
