@@ -2,7 +2,7 @@
 // scene file, which is not written, so the machine takes any event name as a transition to the
 // state of that id, making the state when first named, and keeps the current state. Entering a
 // state runs its (empty) enter action, the state's timeline, on the game's frame pulse; Entered
-// follows when it is done. A timeline ends in the state the code began waiting to enter (Entered)
+// follows when it is done; a state left first ends its timeline. A timeline ends in the state the code began waiting to enter (Entered)
 // while the state before it was current, as a hide ends in the empty state its presenter waits for.
 // The machine's owner hears of each state entered, so it can send the named events that the state's
 // timeline would (see ControlNode).
@@ -92,11 +92,13 @@ namespace Evtero.Fsm
             enterRunner.Start();
         }
 
+        /// <summary>A state left before its timeline is over ends the timeline (its enter action is done, Entered does not follow).</summary>
         internal void Exit()
         {
             entering = false;
             if (enterRunner != null)
             {
+                enterRunner.End();
                 enterRunner.Stop();
             }
             if (Exited != null)

@@ -1,8 +1,9 @@
 // Stand-in for the game server's poker games: one game a table of five seats, its hands dealt from
 // a shuffled deck, the blinds, the betting rounds (pre-flop 0, flop 1, turn 2, river 3, over 4),
 // the board, a showdown by a plain hand ranking, and the chips moved to the winners. The stand-in
-// opponents seated beside a player check when they can and call otherwise. A player who lets the
-// turn run out checks, or folds when a bet is to be called. Times are read when a request comes, so
+// opponents seated beside a player take their turn after a short wait: they check when they can,
+// and facing a bet they fold at random (one time in FoldOdds) and call otherwise. A player who lets
+// the turn run out checks, or folds when a bet is to be called. Times are read when a request comes, so
 // a game moves on while someone asks for it (no timers).
 using System;
 using System.Collections.Generic;
@@ -65,6 +66,8 @@ namespace Stubs.Servers
         public const int SeatCount = 5;
         public static readonly TimeSpan TurnDuration = TimeSpan.FromSeconds(15);
         public static readonly TimeSpan NextHandDelay = TimeSpan.FromSeconds(5);
+        private const int StandInWaitMs = 1500;
+        private const int FoldOdds = 4;
         private static readonly string[] StandInNames = { "Ada", "Bruno", "Carmen", "Dmitri", "Elena", "Farid", "Greta", "Hiro", "Ines", "Jonas" };
 
         private readonly State _state;
@@ -162,12 +165,13 @@ namespace Stubs.Servers
             _state.Changed();
         }
 
-        /// <summary>What the time brings: a turn run out is played for the player, and a new hand is dealt once the last one has been shown.</summary>
+        /// <summary>What the time brings: a stand-in opponent's move once his wait is over, a turn run out played for the player, and a new hand dealt once the last one has been shown.</summary>
         public void Update(DateTime now)
         {
             if (Hand?.Ended == false && Hand.Acting != null && now > Hand.TurnEnds)
             {
-                Act(Hand.Acting, 0, 0, now);
+                HandPlayer acting = Hand.Acting;
+                Act(acting, !acting.Player.IsStandIn ? 0 : Hand.CurrentBet <= acting.Bet ? 1 : _state.Random(FoldOdds) == 0 ? 4 : 2, 0, now);
             }
             if ((Hand == null || Hand.Ended) && now >= NextHandAt)
             {
@@ -290,7 +294,7 @@ namespace Stubs.Servers
             return true;
         }
 
-        /// <summary>After a move: the next player's turn, the next betting round, or the end of the hand. Stand-in opponents move at once.</summary>
+        /// <summary>After a move: the next player's turn (a stand-in opponent's ends after his short wait, see Update), the next betting round, or the end of the hand.</summary>
         private void MoveOn(DateTime now)
         {
             Hand hand = Hand;
@@ -306,15 +310,8 @@ namespace Stubs.Servers
                 if (next >= 0)
                 {
                     hand.Turn = next;
-                    hand.TurnEnds = now + TurnDuration;
-                    HandPlayer acting = hand.Players[next];
-                    if (!acting.Player.IsStandIn)
-                    {
-                        Changed();
-                        return;
-                    }
-                    // A stand-in opponent checks when it can and calls otherwise.
-                    Act(acting, hand.CurrentBet > acting.Bet ? 2 : 1, 0, now);
+                    hand.TurnEnds = now + (hand.Players[next].Player.IsStandIn ? TimeSpan.FromMilliseconds(StandInWaitMs / 2 + _state.Random(StandInWaitMs)) : TurnDuration);
+                    Changed();
                     return;
                 }
                 if (hand.Status == 3 || inHand.Count(p => !p.AllIn) < 2)

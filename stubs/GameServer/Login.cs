@@ -18,7 +18,7 @@ namespace Stubs.Servers
         public static void Register(GameServer server)
         {
             State state = server.State;
-            server.Route("api", "Authenticate", call => Authenticate(state, call));
+            server.Route("api", "Authenticate", call => Authenticate(state, call, server.ReadDataFile("config.json")?["abTests"] as JsonObject));
             server.Route("api", "Ping", call => Reply.Text("pong"));
             server.Route("api", "GetGameServersStatus", call => Reply.Json(new JsonObject { ["Status"] = "ON" }));
             server.Route("api", "UpdateDeviceToken", call => Reply.Json(new JsonObject()));
@@ -46,7 +46,7 @@ namespace Stubs.Servers
         }
 
         /// <summary>The game server's sign-in: by the Telrania session token, by the player's id and device, or a new guest.</summary>
-        private static Reply Authenticate(State state, Call call)
+        private static Reply Authenticate(State state, Call call, JsonObject abTests)
         {
             lock (state.Lock)
             {
@@ -64,19 +64,19 @@ namespace Stubs.Servers
                     return Reply.Error(400, 2, "The session token is not valid");
                 }
                 player ??= state.AddPlayer(credential, null, false);
-                return Reply.Json(PlayerData(player));
+                return Reply.Json(PlayerData(player, abTests));
             }
         }
 
-        /// <summary>The signed-in player as PokerPlayerDTO reads it; UserKey is the key its requests are signed with.</summary>
-        public static JsonObject PlayerData(Player player) => new JsonObject
+        /// <summary>The signed-in player as PokerPlayerDTO reads it; UserKey is the key its requests are signed with; the A/B tests are those of the data folder's config.json ("abTests": name to group), none without it.</summary>
+        public static JsonObject PlayerData(Player player, JsonObject abTests) => new JsonObject
         {
             ["Id"] = player.Id, ["DisplayName"] = player.Name, ["FirstName"] = player.Name, ["ExternalUserId"] = player.TelraniaId,
             ["ImageUrl"] = player.ImageUrl, ["Division"] = 0,
             ["Auth"] = new JsonObject
             {
                 ["UserKey"] = player.SecretKey, ["GameId"] = player.GameId == 0 ? "" : player.GameId.ToString(), ["GameType"] = player.GameId == 0 ? 0 : 4,
-                ["Pm"] = GuestMode, ["Ab"] = J.Items(new JsonObject { ["N"] = "MegaBonusMissions", ["V"] = 1 }), ["VersionStatus"] = 0,
+                ["Pm"] = GuestMode, ["Ab"] = J.Array((abTests ?? new JsonObject()).Select(test => (JsonNode)new JsonObject { ["N"] = test.Key, ["V"] = test.Value?.DeepClone() })), ["VersionStatus"] = 0,
             },
         };
 

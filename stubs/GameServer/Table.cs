@@ -1,7 +1,8 @@
 // Stand-in for the game server's table calls: RegisterOnlineGame (a seat at a game of the stakes the
 // buy-in fits), RegisterGame (a rebuy, or a seat at the game named), JoinGame, LeaveGame,
-// GetPokerRound (the round again once its version has changed: held up to a few seconds, then 304
-// Not Modified), GetCurrentPokerRound, MakeAction and RevealPlayerCards. Each answer is the round as
+// GetPokerRound (the round again once its version has changed, or as it is after a hold shorter
+// than the request's timeout, Lpi), GetCurrentPokerRound (the hand in play, held while the last one
+// is over), MakeAction and RevealPlayerCards. Each answer is the round as
 // PokerRoundInfoDTO reads it, seen by the asking player: his own cards, the others' only once shown,
 // his choice of moves when it is his turn.
 using System;
@@ -13,7 +14,7 @@ namespace Stubs.Servers
 {
     internal static class Table
     {
-        private static readonly TimeSpan PollHold = TimeSpan.FromSeconds(4);
+        private static readonly TimeSpan PollHold = TimeSpan.FromSeconds(8);
         private const int FastPurchaseMultiplier = 2;
 
         public static void Register(GameServer server)
@@ -50,12 +51,17 @@ namespace Stubs.Servers
 
         private static Reply NotEnoughChips => Reply.Error(400, 3, "Not enough chips");
 
-        /// <summary>RegisterOnlineGame: a game of the stakes whose buy-ins take the amount (another one when a new table is asked for).</summary>
+        /// <summary>
+        /// RegisterOnlineGame: a game of the stakes the player picked, which the request names only
+        /// by the buy-in: the table's minimum (the lobby's quick seats), or else the amount the
+        /// buy-in popup set, which the lowest stakes that take it have (another game when a new
+        /// table is asked for).
+        /// </summary>
         private static object RegisterOnline(State state, Player player, Call call, DateTime now)
         {
             double buyIn = call.Number("buyIn");
             string mode = call.Get("gameMode") ?? "ph";
-            Stakes stakes = state.AllStakes.Where(s => s.GameMode == mode && s.MinBuyIn <= buyIn && buyIn <= s.MaxBuyIn).OrderByDescending(s => s.BigBlind).FirstOrDefault();
+            Stakes stakes = state.AllStakes.Where(s => s.GameMode == mode && s.MinBuyIn <= buyIn && buyIn <= s.MaxBuyIn).OrderBy(s => s.MinBuyIn != buyIn).ThenBy(s => s.BigBlind).FirstOrDefault();
             if (stakes == null)
             {
                 return Reply.Error(400, 8, "No table takes this buy-in");
@@ -122,7 +128,7 @@ namespace Stubs.Servers
             return game;
         }
 
-        /// <summary>GetCurrentPokerRound, and GetPokerRound: the round asked for once its version is not the one the game has (304 when nothing changed meanwhile).</summary>
+        /// <summary>GetCurrentPokerRound: the hand in play once there is one; GetPokerRound: the round asked for once its version is not the one the game has, or as it is at the hold's end.</summary>
         private static Reply Round(State state, Call call, bool byVersion)
         {
             DateTime until = DateTime.UtcNow + PollHold;
@@ -144,13 +150,9 @@ namespace Stubs.Servers
                     }
                     long roundId = call.Id("pokerRoundId");
                     Hand hand = byVersion && game.Previous?.Id == roundId ? game.Previous : game.Hand;
-                    if (!byVersion || hand.Id != roundId || call.Get("version") != game.Version.ToString())
+                    if ((byVersion ? hand.Id != roundId || call.Get("version") != game.Version.ToString() : !hand.Ended) || now >= until)
                     {
                         return Reply.Json(RoundInfo(state, game, hand, player, now));
-                    }
-                    if (now >= until)
-                    {
-                        return Reply.Status(304);
                     }
                     Monitor.Wait(state.Lock, 250);
                 }
@@ -238,7 +240,7 @@ namespace Stubs.Servers
                 ["Cards"] = J.Array(hand.VisibleBoard),
                 ["CurrentPlayerTurn"] = hand.Acting?.Player.Id ?? 0,
                 ["Ctg"] = J.Array(Chat.GroupIds),
-                ["GameId"] = game.Id, ["Id"] = hand.Id, ["IsCurrentRound"] = hand == game.Hand,
+                ["GameId"] = game.Id, ["Id"] = hand.Id, ["IsCurrentRound"] = hand == game.Hand && !hand.Ended,
                 ["OptionalActions"] = Moves(game, hand, own, turn),
                 ["Players"] = players,
                 ["Pot"] = hand.Pot - (hand.Ended ? 0 : hand.Players.Sum(p => p.Bet)),

@@ -172,6 +172,12 @@ namespace Tests.Social
             StartedGame.WaitUntil(() => program.Popups._currenMissionPopupController is global::heat.serverpopup.mission.simple.SimpleMissionPopupController, "the mission popup");
             while (round.roundStatus != 4)
             {
+                if (round.CurrentPlayerTurn != me)
+                {
+                    round = (global::lorvinor.data.dto.PokerRoundInfoDTO)program.Run(() => table.getPokerRoundAsync(me, round.GameId, round.id, round.Version, 10000, null)).@params[0];
+                    program.OnGame(() => program.Popups.handleGameTablePopups(round.serverPopups));
+                    continue;
+                }
                 int move = round.OptionalActions.Actions.indexOf(1, default) >= 0 ? 1 : 2;
                 round = ((global::lorvinor.data.dto.MakeActionResponseDTO)program.Run(() => table.makeActionAsync(me, round.GameId, round.id, move, 0, 7000, null)).@params[0]).pokerRound;
                 program.OnGame(() => program.Popups.handleGameTablePopups(round.serverPopups));

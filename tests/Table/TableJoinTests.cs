@@ -99,13 +99,17 @@ namespace Tests.Table
             int moves = 0;
             while (true)
             {
+                // The stand-in's opponents move after a short wait: the round is asked for again until the player's turn or the hand's end.
+                while (round.roundStatus != 4 && round.CurrentPlayerTurn != me)
+                {
+                    round = (PokerRoundInfoDTO)Game.Run(() => communicator.getPokerRoundAsync(me, round.GameId, round.id, round.Version, 10000, null)).@params[0];
+                }
                 Assert.True(processor.processRoundInfo(round, default(global::haxe.lang.Null<bool>)));
                 Assert.Equal(round.id, processor.gameTableState.roundId);
                 if (round.roundStatus == 4)
                 {
                     break;
                 }
-                // The stand-in's opponents move at once: each round comes back on the player's turn.
                 Assert.True(processor.isUsersTurn);
                 Assert.Equal(16, processor.userState);
                 processor.startTurnCountdown();
