@@ -1,7 +1,7 @@
 // Stand-in for the table view's services: the casino service's slot machine (the game types, a
 // game's start with its bets, pay table, reel tapes and the rows of the player's last spin, a spin:
 // the bet taken from the balance, five rows of three reels drawn, three alike on the middle row
-// (one spin in four draws it so) paying the bet times the symbol's prize), the
+// paying the bet times the symbol's prize), the
 // user score service's free spins (none), the megabonus mission (its step, kept by
 // ClaimSpecialAction, and its target as the player's statistics), and the progress of an
 // in-game promotion's mission: a queued promotion popup with a <missionProgress> shows the hands
@@ -81,10 +81,6 @@ namespace Stubs.Servers
             }
             double bet = Bets[betId - 1];
             int[][] rows = player.SlotRows = Draw(state);
-            if (state.Random(4) == 0)
-            {
-                rows[PayRow] = Enumerable.Repeat(rows[PayRow][0], Reels).ToArray();
-            }
             int[] line = rows[PayRow];
             double win = line.All(icon => icon == line[0]) ? bet * Prizes[line[0]] : 0;
             player.Chips += win - bet * Rows;
