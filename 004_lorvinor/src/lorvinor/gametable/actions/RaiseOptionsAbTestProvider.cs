@@ -1,9 +1,8 @@
 namespace lorvinor.gametable.actions
 {
 	/// <summary>
-	/// Which raise options the player's A/B test group sees, the group id read as flags: 1 the raise
-	/// options on the live raise button, 2 the quick raise options on the raise bar, 4 the raise
-	/// options among the pending actions. Group 0, the default, sees none.
+	/// Whether the player's A/B test group sees the raise options: a player in a group (any id the
+	/// server sends) sees them; group 0, the default, sees none.
 	/// </summary>
 	public class RaiseOptionsAbTestProvider : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::lorvinor.gametable.actions.IRaiseOptionsAbTestProvider
 	{
@@ -28,19 +27,19 @@ namespace lorvinor.gametable.actions
 		
 		public virtual bool get_isActiveRaiseOptionsEnabled()
 		{
-			return ( ( this._abTestProvider.raiseOptionsUserGroupId() & 1 ) != 0 );
+			return ( this._abTestProvider.raiseOptionsUserGroupId() != 0 );
 		}
 		
 		
 		public virtual bool get_isRaiseBarQuickRaiseOptionsEnabled()
 		{
-			return ( ( this._abTestProvider.raiseOptionsUserGroupId() & 2 ) != 0 );
+			return ( this._abTestProvider.raiseOptionsUserGroupId() != 0 );
 		}
 		
 		
 		public virtual bool get_isPendingRaiseOptionsEnabled()
 		{
-			return ( ( this._abTestProvider.raiseOptionsUserGroupId() & 4 ) != 0 );
+			return ( this._abTestProvider.raiseOptionsUserGroupId() != 0 );
 		}
 		
 		
