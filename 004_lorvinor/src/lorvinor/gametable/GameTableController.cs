@@ -266,8 +266,6 @@ namespace lorvinor.gametable
 			// The spinner is hidden first, so disposal never leaves the overlay attached to the
 			// view.
 			this.hideSpinnerOverlay();
-			// The table's animations end with it, before its views go.
-			this._actionPlayer.clear();
 			
 			//handlers unbinding
 			_soundController.disposeGenericSoundScope("TABLE");
