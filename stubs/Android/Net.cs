@@ -67,7 +67,8 @@ namespace Android.Net
         public ConnectivityType Type { get; private set; }
     }
 
-    /// <summary>Reports the host's own active network: wireless as Wifi, any other as Ethernet.</summary>
+    /// <summary>Reports the host's own active network: wireless as Wifi, any other as Ethernet; the
+    /// loopback counts, as the game servers' stand-in answers on it.</summary>
     public class ConnectivityManager : Java.Lang.Object
     {
         internal ConnectivityManager() { }
@@ -77,7 +78,7 @@ namespace Android.Net
             get
             {
                 var up = NetworkInterface.GetAllNetworkInterfaces()
-                    .Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback)
+                    .Where(n => n.OperationalStatus == OperationalStatus.Up || n.NetworkInterfaceType == NetworkInterfaceType.Loopback)
                     .ToList();
                 if (up.Count == 0)
                     return null;

@@ -3,8 +3,8 @@ using System;
 namespace core.network
 {
 	/// <summary>
-	/// Follows the device's network availability; changed emits the old and the new status on the
-	/// game thread when it flips.
+	/// Follows the device's network availability, as Android's connectivity service tells it;
+	/// changed emits the old and the new status on the game thread when it flips.
 	/// </summary>
 	public class NetworkStatusMonitor : global::haxe.lang.HxObject, global::core.network.INetworkStatusMonitor, global::System.IDisposable
 	{
@@ -22,7 +22,7 @@ namespace core.network
 		public static void __hx_ctor_core_network_NetworkStatusMonitor(global::core.network.NetworkStatusMonitor __hx_this)
 		{
 			__hx_this.changed = global::momo.signals._Signal2.Signal2_Impl_._new<object, object>();
-			__hx_this._status = global::core.network.NetworkStatusMonitor.statusOf(global::System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable());
+			__hx_this._status = global::core.network.NetworkStatusMonitor.statusOf(global::core.network.NetworkStatusMonitor.isConnected());
 			global::System.Net.NetworkInformation.NetworkChange.NetworkAvailabilityChanged += __hx_this.onAvailabilityChanged;
 		}
 
@@ -37,6 +37,16 @@ namespace core.network
 		}
 
 
+		/// <summary>
+		/// Whether the device has a connected network, as its connectivity service reports it.
+		/// </summary>
+		public static bool isConnected()
+		{
+			global::Android.Net.NetworkInfo info = ((global::Android.Net.ConnectivityManager) (global::Android.App.Application.Context.GetSystemService(global::Android.Content.Context.ConnectivityService)) ).ActiveNetworkInfo;
+			return ( ( info != null ) && info.IsConnected );
+		}
+
+
 		public virtual global::core.network.NetworkStatus get_status()
 		{
 			return this._status;
@@ -48,7 +58,7 @@ namespace core.network
 		/// </summary>
 		public virtual void onAvailabilityChanged(object sender, global::System.Net.NetworkInformation.NetworkAvailabilityEventArgs e)
 		{
-			global::haxe.lang.Function update = ( e.IsAvailable ? new global::haxe.lang.Closure(this, "goOnline", 1058197723) : new global::haxe.lang.Closure(this, "goOffline", 1276735899) );
+			global::haxe.lang.Function update = ( global::core.network.NetworkStatusMonitor.isConnected() ? new global::haxe.lang.Closure(this, "goOnline", 1058197723) : new global::haxe.lang.Closure(this, "goOffline", 1276735899) );
 			if (global::evtero.ext.TaskUtils.get_isInitialized())
 			{
 				global::evtero.ext.TaskUtils.marshall(update);
