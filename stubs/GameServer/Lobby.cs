@@ -28,7 +28,7 @@ namespace Stubs.Servers
                 player.Notifications[(int)setting["NotificationType"]] = (bool)setting["IsActive"];
                 return new JsonObject();
             }));
-            server.Route("api", "GetAllGuestAvatars", call => Reply.Json(J.Array(Enumerable.Range(1, 8).Select(n => server.BaseUrl + "avatars/guest" + n + ".png"))));
+            server.Route("api", "GetAllGuestAvatars", call => Reply.Json(J.Array(Enumerable.Range(1, 8).Select(n => server.BaseUrl + "images/guest" + n + ".png"))));
             server.Route("api", "UpdateProfile", call => ForPlayer(state, call, player =>
             {
                 string name = call.Get("name");

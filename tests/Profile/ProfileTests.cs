@@ -1,6 +1,7 @@
 using System.Threading;
 using Tests.Start;
 using Xunit;
+using lorvinor.profile;
 
 namespace Tests.Profile
 {
@@ -11,6 +12,27 @@ namespace Tests.Profile
     [Collection("TaskUtils")]
     public class ProfileTests
     {
+        [Fact]
+        public void TheOwnProfileKeepsANewNameAndAPickedAvatarAtTheServer()
+        {
+            using var game = new StartedGame();
+            game.EnterLobby();
+            game.Tap("userItem");
+            ProfilePlayerPresenter card = null;
+            StartedGame.WaitUntil(() => (card = game.Find<LoadAndShowProfileController>()?._popupPresenter.typedPlayerPresenter)?._fullName != null, "the player's own profile", game.Game);
+
+            // The name typed, then the field left: an empty name is not sent.
+            void Type(string name) => game.OnGame(() => { card._nameField.set_text(name); card.onNameFocusChanged(false); });
+            Type("Neo");
+            StartedGame.WaitUntil(() => game.Player.Name == "Neo", "the new name at the server");
+            Type("");
+            game.Tap("btnAvatar");
+            game.Tap("btnAvatar3");
+            game.Tap("btnSave");
+            StartedGame.WaitUntil(() => game.Player.ImageUrl == game.Server.BaseUrl + "images/guest4.png", "the picked avatar at the server");
+            Assert.Equal("Neo", game.Player.Name);
+        }
+
         [Fact]
         public void MessagingConnectsAgainAfterAPauseAndResume()
         {

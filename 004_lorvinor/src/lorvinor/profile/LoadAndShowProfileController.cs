@@ -3,12 +3,13 @@ namespace lorvinor.profile
 	/// <summary>
 	/// Shows the profile popup of one player of a list (the league's competitors, the players at
 	/// the table): the chosen player's profile loads from the game server and fills the card; the
-	/// arrows load the previous or next player of the list. The controller ends when the popup
-	/// closes.
+	/// arrows load the previous or next player of the list. On his own profile the player edits his
+	/// name and picks a guest avatar (the avatars popup), both kept at the game server. The
+	/// controller ends when the popup closes.
 	/// </summary>
 	public class LoadAndShowProfileController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::hxautofac.IInjectable
 	{
-		public LoadAndShowProfileController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.profile.IGetPlayerProfileService getPlayerProfileService, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.socialcenter.communication.socialservice.SocialServiceCommunicator socialServiceCommunicator, global::lorvinor.socialcenter.SocialDataProvider socialDataProvider)
+		public LoadAndShowProfileController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.profile.IGetPlayerProfileService getPlayerProfileService, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.socialcenter.communication.socialservice.SocialServiceCommunicator socialServiceCommunicator, global::lorvinor.socialcenter.SocialDataProvider socialDataProvider, global::lorvinor.servercommunication.PlayerServerCommunicator playerServerCommunicator, global::lorvinor.events.IEventDispatcher eventDispatcher)
 		{
 			this._players = new global::Array<object>();
 			this._index = 0;
@@ -17,6 +18,8 @@ namespace lorvinor.profile
 			this._userDataProvider = userDataProvider;
 			this._socialServiceCommunicator = socialServiceCommunicator;
 			this._socialDataProvider = socialDataProvider;
+			this._playerServerCommunicator = playerServerCommunicator;
+			this._eventDispatcher = eventDispatcher;
 		}
 		
 		
@@ -30,7 +33,13 @@ namespace lorvinor.profile
 		
 		public global::lorvinor.socialcenter.SocialDataProvider _socialDataProvider;
 		
+		public global::lorvinor.servercommunication.PlayerServerCommunicator _playerServerCommunicator;
+		
+		public global::lorvinor.events.IEventDispatcher _eventDispatcher;
+		
 		public global::lorvinor.profile.ProfilePopupPresenter _popupPresenter;
+		
+		public global::heat.profile.avatars.AvatarsPopupPresenter _avatarsPresenter;
 		
 		/// <summary>
 		/// Where the popup was opened from at the game table; none in the lobby.
@@ -95,6 +104,8 @@ namespace lorvinor.profile
 		{
 			this._popupPresenter.playerSwitchRequested.@add(new global::haxe.lang.Closure(this, "onPlayerSwitchRequested", 6873818));
 			this._popupPresenter.typedPlayerPresenter.addFriendClicked.@add(new global::haxe.lang.Closure(this, "onAddFriendClicked", 1690039367));
+			this._popupPresenter.typedPlayerPresenter.nameChanged.@add(new global::haxe.lang.Closure(this, "onNameChanged", 444740362));
+			this._popupPresenter.typedPlayerPresenter.avatarButtonClicked.@add(new global::haxe.lang.Closure(this, "onAvatarButtonClicked", 808048925));
 			this.viewContext.show<global::lorvinor.profile.ProfilePopupResult>(this._popupPresenter.popup, this.get_stopToken(), default(global::sydenor.common.ui.IShowingBehavior), default(global::haxe.lang.Null<bool>)).continueWith<object>(new global::lorvinor.profile.LoadAndShowProfileController_onStart_96__Fun(this), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
 			this.loadSelectedPlayer();
 		}
@@ -157,10 +168,71 @@ namespace lorvinor.profile
 		}
 		
 		
+		/// <summary>
+		/// The player's new name (the card sends none empty) is kept at the game server with his
+		/// current picture.
+		/// </summary>
+		public virtual void onNameChanged(string name)
+		{
+			this.updateProfile(name, this._userDataProvider.get_userData().ImageUrl);
+		}
+		
+		
+		/// <summary>
+		/// The avatar button asks the server for the guest avatars and shows them in the avatars
+		/// popup over the card.
+		/// </summary>
+		public virtual void onAvatarButtonClicked()
+		{
+			this._playerServerCommunicator.getAllGuestAvatarsAsync(this._userDataProvider.userId, this.get_stopToken()).continueWith<object>(new global::haxe.lang.Closure(this, "onAvatarsLoaded", 1523392832), null, null);
+		}
+		
+		
+		public virtual void onAvatarsLoaded(global::hxasync.Task<global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult> task)
+		{
+			if (( task.get_isFaulted() || task.get_isCancelled() || ( task.get_result().@value.index != 0 ) ))
+			{
+				global::lorvinor.log.PFLog.e("The guest avatars did not come", ( task.get_isFaulted() ) ? task.get_error() : null, null);
+				return;
+			}
+			
+			this._avatarsPresenter = this._presenterFactory.createAndInitializePopup_heat_profile_avatars_AvatarsPopupResult_heat_views_lobby_popups_profile_SceneAvatarsView_heat_profile_avatars_AvatarsPopupPresenter(typeof(global::heat.profile.avatars.AvatarsPopupPresenter));
+			this._avatarsPresenter.setAvatars(((global::lorvinor.data.dto.GetAllGuestAvatarsResultDTO) (task.get_result().@value.@params[0]) ).data, this._userDataProvider.get_userData().ImageUrl);
+			this.viewContext.show<global::heat.profile.avatars.AvatarsPopupResult>(this._avatarsPresenter.popup, this.get_stopToken(), default(global::sydenor.common.ui.IShowingBehavior), default(global::haxe.lang.Null<bool>)).continueWith<object>(new global::haxe.lang.Closure(this, "onAvatarChosen", 294667370), null, null);
+		}
+		
+		
+		/// <summary>
+		/// The avatars popup closed: a picked avatar is kept at the game server with the player's name.
+		/// </summary>
+		public virtual void onAvatarChosen(global::hxasync.Task<global::core.OperationResult<global::heat.profile.avatars.AvatarsPopupResult>> task)
+		{
+			this._avatarsPresenter.Dispose();
+			((global::Evtero.Components.GameComponent) (this._avatarsPresenter.popup) ).Dispose();
+			if (( ! (task.get_isFaulted()) && ! (task.get_isCancelled()) && task.get_result().@value.isCompleted && ( task.get_result().@value.@value.index == 0 ) ))
+			{
+				this.updateProfile(this._userDataProvider.get_userData().DisplayName, global::haxe.lang.Runtime.toString(task.get_result().@value.@value.@params[0]));
+			}
+			
+		}
+		
+		
+		/// <summary>
+		/// Sends the player's name and picture to the game server; the card then shows his profile
+		/// as the server keeps it.
+		/// </summary>
+		public virtual void updateProfile(string name, string imageUrl)
+		{
+			this._playerServerCommunicator.postUpdateProfileAsync(this._userDataProvider.userId, name, imageUrl, null, this.get_stopToken()).continueWith<object>(new global::lorvinor.profile.LoadAndShowProfileController_updateProfile_226__Fun(name, imageUrl, this), null, null);
+		}
+		
+		
 		public override void onStop()
 		{
 			this._popupPresenter.playerSwitchRequested.@remove(new global::haxe.lang.Closure(this, "onPlayerSwitchRequested", 6873818));
 			this._popupPresenter.typedPlayerPresenter.addFriendClicked.@remove(new global::haxe.lang.Closure(this, "onAddFriendClicked", 1690039367));
+			this._popupPresenter.typedPlayerPresenter.nameChanged.@remove(new global::haxe.lang.Closure(this, "onNameChanged", 444740362));
+			this._popupPresenter.typedPlayerPresenter.avatarButtonClicked.@remove(new global::haxe.lang.Closure(this, "onAvatarButtonClicked", 808048925));
 		}
 		
 		
