@@ -89,7 +89,7 @@ namespace Tests.Start
 
                     Assert.True(loaded.Ran.Wait(10000));
                     Assert.False(((hxasync.Task<global::Unit>)loaded.Argument).get_isFaulted());
-                    Assert.Equal("http://127.0.0.1/support", new global::lorvinor.utils.SupportPageUtils(wrapper).get_supportPageUrl());
+                    Assert.Equal("http://127.0.0.1/support", new global::lorvinor.utils.SupportPageUtils(wrapper, users).get_supportPageUrl());
                     // A value for Facebook players only is not the guest's.
                     Assert.Equal(0, wrapper.getIntParameter("FbBonus", new global::haxe.lang.Null<int>(0, true)));
                 });
