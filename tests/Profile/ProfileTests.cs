@@ -34,6 +34,35 @@ namespace Tests.Profile
         }
 
         [Fact]
+        public void AConnectionLostOnTheWayBackFromATableShowsTheReconnectPopupAndNoUncaughtError()
+        {
+            var uncaught = new System.Collections.Concurrent.ConcurrentQueue<System.Exception>();
+            System.EventHandler<Android.Runtime.RaiseThrowableEventArgs> raised = (sender, e) => uncaught.Enqueue(e.Exception);
+            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += raised;
+            try
+            {
+                using var game = new StartedGame();
+                game.EnterLobby();
+                game.Tap("tableItem");
+                game.Tap("btnBuyIn");
+                StartedGame.WaitUntil(() => game.Shows("cardValue"), "the table", game.Game);
+                game.Server.Dispose();
+                game.Back();
+                game.Tap("btn1");
+                // The table's error popup, then the way back to the lobby.
+                StartedGame.WaitUntil(() => game.ShowsText("OK"), "the table's error", game.Game);
+                game.Tap("btn1");
+
+                StartedGame.WaitUntil(() => game.ShowsText("CONNECTION INTERRUPTED"), "the reconnect popup", game.Game);
+                Assert.Empty(uncaught);
+            }
+            finally
+            {
+                Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser -= raised;
+            }
+        }
+
+        [Fact]
         public void MessagingConnectsAgainAfterAPauseAndResume()
         {
             using var game = new StartedGame();

@@ -1,7 +1,8 @@
 namespace lorvinor.controllers
 {
 	/// <summary>
-	/// The statistics are in: the friends are read again.
+	/// The statistics are in: the friends are read again. When the server could not be reached, the
+	/// reconnect popup says so.
 	/// </summary>
 	public class RootController_updatePGPInfo_33__Fun : global::haxe.lang.Function
 	{
@@ -21,6 +22,13 @@ namespace lorvinor.controllers
 			global::hxasync.Task<global::Unit> task = ((global::hxasync.Task<global::Unit>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
 			if (( task.get_isFaulted() || task.get_isCancelled() ))
 			{
+				// The server could not be reached: the reconnect popup tells it, as the lobby's load does.
+				if (global::lorvinor.servercommunication.NetworkErrorHelper.isConnectionError(task.get_error() as global::lorvinor.servercommunication.commerrors.PFCommError))
+				{
+					this.self._eventDispatcher.dispatchEvent("SERVER_RECCONECT_ERROR_OCCURED", null);
+					return null;
+				}
+				
 				this.onFail.__hx_invoke1_o(0.0, task.get_error());
 				return null;
 			}
