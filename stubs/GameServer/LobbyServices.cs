@@ -3,7 +3,8 @@
 // the daily streak of days it was collected); the user bonuses service (the player's pending
 // bonuses, a welcome promotion bonus given to every new player, and their collect); and the coupon
 // service (the gifts a player was sent: the list, collecting one or all, sending gifts to friends,
-// the day's counts). Chips collected go to the player's balance.
+// the day's counts; a link's coupon that coupons.json in the data folder names). Chips collected go
+// to the player's balance.
 using System;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -63,7 +64,7 @@ namespace Stubs.Servers
             server.Route("coupons", "coupons", call => state.ForSession(call, player => J.Array(player.Gifts.Select(g => g.DeepClone())), couponError));
             server.Route("coupons", "coupons/collect", call => state.ForSession(call, player =>
             {
-                JsonObject gift = player.Gifts.FirstOrDefault(g => (string)g["token"] == call.Get("token"));
+                JsonObject gift = player.Gifts.FirstOrDefault(g => (string)g["token"] == call.Get("token")) ?? Coupon(server, player, call.Get("token"));
                 return gift == null ? couponError(3, "No gift to collect") : CollectGift(player, gift);
             }, couponError));
             server.Route("coupons", "coupons/collect-all", call => state.ForSession(call, player =>
@@ -198,6 +199,19 @@ namespace Stubs.Servers
                 ["token"] = token, ["senderId"] = double.Parse(sender.TelraniaId), ["senderSnId"] = sender.TelraniaId, ["senderSnType"] = 0, ["typeId"] = 1,
                 ["receivers"] = J.Array(receivers.Select(r => r?["id"]?.ToString())), ["sentTo"] = receivers.DeepClone(),
             };
+        }
+
+        /// <summary>A coupon that coupons.json in the data folder names (an array of "token" and "quantity", none without it), as a gift to collect once for each player.</summary>
+        private static JsonObject Coupon(GameServer server, Player player, string token)
+        {
+            JsonNode coupon = (server.ReadDataFile("coupons.json") as JsonArray ?? new JsonArray()).FirstOrDefault(c => (string)c?["token"] == token);
+            if (coupon == null || !player.Claimed.Add("coupon:" + token))
+            {
+                return null;
+            }
+            var gift = new JsonObject { ["token"] = token, ["senderId"] = 0, ["typeId"] = 1, ["giftTypeId"] = 1, ["giftRewardType"] = 1, ["groupId"] = 1, ["quantity"] = (double)coupon["quantity"], ["createdDate"] = Ms(DateTime.UtcNow) };
+            player.Gifts.Add(gift);
+            return gift;
         }
 
         public static void Give(GameServer server, Player from, Player to)
