@@ -45,6 +45,8 @@ namespace lorvinor.controllers
 			this.loginController.Dispose();
 			if (( this.loginResult.type == global::lorvinor.authentication.controllers.data.LoginResultType.SUCCESS ))
 			{
+				// The link that opened the game is handled now; links that reach the running game later go to onDeepLinkClicked.
+				((global::momo.signals.SignalBase1<object>) (global::haxe.lang.Runtime.getField(this.self._platformDataProvider, "deepLinkReceived", 1347605383, true)) ).@add(new global::haxe.lang.Closure(this.self, "onDeepLinkClicked", 2083846306));
 				global::hxasync.Task<global::Unit> awaiter = this.self.proceedDeepLinking(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(this.self._platformDataProvider, "deepLink", 1361386566, true)), ((global::haxe.ds.StringMap<object>) (global::haxe.ds.StringMap<object>.__hx_cast<object>(((global::haxe.ds.StringMap) (global::haxe.lang.Runtime.getField(this.self._platformDataProvider, "installData", 1966571749, true)) ))) ), this.redirectorParams).getAwaiter();
 				global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(awaiter).continueWith<object>(new global::lorvinor.controllers.RootController_login_33__Fun_4(this.self, this.onErrorAll, this.loginCompletion, this.onError), null, null).continueWith<object>(new global::lorvinor.controllers.RootController_login_39__Fun_0(this.onErrorAll), null, null);
 				return null;

@@ -2,8 +2,7 @@ namespace lorvinor.controllers
 {
 	/// <summary>
 	/// The gates are built: the root controller keeps them; the Facebook SDK starts, the external
-	/// resources start loading, links that reach the running game go to onDeepLinkClicked, and the
-	/// login starts.
+	/// resources start loading, and the login starts.
 	/// </summary>
 	public class RootController_onStart_33__Fun_2 : global::haxe.lang.Function
 	{
@@ -34,7 +33,6 @@ namespace lorvinor.controllers
 			this.self.addController(this.self._gatesController);
 			this.self._facebookSdk.initSdk();
 			this.self.preloadExternalResources();
-			((global::momo.signals.SignalBase1<object>) (global::haxe.lang.Runtime.getField(this.self._platformDataProvider, "deepLinkReceived", 1347605383, true)) ).@add(new global::haxe.lang.Closure(this.self, "onDeepLinkClicked", 2083846306));
 			this.self.tryStartLogin();
 			return null;
 		}
