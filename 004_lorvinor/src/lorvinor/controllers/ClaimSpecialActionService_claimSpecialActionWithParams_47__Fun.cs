@@ -1,8 +1,8 @@
 namespace lorvinor.controllers
 {
 	/// <summary>
-	/// Runs when the server has answered a claim: a failed or refused claim is logged, and the claim
-	/// ends either way.
+	/// Runs when the server has answered a claim: a claim that failed or that the server answered
+	/// with an error is logged, and the claim ends either way.
 	/// </summary>
 	public class ClaimSpecialActionService_claimSpecialActionWithParams_47__Fun : global::haxe.lang.Function
 	{
@@ -22,8 +22,7 @@ namespace lorvinor.controllers
 			}
 			
 			global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult result = task.get_result().@value;
-			bool claimed = ( ( result.index == 0 ) && ( result.@params[0] is global::lorvinor.data.dto.ClaimSpecialActionResponseDTO ) && ((global::lorvinor.data.dto.ClaimSpecialActionResponseDTO) (result.@params[0]) ).successfull );
-			if (!(claimed))
+			if (( result.index != 0 ))
 			{
 				global::lorvinor.log.PFLog.w(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Special action ", this.actionName), " not claimed: "), global::Std.@string(result)), null, null);
 			}
