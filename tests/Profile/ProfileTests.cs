@@ -62,6 +62,45 @@ namespace Tests.Profile
             }
         }
 
+        /// <summary>A link opened on the device: Android pauses the activity, hands it the intent and resumes it.</summary>
+        private static void Open(StartedGame game, string uri) => ((Evtero.Threading.IMarshaller)game.Game.Platform.MainThreadEnvironment).Marshal(() =>
+        {
+            game.Instrumentation.CallActivityOnPause(game.Activity);
+            game.Instrumentation.CallActivityOnNewIntent(game.Activity, new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(uri)));
+            game.Instrumentation.CallActivityOnResume(game.Activity);
+        });
+
+        [Fact]
+        public void ALinksCouponTheServerKnowsAddsItsChipsAndAnUnknownOneLeavesThem()
+        {
+            using var game = new StartedGame();
+            System.IO.File.WriteAllText(System.IO.Path.Combine(game.Server.DataDirectory, "coupons.json"), "[{\"token\": \"SPRING\", \"quantity\": 5000}]");
+            int collects = 0;
+            game.Server.Log = line => { if (line.Contains("/coupons/collect?")) Interlocked.Increment(ref collects); };
+            game.EnterLobby();
+            double chips = game.Player.Chips;
+
+            Open(game, "velvadex://open?coupon_token=WINTER");
+            StartedGame.WaitUntil(() => Volatile.Read(ref collects) == 1, "the unknown coupon's collect");
+            Assert.Equal(chips, game.Player.Chips);
+            Open(game, "velvadex://open?coupon_token=SPRING");
+            StartedGame.WaitUntil(() => game.Player.Chips == chips + 5000, "the coupon's chips");
+        }
+
+        [Fact]
+        public void ALinkOpenedBeforeLoginClaimsItsActionForThePlayer()
+        {
+            using var game = new StartedGame();
+            var claims = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            game.Server.Log = line => { if (line.Contains("/api/ClaimSpecialAction?")) claims.Enqueue(line); };
+            StartedGame.WaitUntil(() => game.Shows(StartedGame.LoginScreen), "the login screen", game.Game);
+            Open(game, "velvadex://open");
+            game.EnterLobby();
+
+            StartedGame.WaitUntil(() => !claims.IsEmpty, "the link's claim");
+            Assert.All(claims, claim => Assert.EndsWith(" 200", claim));
+        }
+
         [Fact]
         public void MessagingConnectsAgainAfterAPauseAndResume()
         {
