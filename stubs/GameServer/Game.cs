@@ -278,6 +278,7 @@ namespace Stubs.Servers
                     break;
                 case 4:
                     player.Folded = true;
+                    player.Player.Folds[hand.Status]++;
                     break;
                 case 1:
                     break;

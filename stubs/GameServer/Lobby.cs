@@ -140,9 +140,9 @@ namespace Stubs.Servers
                 {
                     ["Id"] = player.Id, ["DisplayName"] = player.Name, ["FirstName"] = player.Name, ["ImageUrl"] = player.ImageUrl, ["CountryName"] = "", ["Fu"] = "",
                     ["TotalChips"] = player.Chips + AtTable(state, player), ["Xp"] = player.LevelData(), ["Fb"] = "",
-                    // The statistics by their ids: 26 hands played; 20 and 21 the megabonus mission's step and target; 7 the folds by street, none counted.
+                    // The statistics by their ids: 26 hands played; 20 and 21 the megabonus mission's step and target; 7 the share of his hands folded in each betting round.
                     ["Pm"] = J.Array(new[] { ("26", "Hands played", player.HandsPlayed.ToString()), ("20", "Mission step", player.MissionStep.ToString()), ("21", "Mission steps", TableView.MissionTarget.ToString()),
-                        ("7", "Folds", "Preflop: -, Flop: -, Turn: -, River: -") }
+                        ("7", "Folds", string.Join(", ", new[] { "Preflop", "Flop", "Turn", "River" }.Select((round, i) => round + ": " + (player.HandsPlayed == 0 ? "-" : Math.Round(100.0 * player.Folds[i] / player.HandsPlayed) + "%")))) }
                         .Select(s => (JsonNode)new JsonObject { ["Icon"] = s.Item1, ["Name"] = s.Item2, ["Value"] = s.Item3 })),
                 });
             }

@@ -28,6 +28,8 @@ namespace Stubs.Servers
         public int LevelPoints;
         public int HandsPlayed;
         public int HandsWon;
+        /// <summary>The hands he folded, by the betting round he folded in (pre-flop, flop, turn, river).</summary>
+        public readonly int[] Folds = new int[4];
         public double BiggestWin;
         public long GameId;
         public double PopupsConsumed;

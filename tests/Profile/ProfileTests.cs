@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading;
 using Tests.Start;
 using Xunit;
@@ -60,6 +61,30 @@ namespace Tests.Profile
             {
                 Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser -= raised;
             }
+        }
+
+        [Fact]
+        public void TheProfileReadsTheFoldsOfThePlayersHands()
+        {
+            using var game = new StartedGame();
+            game.EnterLobby();
+            game.Tap("tableItem");
+            game.Tap("btnBuyIn");
+            // His first turn: the table's first button folds.
+            StartedGame.WaitUntil(() =>
+            {
+                var nodes = game.Game.ListVisibleNodes().ToList();
+                int fold = nodes.IndexOf("btn0");
+                return fold >= 0 && nodes.Skip(fold).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action");
+            }, "the player's turn", game.Game);
+            StartedGame.WaitUntil(() => game.Player.HandsPlayed > 0, "the hand's end");
+
+            // His profile, as the card reads it.
+            var profiles = game.Resolve<IGetPlayerProfileService>();
+            var read = game.Run(() => profiles.getPlayerProfile(new lorvinor.models.UserId(game.Player.Id, null), "velvadex", null));
+            var folds = ((lorvinor.data.dto.PlayerProfileDTO)read.@params[0]).getPlayerStatistics().get_foldsRatio();
+            Assert.True(folds.preflopValue > 0);
+            Assert.Equal(0, folds.riverValue);
         }
 
         /// <summary>A link opened on the device: Android pauses the activity, hands it the intent and resumes it.</summary>
