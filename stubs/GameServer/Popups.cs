@@ -88,10 +88,10 @@ namespace Stubs.Servers
             return true;
         }
 
-        /// <summary>The queued popup's CreatedTs, when popups.json gives none.</summary>
+        /// <summary>The queued popup's CreatedTs (in Unix seconds, as the game reads it), when popups.json gives none.</summary>
         public static void Stamp(State state, JsonObject popup)
         {
-            popup["CreatedTs"] ??= state.StartedAt + ((double?)popup["Seq"] ?? 0);
+            popup["CreatedTs"] ??= (state.StartedAt + ((double?)popup["Seq"] ?? 0)) / 1000;
         }
 
         private static string RewardId(JsonNode popup) => Tag(popup, "rewardId") ?? ((double?)popup["Seq"] ?? 0).ToString();
@@ -115,7 +115,7 @@ namespace Stubs.Servers
                         player.Chips += LevelUpAward * level;
                         player.Popups.Add(new JsonObject
                         {
-                            ["Seq"] = (double)state.NextId(), ["Type"] = 0, ["CreatedTs"] = (double)DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
+                            ["Seq"] = (double)state.NextId(), ["Type"] = 0, ["CreatedTs"] = (double)DateTimeOffset.UtcNow.ToUnixTimeSeconds(),
                             ["Msg"] = "<t>11</t><cl>" + level + "</cl><ra>" + LevelUpAward * level + "</ra>",
                         });
                     }
