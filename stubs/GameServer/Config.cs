@@ -74,7 +74,6 @@ namespace Stubs.Servers
                 ["TableInviteDelayPeriodMinutes"] = "1",
                 ["rings:available_rings_ids"] = string.Join(",", Leagues.RingIds),
                 ["rings:level_limit"] = "1",
-                ["one_reward:url"] = server.ServiceUrl("onereward"),
                 ["one_reward:app_key"] = "velvadex",
                 ["one_reward:feature_id"] = "1",
                 ["messaging:enabled"] = "true",

@@ -6,12 +6,12 @@
 // handed in the rounds of a hand until it ends; the lobby carries the others until the player
 // has seen them (UpdatePopupConsumption: the popups up to a Seq). A queued popup with no
 // CreatedTs was made when the stand-in started, one millisecond a Seq after it. A level reached
-// in a hand queues its level-up ("cl" the level, "ra" the award added to the balance); a mission's
-// reward ("reward") goes to the balance when it is first handed. ClaimSpecialAction (a server
-// rule an in-app message triggers, taken once; the megabonus mission step is kept), ClaimReward
-// (the "reward" of the queued popup whose "rewardId", else Seq, it names, to the balance once) and
-// the GDPR consent check (no consent asked for); the images a popup names, under images/, are
-// all a blank picture. The my-name update is UpdateProfile (Lobby.cs).
+// in a hand queues its level-up ("cl" the level, "ra" the award added to the balance).
+// ClaimSpecialAction (a server rule an in-app message triggers, taken once; the megabonus mission
+// step is kept), ClaimReward (the "reward" of the queued popup whose "rewardId", else Seq, it
+// names, to the balance once) and the GDPR consent check (consent is asked for when the data
+// folder's config.json sets "gdpr:consent_required" to true); the images a popup names, under
+// images/, are all a blank picture. The my-name update is UpdateProfile (Lobby.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -42,7 +42,7 @@ namespace Stubs.Servers
             Func<int, string, JsonNode> refusal = (code, message) => new JsonObject { ["service"] = new JsonObject { ["code"] = code } };
             // The images a popup names (an in-app message's background): a blank picture.
             server.Route("images", "*", call => new Reply(200, "<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"1\" height=\"1\"/>", "image/svg+xml"));
-            server.Route("gdpr", "*", call => state.ForSession(call, player => new JsonObject { ["consentRequired"] = false }, refusal));
+            server.Route("gdpr", "*", call => state.ForSession(call, player => new JsonObject { ["consentRequired"] = server.ReadDataFile("config.json")?["gdpr:consent_required"]?.ToString() == "true" }, refusal));
 
             state.HandEnded += (game, hand) => HandEnded(state, hand);
         }
@@ -63,7 +63,7 @@ namespace Stubs.Servers
 
         /// <summary>
         /// Whether the popup is one the lobby (or, atTable, the round info) hands out now; a table
-        /// popup handed out is taken as seen at the end of the hand, a mission's reward is paid then.
+        /// popup handed out is taken as seen at the end of the hand.
         /// </summary>
         public static bool Hands(Player player, JsonObject popup, bool atTable)
         {
@@ -81,10 +81,6 @@ namespace Stubs.Servers
                 return false;
             }
             player.Claimed.Add("handed:" + seq);
-            if (Kind(popup) == "24" && player.Claimed.Add("reward:" + RewardId(popup)))
-            {
-                player.Chips += Amount(popup, "reward");
-            }
             return true;
         }
 
