@@ -2,7 +2,7 @@ namespace lorvinor.serverpopup.inapp
 {
 	/// <summary>
 	/// "Ensure balance and Claim Special Action": a player with less than the balance the action asks
-	/// ("balance") is offered a fast purchase of what is missing first; with the balance, the
+	/// ("balance") is offered a fast purchase up to it first; with the balance, the
 	/// special action the action names is claimed on the server. Without it the popup ends CLOSED.
 	/// </summary>
 	public class EnsureBalanceAndTriggerServerRuleInAppController : global::lorvinor.serverpopup.inapp.TriggerServerRuleInAppController
@@ -22,13 +22,13 @@ namespace lorvinor.serverpopup.inapp
 		public override void runAction()
 		{
 			global::haxe.lang.Null<double> required = this.getNumberParam("balance");
-			double missing = ( required.hasValue ? required.@value : 0 ) - this._balance.get_realBalance();
-			if (missing <= 0)
+			double balance = ( required.hasValue ? required.@value : 0 );
+			if (balance <= this._balance.get_realBalance())
 			{
 				this.claimSpecialAction();
 				return;
 			}
-			this._purchaseFacade.makeFastPurchase(this, missing, missing, global::lorvinor.purchase.framework.common.services.data.PurchaseScreen.FastPurchaseLobbyBuyIn).continueWith<object>(new global::haxe.lang.Closure(this, "onPurchaseDone", 1439032482), null, null);
+			this._purchaseFacade.makeFastPurchase(this, balance, balance, global::lorvinor.purchase.framework.common.services.data.PurchaseScreen.FastPurchaseLobbyBuyIn).continueWith<object>(new global::haxe.lang.Closure(this, "onPurchaseDone", 1439032482), null, null);
 		}
 
 		public virtual void onPurchaseDone(global::hxasync.Task<global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult> task)
