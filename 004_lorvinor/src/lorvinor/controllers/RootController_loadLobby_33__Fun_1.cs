@@ -2,7 +2,8 @@ namespace lorvinor.controllers
 {
 	/// <summary>
 	/// The lobby came: the player's level, chips and bonus info and the balance are taken from it,
-	/// and it is shown. When it could not be had, the reconnect popup tells it.
+	/// the promotion items its popups may sell are preloaded (not awaited), and it is shown. When it
+	/// could not be had, the reconnect popup tells it.
 	/// </summary>
 	public class RootController_loadLobby_33__Fun_1 : global::haxe.lang.Function
 	{
@@ -35,6 +36,7 @@ namespace lorvinor.controllers
 				global::lorvinor.data.dto.LobbyDTO lobby = ((global::lorvinor.data.dto.LobbyDTO) (result.@params[0]) );
 				this.self._userDataProvider.updateUserInfo(lobby.player);
 				this.self._balance.setRealBalance(lobby.player.TotalChips);
+				this.self._purchaseFacade.preloadPromotionItems(lobby.popups, this.self.get_stopToken());
 				global::hxasync.Task<global::Unit> awaiter = this.self.showLobby(lobby, this.reloaded).getAwaiter();
 				global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(awaiter).continueWith<object>(new global::lorvinor.controllers.RootController_loadLobby_33__Fun_2(this.handleErrorOnLobbyLoading), null, null).continueWith<object>(new global::lorvinor.controllers.RootController_loadLobby_39__Fun_2(this.handleErrorOnLobbyLoading), null, null);
 				return null;

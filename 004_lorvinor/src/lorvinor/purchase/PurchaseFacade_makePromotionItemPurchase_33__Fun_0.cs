@@ -1,7 +1,7 @@
 namespace lorvinor.purchase
 {
 	/// <summary>
-	/// After the purchase: one the store did not charge for is told to the player before its result is handed on; any other result is the result.
+	/// After the purchase: one that did not go through (not charged, not possible on this device, failed) is told to the player in its error popup, as the store tells it, before its result is handed on; any other result is the result.
 	/// </summary>
 	public class PurchaseFacade_makePromotionItemPurchase_33__Fun_0 : global::haxe.lang.Function
 	{
@@ -26,9 +26,9 @@ namespace lorvinor.purchase
 				}
 
 				global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult result = task.get_result().@value;
-				if (( result.type == global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType.NotCharged ))
+				if (( result.get_errorPopupData() != null ))
 				{
-					global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(this._gthis.showErrorPopup(this.owner, this._gthis.get_purchaseNotChargedErrorMessage()).getAwaiter()).continueWith<object>(new global::lorvinor.purchase.PurchaseFacade_makePromotionItemPurchase_33__Fun_1(result, this.finishWith, this.taskSource), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new global::lorvinor.purchase.PurchaseFacade_makePromotionItemPurchase_39__Fun_0(this.finishWith), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
+					global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(this._gthis.showErrorPopup(this.owner, result.get_errorPopupData()).getAwaiter()).continueWith<object>(new global::lorvinor.purchase.PurchaseFacade_makePromotionItemPurchase_33__Fun_1(result, this.finishWith, this.taskSource), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor)).continueWith<object>(new global::lorvinor.purchase.PurchaseFacade_makePromotionItemPurchase_39__Fun_0(this.finishWith), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
 					return null;
 				}
 

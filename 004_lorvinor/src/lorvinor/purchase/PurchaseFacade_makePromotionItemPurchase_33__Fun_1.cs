@@ -1,7 +1,7 @@
 namespace lorvinor.purchase
 {
 	/// <summary>
-	/// After the not charged popup: the purchase result is the result.
+	/// After the error popup: the purchase result is the result.
 	/// </summary>
 	public class PurchaseFacade_makePromotionItemPurchase_33__Fun_1 : global::haxe.lang.Function
 	{
