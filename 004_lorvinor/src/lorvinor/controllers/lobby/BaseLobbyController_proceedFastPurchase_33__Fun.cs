@@ -2,8 +2,8 @@ namespace lorvinor.controllers.lobby
 {
 	/// <summary>
 	/// Runs when the fast purchase has ended. Bought chips take the player to the table he chose, after
-	/// the lobby has reloaded; without a purchase the lobby only reloads. The popups are released after
-	/// that.
+	/// the lobby has reloaded, and the popups are released after that; without a purchase they are
+	/// released at once, as after the payment page.
 	/// </summary>
 	public class BaseLobbyController_proceedFastPurchase_33__Fun : global::haxe.lang.Function
 	{
@@ -28,7 +28,13 @@ namespace lorvinor.controllers.lobby
 			}
 			
 			global::lorvinor.purchase.ui.common.controllers.data.PurchaseResult result = task.get_result().@value;
-			global::hxasync.Task<global::Unit> awaiter = ( ( ( result != null ) && ( result.type == global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType.Purchased ) ) ? this._gthis.completeLobbyIfUserDidNotMakeInAppAction(global::lorvinor.controllers.lobby.LobbyResult.OnlineGame(this.tableId, this.tableGameMode, this.minBuyIn, default(global::haxe.lang.Null<double>))) : this._gthis.updateLobby() ).getAwaiter();
+			if (( ( result == null ) || ( result.type != global::lorvinor.purchase.ui.common.controllers.data.PurchaseResultType.Purchased ) ))
+			{
+				this._gthis.purchaseFinished();
+				return null;
+			}
+			
+			global::hxasync.Task<global::Unit> awaiter = this._gthis.completeLobbyIfUserDidNotMakeInAppAction(global::lorvinor.controllers.lobby.LobbyResult.OnlineGame(this.tableId, this.tableGameMode, this.minBuyIn, default(global::haxe.lang.Null<double>))).getAwaiter();
 			global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(awaiter).continueWith<object>(new global::lorvinor.controllers.lobby.BaseLobbyController_proceedFastPurchase_33__Fun_0(this._gthis, this.setExceptionResult), null, null).continueWith<object>(new global::lorvinor.controllers.lobby.BaseLobbyController_proceedFastPurchase_39__Fun(this.setExceptionResult), null, null);
 			return null;
 		}
