@@ -113,7 +113,11 @@ namespace Tests.Social
             {
                 using var server = new LoopbackServer(r => (200, "{}"));
                 var openedStore = 0;
-                var lobby = new Lobby(activity, server.Url, PackageConfig, builder => builder.RegisterInstance(Answering.Make<global::lorvinor.logic.rateapp.IRateAppLogic>((m, a) => { openedStore++; return null; })).As<global::lorvinor.logic.rateapp.IRateAppLogic>());
+                var lobby = new Lobby(activity, server.Url, PackageConfig, builder =>
+                {
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.logic.rateapp.IRateAppLogic>((m, a) => { openedStore++; return null; })).As<global::lorvinor.logic.rateapp.IRateAppLogic>();
+                    builder.RegisterInstance(Answering.Make<global::lorvinor.controllers.openurl.IOpenUrlLogic>((m, a) => null)).As<global::lorvinor.controllers.openurl.IOpenUrlLogic>();
+                });
 
                 lobby.OnGame(() => lobby.Popups.handleAllPopups(new global::Array<object>(new object[] { Popup(7, "<t>19</t>") })));
                 lobby.Tap("btnStar5");

@@ -3,19 +3,23 @@ namespace lorvinor.controllers.rateus
 	/// <summary>
 	/// The rate-us server popup ("19"): the stars first; a rating (good or poor) leads to the second
 	/// popup, where rating the game opens the store and tells the server this version was rated
-	/// (RateUsNativeLogic). Ends CLOSED with the last choice (RateUsActionType).
+	/// (RateUsNativeLogic), and contact opens the support page. Ends CLOSED with the last choice
+	/// (RateUsActionType).
 	/// </summary>
 	public class RateUsServerController : global::lorvinor.serverpopup.DynamicPopupController
 	{
-		public RateUsServerController(global::britevex.shared.ControllerFactory controllerFactory, global::lorvinor.serverpopup.RateUsNativeLogic rateUsNativeLogic)
+		public RateUsServerController(global::britevex.shared.ControllerFactory controllerFactory, global::lorvinor.serverpopup.RateUsNativeLogic rateUsNativeLogic, global::lorvinor.logic.SupportPageLogic supportPageLogic)
 		{
 			this._controllerFactory = controllerFactory;
 			this._rateUsNativeLogic = rateUsNativeLogic;
+			this._supportPageLogic = supportPageLogic;
 		}
 
 		public global::britevex.shared.ControllerFactory _controllerFactory;
 
 		public global::lorvinor.serverpopup.RateUsNativeLogic _rateUsNativeLogic;
+
+		public global::lorvinor.logic.SupportPageLogic _supportPageLogic;
 
 		public global::lorvinor.controllers.rateus.RateUsPopupController _ratePopupController;
 
@@ -59,6 +63,10 @@ namespace lorvinor.controllers.rateus
 			{
 				this._rateUsNativeLogic.rate(this.get_stopToken()).continueWith<object>(new global::haxe.lang.Closure(this, "onRatedInStore", 1716140119), null, null);
 				return;
+			}
+			if (action != null && action.type == "5")
+			{
+				this._supportPageLogic.openSupportPage();
 			}
 			this.completeWith(global::lorvinor.serverpopup.ServerPopupResultType.CLOSED, this._action);
 		}
