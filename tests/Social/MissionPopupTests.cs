@@ -71,7 +71,7 @@ namespace Tests.Social
                     var dto = new global::lorvinor.data.dto.ServerPopupDTO();
                     dto.Seq = 3;
                     dto.timestamp = global::system._DateTime.DateTime_Impl_.get_utcNow().get_timestamp() * 0.001;
-                    dto.message = "<t>21</t><layout>timer</layout><duration>60</duration><timer><timeLeft>2</timeLeft><position>1</position></timer>";
+                    dto.message = "<t>24</t><layout>timer</layout><duration>60</duration><timer><timeLeft>2</timeLeft><position>1</position></timer>";
                     presenter.setup(new MissionPopupDataModel(dto, new global::heat.serverpopup.mission.formatter.HeatMissionPopupAmountFormatter()));
                     shown.Set();
                 });

@@ -21,7 +21,7 @@ namespace Tests.Social
         public void A_mission_popup_reads_its_layout_texts_reward_queueing_and_timer()
         {
             var model = new MissionPopupDataModel(
-                Popup("<t>21</t><layout>timer</layout><header><text>Play 10 hands</text></header><reward>5000</reward><appear>0</appear><timer><timeLeft>3600</timeLeft><position>2</position></timer>"),
+                Popup("<t>24</t><layout>timer</layout><header><text>Play 10 hands</text></header><reward>5000</reward><appear>0</appear><timer><timeLeft>3600</timeLeft><position>2</position></timer>"),
                 new global::heat.serverpopup.mission.formatter.HeatMissionPopupAmountFormatter());
 
             Assert.Equal(7d, model.id);
@@ -37,7 +37,7 @@ namespace Tests.Social
         [Fact]
         public void A_mission_popup_without_those_tags_is_a_simple_one_shown_at_once_without_timer()
         {
-            var model = new MissionPopupDataModel(Popup("<t>21</t><body><text>Well done</text></body>"), new global::heat.serverpopup.mission.formatter.HeatMissionPopupAmountFormatter());
+            var model = new MissionPopupDataModel(Popup("<t>24</t><body><text>Well done</text></body>"), new global::heat.serverpopup.mission.formatter.HeatMissionPopupAmountFormatter());
 
             Assert.Equal("simple", model.layout);
             Assert.Equal("Well done", model.body);
