@@ -1,8 +1,8 @@
 namespace lorvinor.controllers
 {
 	/// <summary>
-	/// The preloader is built: the root controller keeps and runs it, so the loading screen shows, and
-	/// the platform may drop its own splash.
+	/// The preloader is built: the root controller keeps and runs it, so the loading screen shows (those
+	/// waiting on preloaderShown go on), and the platform may drop its own splash.
 	/// </summary>
 	public class RootController_startPreloader_33__Fun : global::haxe.lang.Function
 	{
@@ -34,6 +34,7 @@ namespace lorvinor.controllers
 			
 			this.self._preloaderController = task.get_result().@value;
 			this.self.addController(this.self._preloaderController);
+			this.self._preloaderShownTCS.trySetResult(global::Unit.NOTHING);
 			if (( this.self._game.onGameFullyLoaded != null ))
 			{
 				this.self._game.onGameFullyLoaded();
