@@ -4,7 +4,10 @@
 // the login for the link that brought the device in (there are no links here, so none). A guest is
 // known by its device credential: the first sign-in makes the player, the next ones find it again.
 // There is no Facebook user to be had, so a Facebook credential is refused as the server refuses
-// one it can't verify.
+// one it can't verify. What a real server decides for its own reasons comes from config.json in the
+// data folder, none by default: "VersionStatus" (1 offers an update, 2 forces it), "Banned" (device
+// credentials or player ids refused as banned) and "isMaintenance" ("true": the API answers that it
+// is shut for maintenance).
 using System.Linq;
 using System.Text.Json.Nodes;
 
@@ -18,9 +21,9 @@ namespace Stubs.Servers
         public static void Register(GameServer server)
         {
             State state = server.State;
-            server.Route("api", "Authenticate", call => Authenticate(state, call));
+            server.Route("api", "Authenticate", call => Maintenance(server) ?? Authenticate(server, call));
             server.Route("api", "Ping", call => Reply.Text("pong"));
-            server.Route("api", "GetGameServersStatus", call => Reply.Json(new JsonObject { ["Status"] = "ON" }));
+            server.Route("api", "GetGameServersStatus", call => Maintenance(server) ?? Reply.Json(new JsonObject { ["Status"] = "ON" }));
             server.Route("api", "UpdateDeviceToken", call => Reply.Json(new JsonObject()));
             server.Route("api", "PostClientTrackingDataOnLaunch", call => Reply.Json(new JsonObject
             {
@@ -45,9 +48,16 @@ namespace Stubs.Servers
             return Reply.Json(answer);
         }
 
-        /// <summary>The game server's sign-in: by the Telrania session token, by the player's id and device, or a new guest.</summary>
-        private static Reply Authenticate(State state, Call call)
+        /// <summary>A setting of config.json in the data folder, or null.</summary>
+        private static JsonNode Setting(GameServer server, string key) => (server.ReadDataFile("config.json") as JsonObject)?[key];
+
+        /// <summary>The API's answer while it is shut for maintenance (HTTP 503), or null when it is open.</summary>
+        private static Reply? Maintenance(GameServer server) => Setting(server, "isMaintenance")?.ToString() == "true" ? Reply.Error(503, 503, "Under maintenance") : null;
+
+        /// <summary>The game server's sign-in: by the Telrania session token, by the player's id and device, or a new guest; a banned one is refused (code 405).</summary>
+        private static Reply Authenticate(GameServer server, Call call)
         {
+            State state = server.State;
             lock (state.Lock)
             {
                 if (call.Number("playerMode") != GuestMode || !string.IsNullOrEmpty(call.Get("facebookToken")))
@@ -64,7 +74,13 @@ namespace Stubs.Servers
                     return Reply.Error(400, 2, "The session token is not valid");
                 }
                 player ??= state.AddPlayer(credential, null, false);
-                return Reply.Json(PlayerData(player));
+                if ((Setting(server, "Banned") as JsonArray ?? new JsonArray()).Any(b => b?.ToString() == player.Credential || b?.ToString() == player.Id.ToString()))
+                {
+                    return Reply.Error(400, 405, "The player is banned");
+                }
+                JsonObject data = PlayerData(player);
+                data["Auth"]["VersionStatus"] = (int?)Setting(server, "VersionStatus") ?? 0;
+                return Reply.Json(data);
             }
         }
 

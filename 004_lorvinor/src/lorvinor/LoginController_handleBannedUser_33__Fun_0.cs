@@ -1,7 +1,7 @@
 namespace lorvinor.authentication.controllers
 {
 	/// <summary>
-	/// The ban was shown: the login ends as an error with the server's error.
+	/// The ban was shown: the player, logged out, is back at the login screen to sign in anew.
 	/// </summary>
 	public class LoginController_handleBannedUser_33__Fun_0 : global::haxe.lang.Function
 	{
@@ -34,7 +34,7 @@ namespace lorvinor.authentication.controllers
 				return null;
 			}
 			
-			this._g.completeController(new global::lorvinor.authentication.controllers.data.LoginResult(this._g, global::lorvinor.authentication.controllers.data.LoginResultType.ERROR, this.error.toString(), this.error));
+			this._g.returnToConnectScreen();
 			try
 			{
 				this.tcs.setResult(global::Unit.NOTHING);
