@@ -71,6 +71,12 @@ namespace Tests.Start
             // The login signed the player out before telling him.
             Assert.Equal(0, StartedGame.StoredUserId());
             Assert.False(game.Shows(LobbyTable));
+
+            // Its button leads back to the login screen, with no reconnect popup.
+            game.Tap("btn1");
+            StartedGame.WaitUntil(() => !game.ShowsText(Text.userBannedPopupTitle) && game.Shows(StartedGame.LoginScreen), "the login screen", game.Game);
+            Thread.Sleep(1000);
+            Assert.False(game.ShowsText(Text.networkErrorDefaultTitle));
         }
 
         [Fact]
@@ -84,6 +90,21 @@ namespace Tests.Start
             Assert.True(game.ShowsText(Text.forceUpdatePopupMessage));
             Thread.Sleep(1000);
             Assert.False(game.Shows(LobbyTable));
+
+            // Its button opens the store, and the popup stays with its texts.
+            var opened = new Opened();
+            game.Instrumentation.AddMonitor(opened);
+            try
+            {
+                game.Tap("btn1");
+                StartedGame.WaitUntil(() => !opened.Urls.IsEmpty, "the store page", game.Game);
+                StartedGame.WaitUntil(() => game.ShowsText(Text.forceUpdatePopupMessage), "the update popup again", game.Game);
+                Assert.False(game.Shows(LobbyTable));
+            }
+            finally
+            {
+                game.Instrumentation.RemoveMonitor(opened);
+            }
         }
 
         [Fact]

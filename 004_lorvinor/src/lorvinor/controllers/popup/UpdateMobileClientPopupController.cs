@@ -50,7 +50,9 @@ namespace lorvinor.controllers.popup
 			
 			if (( this._isForced && this.get_isActive() ))
 			{
-				_ = this.showPopup();
+				// The answered popup is spent: a new one is built with the same texts.
+				this.onDispose();
+				_ = this.show();
 				return;
 			}
 			
