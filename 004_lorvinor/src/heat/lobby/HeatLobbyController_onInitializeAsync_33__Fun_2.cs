@@ -2,7 +2,7 @@ namespace heat.lobby
 {
 	/// <summary>
 	/// Runs when the rewarded video controller is built: the lobby's features are built as its
-	/// children, the lobby listens to content with sound, server popups' actions and the megabonus
+	/// children (the league panel given the lobby screen it lives in), the lobby listens to content with sound, server popups' actions and the megabonus
 	/// state (onDispose lets them go), and the player's pending bonuses are read next.
 	/// </summary>
 	public class HeatLobbyController_onInitializeAsync_33__Fun_2 : global::haxe.lang.Function
@@ -27,13 +27,20 @@ namespace heat.lobby
 			}
 			
 			this.me._advertisementController = task.get_result().@value;
-			global::Array<object> features = this.me._lobbyFeaturesProvider.createLobbyFeaturesControllersBuilders(this.me._lobbyScreen);
+			global::Array<object> features = this.me._lobbyFeaturesProvider.createLobbyFeaturesControllersBuilders();
 			int _g = 0;
 			while (( _g < features.length ))
 			{
 				global::britevex.shared.ControllerBuilder<global::sydenor.common.controllers.infra.ControllerBase> feature = ((global::britevex.shared.ControllerBuilder<global::sydenor.common.controllers.infra.ControllerBase>) (features[_g]) );
 				++ _g;
-				this.me.addController(feature.withContext(this.me.viewContext).build());
+				global::sydenor.common.controllers.infra.ControllerBase controller = feature.withContext(this.me.viewContext).create();
+				if (( controller is global::heat.lobby.league.LeaguesInLobbyController ))
+				{
+					((global::heat.lobby.league.LeaguesInLobbyController) (controller) ).lobbyView = this.me._lobbyScreen;
+				}
+				
+				controller.initialize();
+				this.me.addController(controller);
 			}
 			
 			this.me._eventDispatcher.addListener(@"CONTENT_WITH_SOUND_STARTED_DISPLAYING", new global::haxe.lang.Closure(((object) (this.me) ), @"contentWithSoundStartedDisplayingEventHandler", 1192289889));

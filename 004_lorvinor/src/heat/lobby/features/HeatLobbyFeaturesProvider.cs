@@ -3,7 +3,7 @@ namespace heat.lobby.features
 	/// <summary>
 	/// The lobby's features, each a controller the lobby builds and runs as its child: the two
 	/// promotion buttons, each in its own container of the lobby's side panel, and the personal
-	/// offers, and the league panel on the lobby's view. Called once the lobby's view has set the
+	/// offers, and the league panel on the lobby's view (the lobby gives it its screen). Called once the lobby's view has set the
 	/// side panel up.
 	/// </summary>
 	public class HeatLobbyFeaturesProvider : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::heat.lobby.features.ILobbyFeaturesProvider
@@ -30,9 +30,9 @@ namespace heat.lobby.features
 		/// <summary>
 		/// ControllerBuilder&lt;ControllerBase&gt; each.
 		/// </summary>
-		public virtual global::Array<object> createLobbyFeaturesControllersBuilders(global::heat.lobby.presenters.HeatLobbyViewPresenter lobbyView)
+		public virtual global::Array<object> createLobbyFeaturesControllersBuilders()
 		{
-			return new global::Array<object>(new object[]{this.createPromotionsBuilder(global::heat.lobby.promotions.PromotionsConfigs.FirstButtonConfig), this.createPromotionsBuilder(global::heat.lobby.promotions.PromotionsConfigs.SecondButtonConfig), this._controllerFactory.createEx<global::sydenor.common.controllers.infra.ControllerBase>(typeof(global::heat.personalOffers.PersonalOffersController), null), this._controllerFactory.createEx<global::sydenor.common.controllers.infra.ControllerBase>(typeof(global::heat.lobby.league.LeaguesInLobbyController), null).@set(new global::heat.lobby.features.HeatLobbyFeaturesProvider_createLobbyFeaturesControllersBuilders_37__Fun(lobbyView))});
+			return new global::Array<object>(new object[]{this.createPromotionsBuilder(global::heat.lobby.promotions.PromotionsConfigs.FirstButtonConfig), this.createPromotionsBuilder(global::heat.lobby.promotions.PromotionsConfigs.SecondButtonConfig), this._controllerFactory.createEx<global::sydenor.common.controllers.infra.ControllerBase>(typeof(global::heat.personalOffers.PersonalOffersController), null), this._controllerFactory.createEx<global::sydenor.common.controllers.infra.ControllerBase>(typeof(global::heat.lobby.league.LeaguesInLobbyController), null)});
 		}
 
 		public virtual global::britevex.shared.ControllerBuilder<global::sydenor.common.controllers.infra.ControllerBase> createPromotionsBuilder(global::heat.lobby.promotions.PromotionsConfigs configs)

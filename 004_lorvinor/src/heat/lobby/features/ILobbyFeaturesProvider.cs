@@ -7,6 +7,6 @@ namespace heat.lobby.features
     /// </summary>
     public interface ILobbyFeaturesProvider : IHxObject
     {
-        Array<object> createLobbyFeaturesControllersBuilders(global::heat.lobby.presenters.HeatLobbyViewPresenter lobbyView);
+        Array<object> createLobbyFeaturesControllersBuilders();
     }
 }

@@ -40,7 +40,7 @@ namespace heat.rings.collectringspoints
 
 		public virtual global::hxasync.Task<global::heat.rings.collectringspoints.CollectRingPointsResult> collect(double bonusId, global::hxasync.cancellation.CancellationToken cancellationToken)
 		{
-			// The game's rings are taken when a bonus is collected, not when the gifts tab is made.
+			// The game's rings service is taken from the scope when a bonus is collected.
 			this._ringsService = global::Autofac.ResolutionExtensions.Resolve<global::heat.rings.RingsService>(this._scope);
 			this._ring = ( this._ringsService.data == null ) ? null : this._ringsService.data.getProgressingRing();
 			if (this._ring == null)
