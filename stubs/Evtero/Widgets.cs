@@ -482,32 +482,6 @@ namespace Evtero.Scene.V3
     /// <summary>Delivers a tap (a touch down, then up) to a node, as a finger on the screen would.</summary>
     internal static class SceneInput
     {
-        /// <summary>A named event from the node: the filters on the way to it, outermost first, see it until one takes it.</summary>
-        internal static void Route(AbstractNode target, Event e)
-        {
-            var path = new List<AbstractNode>();
-            for (AbstractNode node = target; node != null; node = node.Parent)
-            {
-                path.Insert(0, node);
-            }
-            e.Target = target;
-            foreach (AbstractNode node in path)
-            {
-                var container = node as ContainerNode;
-                if (container == null)
-                {
-                    continue;
-                }
-                foreach (Events.Filters.AbstractEventFilter filter in new List<Events.Filters.AbstractEventFilter>(container.EventFilters))
-                {
-                    if (filter.FilterEvent(target, e))
-                    {
-                        return;
-                    }
-                }
-            }
-        }
-
         internal static bool Tap(AbstractNode target)
         {
             var path = new List<AbstractNode>();

@@ -2,8 +2,8 @@
 // DynamicConfigParser reads it (an array of key and value entries). Every service URL key points at
 // the stand-in's own path for that service, the messaging keys at its STOMP server, and the feature
 // keys take the values that make each job reachable; the age gate is off; the support pages are
-// the stand-in's own. config.json in the data folder (an object of key and value) replaces or adds
-// entries, so a try can set one.
+// named at the stand-in's own address (the game opens them, never fetches). config.json in the data
+// folder (an object of key and value) replaces or adds entries, so a try can set one.
 using System.Collections.Generic;
 using System.Text.Json.Nodes;
 
@@ -17,9 +17,6 @@ namespace Stubs.Servers
             // The remote asset packages (Ext), which the config names (RemoteAssetsUrl): blank, as the
             // engine stand-in makes blank scenes of any package.
             server.Route("mobile_assets", "*", call => new Reply(200, "", "application/octet-stream"));
-            // The support pages the config names: a line naming the player the query's userId names.
-            server.Route("support", "*", call => new Reply(200, "<html><body>VelvaDex support" + (call.Path.EndsWith("ticket") ? ", a new ticket" : "") + " for "
-                + (server.State.Find(call.Id("userId")) is Player p ? "player " + p.Id + " (" + System.Net.WebUtility.HtmlEncode(p.Name) + ")" : "no player known") + "</body></html>", "text/html; charset=utf-8"));
         }
 
         private static JsonArray Entries(GameServer server)

@@ -387,11 +387,6 @@ namespace Stubs.Servers
                 }
                 p.Player.HandsPlayed++;
                 p.Player.AddPoints(p.Won > p.Total ? 25 : 10);
-                if (p.Won > p.Total)
-                {
-                    p.Player.HandsWon++;
-                    p.Player.BiggestWin = Math.Max(p.Player.BiggestWin, p.Won - p.Total);
-                }
             }
             hand.Status = 4;
             hand.Ended = true;

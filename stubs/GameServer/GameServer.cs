@@ -167,16 +167,13 @@ namespace Stubs.Servers
         }
     }
 
-    /// <summary>One request: its path, query, JSON body and headers.</summary>
+    /// <summary>One request: its path, query and JSON body.</summary>
     public sealed class Call
     {
         public Call(HttpListenerRequest request, string path, string body)
         {
             Path = path;
-            HttpMethod = request.HttpMethod;
             Query = request.QueryString;
-            Headers = request.Headers;
-            Text = body;
             try
             {
                 Body = body.Length == 0 ? null : JsonNode.Parse(body) as JsonObject;
@@ -195,13 +192,7 @@ namespace Stubs.Servers
 
         public string Path { get; }
 
-        public string HttpMethod { get; }
-
         public NameValueCollection Query { get; }
-
-        public NameValueCollection Headers { get; }
-
-        public string Text { get; }
 
         public JsonObject Body { get; }
 

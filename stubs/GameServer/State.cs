@@ -27,8 +27,6 @@ namespace Stubs.Servers
         public int Level = 1;
         public int LevelPoints;
         public int HandsPlayed;
-        public int HandsWon;
-        public double BiggestWin;
         public long GameId;
         public double PopupsConsumed;
         public DateTime NextBonusAt;
@@ -77,7 +75,6 @@ namespace Stubs.Servers
     public sealed class Stakes
     {
         public long Id;
-        public long Room;
         public string Name;
         public double SmallBlind;
         public double BigBlind;
@@ -148,7 +145,7 @@ namespace Stubs.Servers
             {
                 room.Tables.Add(new Stakes
                 {
-                    Id = room.Id * 100 + room.Tables.Count + 1, Room = room.Id, Name = small + "/" + big, SmallBlind = small, BigBlind = big,
+                    Id = room.Id * 100 + room.Tables.Count + 1, Name = small + "/" + big, SmallBlind = small, BigBlind = big,
                     MinBuyIn = big * 20, MaxBuyIn = big * 100, LevelRequirement = minimumLeague * 5,
                 });
             }
