@@ -17,5 +17,30 @@ namespace Tests.Start
             // Before the lobby, which reports a preloader that never showed as stuck.
             Assert.True(((lorvinor.controllers.RootController)game.Game._rootController).preloaderShown.get_isCompleted());
         }
+
+        [Fact]
+        public void The_game_services_connect_only_where_the_config_enables_them()
+        {
+            using var game = new StartedGame(config: "{\"gamecenterenabled\": \"false\"}");
+            StartedGame.WaitUntil(() => game.Shows(StartedGame.LoginScreen), "the login screen", game.Game);
+            var gameCenter = new GameCenter();
+            game.OnGame(() => ((lorvinor.controllers.RootController)game.Game._rootController)._gameCenter = gameCenter);
+
+            game.EnterLobby();
+
+            Assert.Equal(0, gameCenter.Connects);
+        }
+
+        /// <summary>The game services' logic, counting its connects.</summary>
+        private class GameCenter : lorvinor.logic.gamecenter.MobileGameCenterLogic
+        {
+            public int Connects;
+
+            public GameCenter() : base((Poker.Mobile.Infra.GameCenter.IGameCenter)null)
+            {
+            }
+
+            public override void connect() => Connects++;
+        }
     }
 }

@@ -1,8 +1,9 @@
 namespace lorvinor.controllers
 {
 	/// <summary>
-	/// Messaging is up (or off): its listeners start; the game center connects, push notifications are
-	/// asked for and a first login counts as an install; then the friends and gifts load.
+	/// Messaging is up (or off): its listeners start; the game center connects if the config enables
+	/// it (gamecenterenabled), push notifications are asked for and a first login counts as an
+	/// install; then the friends and gifts load.
 	/// </summary>
 	public class RootController_checkLoginResult_33__Fun_2 : global::haxe.lang.Function
 	{
@@ -37,7 +38,11 @@ namespace lorvinor.controllers
 				this.self.onMessagingInitialized();
 			}
 			
-			this.self._gameCenter.connect();
+			if (this.self._projectConfig.gameCenterEnabled())
+			{
+				this.self._gameCenter.connect();
+			}
+			
 			this.self._pushNotificationService.requestPushNotifications();
 			if (( this.self._userDataProvider.get_hasSession() && this.self._userDataProvider.get_telraniaSession().firstLogin ))
 			{
