@@ -25,7 +25,8 @@ namespace Stubs.Servers
         /// <summary>
         /// The port and the folder of the files a try or a test fills: popups.json (the popups
         /// queued for the players), friendRequests.json (the hands after which an opponent asks for
-        /// friendship) and config.json (config entries that replace the stand-in's own, key to value).
+        /// friendship), config.json (config entries that replace the stand-in's own, key to value) and
+        /// state.json, the state kept across runs (Saved.cs).
         /// </summary>
         public GameServer(int port, string dataDirectory)
         {
@@ -45,6 +46,7 @@ namespace Stubs.Servers
             Popups.Register(this);
             Purchase.Register(this);
             Social.Register(this);
+            State.Load();
         }
 
         public int Port { get; }
@@ -83,6 +85,7 @@ namespace Stubs.Servers
 
         public void Dispose()
         {
+            State.Save();
             Stomp.Dispose();
             if (_listener.IsListening)
             {

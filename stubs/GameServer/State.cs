@@ -1,8 +1,8 @@
-// Stand-in for the game servers' data: what the stand-in keeps in memory for the run. Players (a
+// Stand-in for the game servers' data: what the stand-in keeps (across runs: Saved.cs). Players (a
 // guest found again by its device credential), the lobby's rooms with their tables (the stakes a
 // game is played at), the games being played, and the popups queued for the players, read from
 // popups.json in the data folder. One lock guards it all; a change wakes the requests that wait
-// for one (a round polled for its next version).
+// for one (a round polled for its next version) and is kept.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -97,7 +97,7 @@ namespace Stubs.Servers
         public readonly List<Stakes> Tables = new List<Stakes>();
     }
 
-    public sealed class State
+    public sealed partial class State
     {
         private readonly GameServer _server;
         private long _nextId = 1000;
@@ -206,6 +206,7 @@ namespace Stubs.Servers
         public void Changed()
         {
             Monitor.PulseAll(Lock);
+            Save();
         }
 
         /// <summary>Applied to each popup handed out (the table view's in-game promotion shows the player's progress).</summary>
