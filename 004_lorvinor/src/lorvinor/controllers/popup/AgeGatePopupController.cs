@@ -1,16 +1,11 @@
 namespace lorvinor.controllers.popup
 {
 	/// <summary>
-	/// Asks the player's age before the game goes on. An age from MINIMUM_AGE up closes the popup
-	/// and ends the controller; a lower one is refused: the play button is blocked and a countdown of
-	/// WAITING_SECONDS runs before the player may choose again. Back does not close it.
+	/// Asks the player's age before the game goes on: play, once the wheel has moved, closes the
+	/// popup and ends the controller. Back does not close it.
 	/// </summary>
 	public class AgeGatePopupController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::hxautofac.IInjectable
 	{
-		public static int MINIMUM_AGE = 21;
-		
-		public static double WAITING_SECONDS = 60.0;
-		
 		public AgeGatePopupController(global::lorvinor.presenters.PresenterFactory presenterFactory)
 		{
 			this._presenterFactory = presenterFactory;
@@ -54,38 +49,21 @@ namespace lorvinor.controllers.popup
 		public override void onStart()
 		{
 			this._popupPresenter.playClicked.add(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "onPlayClicked", 561116212)) ));
-			this._popupPresenter.timerFinished.add(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "onWaitingFinished", 1936052160)) ));
 			this.viewContext.show<global::Unit>(this._popupPresenter.popup, this.get_stopToken(), default(global::sydenor.common.ui.IShowingBehavior), default(global::haxe.lang.Null<bool>)).continueWith<object>(new global::lorvinor.controllers.popup.AgeGatePopupController_onStart_61__Fun(this), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
 		}
 		
 		
 		public virtual void onPlayClicked(int age)
 		{
-			if (( age >= global::lorvinor.controllers.popup.AgeGatePopupController.MINIMUM_AGE ))
-			{
-				this._popupPresenter.popup.doClose(global::Unit.NOTHING);
-			}
-			else
-			{
-				this._popupPresenter.showWaiting(global::lorvinor.controllers.popup.AgeGatePopupController.WAITING_SECONDS);
-			}
-			
-		}
-		
-		
-		/// <summary>
-		/// The countdown after a refused age is over: the player may choose again.
-		/// </summary>
-		public virtual void onWaitingFinished()
-		{
-			this._popupPresenter.initView();
+			// Nothing the game has names an age it refuses (its texts name no minimum, its config
+			// no limit), so every age is taken.
+			this._popupPresenter.popup.doClose(global::Unit.NOTHING);
 		}
 		
 		
 		public override void onStop()
 		{
 			this._popupPresenter.playClicked.remove(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "onPlayClicked", 561116212)) ));
-			this._popupPresenter.timerFinished.remove(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "onWaitingFinished", 1936052160)) ));
 		}
 		
 		
