@@ -14,20 +14,51 @@ namespace Start
 {
     public static class Program
     {
-        private const string Help = "commands: scene (the visible nodes: id or id: text), tap <id> (<id>/<id>: a node under another), back, intent <uri> (a link opened while the game runs), quit";
+        private const string Help = "commands: scene (the visible nodes: id or id: text), tap <id> (<id>/<id>: a node under another; <id>#2: the second), "
+            + "type [<id>: ]<text> (into the text field tapped last, or the one with the id), drag <id> <dx> <dy> (a finger moved by dx, dy pixels), back, intent <uri> (a link opened while the game runs), quit";
+        private static bool restart;
 
         public static int Main(string[] args)
         {
             using Stubs.Servers.GameServer server = StartGameServer();
             var instrumentation = new Instrumentation();
             var activity = new MainActivity();
+            instrumentation.AddMonitor(new Screen(activity.PackageName));
             instrumentation.CallActivityOnCreate(activity, null);
             instrumentation.CallActivityOnResume(activity);
             Console.WriteLine("started; " + Help);
 
-            string line;
-            while ((line = Console.ReadLine()) != null)
+            // Commands are read aside, so that the start ends (or restarts) as soon as the activity finishes.
+            var lines = new System.Collections.Concurrent.BlockingCollection<string>();
+            new System.Threading.Thread(() =>
             {
+                string read;
+                while ((read = Console.ReadLine()) != null)
+                {
+                    lines.Add(read);
+                }
+                lines.CompleteAdding();
+            }) { IsBackground = true }.Start();
+            while (!lines.IsCompleted)
+            {
+                if (activity.IsFinishing)
+                {
+                    Quit(instrumentation, activity);
+                    if (!restart)
+                    {
+                        return 0;
+                    }
+                    restart = false;
+                    activity = new MainActivity();
+                    instrumentation.CallActivityOnCreate(activity, null);
+                    instrumentation.CallActivityOnResume(activity);
+                    Console.WriteLine("restarted");
+                }
+                string line;
+                if (!lines.TryTake(out line, 100))
+                {
+                    continue;
+                }
                 string[] words = line.Trim().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
                 if (words.Length == 0)
                 {
@@ -52,6 +83,19 @@ namespace Start
                             Console.WriteLine(activity.Game.Tap(words[1].Trim()) ? "tapped " + words[1].Trim() : "no visible node " + words[1].Trim() + " takes a tap");
                         }
                         break;
+                    case "type":
+                        // "type <id>: <text>" names the field; "type <text>" types into the one with the focus.
+                        System.Text.RegularExpressions.Match named = System.Text.RegularExpressions.Regex.Match(words.Length < 2 ? "" : words[1], "^(\\S+): (.*)$");
+                        string field = named.Success ? named.Groups[1].Value : null, text = named.Success ? named.Groups[2].Value : words.Length < 2 ? "" : words[1];
+                        Console.WriteLine(activity.Game.Type(field, text) ? "typed " + text : "no text field " + (field ?? "has the focus (tap one)"));
+                        break;
+                    case "drag":
+                        string[] drag = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                        int dx = 0, dy = 0;
+                        Console.WriteLine(drag.Length == 4 && int.TryParse(drag[2], out dx) && int.TryParse(drag[3], out dy)
+                            ? activity.Game.Drag(drag[1], dx, dy) ? "dragged " + drag[1] : "no visible node " + drag[1] + " takes a drag"
+                            : "drag needs a node id and two distances");
+                        break;
                     case "intent":
                         if (words.Length < 2)
                         {
@@ -61,11 +105,12 @@ namespace Start
                         {
                             // Intents reach an activity on Android's main thread, which pauses it before and resumes it after.
                             var intent = new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(words[1].Trim()));
+                            MainActivity current = activity;
                             ((IMarshaller)activity.Game.Platform.MainThreadEnvironment).Marshal(() =>
                             {
-                                instrumentation.CallActivityOnPause(activity);
-                                instrumentation.CallActivityOnNewIntent(activity, intent);
-                                instrumentation.CallActivityOnResume(activity);
+                                instrumentation.CallActivityOnPause(current);
+                                instrumentation.CallActivityOnNewIntent(current, intent);
+                                instrumentation.CallActivityOnResume(current);
                             });
                             Console.WriteLine("intent " + words[1].Trim());
                         }
@@ -81,11 +126,6 @@ namespace Start
                     default:
                         Console.WriteLine(Help);
                         break;
-                }
-                if (activity.IsFinishing)
-                {
-                    Quit(instrumentation, activity);
-                    return 0;
                 }
             }
             Quit(instrumentation, activity);
@@ -121,6 +161,28 @@ namespace Start
             instrumentation.CallActivityOnStop(activity);
             instrumentation.CallActivityOnDestroy(activity);
             Console.WriteLine("quit");
+        }
+
+        /// <summary>The device's screen: it shows each intent the app starts; the app's own launch intent restarts it.</summary>
+        private sealed class Screen : Instrumentation.ActivityMonitor
+        {
+            private readonly string _package;
+
+            public Screen(string package)
+            {
+                _package = package;
+            }
+
+            public override Instrumentation.ActivityResult OnStartActivity(Android.Content.Intent intent)
+            {
+                Console.WriteLine("started intent " + Describe(intent));
+                restart |= intent.Action == Android.Content.Intent.ActionMain && intent.Package == _package;
+                return null;
+            }
+
+            private static string Describe(Android.Content.Intent intent) => intent.Action + (intent.DataString == null ? "" : " " + intent.DataString)
+                + (intent.GetStringExtra(Android.Content.Intent.ExtraText) is string text ? " text: " + text : "")
+                + (intent.GetParcelableExtra(Android.Content.Intent.ExtraIntent) is Android.Content.Intent chosen ? " (" + Describe(chosen) + ")" : "");
         }
     }
 }

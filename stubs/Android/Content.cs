@@ -196,6 +196,11 @@ namespace Android.Content
             return extras.GetString(name);
         }
 
+        public Java.Lang.Object GetParcelableExtra(string name)
+        {
+            return extras.Get(name) as Java.Lang.Object;
+        }
+
         public static Intent CreateChooser(Intent target, string title)
         {
             var chooser = new Intent(ActionChooser);

@@ -1,9 +1,11 @@
 // Stand-in for the Evtero engine's Game and game time (Evtero): a game whose frames the platform's
 // game loop runs; each frame raises the frame pulse (elapsed milliseconds), which drives actions,
 // timers and the project's per-frame code, then updates the scene graph. There is no rendering.
-// For a host with no screen the game can list its visible nodes and take a tap on a node by id.
+// For a host with no screen the game can list its visible nodes and take a tap, a drag or typed
+// text on a node by id.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Evtero.Platform;
 using Evtero.Scene.V3;
 
@@ -199,22 +201,48 @@ namespace Evtero
         }
 
         /// <summary>
-        /// Taps the first visible node with the id ("a/b": the first b under the first a); false when
-        /// there is none or it takes no input.
+        /// Taps the first visible node with the id ("a/b": the first b under the first a; "b#2": the
+        /// second b); false when there is none or it takes no input.
         /// </summary>
         public bool Tap(string id)
         {
-            bool tapped = false;
+            return OnNode(id, SceneInput.Tap);
+        }
+
+        /// <summary>Drags the node (or the first widget under it) by dx, dy: a finger goes down at its centre, moves and comes up.</summary>
+        public bool Drag(string id, int dx, int dy)
+        {
+            return OnNode(id, node => SceneInput.Drag(node, dx, dy));
+        }
+
+        /// <summary>Types the text, in place of the field's own, into the text field with the id, or (null) the one with the focus.</summary>
+        public bool Type(string id, string text)
+        {
+            return OnNode(id, node =>
+            {
+                var field = node as Scene.V3.Widgets.TtfTextEditNode;
+                if (field != null)
+                {
+                    field.Text = text;
+                }
+                return field != null;
+            });
+        }
+
+        private bool OnNode(string id, Func<AbstractNode, bool> action)
+        {
+            bool done = false;
             OnGameThread(() =>
             {
-                AbstractNode node = RootNode;
-                foreach (string part in id.Split('/'))
+                var softInput = (Platform as global::Evtero.Platform.Android.Platform)?.SoftInput as global::Evtero.Platform.Android.SoftInput;
+                AbstractNode node = id == null ? softInput?.Focused as AbstractNode : RootNode;
+                foreach (string part in (id ?? "").Split('/', StringSplitOptions.RemoveEmptyEntries))
                 {
                     node = node == null ? null : FindVisible(node, part);
                 }
-                tapped = node != null && SceneInput.Tap(node);
+                done = node != null && action(node);
             });
-            return tapped;
+            return done;
         }
 
         private void OnGameThread(Action action)
@@ -247,25 +275,27 @@ namespace Evtero
             }
         }
 
-        private static AbstractNode FindVisible(AbstractNode node, string id)
+        /// <summary>The visible node with the id under the node ("id#n": the n-th, depth first).</summary>
+        private static AbstractNode FindVisible(AbstractNode node, string part)
         {
-            foreach (AbstractNode child in node.Children)
+            string[] idAndNumber = part.Split('#');
+            int number;
+            return VisibleWithId(node, idAndNumber[0]).Skip(idAndNumber.Length > 1 && int.TryParse(idAndNumber[1], out number) ? number - 1 : 0).FirstOrDefault();
+        }
+
+        private static IEnumerable<AbstractNode> VisibleWithId(AbstractNode node, string id)
+        {
+            foreach (AbstractNode child in node.Children.Where(c => c.Visible).ToList())
             {
-                if (!child.Visible)
-                {
-                    continue;
-                }
                 if (child.Id == id)
                 {
-                    return child;
+                    yield return child;
                 }
-                AbstractNode found = FindVisible(child, id);
-                if (found != null)
+                foreach (AbstractNode found in VisibleWithId(child, id))
                 {
-                    return found;
+                    yield return found;
                 }
             }
-            return null;
         }
     }
 }

@@ -216,12 +216,24 @@ namespace Evtero.Platform.Android
     }
 
 #pragma warning disable 67
-    /// <summary>The on-screen keyboard; with no screen it is never opened.</summary>
+    /// <summary>The on-screen keyboard: it opens for the text field tapped, which then has the focus.</summary>
     public class SoftInput : Input.ISoftInput
     {
         public event Action<Events.IEventListener> InputOpened;
 
         public event Action InputClosed;
+
+        /// <summary>The field the keys go to, or null.</summary>
+        public Events.IEventListener Focused { get; private set; }
+
+        internal void Open(Events.IEventListener field)
+        {
+            Focused = field;
+            if (InputOpened != null)
+            {
+                InputOpened(field);
+            }
+        }
     }
 #pragma warning restore 67
 

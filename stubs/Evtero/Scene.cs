@@ -37,6 +37,12 @@ namespace Evtero.Scene
                 ScrollFinished();
             }
         }
+
+        /// <summary>The finger that scrolled came up.</summary>
+        internal void Finish()
+        {
+            OnScrollFinished();
+        }
     }
 
     public class BounceableScrollBehavior : ScrollBehavior

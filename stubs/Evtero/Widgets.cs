@@ -1,6 +1,7 @@
 // Stand-in for the Evtero engine's widgets (Evtero.Scene.V3.Widgets): controls that take input
-// (buttons, check boxes, progress bars, scroll areas and tables). Input arrives as taps that the
-// host sends to a node by id (Game.Tap); a button raises Clicked when it is tapped.
+// (buttons, check boxes, progress bars, scroll areas and tables). Input arrives as taps and drags that
+// the host sends to a node by id (Game.Tap, Game.Drag); a button raises Clicked when it is tapped, a
+// scroll area's content follows a drag, and a text field tapped takes the focus.
 using System;
 using System.Collections.Generic;
 using Evtero.Components;
@@ -129,11 +130,24 @@ namespace Evtero.Scene.V3.Widgets
         }
     }
 
-    /// <summary>A one-line text field; Text is what it shows and what the player typed.</summary>
+    /// <summary>A one-line text field; Text is what it shows and what the player typed. A tap on it gives it the focus: the keyboard opens for it.</summary>
     public class TtfTextEditNode : WidgetNode
     {
         public TtfTextEditNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
         {
+        }
+
+        protected override void OnTouch(AbstractTouchEvent e)
+        {
+            base.OnTouch(e);
+            if (e is Events.TouchEvent || e is UpEvent)
+            {
+                e.Accept(this);
+            }
+            if (e is UpEvent)
+            {
+                ((Game.Platform as global::Evtero.Platform.Android.Platform)?.SoftInput as global::Evtero.Platform.Android.SoftInput)?.Open(this);
+            }
         }
 
         public string Text { get; set; }
@@ -152,6 +166,7 @@ namespace Evtero.Scene.V3.Widgets
     public class ScrollAreaNode : WidgetNode
     {
         private Vector2D contentOffset;
+        private bool scrolled;
 
         public ScrollAreaNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
         {
@@ -184,6 +199,24 @@ namespace Evtero.Scene.V3.Widgets
 
         protected virtual void OnContentOffsetChanged()
         {
+        }
+
+        /// <summary>A finger moving on it moves the content with it; when the finger comes up after a move, the scroll is over.</summary>
+        protected override void OnTouch(AbstractTouchEvent e)
+        {
+            base.OnTouch(e);
+            var move = e as MoveEvent;
+            if (move != null)
+            {
+                scrolled = true;
+                ContentOffset = new Vector2D(ContentOffset.X - (move.MoveTouch.Location.X - move.Touch.Location.X), ContentOffset.Y - (move.MoveTouch.Location.Y - move.Touch.Location.Y));
+                e.Accept(this);
+            }
+            else if (e is UpEvent && scrolled)
+            {
+                scrolled = false;
+                ScrollBehaviour.Finish();
+            }
         }
     }
 
@@ -510,6 +543,31 @@ namespace Evtero.Scene.V3
 
         internal static bool Tap(AbstractNode target)
         {
+            return Touch(target, null);
+        }
+
+        /// <summary>A drag: the finger lands on the node, or on the first widget under it, as on the widget drawn over it.</summary>
+        internal static bool Drag(AbstractNode target, int dx, int dy)
+        {
+            return Touch(target as Widgets.WidgetNode ?? FirstWidget(target) ?? target, new Point(dx, dy));
+        }
+
+        private static AbstractNode FirstWidget(AbstractNode node)
+        {
+            foreach (AbstractNode child in node.Children)
+            {
+                AbstractNode found = child.Visible ? child as Widgets.WidgetNode ?? FirstWidget(child) : null;
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>A finger goes down at the node's centre, moves by the distance given (if any) and comes up.</summary>
+        private static bool Touch(AbstractNode target, Point? move)
+        {
             var path = new List<AbstractNode>();
             for (AbstractNode node = target; node != null; node = node.Parent)
             {
@@ -523,6 +581,12 @@ namespace Evtero.Scene.V3
             Vector2D centre = target.CalculateLocalToWorld(new Vector2D(rect.X + rect.Width / 2f, rect.Y + rect.Height / 2f));
             var touch = new Input.Touch(new Point((int)centre.X, (int)centre.Y));
             Deliver(path, new TouchEvent(touch));
+            if (move != null)
+            {
+                var moved = new Input.Touch(new Point(touch.Location.X + move.Value.X, touch.Location.Y + move.Value.Y));
+                Deliver(path, new MoveEvent(touch, moved));
+                touch = moved;
+            }
             Deliver(path, new UpEvent(touch));
             return true;
         }
