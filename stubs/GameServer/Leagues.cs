@@ -3,7 +3,10 @@
 // with its prize pool, and the score table of its competitors by the points their won hands gave),
 // the leagues list (with the playoffs league above them), the playoffs to come, the hall of fame
 // and the playoff trophies. When the week ends each player gets the prize of his place as a
-// league-end user bonus, which he claims on the user bonuses service. The rings service answers the rings' progress (one
+// league-end user bonus, which he claims on the user bonuses service, and moves to the league of his
+// zone in a table of more than six (the best three of the last league to the playoffs, whose winner gets a trophy); the points start
+// again from none. The week ends on Monday 00:00 UTC, or at the LeagueWeekEnd (a UTC time) that
+// config.json in the data folder names. The rings service answers the rings' progress (one
 // ring progressing at a time, each with its target and its chips prize) for the player or another
 // one. Each hand a player ends adds ring points (more for a won hand); the player is told by a
 // "ring.event" STOMP message (RingProgress, and RingAchieved with RingUnlocked when a ring is
@@ -26,11 +29,14 @@ namespace Stubs.Servers
         /// <summary>The playoffs league, above the others; the best players meet there after a week.</summary>
         private static int PlayoffLeague => LeagueNames.Length + 1;
 
+        private static string Name(int league) => league == PlayoffLeague ? "Playoffs" : LeagueNames[league - 1];
+
         public static void Register(GameServer server)
         {
             State state = server.State;
             Func<int, string, JsonNode> service = (code, message) => new JsonObject { ["service"] = new JsonObject { ["statusCode"] = code, ["errorDescription"] = message } };
-            state.LeagueWeekEnd = WeekEnd(DateTime.UtcNow);
+            state.LeagueWeekEnd = server.ReadDataFile("config.json")?["LeagueWeekEnd"] is JsonNode end
+                ? DateTime.Parse(end.ToString(), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal) : WeekEnd(DateTime.UtcNow);
             server.Route("league", "users/*", call => state.ForSession(call, player =>
             {
                 EndWeekIfDue(state);
@@ -82,16 +88,16 @@ namespace Stubs.Servers
 
         private static JsonObject Ok(JsonNode result) => new JsonObject { ["service"] = new JsonObject { ["statusCode"] = 0 }, ["result"] = result };
 
-        /// <summary>A player's league: one up for each jump's worth of points.</summary>
-        private static int LeagueOf(Player player) => Math.Min(1 + (int)(player.LeaguePoints / PointsToJump), LeagueNames.Length);
+        private static int LeagueOf(Player player) => player.League;
 
-        public static string LeagueName(Player player) => LeagueNames[LeagueOf(player) - 1];
+        /// <summary>The player's league among the regular ones (the playoffs' players are of the last).</summary>
+        public static string LeagueName(Player player) => LeagueNames[Math.Min(LeagueOf(player), LeagueNames.Length) - 1];
 
         private static double Prize(int league, int position) => Math.Floor(50000.0 * league / position);
 
         private static JsonObject Group(int league) => new JsonObject
         {
-            ["id"] = league, ["name"] = league == PlayoffLeague ? "Playoffs" : LeagueNames[league - 1], ["leagueStoreMultiplier"] = 1, ["levelUpRewardMultiplier"] = 1, ["giftMultiplier"] = 1,
+            ["id"] = league, ["name"] = Name(league), ["leagueStoreMultiplier"] = 1, ["levelUpRewardMultiplier"] = 1, ["giftMultiplier"] = 1,
             ["giftsLimit"] = 50, ["specialBonusMultiplier"] = 1,
         };
 
@@ -103,8 +109,10 @@ namespace Stubs.Servers
 
         /// <summary>
         /// Once the week's end has come, each player of a league gets the prize of his place as a
-        /// league-end bonus (the league he ends in is the one his points give), and the next week
-        /// runs to the next Monday.
+        /// league-end bonus and moves to the league of his zone in a table of more than six: the first three
+        /// up (those of the last league to the playoffs), the last three down; the playoffs' players go back to
+        /// the last league, their winner with a trophy more. The points start again from none and the next
+        /// week runs to the next Monday.
         /// </summary>
         public static void EndWeekIfDue(State state)
         {
@@ -113,12 +121,19 @@ namespace Stubs.Servers
                 return;
             }
             state.LeagueWeekEnd = WeekEnd(DateTime.UtcNow);
-            for (int league = 1; league <= LeagueNames.Length; league++)
+            var tables = Enumerable.Range(1, PlayoffLeague).ToDictionary(league => league, league => Table(state, league));
+            foreach ((int league, List<Player> table) in tables)
             {
-                List<Player> table = Table(state, league);
-                foreach (Player player in table.Where(p => !p.IsStandIn))
+                foreach (Player player in table)
                 {
                     int position = table.IndexOf(player) + 1;
+                    player.League = league == PlayoffLeague ? LeagueNames.Length : table.Count <= 6 ? league : position <= 3 ? league + 1 : position > table.Count - 3 ? Math.Max(league - 1, 1) : league;
+                    player.Trophies += league == PlayoffLeague && position == 1 ? 1 : 0;
+                    player.LeaguePoints = 0;
+                    if (player.IsStandIn)
+                    {
+                        continue;
+                    }
                     player.Bonuses.Add(new JsonObject
                     {
                         ["id"] = state.NextId(), ["bonusTypeId"] = 97, ["amount"] = Prize(league, position),
@@ -151,17 +166,17 @@ namespace Stubs.Servers
                 competitors[competitors.Count - 1] = player;
             }
             DateTime weekEnd = state.LeagueWeekEnd;
-            double jumpAt = league * PointsToJump;
+            double jumpAt = PointsToJump;
             return new JsonObject
             {
                 ["userId"] = player.TelraniaId,
                 ["league"] = new JsonObject
                 {
-                    ["leagueId"] = league, ["displayName"] = LeagueNames[league - 1], ["leagueGroupId"] = league, ["leagueGroupName"] = LeagueNames[league - 1],
+                    ["leagueId"] = league, ["displayName"] = Name(league), ["leagueGroupId"] = league, ["leagueGroupName"] = Name(league),
                     ["leaguePromotionText"] = "Top 3 move up", ["leagueStayText"] = "Stay", ["leagueRelegationText"] = "Bottom 3 move down", ["imageUrl"] = "",
-                    ["leagueRank"] = league, ["specialBonusMultiplier"] = 1, ["leagueStoreMultiplier"] = 1, ["giftMultiplier"] = 1, ["giftsLimit"] = 50, ["isPlayoff"] = false,
+                    ["leagueRank"] = league, ["specialBonusMultiplier"] = 1, ["leagueStoreMultiplier"] = 1, ["giftMultiplier"] = 1, ["giftsLimit"] = 50, ["isPlayoff"] = league == PlayoffLeague,
                 },
-                ["leagueJump"] = league == LeagueNames.Length ? null : new JsonObject
+                ["leagueJump"] = league >= LeagueNames.Length ? null : new JsonObject
                 {
                     ["targetPoints"] = jumpAt, ["revealFromPoints"] = jumpAt / 2, ["nextLeagueId"] = league + 1, ["nextLeagueName"] = LeagueNames[league],
                 },
@@ -200,7 +215,7 @@ namespace Stubs.Servers
             };
         }
 
-        /// <summary>A hand's end: league points for a win (a point a big blind won), ring points for the hand (10, 30 when won), told by ring.event.</summary>
+        /// <summary>A hand's end: league points for a win (a point a big blind won; a jump's worth takes him up a league, from none), ring points for the hand (10, 30 when won), told by ring.event.</summary>
         private static void HandPoints(GameServer server, Game game, Hand hand)
         {
             foreach (HandPlayer played in hand.Players)
@@ -210,6 +225,11 @@ namespace Stubs.Servers
                 if (won)
                 {
                     player.LeaguePoints += Math.Floor((played.Won - played.Total) / game.Stakes.BigBlind);
+                    if (player.LeaguePoints >= PointsToJump && player.League < LeagueNames.Length)
+                    {
+                        player.League++;
+                        player.LeaguePoints = 0;
+                    }
                 }
                 int ring = Progressing(player);
                 if (player.IsStandIn || ring == 0)

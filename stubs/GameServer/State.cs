@@ -45,6 +45,7 @@ namespace Stubs.Servers
         public int[][] SlotRows;
         public int MissionStep;
         public double LeaguePoints;
+        public int League = 1;
         public int Trophies;
         public readonly Dictionary<int, int> RingPoints = new Dictionary<int, int>();
         public readonly Dictionary<int, bool> Notifications = new Dictionary<int, bool> { [1] = true, [2] = true, [3] = true };
