@@ -26,5 +26,26 @@ namespace Tests.Leagues
                 Assert.Equal((1, 5, 0.0), (game.Player.Trophies, game.Player.League, game.Player.LeaguePoints));
             }
         }
+
+        [Fact]
+        public void After_the_week_ends_the_next_hands_update_sets_the_target_lists_timer_to_the_next_week()
+        {
+            using var game = new StartedGame();
+            lock (game.Server.State.Lock)
+            {
+                game.Server.State.AddPlayer("c-1", "Rival", true).LeaguePoints = 100;
+                game.Server.State.AddPlayer("c-2", "Rival 2", true).LeaguePoints = 50;
+                game.Server.State.LeagueWeekEnd = System.DateTime.UtcNow.AddSeconds(3);
+            }
+            game.EnterLobby();
+            var list = LeagueJobsTests.TargetList(game);
+            StartedGame.WaitUntil(() => { bool ended = false; game.OnGame(() => ended = list._presenter.get_leagueEnded()); return ended; }, "the week's end");
+
+            var finished = new Tests.Engine.Calls(1);
+            game.OnGame(() => list.updateAfterHand(new global::lorvinor.data.dto.PokerRoundInfoDTO(), new Tests.Engine.Calls(0), finished));
+
+            StartedGame.WaitUntil(() => finished.Count == 1, "the update");
+            game.OnGame(() => Assert.False(list._presenter.get_leagueEnded()));
+        }
     }
 }

@@ -1,6 +1,7 @@
 namespace lorvinor.targetlist {
 	/// <summary>
-	/// The end of the update after a hand: the list shows the new rows (the whole league again
+	/// The end of the update after a hand: the list shows the new rows with the league and its time
+	/// left as read (the whole league again
 	/// when it was empty before, the empty panel when it has no competitors now) and the table is
 	/// told the update is done.
 	/// </summary>
@@ -18,6 +19,7 @@ namespace lorvinor.targetlist {
 				this._gthis.showLeague();
 			}
 			else {
+				this._gthis._presenter.setLeagueData(this._gthis._leagueService.leagueData.league.leagueId, this._gthis._leagueService.leagueData.subdivision.endTime);
 				this._gthis.showCompetitors(this.newCompetitors);
 			}
 			
