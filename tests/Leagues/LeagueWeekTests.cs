@@ -31,15 +31,16 @@ namespace Tests.Leagues
         public void After_the_week_ends_the_next_hands_update_sets_the_target_lists_timer_to_the_next_week()
         {
             using var game = new StartedGame();
+            System.DateTime end = System.DateTime.UtcNow.AddSeconds(3);
             lock (game.Server.State.Lock)
             {
                 game.Server.State.AddPlayer("c-1", "Rival", true).LeaguePoints = 100;
                 game.Server.State.AddPlayer("c-2", "Rival 2", true).LeaguePoints = 50;
-                game.Server.State.LeagueWeekEnd = System.DateTime.UtcNow.AddSeconds(3);
+                game.Server.State.LeagueWeekEnd = end;
             }
             game.EnterLobby();
             var list = LeagueJobsTests.TargetList(game);
-            StartedGame.WaitUntil(() => { bool ended = false; game.OnGame(() => ended = list._presenter.get_leagueEnded()); return ended; }, "the week's end");
+            StartedGame.WaitUntil(() => { bool ended = false; game.OnGame(() => ended = list._presenter.get_leagueEnded()); return ended && System.DateTime.UtcNow > end; }, "the week's end");
 
             var finished = new Tests.Engine.Calls(1);
             game.OnGame(() => list.updateAfterHand(new global::lorvinor.data.dto.PokerRoundInfoDTO(), new Tests.Engine.Calls(0), finished));
