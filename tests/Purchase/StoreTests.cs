@@ -1,4 +1,3 @@
-using System.IO;
 using Xunit;
 
 namespace Tests.Purchase
@@ -45,7 +44,7 @@ namespace Tests.Purchase
             Assert.Equal(global::lorvinor.text.generated.LocalizedText_en.purchaseNotAvailableErrorMessage, shop.Text("multilineText"));
             shop.Tap("btn1");
             Assert.Equal("NotAvailable", Shop.Result<PurchaseResult>(store).type.getTag());
-            Assert.Equal((0.0, chips), (shop.Resolve<IBalance>().get_realBalance(), shop.ServerChips()));
+            Assert.Equal((chips, chips), (shop.Resolve<IBalance>().get_realBalance(), shop.ServerChips()));
         }
 
         [Fact]
@@ -73,34 +72,22 @@ namespace Tests.Purchase
         }
 
         [Fact]
-        public void A_reward_the_server_queued_is_claimed_on_collect_and_added_to_the_chips()
+        public void A_reward_the_server_queued_shows_in_the_lobby_and_is_claimed_on_collect_and_added_to_the_chips()
         {
-            string data = Directory.CreateTempSubdirectory("popups").FullName;
-            File.WriteAllText(Path.Combine(data, "popups.json"), "[{\"Seq\":7,\"Msg\":\"<t>17</t><header>Welcome back</header><body>A gift</body><reward>2500</reward><rewardId>r-7</rewardId>\"}]");
-            using var shop = new Shop(data);
+            using var shop = new Shop("[{\"Seq\":7,\"Msg\":\"<t>17</t><header>Welcome back</header><body>A gift</body><reward>2500</reward><rewardId>r-7</rewardId>\"}]");
             double chips = shop.ServerChips();
-            var popup = new global::lorvinor.data.dto.ServerPopupDTO();
-            popup.Seq = 7;
-            popup.message = "<t>17</t><header>Welcome back</header><body>A gift</body><reward>2500</reward><rewardId>r-7</rewardId>";
-            var claim = shop.Resolve<global::britevex.shared.ControllerFactory>().createExNamed<global::lorvinor.serverpopup.DynamicPopupController>(typeof(global::lorvinor.serverpopup.DynamicPopupController), "CLAIM_REWARD_POPUP_NAME", null).withContext(shop.Owner.viewContext).build();
-            claim.setupData(popup);
-
-            var shown = shop.Start(() =>
-            {
-                shop.Owner.addController(claim);
-                return claim.get_result();
-            });
 
             Assert.Equal(("WELCOME BACK", "A gift", "$2,500"), (shop.Text("txtTitle"), shop.Text("txtBody"), shop.Text("txtCoins")));
             shop.Tap("btnCollect");
-            Assert.Equal("CLOSED", Shop.Result<global::lorvinor.serverpopup.ServerPopupResult>(shown).type.getTag());
-            Assert.Equal((2500.0, chips + 2500), (shop.Resolve<IBalance>().get_realBalance(), shop.ServerChips()));
+            Tests.Start.StartedGame.WaitUntil(() => shop.ServerChips() == chips + 2500 && shop.Resolve<IBalance>().get_realBalance() == chips + 2500, "the reward's chips", shop.Game);
+            Tests.Start.StartedGame.WaitUntil(() => !shop.Shows("btnCollect"), "the popup closed", shop.Game);
         }
 
         [Fact]
         public void A_purchase_the_server_completed_later_shows_the_purchase_success_popup_with_the_chips_bought()
         {
             using var shop = new Shop();
+            double chips = shop.Resolve<IBalance>().get_realBalance();
             var popup = new global::lorvinor.data.dto.ServerPopupDTO();
             popup.Seq = 8;
             popup.message = "<t>14</t><amount>60000</amount>";
@@ -116,13 +103,14 @@ namespace Tests.Purchase
             // The popup closes itself once its animation has shown the chips.
             Assert.Equal("MADE_PURCHASE", Shop.Result<global::lorvinor.serverpopup.ServerPopupResult>(shown).type.getTag());
             Assert.Equal("$60,000", ((global::lorvinor.serverpopup.DelayedPurchaseCompleteController)completed)._presenter.popup.view.txtValue.FormattedTextLine.Text);
-            Assert.Equal(60000.0, shop.Resolve<IBalance>().get_realBalance());
+            Assert.Equal(chips + 60000, shop.Resolve<IBalance>().get_realBalance());
         }
 
         [Fact]
         public void A_video_asked_for_when_the_ads_network_has_none_is_told_in_the_error_popup_and_grants_nothing()
         {
             using var shop = new Shop();
+            double chips = shop.Resolve<IBalance>().get_realBalance();
             var video = shop.Resolve<global::britevex.shared.ControllerFactory>().createEx<global::lorvinor.advertisement.controllers.AdvertisementPopupController>(typeof(global::lorvinor.advertisement.controllers.AdvertisementPopupController), null).withContext(shop.Owner.viewContext).build();
 
             var offered = shop.Start(() =>
@@ -135,7 +123,7 @@ namespace Tests.Purchase
             Assert.Equal(global::lorvinor.text.generated.LocalizedText_en.videoPlayingGenericError, shop.Text("multilineText"));
             shop.Tap("btn1");
             Assert.Equal("NotAvailable", Shop.Result<global::lorvinor.advertisement.services.data.AdvertisementServiceResult>(offered).getTag());
-            Assert.Equal(0.0, shop.Resolve<IBalance>().get_realBalance());
+            Assert.Equal(chips, shop.Resolve<IBalance>().get_realBalance());
         }
     }
 }

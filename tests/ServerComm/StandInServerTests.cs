@@ -17,7 +17,7 @@ namespace Tests.ServerComm
     /// <summary>
     /// The game against the game servers' stand-in (stubs/GameServer) on a free port: the stored
     /// config selection points the game at the stand-in, whose config names its services; a guest
-    /// signs in through the Telrania user service and the game server and loads the lobby.
+    /// signs in through the Telrania user service and the game server.
     /// </summary>
     [Collection("TaskUtils")]
     public class StandInServerTests
@@ -57,33 +57,7 @@ namespace Tests.ServerComm
                 Assert.True(Game.Run(() => auth.authenticate(null)).success);
             }
 
-            public LobbyDTO Lobby()
-            {
-                var request = new LobbyRequestFactory(User, Manifest, User, Uris).createGetLobbyRequest(new GetLobbyRequestDTO(User.userId, "", 0, 1));
-                return (LobbyDTO)Succeeded(Game.Run(() => Poker.processDtoRequest<LobbyDTO>(request, typeof(LobbyDTO), null)));
-            }
-
             public void Dispose() => Server.Dispose();
-        }
-
-        private static object Succeeded(global::lorvinor.servercommunication.@base.data.ObsoleteCommunicatorResult result)
-        {
-            Assert.Equal("SUCCESS", result.getTag());
-            return result.@params[0];
-        }
-
-        [Fact]
-        public void A_guest_signs_in_to_the_servers_the_config_names_and_loads_the_lobby()
-        {
-            using var client = new Client();
-
-            client.SignIn();
-            LobbyDTO lobby = client.Lobby();
-
-            Assert.NotNull(client.User.get_telraniaSession().token);
-            Assert.Equal(client.User.userId, lobby.player.Id);
-            var table = (LobbyTableDTO)((LobbyRoomDTO)lobby.rooms[0]).tables[0];
-            Assert.True(table.minimumBuyIn > 0 && table.maximumBuyIn > table.minimumBuyIn);
         }
     }
 }

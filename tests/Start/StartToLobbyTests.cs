@@ -156,14 +156,13 @@ namespace Tests.Start
             instrumentation.AddMonitor(opened);
             try
             {
-                // The stand-in's config names no support page; this one does.
-                using var game = new StartedGame(1001, config: "{\"SupportPageLinkTemplate\": \"http://127.0.0.1/support\"}");
+                using var game = new StartedGame(1001);
                 StartedGame.WaitUntil(() => game.Shows(LobbyTable), "the lobby's tables", game.Game);
                 game.Tap("btnMenu");
                 game.Tap("btnSupport");
 
                 StartedGame.WaitUntil(() => !opened.Urls.IsEmpty, "a page to open", game.Game);
-                Assert.Contains("http://127.0.0.1/support", opened.Urls);
+                Assert.Contains(opened.Urls, u => u.StartsWith(game.Server.ServiceUrl("support")));
             }
             finally
             {

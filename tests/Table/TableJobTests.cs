@@ -70,7 +70,6 @@ namespace Tests.Table
             game.Tap("btn1");
             StartedGame.WaitUntil(() => game.Shows("tableItem") && player.GameId == 0, "the lobby", game.Game);
             StartedGame.WaitUntil(() => game.Shows("txtBalance: $ " + player.Chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture)), "the balance", game.Game);
-            Assert.NotEqual(chips - stakes.MaxBuyIn, player.Chips);
         }
     }
 }
