@@ -184,7 +184,7 @@ namespace Tests.Start
 
                 StartedGame.WaitUntil(() => !opened.Urls.IsEmpty, "a page to open", game.Game);
                 // The config's template filled with the player.
-                Assert.Contains(game.Server.BaseUrl + "support/page?userId=1001", opened.Urls);
+                Assert.Contains(game.Server.ServiceUrl("support") + "page?userId=1001", opened.Urls);
             }
             finally
             {
