@@ -120,13 +120,20 @@ namespace Evtero.Models
 
         public float Max { get; private set; }
 
-        public float Value { get; set; }
+        private float value;
+
+        /// <summary>The value, kept between Min and Max.</summary>
+        public float Value
+        {
+            get { return value; }
+            set { this.value = Math.Max(Min, Math.Min(Max, value)); }
+        }
 
         public void SetValues(float min, float value, float max)
         {
             Min = min;
-            Value = value;
             Max = max;
+            Value = value;
         }
     }
 }
