@@ -1,7 +1,8 @@
 // Stand-in for the game's config server: /mobile/config.json, the dynamic config as the game's
 // DynamicConfigParser reads it (an array of key and value entries). Every service URL key points at
 // the stand-in's own path for that service, the messaging keys at its STOMP server, and the feature
-// keys take the values that make each job reachable; the age gate is off; the support pages are
+// keys take the values that make each job reachable (the rings intro videos are among the remote
+// assets); the age gate is off; the support pages are
 // the stand-in's own. config.json in the data folder (an object of key and value) replaces or adds
 // entries, so a try can set one.
 using System.Collections.Generic;
@@ -74,6 +75,8 @@ namespace Stubs.Servers
                 ["TableInviteDelayPeriodMinutes"] = "1",
                 ["rings:available_rings_ids"] = string.Join(",", Leagues.RingIds),
                 ["rings:level_limit"] = "1",
+                ["rings:feature-intro-video-mobile"] = server.ServiceUrl("mobile_assets") + "rings/intro-mobile.mp4",
+                ["rings:feature-intro-video-web"] = server.ServiceUrl("mobile_assets") + "rings/intro-web.mp4",
                 ["one_reward:url"] = server.ServiceUrl("onereward"),
                 ["one_reward:app_key"] = "velvadex",
                 ["one_reward:feature_id"] = "1",

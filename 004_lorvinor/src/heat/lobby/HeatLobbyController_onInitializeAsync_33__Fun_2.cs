@@ -2,7 +2,7 @@ namespace heat.lobby
 {
 	/// <summary>
 	/// Runs when the rewarded video controller is built: the lobby's features are built as its
-	/// children (the league panel given the lobby screen it lives in), the lobby listens to content with sound, server popups' actions and the megabonus
+	/// children (the league panel given the lobby screen it lives in, the rings button its place on it), the lobby listens to content with sound, server popups' actions and the megabonus
 	/// state (onDispose lets them go), and the player's pending bonuses are read next.
 	/// </summary>
 	public class HeatLobbyController_onInitializeAsync_33__Fun_2 : global::haxe.lang.Function
@@ -37,6 +37,11 @@ namespace heat.lobby
 				if (( controller is global::heat.lobby.league.LeaguesInLobbyController ))
 				{
 					((global::heat.lobby.league.LeaguesInLobbyController) (controller) ).lobbyView = this.me._lobbyScreen;
+				}
+				
+				if (( controller is global::heat.rings.lobbybutton.RingsLobbyButtonController ))
+				{
+					controller.setCanvas(this.me._lobbyScreen.view.ringBtnCont);
 				}
 				
 				controller.initialize();

@@ -3,7 +3,8 @@ namespace heat.lobby.features
 	/// <summary>
 	/// The lobby's features, each a controller the lobby builds and runs as its child: the two
 	/// promotion buttons, each in its own container of the lobby's side panel, and the personal
-	/// offers, and the league panel on the lobby's view (the lobby gives it its screen). Called once the lobby's view has set the
+	/// offers, the league panel on the lobby's view and the rings button in its place (the lobby gives
+	/// each its screen). Called once the lobby's view has set the
 	/// side panel up.
 	/// </summary>
 	public class HeatLobbyFeaturesProvider : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::heat.lobby.features.ILobbyFeaturesProvider
@@ -32,7 +33,7 @@ namespace heat.lobby.features
 		/// </summary>
 		public virtual global::Array<object> createLobbyFeaturesControllersBuilders()
 		{
-			return new global::Array<object>(new object[]{this.createPromotionsBuilder(global::heat.lobby.promotions.PromotionsConfigs.FirstButtonConfig), this.createPromotionsBuilder(global::heat.lobby.promotions.PromotionsConfigs.SecondButtonConfig), this._controllerFactory.createEx<global::sydenor.common.controllers.infra.ControllerBase>(typeof(global::heat.personalOffers.PersonalOffersController), null), this._controllerFactory.createEx<global::sydenor.common.controllers.infra.ControllerBase>(typeof(global::heat.lobby.league.LeaguesInLobbyController), null)});
+			return new global::Array<object>(new object[]{this.createPromotionsBuilder(global::heat.lobby.promotions.PromotionsConfigs.FirstButtonConfig), this.createPromotionsBuilder(global::heat.lobby.promotions.PromotionsConfigs.SecondButtonConfig), this._controllerFactory.createEx<global::sydenor.common.controllers.infra.ControllerBase>(typeof(global::heat.personalOffers.PersonalOffersController), null), this._controllerFactory.createEx<global::sydenor.common.controllers.infra.ControllerBase>(typeof(global::heat.lobby.league.LeaguesInLobbyController), null), this._controllerFactory.createEx<global::sydenor.common.controllers.infra.ControllerBase>(typeof(global::heat.rings.lobbybutton.RingsLobbyButtonController), null)});
 		}
 
 		public virtual global::britevex.shared.ControllerBuilder<global::sydenor.common.controllers.infra.ControllerBase> createPromotionsBuilder(global::heat.lobby.promotions.PromotionsConfigs configs)

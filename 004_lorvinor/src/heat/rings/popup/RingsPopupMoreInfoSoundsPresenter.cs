@@ -4,7 +4,7 @@ namespace heat.rings.popup
     /// Plays the info-screen sounds in response to named events. It is bound to
     /// SoundsInfoScreenPopupView through getViewType.
     /// </summary>
-    public class RingsPopupMoreInfoSoundsPresenter : lorvinor.sound.BaseSoundsPresenter<object>
+    public class RingsPopupMoreInfoSoundsPresenter : lorvinor.sound.BaseSoundsPresenter<object>, global::hxautofac.IInjectable
     {
         /// <summary>
         /// This constructor skips the Haxe init body. It is used when a subclass or the runtime

@@ -11,7 +11,7 @@ namespace heat.rings.popup{
 		/// background loop is owned here and freed in Dispose. The one-shot sounds are nodes of the
 		/// view and are played in place.
 		/// </summary>
-		public class RingsPopupSoundsPresenter : BaseSoundsPresenter<object> , global::System.IDisposable{
+		public class RingsPopupSoundsPresenter : BaseSoundsPresenter<object> , global::System.IDisposable, global::hxautofac.IInjectable{
 				/// <summary>
 				/// Fade-in length for the background music, passed to fadeIn as a double, so 700
 				/// becomes 700.0.
