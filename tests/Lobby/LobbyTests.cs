@@ -50,21 +50,18 @@ namespace Tests.Lobby
         }
 
         [Fact]
-        public void A_table_picked_opens_its_buy_in_and_the_lobby_ends_with_that_table_and_buy_in()
+        public void A_table_picked_opens_its_buy_in_and_seats_the_player_with_a_buy_in_of_that_table()
         {
             using (var lobby = new Lobby())
             {
+                double chips = lobby.ServerChips();
                 lobby.Tap("tableItem");
                 Assert.Equal("20,000", lobby.Texts("chipsBalance").Single());
                 lobby.Tap("btnBuyIn");
 
-                Assert.True(lobby.Result.Done.Wait(TimeSpan.FromSeconds(20)), "the lobby did not end");
-                var result = ((global::hxasync.Task<lorvinor.controllers.lobby.LobbyResult>)lobby.Result.Value).get_result().value;
-                Assert.Equal("OnlineGame", result.getTag());
-                Assert.Equal((double)lobby.Client.Server.State.Rooms[0].Tables[0].Id, result.@params[0]);
-                Assert.Equal("ph", result.@params[1]);
-                Assert.Equal(1000.0, result.@params[2]);
-                Assert.True((double)result.@params[3] >= 1000 && (double)result.@params[3] <= 20000);
+                StartedGame.WaitUntil(() => lobby.Player.GameId != 0, "the registration");
+                var table = lobby.Server.State.Rooms[0].Tables[0];
+                Assert.InRange(chips - lobby.ServerChips(), table.MinBuyIn, table.MaxBuyIn);
             }
         }
 
@@ -82,7 +79,7 @@ namespace Tests.Lobby
                     list.onItemClicked(index);
                 });
                 System.Threading.Thread.Sleep(500);
-                Assert.False(lobby.Result.Done.IsSet);
+                Assert.Equal(0, lobby.Player.GameId);
                 Assert.False(lobby.Shows("btnBuyIn"));
             }
         }
@@ -109,14 +106,12 @@ namespace Tests.Lobby
         [Fact]
         public void A_bonus_the_server_refuses_shows_the_error_and_keeps_the_chips()
         {
-            using (var lobby = new Lobby(client =>
+            using (var lobby = new Lobby())
             {
-                lock (client.Server.State.Lock)
+                lock (lobby.Server.State.Lock)
                 {
-                    client.Server.State.Players.Single(p => p.Id == (long)client.User.userId).NextBonusAt = DateTime.UtcNow.AddMinutes(30);
+                    lobby.Player.NextBonusAt = DateTime.UtcNow.AddMinutes(30);
                 }
-            }))
-            {
                 var heard = new Heard();
                 lobby.OnGame(() =>
                 {
@@ -139,10 +134,11 @@ namespace Tests.Lobby
             using (var cdn = new Tests.Infra.LoopbackServer(r => (200, "")))
             {
                 // The wheel's assets as the game downloads them, and the megabonus state read once
-                // the segmentation allows it.
+                // the segmentation allows it, for a player whose A/B group has no megabonus missions.
                 var started = new Captured();
                 lobby.OnGame(() =>
                 {
+                    lobby.Controller._megabonusService._abTestProvider._abTestMap.remove("MegaBonusMissions");
                     lobby.Scope.Resolve<sydenor.common.resources.ContentManagerResolver>().setupRemoteAssetsUrl(cdn.Url);
                     lobby.Scope.Resolve<heat.megabonus.MegaBonusResourceMonitor>().loadResources();
                     lobby.Scope.Resolve<lorvinor.logic.megabonus.MegabonusService>().start(global::hxasync.cancellation.CancellationToken.NONE).continueWith<object>(started, null, null);
@@ -193,17 +189,15 @@ namespace Tests.Lobby
         [Fact]
         public void A_coupon_a_deep_link_brought_is_collected_and_the_lobby_shows_its_chips()
         {
-            using (var lobby = new Lobby(client =>
+            using (var lobby = new Lobby())
             {
-                lock (client.Server.State.Lock)
+                lock (lobby.Server.State.Lock)
                 {
-                    client.Server.State.Players.Single(p => p.Id == (long)client.User.userId).Gifts.Add(new JsonObject
+                    lobby.Player.Gifts.Add(new JsonObject
                     {
                         ["token"] = "link-1", ["senderId"] = 7.0, ["typeId"] = 1, ["quantity"] = 500.0, ["isGiftBackAllowed"] = false,
                     });
                 }
-            }))
-            {
                 var collected = new Captured();
                 lobby.OnGame(() =>
                 {
