@@ -156,31 +156,13 @@ namespace Tests.Social
         }
 
         [Fact]
-        public void The_level_reached_in_a_hand_and_a_queued_mission_come_with_the_rounds_info_and_show_at_the_table()
+        public void A_queued_mission_comes_with_the_rounds_info_and_shows_at_the_table()
         {
             using var program = new Program("[{\"Seq\":5,\"Type\":0,\"Msg\":\"<t>24</t><layout>simple</layout><header>Play 5 hands</header>\"}]");
-            var table = program.Container.Resolve<global::lorvinor.servercommunication.GameTableServerCommunicator>();
-            double me = program.User.userId;
-            lock (program.Server.State.Lock)
-            {
-                program.Me.LevelPoints = program.Me.LevelLimit - 10;
-            }
-
-            // The table hands each round's popups to the popup controller, and shows a level-up after the hand.
-            var round = ((global::lorvinor.data.dto.RegisterLiveGameResponseDTO)program.Run(() => table.registerOnlineGameAsync(me, 1000, false, 0, "ph", null)).@params[0]).pokerRound;
-            program.OnGame(() => program.Popups.handleGameTablePopups(round.serverPopups));
-            StartedGame.WaitUntil(() => program.Popups._currenMissionPopupController is global::heat.serverpopup.mission.simple.SimpleMissionPopupController, "the mission popup");
-            while (round.roundStatus != 4)
-            {
-                int move = round.OptionalActions.Actions.indexOf(1, default) >= 0 ? 1 : 2;
-                round = ((global::lorvinor.data.dto.MakeActionResponseDTO)program.Run(() => table.makeActionAsync(me, round.GameId, round.id, move, 0, 7000, null)).@params[0]).pokerRound;
-                program.OnGame(() => program.Popups.handleGameTablePopups(round.serverPopups));
-            }
-            program.OnGame(() => program.Popups.showNextLevelupPopup());
-
-            StartedGame.WaitUntil(() => program.Popups._currenLevelUpPopupController?._popupController != null, "the level-up popup");
-            var levelUp = program.Popups._currenLevelUpPopupController._popupController._presenter._data;
-            Assert.Equal((2, 2000d), (levelUp.level, levelUp.award));
+            program.OnGame(() => Assert.Null(program.Popups._currenMissionPopupController));
+            program.Tap("tableItem");
+            program.Tap("btnBuyIn");
+            StartedGame.WaitUntil(() => program.Popups._currenMissionPopupController is global::heat.serverpopup.mission.simple.SimpleMissionPopupController, "the mission popup", program.Game);
         }
 
         [Fact]

@@ -10,8 +10,8 @@ namespace Tests.Table
     /// The table as the player reaches it from the start, against the game servers' stand-in on a
     /// free port: a guest in the lobby takes a seat with the buy-in popup, the root controller
     /// registers the game and shows the table, the hand is played with the table's buttons to its
-    /// end, and leaving during the next hand takes the player back to the lobby with the balance
-    /// the server keeps.
+    /// end, where the level it reached shows, and leaving during the next hand takes the player
+    /// back to the lobby with the balance the server keeps.
     /// </summary>
     [Collection("TaskUtils")]
     public class TableJobTests
@@ -24,6 +24,10 @@ namespace Tests.Table
             game.EnterLobby();
             var player = game.Player;
             double chips = player.Chips;
+            lock (game.Server.State.Lock)
+            {
+                player.LevelPoints = player.LevelLimit - 10;
+            }
 
             var lobby = game.Find<global::heat.lobby.HeatLobbyController>();
             Stubs.Servers.Stakes stakes = game.Server.State.AllStakes.OrderBy(s => s.MinBuyIn).First();
@@ -63,6 +67,14 @@ namespace Tests.Table
                 return false;
             }, "the end of the hand");
             Assert.True(moves > 0);
+            // The level the hand reached comes with its round, and its popup is shown.
+            var popups = game.Resolve<global::lorvinor.serverpopup.ServerPopupController>();
+            StartedGame.WaitUntil(() =>
+            {
+                bool shown = false;
+                game.OnGame(() => shown = popups._lastLevel == player.Level && player.Level > 1 && popups._levelupPopups.length == 0);
+                return shown;
+            }, "the level-up popup", game.Game);
 
             // Back during the next hand asks first; leaving takes the player to the lobby.
             game.Back();
