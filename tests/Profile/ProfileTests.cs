@@ -1,0 +1,119 @@
+using System.Threading;
+using Tests.Start;
+using Xunit;
+using lorvinor.profile;
+
+namespace Tests.Profile
+{
+    /// <summary>
+    /// The player's own profile, the support page, the connection and links, from the start
+    /// (StartedGame).
+    /// </summary>
+    [Collection("TaskUtils")]
+    public class ProfileTests
+    {
+        [Fact]
+        public void TheOwnProfileKeepsANewNameAndAPickedAvatarAtTheServer()
+        {
+            using var game = new StartedGame();
+            game.EnterLobby();
+            game.Tap("userItem");
+            ProfilePlayerPresenter card = null;
+            StartedGame.WaitUntil(() => (card = game.Find<LoadAndShowProfileController>()?._popupPresenter.typedPlayerPresenter)?._fullName != null, "the player's own profile", game.Game);
+
+            // The name typed, then the field left: an empty name is not sent.
+            void Type(string name) => game.OnGame(() => { card._nameField.set_text(name); card.onNameFocusChanged(false); });
+            Type("Neo");
+            StartedGame.WaitUntil(() => game.Player.Name == "Neo", "the new name at the server");
+            Type("");
+            game.Tap("btnAvatar");
+            game.Tap("btnAvatar3");
+            game.Tap("btnSave");
+            StartedGame.WaitUntil(() => game.Player.ImageUrl == game.Server.BaseUrl + "images/guest4.png", "the picked avatar at the server");
+            Assert.Equal("Neo", game.Player.Name);
+        }
+
+        [Fact]
+        public void AConnectionLostOnTheWayBackFromATableShowsTheReconnectPopupAndNoUncaughtError()
+        {
+            var uncaught = new System.Collections.Concurrent.ConcurrentQueue<System.Exception>();
+            System.EventHandler<Android.Runtime.RaiseThrowableEventArgs> raised = (sender, e) => uncaught.Enqueue(e.Exception);
+            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += raised;
+            try
+            {
+                using var game = new StartedGame();
+                game.EnterLobby();
+                game.Tap("tableItem");
+                game.Tap("btnBuyIn");
+                StartedGame.WaitUntil(() => game.Shows("cardValue"), "the table", game.Game);
+                game.Server.Dispose();
+                game.Back();
+                game.Tap("btn1");
+                // The table's error popup, then the way back to the lobby.
+                StartedGame.WaitUntil(() => game.ShowsText("OK"), "the table's error", game.Game);
+                game.Tap("btn1");
+
+                StartedGame.WaitUntil(() => game.ShowsText("CONNECTION INTERRUPTED"), "the reconnect popup", game.Game);
+                Assert.Empty(uncaught);
+            }
+            finally
+            {
+                Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser -= raised;
+            }
+        }
+
+        /// <summary>A link opened on the device: Android pauses the activity, hands it the intent and resumes it.</summary>
+        private static void Open(StartedGame game, string uri) => ((Evtero.Threading.IMarshaller)game.Game.Platform.MainThreadEnvironment).Marshal(() =>
+        {
+            game.Instrumentation.CallActivityOnPause(game.Activity);
+            game.Instrumentation.CallActivityOnNewIntent(game.Activity, new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(uri)));
+            game.Instrumentation.CallActivityOnResume(game.Activity);
+        });
+
+        [Fact]
+        public void ALinksCouponTheServerKnowsAddsItsChipsAndAnUnknownOneLeavesThem()
+        {
+            using var game = new StartedGame();
+            System.IO.File.WriteAllText(System.IO.Path.Combine(game.Server.DataDirectory, "coupons.json"), "[{\"token\": \"SPRING\", \"quantity\": 5000}]");
+            int collects = 0;
+            game.Server.Log = line => { if (line.Contains("/coupons/collect?")) Interlocked.Increment(ref collects); };
+            game.EnterLobby();
+            double chips = game.Player.Chips;
+
+            Open(game, "velvadex://open?coupon_token=WINTER");
+            StartedGame.WaitUntil(() => Volatile.Read(ref collects) == 1, "the unknown coupon's collect");
+            Assert.Equal(chips, game.Player.Chips);
+            Open(game, "velvadex://open?coupon_token=SPRING");
+            StartedGame.WaitUntil(() => game.Player.Chips == chips + 5000, "the coupon's chips");
+        }
+
+        [Fact]
+        public void ALinkOpenedBeforeLoginClaimsItsActionForThePlayer()
+        {
+            using var game = new StartedGame();
+            var claims = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            game.Server.Log = line => { if (line.Contains("/api/ClaimSpecialAction?")) claims.Enqueue(line); };
+            StartedGame.WaitUntil(() => game.Shows(StartedGame.LoginScreen), "the login screen", game.Game);
+            Open(game, "velvadex://open");
+            game.EnterLobby();
+
+            StartedGame.WaitUntil(() => !claims.IsEmpty, "the link's claim");
+            Assert.All(claims, claim => Assert.EndsWith(" 200", claim));
+        }
+
+        [Fact]
+        public void MessagingConnectsAgainAfterAPauseAndResume()
+        {
+            using var game = new StartedGame();
+            int connects = 0;
+            game.Server.Log = line => { if (line == "GameServer: STOMP CONNECT") Interlocked.Increment(ref connects); };
+            game.EnterLobby();
+            StartedGame.WaitUntil(() => Volatile.Read(ref connects) == 1, "the messaging connection");
+
+            game.Instrumentation.CallActivityOnPause(game.Activity);
+            game.Instrumentation.CallActivityOnResume(game.Activity);
+
+            StartedGame.WaitUntil(() => Volatile.Read(ref connects) == 2, "the messaging connection after the resume");
+        }
+    }
+}
