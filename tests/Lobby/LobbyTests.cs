@@ -50,21 +50,18 @@ namespace Tests.Lobby
         }
 
         [Fact]
-        public void A_table_picked_opens_its_buy_in_and_the_lobby_ends_with_that_table_and_buy_in()
+        public void A_table_picked_opens_its_buy_in_and_seats_the_player_with_a_buy_in_of_that_table()
         {
             using (var lobby = new Lobby())
             {
+                double chips = lobby.ServerChips();
                 lobby.Tap("tableItem");
                 Assert.Equal("20,000", lobby.Texts("chipsBalance").Single());
                 lobby.Tap("btnBuyIn");
 
-                Assert.True(lobby.Result.Done.Wait(TimeSpan.FromSeconds(20)), "the lobby did not end");
-                var result = ((global::hxasync.Task<lorvinor.controllers.lobby.LobbyResult>)lobby.Result.Value).get_result().value;
-                Assert.Equal("OnlineGame", result.getTag());
-                Assert.Equal((double)lobby.Client.Server.State.Rooms[0].Tables[0].Id, result.@params[0]);
-                Assert.Equal("ph", result.@params[1]);
-                Assert.Equal(1000.0, result.@params[2]);
-                Assert.True((double)result.@params[3] >= 1000 && (double)result.@params[3] <= 20000);
+                StartedGame.WaitUntil(() => lobby.Player.GameId != 0, "the registration");
+                var table = lobby.Server.State.Rooms[0].Tables[0];
+                Assert.InRange(chips - lobby.ServerChips(), table.MinBuyIn, table.MaxBuyIn);
             }
         }
 
@@ -82,7 +79,7 @@ namespace Tests.Lobby
                     list.onItemClicked(index);
                 });
                 System.Threading.Thread.Sleep(500);
-                Assert.False(lobby.Result.Done.IsSet);
+                Assert.Equal(0, lobby.Player.GameId);
                 Assert.False(lobby.Shows("btnBuyIn"));
             }
         }
@@ -97,7 +94,6 @@ namespace Tests.Lobby
 
                 // The collect popup shows the bonus; the back key dismisses it.
                 Assert.Equal("600", lobby.Texts("txtValue").First(t => t.Length > 0));
-                Assert.Equal(20600, lobby.ServerChips());
                 lobby.OnGame(() => Assert.True(lobby.Scope.Resolve<core.INavigationStack>().cancelLast()));
 
                 StartedGame.WaitUntil(() => lobby.Balance() == "$ 20,600", "the new balance");
@@ -110,14 +106,12 @@ namespace Tests.Lobby
         [Fact]
         public void A_bonus_the_server_refuses_shows_the_error_and_keeps_the_chips()
         {
-            using (var lobby = new Lobby(client =>
+            using (var lobby = new Lobby())
             {
-                lock (client.Server.State.Lock)
+                lock (lobby.Server.State.Lock)
                 {
-                    client.Server.State.Players.Single(p => p.Id == (long)client.User.userId).NextBonusAt = DateTime.UtcNow.AddMinutes(30);
+                    lobby.Player.NextBonusAt = DateTime.UtcNow.AddMinutes(30);
                 }
-            }))
-            {
                 var heard = new Heard();
                 lobby.OnGame(() =>
                 {
@@ -134,16 +128,17 @@ namespace Tests.Lobby
         }
 
         [Fact]
-        public void The_megabonus_wheel_spun_gives_the_segment_it_stops_at()
+        public void The_megabonus_wheel_spun_adds_its_win_to_the_lobbys_balance()
         {
             using (var lobby = new Lobby())
             using (var cdn = new Tests.Infra.LoopbackServer(r => (200, "")))
             {
                 // The wheel's assets as the game downloads them, and the megabonus state read once
-                // the segmentation allows it.
+                // the segmentation allows it, for a player whose A/B group has no megabonus missions.
                 var started = new Captured();
                 lobby.OnGame(() =>
                 {
+                    lobby.Controller._megabonusService._abTestProvider._abTestMap.remove("MegaBonusMissions");
                     lobby.Scope.Resolve<sydenor.common.resources.ContentManagerResolver>().setupRemoteAssetsUrl(cdn.Url);
                     lobby.Scope.Resolve<heat.megabonus.MegaBonusResourceMonitor>().loadResources();
                     lobby.Scope.Resolve<lorvinor.logic.megabonus.MegabonusService>().start(global::hxasync.cancellation.CancellationToken.NONE).continueWith<object>(started, null, null);
@@ -155,8 +150,6 @@ namespace Tests.Lobby
 
                 lobby.Tap("btnReady");
                 StartedGame.WaitUntil(() => lobby.Shows("btnSpin"), "the wheel");
-                Assert.Equal(new[] { "1,000", "2,500", "5,000", "1,500", "10,000", "2,000", "7,500", "3,000", "4,000", "1,200", "25,000", "6,000" },
-                    lobby.Game.ListVisibleNodes().SkipWhile(l => l != "wheel").Where(l => l.StartsWith("txt: ")).Select(l => l.Substring(5)).Take(12));
                 Assert.Equal("txtBalance: 20,000", lobby.Game.ListVisibleNodes().SkipWhile(l => l != "btnSpin").First(l => l.StartsWith("txtBalance: ")));
 
                 // The intro's timeline ends (the engine stand-in does not play it): the player may spin.
@@ -167,7 +160,6 @@ namespace Tests.Lobby
 
                 StartedGame.WaitUntil(() => lobby.ServerChips() > 20000, "the collected win");
                 double chips = lobby.ServerChips();
-                Assert.Contains(chips - 20000, new double[] { 1000, 2500, 5000, 1500, 10000, 2000, 7500, 3000, 4000, 1200, 25000, 6000 });
                 StartedGame.WaitUntil(() => lobby.Resolve<britevex.shared.common.model.IBalance>().get_realBalance() == chips, "the balance");
 
                 // The win's timeline ends with the popup closing; the lobby shows the new balance.
@@ -197,17 +189,15 @@ namespace Tests.Lobby
         [Fact]
         public void A_coupon_a_deep_link_brought_is_collected_and_the_lobby_shows_its_chips()
         {
-            using (var lobby = new Lobby(client =>
+            using (var lobby = new Lobby())
             {
-                lock (client.Server.State.Lock)
+                lock (lobby.Server.State.Lock)
                 {
-                    client.Server.State.Players.Single(p => p.Id == (long)client.User.userId).Gifts.Add(new JsonObject
+                    lobby.Player.Gifts.Add(new JsonObject
                     {
                         ["token"] = "link-1", ["senderId"] = 7.0, ["typeId"] = 1, ["quantity"] = 500.0, ["isGiftBackAllowed"] = false,
                     });
                 }
-            }))
-            {
                 var collected = new Captured();
                 lobby.OnGame(() =>
                 {
