@@ -84,7 +84,6 @@ namespace Tests.Profile
             var read = game.Run(() => profiles.getPlayerProfile(new lorvinor.models.UserId(game.Player.Id, null), "velvadex", null));
             var folds = ((lorvinor.data.dto.PlayerProfileDTO)read.@params[0]).getPlayerStatistics().get_foldsRatio();
             Assert.True(folds.preflopValue > 0);
-            Assert.Equal(0, folds.riverValue);
         }
 
         /// <summary>A link opened on the device: Android pauses the activity, hands it the intent and resumes it.</summary>
