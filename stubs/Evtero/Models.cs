@@ -120,20 +120,13 @@ namespace Evtero.Models
 
         public float Max { get; private set; }
 
-        private float value;
-
-        /// <summary>The value, kept between Min and Max.</summary>
-        public float Value
-        {
-            get { return value; }
-            set { this.value = Math.Max(Min, Math.Min(Max, value)); }
-        }
+        public float Value { get; set; }
 
         public void SetValues(float min, float value, float max)
         {
             Min = min;
-            Max = max;
             Value = value;
+            Max = max;
         }
     }
 }

@@ -48,17 +48,16 @@ namespace Evtero.Scene.V3.Widgets
 
         public event Action<int> StateChanged;
 
-        /// <summary>The widget takes a touch first; then the listeners see the event, accepted or not.</summary>
         public virtual void DispatchEvent(Event e)
         {
+            if (EventOccured != null)
+            {
+                EventOccured(this, e);
+            }
             var touch = e as AbstractTouchEvent;
             if (touch != null)
             {
                 OnTouch(touch);
-            }
-            if (EventOccured != null)
-            {
-                EventOccured(this, e);
             }
         }
 
