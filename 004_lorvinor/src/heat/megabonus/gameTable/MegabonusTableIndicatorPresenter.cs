@@ -588,6 +588,26 @@ namespace heat.megabonus.gameTable
 				this._featureModel.onUpdateProgress.remove(new global::haxe.lang.Closure(this, "updateProgress", 995420886));
 				#line 299 "MegabonusTableIndicatorPresenter.hx"
 				this._featureModel.onUpdateIndicator.remove(new global::haxe.lang.Closure(this, "updateIndicator", 1664661638));
+				#line 329 "MegabonusTableIndicatorPresenter.hx"
+				// The players are cleared first: clearing runs the steps of pending sequences,
+				// which touch the sounds, the spinner, the tooltip and the view.
+				if (this._actionPlayer != null)
+				{
+					#line 331 "MegabonusTableIndicatorPresenter.hx"
+					this._actionPlayer.clear();
+					#line 332 "MegabonusTableIndicatorPresenter.hx"
+					this._actionPlayer = null;
+				}
+
+				#line 335 "MegabonusTableIndicatorPresenter.hx"
+				if (this._tooltipActionPlayer != null)
+				{
+					#line 337 "MegabonusTableIndicatorPresenter.hx"
+					this._tooltipActionPlayer.clear();
+					#line 338 "MegabonusTableIndicatorPresenter.hx"
+					this._tooltipActionPlayer = null;
+				}
+
 				#line 301 "MegabonusTableIndicatorPresenter.hx"
 				// The sounds node is removed with Remove and the reference cleared, so
 				// Dispose can run again without removing it twice.
@@ -638,26 +658,6 @@ namespace heat.megabonus.gameTable
 					this._tooltip.Dispose();
 					#line 326 "MegabonusTableIndicatorPresenter.hx"
 					this._tooltip = null;
-				}
-
-				#line 329 "MegabonusTableIndicatorPresenter.hx"
-				// Clearing the players stops pending sequences whose steps would touch the
-				// disposed tooltip and view.
-				if (this._actionPlayer != null)
-				{
-					#line 331 "MegabonusTableIndicatorPresenter.hx"
-					this._actionPlayer.clear();
-					#line 332 "MegabonusTableIndicatorPresenter.hx"
-					this._actionPlayer = null;
-				}
-
-				#line 335 "MegabonusTableIndicatorPresenter.hx"
-				if (this._tooltipActionPlayer != null)
-				{
-					#line 337 "MegabonusTableIndicatorPresenter.hx"
-					this._tooltipActionPlayer.clear();
-					#line 338 "MegabonusTableIndicatorPresenter.hx"
-					this._tooltipActionPlayer = null;
 				}
 
 				#line 341 "MegabonusTableIndicatorPresenter.hx"

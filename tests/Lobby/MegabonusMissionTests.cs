@@ -1,0 +1,55 @@
+using System.Linq;
+using System.Threading;
+using Tests.Start;
+using Xunit;
+
+namespace Tests.Lobby
+{
+    /// <summary>The megabonus mission from the start: the hands the player plays at a table after the lobby showed the mission.</summary>
+    [Collection("TaskUtils")]
+    public class MegabonusMissionTests
+    {
+        [Fact]
+        public void Two_mission_hands_at_one_sitting_then_leaving_takes_the_player_to_the_lobby()
+        {
+            using var game = new StartedGame();
+            game.EnterLobby();
+            var player = game.Player;
+            // A first table gives the lobby the player's statistics, so it shows the mission.
+            Sit(game, player);
+            Leave(game, player);
+            StartedGame.WaitUntil(() => game.Shows("txtProgress: 0/10"), "the mission", game.Game);
+
+            Sit(game, player);
+            // Two mission hands, each counted at the server, with the table's check or call.
+            StartedGame.WaitUntil(() =>
+            {
+                var nodes = game.Game.ListVisibleNodes().ToList();
+                int buttons = nodes.IndexOf("btn1");
+                if (buttons >= 0 && nodes.Skip(buttons).Take(3).Any(n => n == "btnName: CHECK" || n.StartsWith("btnName: CALL")) && game.Game.Tap("btn1/action"))
+                {
+                    Thread.Sleep(500);
+                }
+                return player.MissionStep == 2;
+            }, "two mission hands", game.Game);
+            // Leaving disposes the indicator, whose queue still waits for the mission's show.
+            Leave(game, player);
+        }
+
+        private static void Sit(StartedGame game, Stubs.Servers.Player player)
+        {
+            game.Tap("tableItem");
+            game.Tap("btnBuyIn");
+            StartedGame.WaitUntil(() => player.GameId != 0, "the seat", game.Game);
+        }
+
+        private static void Leave(StartedGame game, Stubs.Servers.Player player)
+        {
+            StartedGame.WaitUntil(() => game.Shows("btn1"), "the table", game.Game);
+            game.Back();
+            StartedGame.WaitUntil(() => game.Shows("titleTxt: ROUND IN PROGRESS"), "the leave popup", game.Game);
+            game.Tap("btn1");
+            StartedGame.WaitUntil(() => game.Shows("tableItem") && player.GameId == 0, "the lobby", game.Game);
+        }
+    }
+}
