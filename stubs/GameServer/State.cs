@@ -1,8 +1,8 @@
-// Stand-in for the game servers' data: what the stand-in keeps in memory for the run. Players (a
+// Stand-in for the game servers' data: what the stand-in keeps (across runs: Saved.cs). Players (a
 // guest found again by its device credential), the lobby's rooms with their tables (the stakes a
 // game is played at), the games being played, and the popups queued for the players, read from
 // popups.json in the data folder. One lock guards it all; a change wakes the requests that wait
-// for one (a round polled for its next version).
+// for one (a round polled for its next version) and is kept.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -27,8 +27,8 @@ namespace Stubs.Servers
         public int Level = 1;
         public int LevelPoints;
         public int HandsPlayed;
-        public int HandsWon;
-        public double BiggestWin;
+        /// <summary>The hands he folded, by the betting round he folded in (pre-flop, flop, turn, river).</summary>
+        public readonly int[] Folds = new int[4];
         public long GameId;
         public double PopupsConsumed;
         public DateTime NextBonusAt;
@@ -45,6 +45,7 @@ namespace Stubs.Servers
         public int[][] SlotRows;
         public int MissionStep;
         public double LeaguePoints;
+        public int League = 1;
         public int Trophies;
         public readonly Dictionary<int, int> RingPoints = new Dictionary<int, int>();
         public readonly Dictionary<int, bool> Notifications = new Dictionary<int, bool> { [1] = true, [2] = true, [3] = true };
@@ -77,7 +78,6 @@ namespace Stubs.Servers
     public sealed class Stakes
     {
         public long Id;
-        public long Room;
         public string Name;
         public double SmallBlind;
         public double BigBlind;
@@ -97,7 +97,7 @@ namespace Stubs.Servers
         public readonly List<Stakes> Tables = new List<Stakes>();
     }
 
-    public sealed class State
+    public sealed partial class State
     {
         private readonly GameServer _server;
         private long _nextId = 1000;
@@ -148,7 +148,7 @@ namespace Stubs.Servers
             {
                 room.Tables.Add(new Stakes
                 {
-                    Id = room.Id * 100 + room.Tables.Count + 1, Room = room.Id, Name = small + "/" + big, SmallBlind = small, BigBlind = big,
+                    Id = room.Id * 100 + room.Tables.Count + 1, Name = small + "/" + big, SmallBlind = small, BigBlind = big,
                     MinBuyIn = big * 20, MaxBuyIn = big * 100, LevelRequirement = minimumLeague * 5,
                 });
             }
@@ -206,6 +206,7 @@ namespace Stubs.Servers
         public void Changed()
         {
             Monitor.PulseAll(Lock);
+            Save();
         }
 
         /// <summary>Applied to each popup handed out (the table view's in-game promotion shows the player's progress).</summary>
