@@ -138,7 +138,6 @@ namespace Tests.Lobby
                 var started = new Captured();
                 lobby.OnGame(() =>
                 {
-                    lobby.Controller._megabonusService._abTestProvider._abTestMap.remove("MegaBonusMissions");
                     lobby.Scope.Resolve<sydenor.common.resources.ContentManagerResolver>().setupRemoteAssetsUrl(cdn.Url);
                     lobby.Scope.Resolve<heat.megabonus.MegaBonusResourceMonitor>().loadResources();
                     lobby.Scope.Resolve<lorvinor.logic.megabonus.MegabonusService>().start(global::hxasync.cancellation.CancellationToken.NONE).continueWith<object>(started, null, null);
