@@ -66,7 +66,7 @@ namespace Stubs.Servers
         public const int SeatCount = 5;
         public static readonly TimeSpan TurnDuration = TimeSpan.FromSeconds(15);
         public static readonly TimeSpan NextHandDelay = TimeSpan.FromSeconds(5);
-        private const int StandInWaitMs = 1500;
+        private const int StandInWaitMs = 1000;
         private const int FoldOdds = 4;
         private static readonly string[] StandInNames = { "Ada", "Bruno", "Carmen", "Dmitri", "Elena", "Farid", "Greta", "Hiro", "Ines", "Jonas" };
 
