@@ -1,6 +1,6 @@
 // Stand-in for the game server's lobby and player calls: GetLobby (the player with his chips,
-// level and hourly bonus, the rooms with their tables and buy-ins, the popups queued for him, a
-// promotion on each lobby promotion button), GetPlayerProfile (by the game's id or the external one), GetPlayerSettings and
+// level and hourly bonus, the rooms with their tables and buy-ins, the popups queued for him, the
+// promotions of the data folder's promotions.json), GetPlayerProfile (by the game's id or the external one), GetPlayerSettings and
 // SetNotificationSetting, GetAllGuestAvatars and UpdateProfile (a new name or picture kept); the
 // Telrania profile service's profile (a player's by his external id) and profile/update (the
 // player's own name and avatar).
@@ -15,7 +15,7 @@ namespace Stubs.Servers
         public static void Register(GameServer server)
         {
             State state = server.State;
-            server.Route("api", "GetLobby", call => ForPlayer(state, call, player => LobbyData(state, player, server.BaseUrl)));
+            server.Route("api", "GetLobby", call => ForPlayer(state, call, player => LobbyData(server, player)));
             server.Route("api", "GetPlayerProfile", call => Profile(state, call));
             server.Route("api", "GetPlayerSettings", call => ForPlayer(state, call, player => new JsonObject
             {
@@ -86,8 +86,9 @@ namespace Stubs.Servers
             return game == null || game.SeatOf(player) < 0 ? 0 : game.Seats[game.SeatOf(player)].Stack;
         }
 
-        public static JsonObject LobbyData(State state, Player player, string baseUrl)
+        public static JsonObject LobbyData(GameServer server, Player player)
         {
+            State state = server.State;
             TimeSpan bonusIn = player.NextBonusAt - DateTime.UtcNow;
             double atTable = AtTable(state, player);
             return new JsonObject
@@ -114,12 +115,8 @@ namespace Stubs.Servers
                     })),
                 })),
                 ["It"] = player.Id,
-                // A promotion for each of the lobby's two buttons ("lobby", "lobby_2"): its picture and the in-app message it opens.
-                ["PromotionButtons"] = new JsonObject { ["LobbyButtons"] = J.Array(new[] { "lobby", "lobby_2" }.Select(type => (JsonNode)new JsonObject
-                {
-                    ["ImageUrl"] = baseUrl + "images/" + type + ".png",
-                    ["Popup"] = new JsonObject { ["Seq"] = 0, ["Type"] = 11, ["Msg"] = "<id>" + type + "</id><promotionType>" + type + "</promotionType><bg>" + baseUrl + "images/" + type + "_offer.png</bg>" },
-                })) },
+                // The lobby's promotions (its buttons', a personal offer) as the data folder's promotions.json gives them; none without it.
+                ["PromotionButtons"] = server.ReadDataFile("promotions.json") ?? new JsonObject(),
                 ["Iprms"] = new JsonObject { ["Cap"] = 5, ["Ispi"] = "DefaultRewardedVideo", ["Rwrd"] = player.HourlyBonus },
                 ["Pops"] = state.PopupsFor(player, false),
             };

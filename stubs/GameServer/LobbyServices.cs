@@ -1,7 +1,7 @@
 // Stand-in for the lobby's bonus services: ClaimBonus (the hourly bonus of the game server); the
 // megabonus service (the wheel's settings, the bonus and when it is active, a spin, its collect,
 // the daily streak of days it was collected); the user bonuses service (the player's pending
-// bonuses, a welcome promotion bonus given to every new player, and their collect); and the coupon
+// bonuses, those of the data folder's bonuses.json given to every new player, and their collect); and the coupon
 // service (the gifts a player was sent: the list, collecting one or all, sending gifts to friends,
 // the day's counts). Chips collected go to the player's balance.
 using System;

@@ -194,9 +194,12 @@ namespace Stubs.Servers
             // The external (Telrania) id is a number too: the profile asks for a player by it as one.
             player.TelraniaId = (1000000000 + player.Id).ToString();
             player.Name = name ?? "Guest " + player.Id;
-            if (!standIn)
+            // The bonuses of the data folder's bonuses.json (bonusTypeId, amount, additionalData) wait for each new player; none without it.
+            foreach (JsonObject bonus in (_server.ReadDataFile("bonuses.json") as JsonArray ?? new JsonArray()).OfType<JsonObject>().Where(b => !standIn))
             {
-                player.Bonuses.Add(new JsonObject { ["id"] = NextId(), ["bonusTypeId"] = 122, ["amount"] = 5000.0 });
+                var given = (JsonObject)bonus.DeepClone();
+                given["id"] = NextId();
+                player.Bonuses.Add(given);
             }
             Players.Add(player);
             return player;
