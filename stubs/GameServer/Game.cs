@@ -278,6 +278,7 @@ namespace Stubs.Servers
                     break;
                 case 4:
                     player.Folded = true;
+                    player.Player.Folds[hand.Status]++;
                     break;
                 case 1:
                     break;
@@ -387,11 +388,6 @@ namespace Stubs.Servers
                 }
                 p.Player.HandsPlayed++;
                 p.Player.AddPoints(p.Won > p.Total ? 25 : 10);
-                if (p.Won > p.Total)
-                {
-                    p.Player.HandsWon++;
-                    p.Player.BiggestWin = Math.Max(p.Player.BiggestWin, p.Won - p.Total);
-                }
             }
             hand.Status = 4;
             hand.Ended = true;

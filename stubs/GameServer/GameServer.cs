@@ -25,7 +25,8 @@ namespace Stubs.Servers
         /// <summary>
         /// The port and the folder of the files a try or a test fills: popups.json (the popups
         /// queued for the players), friendRequests.json (the hands after which an opponent asks for
-        /// friendship) and config.json (config entries that replace the stand-in's own, key to value).
+        /// friendship), config.json (config entries that replace the stand-in's own, key to value) and
+        /// state.json, the state kept across runs (Saved.cs).
         /// </summary>
         public GameServer(int port, string dataDirectory)
         {
@@ -45,6 +46,7 @@ namespace Stubs.Servers
             Popups.Register(this);
             Purchase.Register(this);
             Social.Register(this);
+            State.Load();
         }
 
         public int Port { get; }
@@ -83,6 +85,7 @@ namespace Stubs.Servers
 
         public void Dispose()
         {
+            State.Save();
             Stomp.Dispose();
             if (_listener.IsListening)
             {
@@ -167,16 +170,13 @@ namespace Stubs.Servers
         }
     }
 
-    /// <summary>One request: its path, query, JSON body and headers.</summary>
+    /// <summary>One request: its path, query and JSON body.</summary>
     public sealed class Call
     {
         public Call(HttpListenerRequest request, string path, string body)
         {
             Path = path;
-            HttpMethod = request.HttpMethod;
             Query = request.QueryString;
-            Headers = request.Headers;
-            Text = body;
             try
             {
                 Body = body.Length == 0 ? null : JsonNode.Parse(body) as JsonObject;
@@ -195,13 +195,7 @@ namespace Stubs.Servers
 
         public string Path { get; }
 
-        public string HttpMethod { get; }
-
         public NameValueCollection Query { get; }
-
-        public NameValueCollection Headers { get; }
-
-        public string Text { get; }
 
         public JsonObject Body { get; }
 
