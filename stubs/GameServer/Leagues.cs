@@ -10,7 +10,7 @@
 // ring progressing at a time, each with its target and its chips prize) for the player or another
 // one. Each hand a player ends adds ring points (more for a won hand); the player is told by a
 // "ring.event" STOMP message (RingProgress, and RingAchieved with RingUnlocked when a ring is
-// filled, its prize then on his balance). The segmentation service has every feature asked for.
+// filled, its prize then on his balance), the table's mission (MissionProgress) being the ring's points. The segmentation service has every feature asked for.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -211,9 +211,16 @@ namespace Stubs.Servers
                     ["id"] = r, ["state"] = r == progressing ? "PROGRESSING" : player.RingPoints.GetValueOrDefault(r) >= Target(r) ? "ACHIEVED" : "LOCKED",
                     ["currentPoints"] = player.RingPoints.GetValueOrDefault(r), ["targetPoints"] = Target(r), ["chipsPrize"] = ChipsPrize(r),
                 })),
+                ["mission"] = Mission(player, progressing),
                 ["promotions"] = new JsonArray(),
             };
         }
+
+        /// <summary>The table's mission: the points of the ring in progress toward its target, with no timer.</summary>
+        private static JsonObject Mission(Player player, int ring) => ring == 0 ? null : new JsonObject
+        {
+            ["missionId"] = ring, ["currentPoints"] = player.RingPoints.GetValueOrDefault(ring), ["targetPoints"] = Target(ring), ["ringPointsPrize"] = 0, ["remainingTime"] = -1,
+        };
 
         /// <summary>A hand's end: league points for a win (a point a big blind won; a jump's worth takes him up a league, from none), ring points for the hand (10, 30 when won), told by ring.event.</summary>
         private static void HandPoints(GameServer server, Game game, Hand hand)
@@ -238,7 +245,7 @@ namespace Stubs.Servers
                 }
                 int points = Math.Min(won ? 30 : 10, Target(ring) - player.RingPoints.GetValueOrDefault(ring));
                 player.RingPoints[ring] = player.RingPoints.GetValueOrDefault(ring) + points;
-                var updates = new JsonArray(Update("RingProgress", new JsonObject { ["ringId"] = ring, ["currentPoints"] = player.RingPoints[ring], ["targetPoints"] = Target(ring) }));
+                var updates = new JsonArray(Update("MissionProgress", Mission(player, ring)), Update("RingProgress", new JsonObject { ["ringId"] = ring, ["currentPoints"] = player.RingPoints[ring], ["targetPoints"] = Target(ring) }));
                 if (player.RingPoints[ring] >= Target(ring))
                 {
                     player.Chips += ChipsPrize(ring);

@@ -1,3 +1,4 @@
+using System.Linq;
 using Tests.Start;
 using Xunit;
 
@@ -18,6 +19,39 @@ namespace Tests.Rings
             game.Tap("btnRings");
 
             StartedGame.WaitUntil(() => game.Find<global::heat.rings.ringsvideo.RingsVideoController>() != null, "the rings video");
+        }
+
+        /// <summary>The guest seated at the table of the lowest stakes with the buy-in popup, once the rings' assets are there (the lobby shows the rings button).</summary>
+        internal static void Seated(StartedGame game)
+        {
+            game.EnterLobby();
+            StartedGame.WaitUntil(() => game.Shows("sceneRingsLobbyButton"), "the rings button", game.Game);
+            var lobby = game.Find<global::heat.lobby.HeatLobbyController>();
+            Stubs.Servers.Stakes stakes = game.Server.State.AllStakes.OrderBy(s => s.MinBuyIn).First();
+            game.OnGame(() => lobby.showBuyInPopup(stakes.Id, "ph", stakes.MinBuyIn, stakes.MaxBuyIn, stakes.BigBlind, 2));
+            game.Tap("btnBuyIn");
+        }
+
+        [Fact]
+        public void The_tables_ring_mission_shows_the_points_of_each_ring_event()
+        {
+            using var game = new StartedGame();
+            Seated(game);
+            StartedGame.WaitUntil(() => game.Texts("txtProgress", "gameTableMission").SequenceEqual(new[] { "0/100" }), "the mission", game.Game);
+            // The ring.event the servers push after a hand.
+            game.Server.Stomp.Push(game.Player, "ring.event", System.Text.Json.Nodes.JsonNode.Parse(
+                "{\"updates\":[{\"type\":\"MissionProgress\",\"payload\":{\"missionId\":1,\"currentPoints\":30,\"targetPoints\":100,\"ringPointsPrize\":0,\"remainingTime\":-1}}]}"));
+
+            // The cues the mission's scene timelines send as its panel and its first-use tooltip open and close, while the updates wait for them.
+            var mission = game.Find<global::heat.rings.gametablemission.GameTableRingsMissionController>()._presenter;
+            StartedGame.WaitUntil(() =>
+            {
+                foreach (string cue in new[] { "panelOpened", "missionProgressTooltipOpened", "missionProgressTooltipClosed" })
+                {
+                    game.OnGame(() => mission.paramEventsHandler(cue));
+                }
+                return game.Texts("txtProgress", "gameTableMission").SequenceEqual(new[] { "30/100" });
+            }, "the mission's points", game.Game);
         }
     }
 }

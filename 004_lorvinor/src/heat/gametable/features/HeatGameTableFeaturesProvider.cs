@@ -2,7 +2,7 @@ namespace heat.gametable.features
 {
 	/// <summary>
 	/// The table features of this game as controllers the table starts with it: the in-game
-	/// promotion's badge and the slot machine. Which corner feature shows when (megabonus indicator or promotion) is the
+	/// promotion's badge, the slot machine and the ring mission. Which corner feature shows when (megabonus indicator or promotion) is the
 	/// table's HeatInGameFeaturesModel's choice.
 	/// </summary>
 	public class HeatGameTableFeaturesProvider : global::haxe.lang.HxObject, global::lorvinor.gametable.features.IGameTableFeaturesProvider, global::hxautofac.IInjectable
@@ -28,7 +28,7 @@ namespace heat.gametable.features
 		
 		public virtual global::Array<object> createGameTableFeaturesControllers()
 		{
-			return new global::Array<object>(new object[]{this._controllerFactory.createEx<global::lorvinor.gametable.features.IGameTableFeatureController>(typeof(global::heat.igpromo.InGamePromotionController), null), this._controllerFactory.createEx<global::lorvinor.gametable.features.IGameTableFeatureController>(typeof(global::lorvinor.gametable.slotMachine.SlotMachineController), null)});
+			return new global::Array<object>(new object[]{this._controllerFactory.createEx<global::lorvinor.gametable.features.IGameTableFeatureController>(typeof(global::heat.igpromo.InGamePromotionController), null), this._controllerFactory.createEx<global::lorvinor.gametable.features.IGameTableFeatureController>(typeof(global::lorvinor.gametable.slotMachine.SlotMachineController), null), this._controllerFactory.createEx<global::lorvinor.gametable.features.IGameTableFeatureController>(typeof(global::heat.rings.gametablemission.GameTableRingsMissionController), null)});
 		}
 	}
 }

@@ -4,7 +4,7 @@ namespace heat.rings.collectringspoints
 	/// Plays the sounds of the ring points collect: a "snd..." event of the rings tooltip plays the
 	/// sound node named after it, and the announcer of each ring has its own node.
 	/// </summary>
-	public class CollectRingsPointsSoundPresenter : global::lorvinor.sound.BaseSoundsPresenter<object>
+	public class CollectRingsPointsSoundPresenter : global::lorvinor.sound.BaseSoundsPresenter<object>, global::hxautofac.IInjectable
 	{
 		public CollectRingsPointsSoundPresenter(global::haxe.lang.EmptyObject empty) : base(global::haxe.lang.EmptyObject.EMPTY)
 		{

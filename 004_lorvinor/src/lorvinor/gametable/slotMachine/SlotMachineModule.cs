@@ -8,7 +8,7 @@ using lorvinor.gametable.slotMachine.views;
 namespace lorvinor.gametable.slotMachine {
 	/// <summary>
 	/// Autofac module for the slot machine at the table: its server calls, start info, availability,
-	/// container and total win, shared by the tables of the session, and the table feature that
+	/// container, total win and the shift its view gives the table's nodes, shared by the tables of the session, and the table feature that
 	/// shows it. The game's own models are made per start info (SlotMachineController).
 	/// </summary>
 	public class SlotMachineModule: Module, IInjectable {
@@ -25,6 +25,7 @@ namespace lorvinor.gametable.slotMachine {
 			builder.RegisterType<SlotMachineContainerModel>().As<ISlotMachineContainerModel>().As<ISlotContainerTotalWinCollectModel>().SingleInstance();
 			builder.RegisterType<SlotGamePlayerBalanceSynchronizer>().As<IInGameSlotWinListener>().As<IPlayerBalanceSlotSynchronizer>().SingleInstance();
 			builder.RegisterType<TotalWinModel>().As<ITotalWinModel>().SingleInstance();
+			builder.RegisterType<SlotMachineShiftSyncronizationModel>().As<ISlotMachineShiftSyncronizationModel>().SingleInstance();
 			builder.RegisterType<SlotMachineContainerPresenter>().ExternallyOwned();
 			builder.RegisterType<SlotButtonPresenter>().ExternallyOwned();
 			builder.RegisterType<SlotMachineController>().ExternallyOwned();

@@ -1,0 +1,34 @@
+namespace heat.rings.gametablemission
+{
+	/// <summary>
+	/// Runs when the ring achieved popup's controller is ready: its animation starts (the table makes
+	/// room and asks to leave), the popup shows and the table is left for it.
+	/// </summary>
+	public class GameTableRingsMissionController_onNeedShowRingAchievedPopup_98__Fun : global::haxe.lang.Function
+	{
+		public GameTableRingsMissionController_onNeedShowRingAchievedPopup_98__Fun(global::heat.rings.gametablemission.GameTableRingsMissionController _gthis) : base(1, 0)
+		{
+			this._gthis = _gthis;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1)
+		{
+			global::hxasync.Task<global::Unit> task = ((global::hxasync.Task<global::Unit>) ( (__fn_dyn1 == global::haxe.lang.Runtime.undefined) ? ((object) (__fn_float1)) : __fn_dyn1 ));
+			if (( task.get_isFaulted() || task.get_isCancelled() ))
+			{
+				global::lorvinor.log.PFLog.e("The ring achieved popup could not be made ready", task.get_error(), null);
+				return null;
+			}
+			
+			this._gthis.dispatchBubblingEvent(new global::heat.rings.ringcompletion.RingAchievedAnimationStartedEvent());
+			this._gthis.dispatchBubblingEvent(new global::heat.rings.ringcompletion.ShowRingAchievedAnimationPopupEvent());
+			this._gthis.dispatchBubblingEvent(new global::heat.rings.ringcompletion.GoFromTableToRingAchievedPopupEvent());
+			return null;
+		}
+		
+		
+		public global::heat.rings.gametablemission.GameTableRingsMissionController _gthis;
+		
+	}
+}
