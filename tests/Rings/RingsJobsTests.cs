@@ -53,5 +53,27 @@ namespace Tests.Rings
                 return game.Texts("txtProgress", "gameTableMission").SequenceEqual(new[] { "30/100" });
             }, "the mission's points", game.Game);
         }
+
+        [Fact]
+        public void A_ring_achieved_at_the_table_shows_the_ring_achieved_popup_when_the_mission_asks_for_it()
+        {
+            using var game = new StartedGame();
+            Seated(game);
+            StartedGame.WaitUntil(() => game.Find<global::heat.rings.gametablemission.GameTableRingsMissionController>()?._presenter != null, "the mission", game.Game);
+            var mission = game.Find<global::heat.rings.gametablemission.GameTableRingsMissionController>()._presenter;
+
+            game.Server.Stomp.Push(game.Player, "ring.event", System.Text.Json.Nodes.JsonNode.Parse(
+                "{\"updates\":[{\"type\":\"RingAchieved\",\"payload\":{\"ringId\":1,\"chipsPrize\":10000}}]}"));
+            // The cue the ring's animation sends once it has flown to the centre.
+            StartedGame.WaitUntil(() => game.Resolve<global::heat.rings.RingsService>().data.getRingById(1).state == "ACHIEVED", "the ring achieved");
+            game.OnGame(() => mission.paramEventsHandler("showRingUnlockedPopup"));
+
+            StartedGame.WaitUntil(() => game.Find<global::heat.rings.ringcompletion.RingAchievedController>() != null && game.Shows("btnClaim"), "the ring achieved popup", game.Game);
+            Assert.Equal("10,000", game.Texts("txtPrize", "ringUnlockedPopup").Single());
+            game.Tap("btnClaim");
+            StartedGame.WaitUntil(() => game.Find<global::heat.rings.ringcompletion.RingAchievedController>() == null, "the popup's close", game.Game);
+            // The table was left for the popup: the player is back in the lobby.
+            StartedGame.WaitUntil(() => game.Shows("tableItem") && game.Player.GameId == 0, "the lobby", game.Game);
+        }
     }
 }
