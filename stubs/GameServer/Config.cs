@@ -2,9 +2,9 @@
 // DynamicConfigParser reads it (an array of key and value entries). Every service URL key points at
 // the stand-in's own path for that service, the messaging keys at its STOMP server, and the feature
 // keys take the values that make each job reachable (the rings intro videos are among the remote
-// assets); the age gate is off; the support pages are
-// the stand-in's own. config.json in the data folder (an object of key and value) replaces or adds
-// entries, so a try can set one.
+// assets); the age gate is off; the support pages are named at the stand-in's own address (the game
+// opens them, never fetches). config.json in the data folder (an object of key and value) replaces or
+// adds entries, so a try can set one.
 using System.Collections.Generic;
 using System.Text.Json.Nodes;
 
@@ -18,9 +18,6 @@ namespace Stubs.Servers
             // The remote asset packages (Ext), which the config names (RemoteAssetsUrl): blank, as the
             // engine stand-in makes blank scenes of any package.
             server.Route("mobile_assets", "*", call => new Reply(200, "", "application/octet-stream"));
-            // The support pages the config names: a line naming the player the query's userId names.
-            server.Route("support", "*", call => new Reply(200, "<html><body>VelvaDex support" + (call.Path.EndsWith("ticket") ? ", a new ticket" : "") + " for "
-                + (server.State.Find(call.Id("userId")) is Player p ? "player " + p.Id + " (" + System.Net.WebUtility.HtmlEncode(p.Name) + ")" : "no player known") + "</body></html>", "text/html; charset=utf-8"));
         }
 
         private static JsonArray Entries(GameServer server)
@@ -48,8 +45,8 @@ namespace Stubs.Servers
                 ["LeagueServiceUrl"] = server.ServiceUrl("league"),
                 ["RemoteAssetsUrl"] = server.ServiceUrl("mobile_assets"),
                 ["GdprUrl"] = server.ServiceUrl("gdpr"),
-                ["SupportPageLinkTemplate"] = server.ServiceUrl("support") + "page",
-                ["SupportPageWithTicketLinkTemplate"] = server.ServiceUrl("support") + "ticket",
+                ["SupportPageLinkTemplate"] = server.ServiceUrl("support") + "page?userId={0}",
+                ["SupportPageWithTicketLinkTemplate"] = server.ServiceUrl("support") + "ticket?userId={0}",
                 ["casino:service_url"] = server.BaseUrl + "casino",
                 ["user_score_service"] = server.ServiceUrl("userscore"),
                 ["EventStreamEnabled"] = "false",
@@ -77,7 +74,6 @@ namespace Stubs.Servers
                 ["rings:level_limit"] = "1",
                 ["rings:feature-intro-video-mobile"] = server.ServiceUrl("mobile_assets") + "rings/intro-mobile.mp4",
                 ["rings:feature-intro-video-web"] = server.ServiceUrl("mobile_assets") + "rings/intro-web.mp4",
-                ["one_reward:url"] = server.ServiceUrl("onereward"),
                 ["one_reward:app_key"] = "velvadex",
                 ["one_reward:feature_id"] = "1",
                 ["messaging:enabled"] = "true",
