@@ -78,21 +78,21 @@ namespace Stubs.Servers
                 {
                     return Reply.Error(400, 405, "The player is banned");
                 }
-                JsonObject data = PlayerData(player);
+                JsonObject data = PlayerData(player, Setting(server, "abTests") as JsonObject);
                 data["Auth"]["VersionStatus"] = (int?)Setting(server, "VersionStatus") ?? 0;
                 return Reply.Json(data);
             }
         }
 
-        /// <summary>The signed-in player as PokerPlayerDTO reads it; UserKey is the key its requests are signed with.</summary>
-        public static JsonObject PlayerData(Player player) => new JsonObject
+        /// <summary>The signed-in player as PokerPlayerDTO reads it; UserKey is the key its requests are signed with; the A/B tests are config.json's "abTests" (name to group), none without it.</summary>
+        public static JsonObject PlayerData(Player player, JsonObject abTests) => new JsonObject
         {
             ["Id"] = player.Id, ["DisplayName"] = player.Name, ["FirstName"] = player.Name, ["ExternalUserId"] = player.TelraniaId,
             ["ImageUrl"] = player.ImageUrl, ["Division"] = 0,
             ["Auth"] = new JsonObject
             {
                 ["UserKey"] = player.SecretKey, ["GameId"] = player.GameId == 0 ? "" : player.GameId.ToString(), ["GameType"] = player.GameId == 0 ? 0 : 4,
-                ["Pm"] = GuestMode, ["Ab"] = J.Items(new JsonObject { ["N"] = "MegaBonusMissions", ["V"] = 1 }), ["VersionStatus"] = 0,
+                ["Pm"] = GuestMode, ["Ab"] = J.Array((abTests ?? new JsonObject()).Select(test => (JsonNode)new JsonObject { ["N"] = test.Key, ["V"] = test.Value?.DeepClone() })), ["VersionStatus"] = 0,
             },
         };
 
