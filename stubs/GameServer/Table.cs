@@ -14,7 +14,7 @@ namespace Stubs.Servers
 {
     internal static class Table
     {
-        private static readonly TimeSpan PollHold = TimeSpan.FromSeconds(8);
+        private static readonly TimeSpan PollHold = TimeSpan.FromSeconds(6);
         private const int FastPurchaseMultiplier = 2;
 
         public static void Register(GameServer server)

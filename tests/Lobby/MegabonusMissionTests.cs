@@ -21,12 +21,13 @@ namespace Tests.Lobby
             StartedGame.WaitUntil(() => game.Shows("txtProgress: 0/10"), "the mission", game.Game);
 
             Sit(game, player);
-            // Two mission hands, each counted at the server, with the table's check or call.
+            // Two mission hands, each counted at the server, folded (a hand the player wins waits
+            // for the win animation's scene cue, which the engine stand-in does not send).
             StartedGame.WaitUntil(() =>
             {
                 var nodes = game.Game.ListVisibleNodes().ToList();
-                int buttons = nodes.IndexOf("btn1");
-                if (buttons >= 0 && nodes.Skip(buttons).Take(3).Any(n => n == "btnName: CHECK" || n.StartsWith("btnName: CALL")) && game.Game.Tap("btn1/action"))
+                int buttons = nodes.IndexOf("btn0");
+                if (buttons >= 0 && nodes.Skip(buttons).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action"))
                 {
                     Thread.Sleep(500);
                 }
@@ -47,7 +48,7 @@ namespace Tests.Lobby
         {
             StartedGame.WaitUntil(() => game.Shows("btn1"), "the table", game.Game);
             game.Back();
-            StartedGame.WaitUntil(() => game.Shows("titleTxt: ROUND IN PROGRESS"), "the leave popup", game.Game);
+            StartedGame.WaitUntil(() => game.Shows("titleTxt: ROUND IN PROGRESS") || game.Shows("titleTxt: LEAVING THE TABLE"), "the leave popup", game.Game);
             game.Tap("btn1");
             StartedGame.WaitUntil(() => game.Shows("tableItem") && player.GameId == 0, "the lobby", game.Game);
         }
