@@ -266,6 +266,8 @@ namespace lorvinor.gametable
 			// The spinner is hidden first, so disposal never leaves the overlay attached to the
 			// view.
 			this.hideSpinnerOverlay();
+			// The table's animations stop where they are, before its views go.
+			this._actionPlayer._actionActivator.Stop();
 			
 			//handlers unbinding
 			_soundController.disposeGenericSoundScope("TABLE");
