@@ -50,6 +50,8 @@ namespace Tests.Lobby
             StartedGame.WaitUntil(() => game.Shows("titleTxt: ROUND IN PROGRESS"), "the leave popup", game.Game);
             game.Tap("btn1");
             StartedGame.WaitUntil(() => game.Shows("tableItem") && player.GameId == 0, "the lobby", game.Game);
+            // The gates that closed over the table open over the lobby.
+            StartedGame.WaitUntil(() => !game.Shows("scenePopupTransition16x9"), "the gates open", game.Game);
         }
     }
 }

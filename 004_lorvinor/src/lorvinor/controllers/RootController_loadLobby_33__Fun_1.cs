@@ -38,7 +38,7 @@ namespace lorvinor.controllers
 				this.self._balance.setRealBalance(lobby.player.TotalChips);
 				this.self._purchaseFacade.preloadPromotionItems(lobby.popups, this.self.get_stopToken());
 				global::hxasync.Task<global::Unit> awaiter = this.self.showLobby(lobby, this.reloaded).getAwaiter();
-				global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(awaiter).continueWith<object>(new global::lorvinor.controllers.RootController_loadLobby_33__Fun_2(this.handleErrorOnLobbyLoading), null, null).continueWith<object>(new global::lorvinor.controllers.RootController_loadLobby_39__Fun_2(this.handleErrorOnLobbyLoading), null, null);
+				global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(awaiter).continueWith<object>(new global::lorvinor.controllers.RootController_loadLobby_33__Fun_2(this.self, this.handleErrorOnLobbyLoading), null, null).continueWith<object>(new global::lorvinor.controllers.RootController_loadLobby_39__Fun_2(this.handleErrorOnLobbyLoading), null, null);
 				return null;
 			}
 			

@@ -1,15 +1,18 @@
 namespace lorvinor.controllers
 {
 	/// <summary>
-	/// The lobby shows; only a failure goes on, to handleErrorOnLobbyLoading.
+	/// The lobby shows: the gates open over it; a failure goes on to handleErrorOnLobbyLoading.
 	/// </summary>
 	public class RootController_loadLobby_33__Fun_2 : global::haxe.lang.Function
 	{
-		public RootController_loadLobby_33__Fun_2(global::haxe.lang.Function handleErrorOnLobbyLoading) : base(1, 0)
+		public RootController_loadLobby_33__Fun_2(global::lorvinor.controllers.RootController self, global::haxe.lang.Function handleErrorOnLobbyLoading) : base(1, 0)
 		{
+			this.self = self;
 			this.handleErrorOnLobbyLoading = handleErrorOnLobbyLoading;
 		}
 		
+		
+		public global::lorvinor.controllers.RootController self;
 		
 		public global::haxe.lang.Function handleErrorOnLobbyLoading;
 		
@@ -22,6 +25,8 @@ namespace lorvinor.controllers
 				return null;
 			}
 			
+			// The lobby shows: the gates that closed over the table on leaving it open over the lobby.
+			this.self.openGates();
 			return null;
 		}
 		
