@@ -134,11 +134,10 @@ namespace Tests.Lobby
             using (var cdn = new Tests.Infra.LoopbackServer(r => (200, "")))
             {
                 // The wheel's assets as the game downloads them, and the megabonus state read once
-                // the segmentation allows it, for a player whose A/B group has no megabonus missions.
+                // the segmentation allows it (the player is in no megabonus missions A/B group).
                 var started = new Captured();
                 lobby.OnGame(() =>
                 {
-                    lobby.Controller._megabonusService._abTestProvider._abTestMap.remove("MegaBonusMissions");
                     lobby.Scope.Resolve<sydenor.common.resources.ContentManagerResolver>().setupRemoteAssetsUrl(cdn.Url);
                     lobby.Scope.Resolve<heat.megabonus.MegaBonusResourceMonitor>().loadResources();
                     lobby.Scope.Resolve<lorvinor.logic.megabonus.MegabonusService>().start(global::hxasync.cancellation.CancellationToken.NONE).continueWith<object>(started, null, null);

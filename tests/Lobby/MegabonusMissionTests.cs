@@ -12,7 +12,7 @@ namespace Tests.Lobby
         [Fact]
         public void Two_mission_hands_at_one_sitting_then_leaving_takes_the_player_to_the_lobby()
         {
-            using var game = new StartedGame();
+            using var game = new StartedGame(config: "{\"abTests\": {\"MegaBonusMissions\": 1}}");
             game.EnterLobby();
             var player = game.Player;
             // A first table gives the lobby the player's statistics, so it shows the mission.
