@@ -480,8 +480,28 @@ namespace heat.socialcenter.popup.gifts
 				global::lorvinor.log.PFLog.e(global::lorvinor.text.generated.LocalizedText_en.socialCollectPromoRewardError, task.get_error(), null);
 				return;
 			}
-			this._giftsPresenter.showRingBonusCollectAnimation(this._collectingBonus, task.get_result().@value, this.get_stopToken(), null, this.viewContext.get_view());
+			this._ringPointsResult = task.get_result().@value;
+			this._giftsPresenter.showRingBonusCollectAnimation(this._collectingBonus, this._ringPointsResult, this.get_stopToken(), new global::haxe.lang.Closure(this, "onNeedShowRingAchievedPopup", 1387408727), this.viewContext.get_view());
 			this._bonuses.remove(this._collectingBonus);
+		}
+
+		public global::heat.rings.collectringspoints.CollectRingPointsResult _ringPointsResult;
+
+		/// <summary>
+		/// The ring the gift's points achieved: the lobby or the root builds its popup's controller;
+		/// once it is there its animation starts and the popup shows.
+		/// </summary>
+		public virtual void onNeedShowRingAchievedPopup()
+		{
+			global::heat.rings.ringcompletion.PrepareForRingAchievedEvent prepare = new global::heat.rings.ringcompletion.PrepareForRingAchievedEvent(global::haxe.lang.Runtime.toInt(this._ringPointsResult.@params[0]), global::haxe.lang.Runtime.toInt(this._ringPointsResult.@params[1]));
+			this.dispatchBubblingEvent(prepare);
+			prepare.readyForRingAvhievedAnimation.continueWith<object>(new global::haxe.lang.Closure(this, "onRingAchievedPopupReady", 0), null, null);
+		}
+
+		public virtual void onRingAchievedPopupReady(global::hxasync.Task<global::Unit> task)
+		{
+			this.dispatchBubblingEvent(new global::heat.rings.ringcompletion.RingAchievedAnimationStartedEvent());
+			this.dispatchBubblingEvent(new global::heat.rings.ringcompletion.ShowRingAchievedAnimationPopupEvent());
 		}
 
 		/// <summary>
