@@ -28,6 +28,29 @@ namespace Tests.Leagues
         }
 
         [Fact]
+        public void The_playoffs_champion_sees_his_trophy_won_popup_after_the_playoffs_end_popup_and_its_continue_closes_it()
+        {
+            using var game = new StartedGame(config: "{\"LeagueWeekEnd\": \"" + System.DateTime.UtcNow.AddSeconds(8).ToString("o") + "\"}");
+            game.EnterLobby();
+            lock (game.Server.State.Lock)
+            {
+                game.Player.League = 6;
+            }
+
+            global::lorvinor.leagues.leagueend.LeagueEndPopupController end = null;
+            StartedGame.WaitUntil(() => (end = game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>()) != null, "the playoffs' end popup", game.Game);
+            var popup = (global::lorvinor.leagues.leagueend.newpopups.playoffs.LeagueEndPlayoffsPopupPresenter)end._popupPresenter;
+            // The continue presses, and the cues its scene timelines send (the prizes collected, the popup finished).
+            StartedGame.WaitUntil(() =>
+            {
+                game.OnGame(() => { popup._continueButtonClicked.emit(); popup._collectPrizesCompleted.emit(); popup._popupFinished.emit(); });
+                return end._trophyPresenter != null && game.Shows("sceneTrophyVideo");
+            }, "the trophy won popup", game.Game);
+            game.Tap("sceneWin/btnContinue");
+            StartedGame.WaitUntil(() => game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>() == null, "the popups' close", game.Game);
+        }
+
+        [Fact]
         public void After_the_week_ends_the_next_hands_update_sets_the_target_lists_timer_to_the_next_week()
         {
             using var game = new StartedGame();

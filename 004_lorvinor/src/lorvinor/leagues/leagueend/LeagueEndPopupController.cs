@@ -5,7 +5,7 @@ namespace lorvinor.leagues.leagueend {
 	/// popup for the first three places, the simple one otherwise. It runs the popup's steps: the
 	/// results, the prize collected (the bonus claimed from the user bonuses), the crowns of the
 	/// same subdivision collected into the player's ring (or the error when that fails), the new
-	/// league's benefits and the final animation; then the popup closes and the controller ends.
+	/// league's benefits and the final animation, and a playoffs champion's trophy; then the popup closes and the controller ends.
 	/// </summary>
 	public class LeagueEndPopupController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::hxautofac.IInjectable {
 		public LeagueEndPopupController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.bonus.BonusService bonusService, global::heat.rings.RingsService ringsService) {
@@ -68,6 +68,23 @@ namespace lorvinor.leagues.leagueend {
 			}
 			
 			return global::heat.rings.collectringspoints.CollectRingPointsResult.Collected(this.leagueEndBonus.relatedCrownsBonus, ( ring.currentPoints + this.leagueEndBonus.relatedCrownsBonus ));
+		}
+		
+		
+		/// <summary>
+		/// The playoffs champion's trophy: its popup shows until Continue closes it.
+		/// </summary>
+		public virtual global::hxasync.Task<global::Unit> showTrophyWon(global::hxasync.Task<global::lorvinor.leagues.playoffs.trophy.PlayoffsTrophyWonPopupPresenter> task) {
+			this._trophyPresenter = task.get_result().@value;
+			return this.viewContext.show<global::Unit>(this._trophyPresenter.popup, this.get_stopToken(), default(global::sydenor.common.ui.IShowingBehavior), new global::haxe.lang.Null<bool>(false, true)).continueWith<global::Unit>(new global::haxe.lang.Closure(this, "onTrophyPopupClosed", 0), null, null);
+		}
+		
+		
+		public global::lorvinor.leagues.playoffs.trophy.PlayoffsTrophyWonPopupPresenter _trophyPresenter;
+		
+		public virtual global::Unit onTrophyPopupClosed(global::hxasync.Task<global::core.OperationResult<global::Unit>> task) {
+			this._trophyPresenter.Dispose();
+			return global::Unit.NOTHING;
 		}
 		
 		

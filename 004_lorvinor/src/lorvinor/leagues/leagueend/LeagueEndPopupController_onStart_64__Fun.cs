@@ -2,7 +2,7 @@ namespace lorvinor.leagues.leagueend {
 	/// <summary>
 	/// One step of the league end popup, run when the step before it ended: 0 the results, 1 the
 	/// prize claimed and collected, 2 the crowns claimed and collected, 3 the benefits, 4 the
-	/// final animation; after the last step, or when a step failed, the popup closes and the
+	/// final animation, 5 the trophy won popup of a playoffs champion; after the last step, or when a step failed, the popup closes and the
 	/// controller ends.
 	/// </summary>
 	public class LeagueEndPopupController_onStart_64__Fun : global::haxe.lang.Function {
@@ -59,6 +59,12 @@ namespace lorvinor.leagues.leagueend {
 					break;
 				}
 				
+				
+				case 5:
+				{
+					current = ( ( bonus.isLeaguePlayoffBefore && ( bonus.position == 1 ) ) ? this._gthis._presenterFactory.createAndInitializePopupAsync_Unit_heat_views_ext_playoffs_win_SceneWinView_pf_leagues_playoffs_trophy_PlayoffsTrophyWonPopupPresenter(typeof(global::lorvinor.leagues.playoffs.trophy.PlayoffsTrophyWonPopupPresenter), cancellationToken).continueWithTask<global::Unit>(new global::haxe.lang.Closure(this._gthis, "showTrophyWon", 0), null, null) : global::hxasync.Task<object>.forResult<global::Unit>(new global::haxe.lang.Null<global::Unit>(global::Unit.NOTHING, true), null) );
+					break;
+				}
 				
 				default:
 				{
