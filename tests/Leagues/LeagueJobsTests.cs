@@ -133,6 +133,8 @@ namespace Tests.Leagues
             // The last three rows (down, up, center): the player last, with 0 points.
             StartedGame.WaitUntil(() => game.Texts("txtPlace", "targetListCanvas").Length == 3, "the rows");
             Assert.Equal(new[] { "6", "4", "5" }, game.Texts("txtPlace", "targetListCanvas"));
+            // The stand-in's league has a jump (leagueJump): the list is the league jump one.
+            Assert.IsType<global::lorvinor.targetlist.leaguejump.TargetListWithLeagueJumpPresenter>(list._presenter);
 
             // The hand won gave him the points of third place; the table hands the round on.
             lock (game.Server.State.Lock)

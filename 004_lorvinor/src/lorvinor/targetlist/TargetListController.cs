@@ -42,7 +42,7 @@ namespace lorvinor.targetlist {
 		
 		/// <summary>
 		/// The list's presenter is made for the player's league, the playoffs one for a playoff
-		/// league, and goes into the canvas.
+		/// league, the league jump one for a league with a jump, and goes into the canvas.
 		/// </summary>
 		public override global::hxasync.Task<global::Unit> onInitializeAsync(global::hxasync.cancellation.CancellationToken cancellationToken) {
 			global::lorvinor.targetlist.TargetListController _gthis = this;
@@ -53,6 +53,9 @@ namespace lorvinor.targetlist {
 				global::hxasync.Task<global::lorvinor.targetlist.TargetListPresenter> awaiter = null;
 				if (( this._leagueService.get_hasLeagueData() && this._leagueService.checkPlayoffLeagueId(this._leagueService.leagueData.league.leagueId) )) {
 					awaiter = global::lorvinor.targetlist.TargetListController.asTargetList<global::lorvinor.targetlist.playoffs.TargetListWithPlayoffsPresenter>(this._presenterFactory.createAndInitializeAsync_heat_views_lobby_games_league_LeagueView_pf_targetlist_playoffs_TargetListWithPlayoffsPresenter(typeof(global::lorvinor.targetlist.playoffs.TargetListWithPlayoffsPresenter), cancellationToken));
+				}
+				else if (( this._leagueService.get_hasLeagueData() && ( this._leagueService.leagueData.leagueJump != null ) )) {
+					awaiter = global::lorvinor.targetlist.TargetListController.asTargetList<global::lorvinor.targetlist.leaguejump.TargetListWithLeagueJumpPresenter>(this._presenterFactory.createAndInitializeAsync_heat_views_lobby_games_league_LeagueView_pf_targetlist_leaguejump_TargetListWithLeagueJumpPresenter(typeof(global::lorvinor.targetlist.leaguejump.TargetListWithLeagueJumpPresenter), cancellationToken));
 				}
 				else {
 					awaiter = global::lorvinor.targetlist.TargetListController.asTargetList<global::lorvinor.targetlist.TargetListWithJumpsAndRocketsPresenter>(this._presenterFactory.createAndInitializeAsync_heat_views_lobby_games_league_LeagueView_pf_targetlist_TargetListWithJumpsAndRocketsPresenter(typeof(global::lorvinor.targetlist.TargetListWithJumpsAndRocketsPresenter), cancellationToken));
