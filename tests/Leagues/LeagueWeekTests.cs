@@ -51,6 +51,31 @@ namespace Tests.Leagues
         }
 
         [Fact]
+        public void The_league_jumps_reward_service_claims_the_league_end_bonus_of_the_rewards_id_and_tells_its_coins()
+        {
+            using var game = new StartedGame();
+            game.Server.State.LeagueWeekEnd = System.DateTime.UtcNow;
+            game.EnterLobby();
+            StartedGame.WaitUntil(() => game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>() != null, "the league end popup", game.Game);
+            double chips = game.Player.Chips;
+            System.Text.Json.Nodes.JsonNode bonus;
+            lock (game.Server.State.Lock)
+            {
+                bonus = game.Player.Bonuses.Single(b => (int)b["bonusTypeId"] == 97);
+            }
+
+            var service = game.Resolve<global::lorvinor.leagues.collectrewards.ICollectRewardService>();
+            global::hxasync.Task<global::lorvinor.targetlist.leaguejump.CollectRewardResult> missing = null, collected = null;
+            game.OnGame(() => missing = service.collect("-1", default));
+            StartedGame.WaitUntil(() => missing.get_isCompleted(), "the missing bonus");
+            Assert.Same(global::lorvinor.targetlist.leaguejump.CollectRewardResult.BonusNotFound, missing.get_result().value);
+            game.OnGame(() => collected = service.collect(bonus["id"].ToString(), default));
+            StartedGame.WaitUntil(() => collected.get_isCompleted(), "the claim");
+            Assert.Equal(new object[] { (double)bonus["amount"], 0 }, collected.get_result().value.@params);
+            Assert.Equal(chips + (double)bonus["amount"], game.Player.Chips);
+        }
+
+        [Fact]
         public void After_the_week_ends_the_next_hands_update_sets_the_target_lists_timer_to_the_next_week()
         {
             using var game = new StartedGame();
