@@ -137,16 +137,22 @@ namespace Evtero.Resource.Package
             }
         }
 
-        /// <summary>A scene (an AbstractNode) is a new blank placeholder scene named after the file; nothing else is held.</summary>
+        /// <summary>
+        /// A scene (an AbstractNode) is a new blank placeholder scene named after the file, as wide as the
+        /// game's view (the screen a scene file is laid out across) and, like a text node's line, of no
+        /// height; nothing else is held.
+        /// </summary>
         public object Load(Type type, string path)
         {
             if (!typeof(AbstractNode).IsAssignableFrom(type))
             {
                 return null;
             }
-            var scene = new ControlNode(FindGame(), Scene.SizeMode.Expanding);
+            Game game = FindGame();
+            var scene = new ControlNode(game, Scene.SizeMode.Expanding);
             scene.Id = System.IO.Path.GetFileNameWithoutExtension(path);
             scene.IsPlaceholder = true;
+            scene.BoundingRect = new Rectangle(0, 0, game.GameView.Size.Width, 0);
             return scene;
         }
 

@@ -31,6 +31,20 @@ namespace Tests.Start
             Assert.Equal(0, gameCenter.Connects);
         }
 
+        [Fact]
+        public void The_age_gate_lets_the_player_in_once_its_wheel_moved_to_an_age()
+        {
+            using var game = new StartedGame(config: "{\"agegate\": \"true\"}");
+            StartedGame.WaitUntil(() => game.Shows("ageList"), "the age gate", game.Game);
+            Assert.False(game.Game.Tap("btnPlay"));
+
+            // A finger moves the wheel by thirty ages.
+            Assert.True(game.Game.Drag("ageList", -30 * game.Game.GameView.Size.Width, 0));
+
+            game.Tap("btnPlay");
+            game.EnterLobby();
+        }
+
         /// <summary>The game services' logic, counting its connects.</summary>
         private class GameCenter : lorvinor.logic.gamecenter.MobileGameCenterLogic
         {
