@@ -48,16 +48,17 @@ namespace Evtero.Scene.V3.Widgets
 
         public event Action<int> StateChanged;
 
+        /// <summary>The widget takes the event first; then its listeners hear it, accepted or not.</summary>
         public virtual void DispatchEvent(Event e)
         {
-            if (EventOccured != null)
-            {
-                EventOccured(this, e);
-            }
             var touch = e as AbstractTouchEvent;
             if (touch != null)
             {
                 OnTouch(touch);
+            }
+            if (EventOccured != null)
+            {
+                EventOccured(this, e);
             }
         }
 

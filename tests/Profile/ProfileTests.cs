@@ -37,12 +37,23 @@ namespace Tests.Profile
         [Fact]
         public void AConnectionLostOnTheWayBackFromATableShowsTheReconnectPopupAndNoUncaughtError()
         {
+            // The handlers are static: a game stopped before this one may still end its last frame and raise there (its
+            // TaskUtils already reset). This game's are those raised on its own threads.
             var uncaught = new System.Collections.Concurrent.ConcurrentQueue<System.Exception>();
-            System.EventHandler<Android.Runtime.RaiseThrowableEventArgs> raised = (sender, e) => uncaught.Enqueue(e.Exception);
+            var own = new Thread[2];
+            System.EventHandler<Android.Runtime.RaiseThrowableEventArgs> raised = (sender, e) =>
+            {
+                if (System.Array.IndexOf(own, Thread.CurrentThread) >= 0)
+                {
+                    uncaught.Enqueue(e.Exception);
+                }
+            };
             Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += raised;
             try
             {
                 using var game = new StartedGame();
+                game.OnGame(() => own[0] = Thread.CurrentThread);
+                ((Evtero.Threading.IMarshaller)game.Game.Platform.MainThreadEnvironment).Marshal(() => own[1] = Thread.CurrentThread);
                 game.EnterLobby();
                 game.Tap("tableItem");
                 game.Tap("btnBuyIn");
