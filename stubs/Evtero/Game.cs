@@ -215,7 +215,10 @@ namespace Evtero
             return OnNode(id, node => SceneInput.Drag(node, dx, dy));
         }
 
-        /// <summary>Types the text, in place of the field's own, into the text field with the id, or (null) the one with the focus.</summary>
+        /// <summary>
+        /// Types the text, in place of the field's own, into the text field with the id, or (null) the one
+        /// with the focus, and ends with the keyboard's done key, which closes the keyboard.
+        /// </summary>
         public bool Type(string id, string text)
         {
             return OnNode(id, node =>
@@ -224,6 +227,7 @@ namespace Evtero
                 if (field != null)
                 {
                     field.Text = text;
+                    ((global::Evtero.Platform.Android.SoftInput)((global::Evtero.Platform.Android.Platform)Platform).SoftInput).Close();
                 }
                 return field != null;
             });

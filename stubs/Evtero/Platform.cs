@@ -216,7 +216,7 @@ namespace Evtero.Platform.Android
     }
 
 #pragma warning disable 67
-    /// <summary>The on-screen keyboard: it opens for the text field tapped, which then has the focus.</summary>
+    /// <summary>The on-screen keyboard: it opens for the text field tapped, which then has the focus; its done key closes it.</summary>
     public class SoftInput : Input.ISoftInput
     {
         public event Action<Events.IEventListener> InputOpened;
@@ -232,6 +232,15 @@ namespace Evtero.Platform.Android
             if (InputOpened != null)
             {
                 InputOpened(field);
+            }
+        }
+
+        internal void Close()
+        {
+            Focused = null;
+            if (InputClosed != null)
+            {
+                InputClosed();
             }
         }
     }

@@ -22,8 +22,8 @@ namespace Tests.Profile
             ProfilePlayerPresenter card = null;
             StartedGame.WaitUntil(() => (card = game.Find<LoadAndShowProfileController>()?._popupPresenter.typedPlayerPresenter)?._fullName != null, "the player's own profile", game.Game);
 
-            // The name typed, then the field left: an empty name is not sent.
-            void Type(string name) => game.OnGame(() => { card._nameField.set_text(name); card.onNameFocusChanged(false); });
+            // The name typed after its edit button, ended by the keyboard's done key: an empty name is not sent.
+            void Type(string name) { game.Tap("btnEditName"); Assert.True(game.Game.Type("name", name)); }
             Type("Neo");
             StartedGame.WaitUntil(() => game.Player.Name == "Neo", "the new name at the server");
             Type("");

@@ -2,7 +2,8 @@ namespace lorvinor.utils.text
 {
 	/// <summary>
 	/// A text field the player can edit (a name): its text, cut to maxLength characters, its focus
-	/// while editing, and a tap on it. The signals tell the text's changes, the focus's and the tap.
+	/// while editing (until the keyboard closes), and a tap on it. The signals tell the text's changes, the
+	/// focus's and the tap.
 	/// </summary>
 	public class TextEditNodeWrapper : global::haxe.lang.HxObject, global::System.IDisposable
 	{
@@ -28,6 +29,8 @@ namespace lorvinor.utils.text
 			__hx_this.textChanged = global::momo.signals._Signal1.Signal1_Impl_._new<object>();
 			__hx_this.textFieldClicked = global::momo.signals._Signal0.Signal0_Impl_._new();
 			((global::Evtero.Scene.V3.Widgets.WidgetNode) (node) ).EventOccured += new global::System.Action<global::Evtero.Scene.V3.Widgets.WidgetNode, global::Evtero.Events.Event>(__hx_this.onTouch);
+			// The keyboard closing (its done key) ends the editing.
+			((global::Evtero.Input.ISoftInput) (global::haxe.lang.Runtime.getField(node.Game.Platform, "SoftInput", 1969415840, true)) ).InputClosed += new global::System.Action(__hx_this.stopEditing);
 		}
 		
 		
@@ -140,6 +143,7 @@ namespace lorvinor.utils.text
 		public virtual void Dispose()
 		{
 			((global::Evtero.Scene.V3.Widgets.WidgetNode) (this._node) ).EventOccured -= new global::System.Action<global::Evtero.Scene.V3.Widgets.WidgetNode, global::Evtero.Events.Event>(this.onTouch);
+			((global::Evtero.Input.ISoftInput) (global::haxe.lang.Runtime.getField(this._node.Game.Platform, "SoftInput", 1969415840, true)) ).InputClosed -= new global::System.Action(this.stopEditing);
 			this.stopEditing();
 		}
 		
