@@ -22,8 +22,8 @@ namespace Tests.Profile
             ProfilePlayerPresenter card = null;
             StartedGame.WaitUntil(() => (card = game.Find<LoadAndShowProfileController>()?._popupPresenter.typedPlayerPresenter)?._fullName != null, "the player's own profile", game.Game);
 
-            // The name typed, then the field left: an empty name is not sent.
-            void Type(string name) => game.OnGame(() => { card._nameField.set_text(name); card.onNameFocusChanged(false); });
+            // The name typed after its edit button, ended by the keyboard's done key: an empty name is not sent.
+            void Type(string name) { game.Tap("btnEditName"); Assert.True(game.Game.Type("name", name)); }
             Type("Neo");
             StartedGame.WaitUntil(() => game.Player.Name == "Neo", "the new name at the server");
             Type("");
@@ -37,12 +37,23 @@ namespace Tests.Profile
         [Fact]
         public void AConnectionLostOnTheWayBackFromATableShowsTheReconnectPopupAndNoUncaughtError()
         {
+            // The handlers are static: a game stopped before this one may still end its last frame and raise there (its
+            // TaskUtils already reset). This game's are those raised on its own threads.
             var uncaught = new System.Collections.Concurrent.ConcurrentQueue<System.Exception>();
-            System.EventHandler<Android.Runtime.RaiseThrowableEventArgs> raised = (sender, e) => uncaught.Enqueue(e.Exception);
+            var own = new Thread[2];
+            System.EventHandler<Android.Runtime.RaiseThrowableEventArgs> raised = (sender, e) =>
+            {
+                if (System.Array.IndexOf(own, Thread.CurrentThread) >= 0)
+                {
+                    uncaught.Enqueue(e.Exception);
+                }
+            };
             Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += raised;
             try
             {
                 using var game = new StartedGame();
+                game.OnGame(() => own[0] = Thread.CurrentThread);
+                ((Evtero.Threading.IMarshaller)game.Game.Platform.MainThreadEnvironment).Marshal(() => own[1] = Thread.CurrentThread);
                 game.EnterLobby();
                 game.Tap("tableItem");
                 game.Tap("btnBuyIn");
