@@ -134,7 +134,7 @@ namespace Tests.Lobby
             using (var cdn = new Tests.Infra.LoopbackServer(r => (200, "")))
             {
                 // The wheel's assets as the game downloads them, and the megabonus state read once
-                // the segmentation allows it, for a player whose A/B group has no megabonus missions.
+                // the segmentation allows it (the player is in no megabonus missions A/B group).
                 var started = new Captured();
                 lobby.OnGame(() =>
                 {
