@@ -3,8 +3,8 @@
 // "Type", "Msg" and "CreatedTs", each for everyone or for the "UserId" it names; and the level-ups
 // the state queues) come as the game reads them: the round info carries the table's kinds (a
 // level-up "11", a mission "24", an in-game promotion "25", the kind being the message's <t>),
-// handed in the rounds of a hand until it ends; the lobby carries the others until the player
-// has seen them (UpdatePopupConsumption: the popups up to a Seq). A queued popup with no
+// handed in the rounds of a hand until it ends (the in-game promotion in each hand, as its update); the lobby
+// carries the others until the player has seen them (UpdatePopupConsumption: the popups up to a Seq). A queued popup with no
 // CreatedTs was made when the stand-in started, one millisecond a Seq after it. A level reached
 // in a hand queues its level-up ("cl" the level, "ra" the award added to the balance).
 // ClaimSpecialAction (a server rule an in-app message triggers, taken once; the megabonus mission
@@ -63,7 +63,8 @@ namespace Stubs.Servers
 
         /// <summary>
         /// Whether the popup is one the lobby (or, atTable, the round info) hands out now; a table
-        /// popup handed out is taken as seen at the end of the hand.
+        /// popup handed out is taken as seen at the end of the hand, but the in-game promotion, which
+        /// comes with each hand as its update (its progress): made a millisecond later a hand played.
         /// </summary>
         public static bool Hands(Player player, JsonObject popup, bool atTable)
         {
@@ -75,6 +76,11 @@ namespace Stubs.Servers
             if (!atTable)
             {
                 return seq > player.PopupsConsumed;
+            }
+            if (Kind(popup) == "25")
+            {
+                popup["CreatedTs"] = (double)popup["CreatedTs"] + player.HandsPlayed / 1000.0;
+                return true;
             }
             if (player.Claimed.Contains("round:" + seq))
             {

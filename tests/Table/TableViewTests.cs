@@ -113,10 +113,20 @@ namespace Tests.Table
         }
 
         [Fact]
-        public void An_in_game_promotion_queued_for_the_player_comes_with_the_round_and_shows_its_badge_on_the_table()
+        public void An_in_game_promotion_queued_for_the_player_comes_with_the_round_and_shows_its_badge_on_the_table_and_its_progress_after_a_hand()
         {
-            using var game = new Seated("[{\"Seq\":6,\"Type\":0,\"Msg\":\"<t>25</t><promo><id>p1</id><reward>250</reward><state>1</state><oneTimePromo>true</oneTimePromo><logoUrl>{base}images/logo.png</logoUrl></promo>\"}]");
+            using var game = new Seated("[{\"Seq\":6,\"Type\":0,\"Msg\":\"<t>25</t><promo><id>p1</id><reward>250</reward><state>1</state><oneTimePromo>true</oneTimePromo><logoUrl>{base}images/logo.png</logoUrl>"
+                + "<missionProgress><goal>3</goal><progress>0</progress></missionProgress></promo>\"}]");
             StartedGame.WaitUntil(() => game.Shows("btnPromotion") && game.Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge", game.Game);
+            // A hand played (folded): the next hand's round brings the promotion's progress.
+            StartedGame.WaitUntil(() =>
+            {
+                var nodes = game.Game.ListVisibleNodes().ToList();
+                int fold = nodes.IndexOf("btn0");
+                return fold >= 0 && nodes.Skip(fold).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action");
+            }, "the player's turn", game.Game);
+            var promotion = game.Resolve<global::lorvinor.serverpopup.igpromo.InGamePromotionFeatureModel>();
+            StartedGame.WaitUntil(() => promotion._activePromo.missionProgress.progress >= 1, "the promotion's progress", game.Game);
         }
 
         [Fact]
