@@ -185,9 +185,16 @@ namespace Tests.Social
             foreach (string seat in new[] { "opp1", "opp2" })
             {
                 StartedGame.WaitUntil(() => Seen() && program.Game.Tap(seat + "/btnUser") && program.Shows("btnFriends"), "the profile of a player at the table");
-                program.Tap("btnFriends");
                 int friends = seat == "opp1" ? 1 : 2;
-                StartedGame.WaitUntil(() => Seen() && program.Me.Friends.Count == friends, "the friendship asked on " + seat);
+                // The add-friend button is tapped again while the profile may still be loading the shown player.
+                StartedGame.WaitUntil(() =>
+                {
+                    if (Seen() && program.Me.Friends.Count != friends && program.Game.Tap("btnFriends"))
+                    {
+                        System.Threading.Thread.Sleep(500);
+                    }
+                    return program.Me.Friends.Count == friends;
+                }, "the friendship asked on " + seat);
                 program.Tap("profile/btnClose");
                 StartedGame.WaitUntil(() => Seen() && !program.Shows("sceneProfileLeft"), "the profile closed", program.Game);
             }
