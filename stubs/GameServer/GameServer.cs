@@ -168,6 +168,9 @@ namespace Stubs.Servers
             string file = DataDirectory == null ? null : Path.Combine(DataDirectory, name);
             return file != null && File.Exists(file) ? JsonNode.Parse(File.ReadAllText(file)) : null;
         }
+
+        /// <summary>An entry of the data folder's config.json, or null.</summary>
+        internal JsonNode Setting(string key) => (ReadDataFile("config.json") as JsonObject)?[key];
     }
 
     /// <summary>One request: its path, query and JSON body.</summary>

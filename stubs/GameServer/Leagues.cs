@@ -35,7 +35,7 @@ namespace Stubs.Servers
         {
             State state = server.State;
             Func<int, string, JsonNode> service = (code, message) => new JsonObject { ["service"] = new JsonObject { ["statusCode"] = code, ["errorDescription"] = message } };
-            state.LeagueWeekEnd = server.ReadDataFile("config.json")?["LeagueWeekEnd"] is JsonNode end
+            state.LeagueWeekEnd = server.Setting("LeagueWeekEnd") is JsonNode end
                 ? DateTime.Parse(end.ToString(), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal) : WeekEnd(DateTime.UtcNow);
             server.Route("league", "users/*", call => state.ForSession(call, player =>
             {

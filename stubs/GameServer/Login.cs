@@ -48,11 +48,8 @@ namespace Stubs.Servers
             return Reply.Json(answer);
         }
 
-        /// <summary>A setting of config.json in the data folder, or null.</summary>
-        private static JsonNode Setting(GameServer server, string key) => (server.ReadDataFile("config.json") as JsonObject)?[key];
-
         /// <summary>The API's answer while it is shut for maintenance (HTTP 503), or null when it is open.</summary>
-        private static Reply? Maintenance(GameServer server) => Setting(server, "isMaintenance")?.ToString() == "true" ? Reply.Error(503, 503, "Under maintenance") : null;
+        private static Reply? Maintenance(GameServer server) => server.Setting("isMaintenance")?.ToString() == "true" ? Reply.Error(503, 503, "Under maintenance") : null;
 
         /// <summary>The game server's sign-in: by the Telrania session token, by the player's id and device, or a new guest; a banned one is refused (code 405).</summary>
         private static Reply Authenticate(GameServer server, Call call)
@@ -74,12 +71,12 @@ namespace Stubs.Servers
                     return Reply.Error(400, 2, "The session token is not valid");
                 }
                 player ??= state.AddPlayer(credential, null, false);
-                if ((Setting(server, "Banned") as JsonArray ?? new JsonArray()).Any(b => b?.ToString() == player.Credential || b?.ToString() == player.Id.ToString()))
+                if ((server.Setting("Banned") as JsonArray ?? new JsonArray()).Any(b => b?.ToString() == player.Credential || b?.ToString() == player.Id.ToString()))
                 {
                     return Reply.Error(400, 405, "The player is banned");
                 }
-                JsonObject data = PlayerData(player, Setting(server, "abTests") as JsonObject);
-                data["Auth"]["VersionStatus"] = (int?)Setting(server, "VersionStatus") ?? 0;
+                JsonObject data = PlayerData(player, server.Setting("abTests") as JsonObject);
+                data["Auth"]["VersionStatus"] = (int?)server.Setting("VersionStatus") ?? 0;
                 return Reply.Json(data);
             }
         }

@@ -42,7 +42,7 @@ namespace Stubs.Servers
             Func<int, string, JsonNode> refusal = (code, message) => new JsonObject { ["service"] = new JsonObject { ["code"] = code } };
             // The images a popup names (an in-app message's background): a blank picture.
             server.Route("images", "*", call => new Reply(200, "<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"1\" height=\"1\"/>", "image/svg+xml"));
-            server.Route("gdpr", "*", call => state.ForSession(call, player => new JsonObject { ["consentRequired"] = server.ReadDataFile("config.json")?["gdpr:consent_required"]?.ToString() == "true" }, refusal));
+            server.Route("gdpr", "*", call => state.ForSession(call, player => new JsonObject { ["consentRequired"] = server.Setting("gdpr:consent_required")?.ToString() == "true" }, refusal));
 
             state.HandEnded += (game, hand) => HandEnded(state, hand);
         }
