@@ -221,6 +221,8 @@ namespace Tests.Social
 
             program.Tap("btnApprove");
             StartedGame.WaitUntil(() => !program.Shows("sceneFriendRequest"), "the request popup closed", program.Game);
+            // The approval is sent once the popup has closed.
+            StartedGame.WaitUntil(() => { lock (program.Server.State.Lock) { return program.Me.Friends.Count > 0; } }, "the approval at the server");
             lock (program.Server.State.Lock)
             {
                 Assert.Equal(name, program.Server.State.Find(program.Me.Friends.Single()).Name);

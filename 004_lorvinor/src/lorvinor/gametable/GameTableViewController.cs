@@ -379,6 +379,9 @@ namespace lorvinor.gametable {
 						
 						#line 398 "lorvinor/gametable/GameTableViewController.hx"
 						opponentPlayerSelected.@remove(new global::haxe.lang.Closure(this, "onPlayerSelected", 1342810203));
+						
+						// A fold still flying, on the seat's own activator, stops with the table's views.
+						opponent._foldActionActivator.Stop();
 					}
 				}
 				
