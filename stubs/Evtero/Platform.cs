@@ -297,9 +297,11 @@ namespace Evtero.Platform.Android
             gameLoop.Start();
         }
 
+        /// <summary>Stops the main thread and the game loop, and waits for the loop's frame to end, as Android's game view waits for its render thread.</summary>
         public void Stop()
         {
             stop.Cancel();
+            gameLoop?.Join();
         }
 
         private void Loop(Game game)
