@@ -163,9 +163,10 @@ namespace Tests.Start
             var intent = new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse("velvadex://freechips?pid=mail&c=spring&coupon_token=T1"));
             ((IMarshaller)game.Game.Platform.MainThreadEnvironment).Marshal(() => new Instrumentation().CallActivityOnNewIntent(game.Activity, intent));
 
-            // The link's coupon is kept for the session and its action claimed from the server.
+            // The link's coupon is kept for the session (and collected by the lobby if its popups were not done yet when the
+            // link came) and its action claimed from the server.
             var session = game.Resolve<global::lorvinor.data.providers.SessionDataProvider>();
-            StartedGame.WaitUntil(() => session.deeplinkCouponToken == "T1", "the link's coupon", game.Game);
+            StartedGame.WaitUntil(() => session.deeplinkCouponToken == "T1" || requests.Any(r => r.Contains("/coupons/collect?")), "the link's coupon", game.Game);
             StartedGame.WaitUntil(() => requests.Any(r => r.Contains("/api/ClaimSpecialAction")), "the link's action", game.Game);
         }
 
