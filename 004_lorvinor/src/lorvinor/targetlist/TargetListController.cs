@@ -2,7 +2,8 @@ namespace lorvinor.targetlist {
 	/// <summary>
 	/// The target list at the table: the player's place in his league with the competitors just
 	/// above and below him, in the canvas it is given. The list of the playoffs league has its own
-	/// look. After a hand that may have moved the player, the league lobby is read again and the
+	/// look; the list of a league with a jump has the jump-now indicator. After a hand that may
+	/// have moved the player, the league lobby is read again and the
 	/// list climbs, goes down or counts the player's points up to the new places; the table is told
 	/// when the animation starts and when the list is up to date. A league without competitors
 	/// shows the empty panel. A tap on a row asks for that player's profile (openProfileClicked).
@@ -39,6 +40,11 @@ namespace lorvinor.targetlist {
 		/// The rows shown (CompetitorModel), from the top.
 		/// </summary>
 		public global::Array<object> _competitors;
+		
+		/// <summary>
+		/// The jump-now indicator in the league jump list's jumpNowCont; null in other lists.
+		/// </summary>
+		public global::lorvinor.targetlist.leaguejump.JumpNowIndicatorPresenter _jumpNow;
 		
 		/// <summary>
 		/// The list's presenter is made for the player's league, the playoffs one for a playoff
@@ -93,6 +99,10 @@ namespace lorvinor.targetlist {
 		
 		public override void onDispose() {
 			this._actionPlayer.clear();
+			if (( this._jumpNow != null )) {
+				this._jumpNow.Dispose();
+			}
+			
 			this._presenter.Dispose();
 		}
 		
@@ -113,6 +123,66 @@ namespace lorvinor.targetlist {
 			this._presenter.setLeagueData(leagueData.league.leagueId, leagueData.subdivision.endTime);
 			this.showCompetitors(competitors);
 			this._presenter.showPanel();
+			this.showLeagueJump();
+		}
+		
+		
+		public virtual void onJumpNowIndicator(global::hxasync.Task<global::lorvinor.targetlist.leaguejump.JumpNowIndicatorPresenter> task) {
+			if (( task.get_isFaulted() || task.get_isCancelled() )) {
+				return;
+			}
+			
+			this._jumpNow = task.get_result().@value;
+			this._presenter.view.jumpNowCont.AddChild(this._jumpNow.view);
+			this.showLeagueJump();
+		}
+		
+		
+		/// <summary>
+		/// The indicator set up for the league's jump (the points it takes, shown from its reveal
+		/// points on, the league it leads to) with the player's points.
+		/// </summary>
+		public virtual void showLeagueJump() {
+			if (( this._jumpNow == null )) {
+				return;
+			}
+			
+			global::lorvinor.leagueservice.data.league.LeagueJumpSettingsDto jump = this._leagueService.leagueData.leagueJump;
+			global::lorvinor.models.CompetitorModel user = global::lorvinor.logic.LeagueHelper.getCurrentUserFromSnapshot(this.getTargetCompetitors());
+			this._jumpNow.reset();
+			if (( ( jump != null ) && ( user != null ) )) {
+				this._jumpNow.setup(jump.targetPoints, jump.revealFromPoints, jump.nextLeagueId, jump.nextLeagueName);
+				this._jumpNow.forceUpdateProgress(user.winningPoints, new global::haxe.lang.Null<bool>(false, true));
+			}
+			
+		}
+		
+		
+		/// <summary>
+		/// After a hand the indicator shows itself once the player's points reach the jump's reveal
+		/// points and fills toward the jump. A player now in the league the jump led to has made
+		/// it: the bar fills to its end and flames; the next update sets it up for the new league's
+		/// jump.
+		/// </summary>
+		public virtual void updateLeagueJump() {
+			global::lorvinor.leagueservice.data.lobby.LobbyResultDto leagueData = this._leagueService.leagueData;
+			global::lorvinor.models.CompetitorModel user = global::lorvinor.logic.LeagueHelper.getCurrentUserFromSnapshot(this.getTargetCompetitors());
+			if (( ( this._jumpNow == null ) || ( user == null ) )) {
+				return;
+			}
+			
+			global::Evtero.Scene.V3.Widgets.ProgressBarNode bar = this._jumpNow.view.progress;
+			if (( ( leagueData.league.leagueId == this._jumpNow._leagueId ) && ( bar.Numeric.Value < bar.Numeric.Max ) )) {
+				this._jumpNow.forceUpdateProgress(bar.Numeric.Max, new global::haxe.lang.Null<bool>(true, true));
+			}
+			else if (( ( leagueData.leagueJump == null ) || ( leagueData.leagueJump.nextLeagueId != this._jumpNow._leagueId ) )) {
+				this.showLeagueJump();
+			}
+			else {
+				this._jumpNow.displayForPoints(user.winningPoints, true);
+				this._jumpNow.updateProgress(user.winningPoints);
+			}
+			
 		}
 		
 		

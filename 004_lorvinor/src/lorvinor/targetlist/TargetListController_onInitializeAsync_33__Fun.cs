@@ -1,7 +1,8 @@
 namespace lorvinor.targetlist {
 	/// <summary>
 	/// Runs when the list's presenter has been made: it goes into the canvas, with an action
-	/// player on its frames for the list's animations, and the controller is initialized.
+	/// player on its frames for the list's animations (the league jump list with its jump-now
+	/// indicator, made next), and the controller is initialized.
 	/// </summary>
 	public class TargetListController_onInitializeAsync_33__Fun : global::haxe.lang.Function {
 		public TargetListController_onInitializeAsync_33__Fun(global::lorvinor.targetlist.TargetListController _gthis, global::haxe.lang.Function ___tryCatch, global::hxasync.TaskCompletionSource<global::Unit> ___tcs) : base(1, 0) {
@@ -22,6 +23,10 @@ namespace lorvinor.targetlist {
 			this._gthis._presenter = presenter;
 			this._gthis._canvas.AddChild(presenter.view);
 			this._gthis._actionPlayer = new global::lorvinor.utils.ActionPlayer(presenter.view.FramePulse);
+			if (( presenter is global::lorvinor.targetlist.leaguejump.TargetListWithLeagueJumpPresenter )) {
+				this._gthis._presenterFactory.createAndInitializeAsync_heat_views_ext_gamesJumpLeagues_JumpProgressView_pf_targetlist_leaguejump_JumpNowIndicatorPresenter(typeof(global::lorvinor.targetlist.leaguejump.JumpNowIndicatorPresenter), this._gthis.get_disposeToken()).continueWith<object>(new global::haxe.lang.Closure(this._gthis, "onJumpNowIndicator", 0), null, null);
+			}
+			
 			this.___tcs.setResult(global::Unit.NOTHING);
 			return null;
 		}

@@ -2,8 +2,8 @@ namespace lorvinor.targetlist {
 	/// <summary>
 	/// The end of the update after a hand: the list shows the new rows with the league and its time
 	/// left as read (the whole league again
-	/// when it was empty before, the empty panel when it has no competitors now) and the table is
-	/// told the update is done.
+	/// when it was empty before, the empty panel when it has no competitors now), the jump-now
+	/// indicator the player's points, and the table is told the update is done.
 	/// </summary>
 	public class TargetListController_updateAfterHand_178__Fun_0 : global::haxe.lang.Function {
 		public TargetListController_updateAfterHand_178__Fun_0(global::Array<object> newCompetitors, global::lorvinor.data.dto.PokerRoundInfoDTO pokerRoundInfo, global::haxe.lang.Function updateFinished, global::lorvinor.targetlist.TargetListController _gthis) : base(0, 0) {
@@ -23,6 +23,7 @@ namespace lorvinor.targetlist {
 				this._gthis.showCompetitors(this.newCompetitors);
 			}
 			
+			this._gthis.updateLeagueJump();
 			this._gthis.isUpdating = false;
 			this.updateFinished.__hx_invoke1_o(0.0, this.pokerRoundInfo);
 			return null;
