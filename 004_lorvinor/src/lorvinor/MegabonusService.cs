@@ -705,6 +705,13 @@ namespace lorvinor
 				#line default
 				public virtual void onUserStatsUpdated()
 				{
+					// With missions on, the bonus becomes available only now that the statistics
+					// are read; its assets load then, as at start.
+					if (this.get_isMegabonusAvailable())
+					{
+						this._megabonusResourceMonitor.loadResources();
+					}
+					
 					this.statusChanged.emit();
 				}
 				
