@@ -151,6 +151,12 @@ namespace Evtero
 
         public IPlatform Platform { get; private set; }
 
+        /// <summary>The Android platform's on-screen keyboard, or null on another platform.</summary>
+        internal global::Evtero.Platform.Android.SoftInput Keyboard
+        {
+            get { return (Platform as global::Evtero.Platform.Android.Platform)?.SoftInput as global::Evtero.Platform.Android.SoftInput; }
+        }
+
         public IFramePulse FramePulse
         {
             get { return framePulse; }
@@ -227,7 +233,7 @@ namespace Evtero
                 if (field != null)
                 {
                     field.Text = text;
-                    ((global::Evtero.Platform.Android.SoftInput)((global::Evtero.Platform.Android.Platform)Platform).SoftInput).Close();
+                    Keyboard.Close();
                 }
                 return field != null;
             });
@@ -238,8 +244,7 @@ namespace Evtero
             bool done = false;
             OnGameThread(() =>
             {
-                var softInput = (Platform as global::Evtero.Platform.Android.Platform)?.SoftInput as global::Evtero.Platform.Android.SoftInput;
-                AbstractNode node = id == null ? softInput?.Focused as AbstractNode : RootNode;
+                AbstractNode node = id == null ? Keyboard?.Focused as AbstractNode : RootNode;
                 foreach (string part in (id ?? "").Split('/', StringSplitOptions.RemoveEmptyEntries))
                 {
                     node = node == null ? null : FindVisible(node, part);

@@ -147,7 +147,7 @@ namespace Evtero.Scene.V3.Widgets
             }
             if (e is UpEvent)
             {
-                ((Game.Platform as global::Evtero.Platform.Android.Platform)?.SoftInput as global::Evtero.Platform.Android.SoftInput)?.Open(this);
+                Game.Keyboard?.Open(this);
             }
         }
 
