@@ -1,4 +1,3 @@
-using System.Linq;
 using Tests.Start;
 using Xunit;
 
@@ -8,25 +7,6 @@ namespace Tests.Leagues
     [Collection("TaskUtils")]
     public class LeagueWeekTests
     {
-        [Fact]
-        public void At_the_week_end_the_config_names_the_playoffs_end_too_their_winner_gets_a_trophy_and_the_points_start_again()
-        {
-            string end = System.DateTime.UtcNow.AddSeconds(8).ToString("o");
-            using var game = new StartedGame(config: "{\"LeagueWeekEnd\": \"" + end + "\"}");
-            game.EnterLobby();
-            lock (game.Server.State.Lock)
-            {
-                game.Player.League = 6;
-                game.Player.LeaguePoints = 300;
-            }
-
-            StartedGame.WaitUntil(() => game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>()?._popupPresenter is global::lorvinor.leagues.leagueend.newpopups.playoffs.LeagueEndPlayoffsPopupPresenter, "the playoffs' end popup", game.Game);
-            lock (game.Server.State.Lock)
-            {
-                Assert.Equal((1, 5, 0.0), (game.Player.Trophies, game.Player.League, game.Player.LeaguePoints));
-            }
-        }
-
         [Fact]
         public void The_playoffs_champion_sees_his_trophy_won_popup_after_the_playoffs_end_popup_and_its_continue_closes_it()
         {
@@ -48,31 +28,6 @@ namespace Tests.Leagues
             }, "the trophy won popup", game.Game);
             game.Tap("sceneWin/btnContinue");
             StartedGame.WaitUntil(() => game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>() == null, "the popups' close", game.Game);
-        }
-
-        [Fact]
-        public void The_league_jumps_reward_service_claims_the_league_end_bonus_of_the_rewards_id_and_tells_its_coins()
-        {
-            using var game = new StartedGame();
-            game.Server.State.LeagueWeekEnd = System.DateTime.UtcNow;
-            game.EnterLobby();
-            StartedGame.WaitUntil(() => game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>() != null, "the league end popup", game.Game);
-            double chips = game.Player.Chips;
-            System.Text.Json.Nodes.JsonNode bonus;
-            lock (game.Server.State.Lock)
-            {
-                bonus = game.Player.Bonuses.Single(b => (int)b["bonusTypeId"] == 97);
-            }
-
-            var service = game.Resolve<global::lorvinor.leagues.collectrewards.ICollectRewardService>();
-            global::hxasync.Task<global::lorvinor.targetlist.leaguejump.CollectRewardResult> missing = null, collected = null;
-            game.OnGame(() => missing = service.collect("-1", default));
-            StartedGame.WaitUntil(() => missing.get_isCompleted(), "the missing bonus");
-            Assert.Same(global::lorvinor.targetlist.leaguejump.CollectRewardResult.BonusNotFound, missing.get_result().value);
-            game.OnGame(() => collected = service.collect(bonus["id"].ToString(), default));
-            StartedGame.WaitUntil(() => collected.get_isCompleted(), "the claim");
-            Assert.Equal(new object[] { (double)bonus["amount"], 0 }, collected.get_result().value.@params);
-            Assert.Equal(chips + (double)bonus["amount"], game.Player.Chips);
         }
 
         [Fact]

@@ -24,7 +24,7 @@ namespace lorvinor.targetlist {
 			this._gthis._canvas.AddChild(presenter.view);
 			this._gthis._actionPlayer = new global::lorvinor.utils.ActionPlayer(presenter.view.FramePulse);
 			if (( presenter is global::lorvinor.targetlist.leaguejump.TargetListWithLeagueJumpPresenter )) {
-				this._gthis._presenterFactory.createAndInitializeAsync_heat_views_ext_gamesJumpLeagues_JumpProgressView_pf_targetlist_leaguejump_JumpNowIndicatorPresenter(typeof(global::lorvinor.targetlist.leaguejump.JumpNowIndicatorPresenter), this._gthis.get_disposeToken()).continueWith<object>(new global::haxe.lang.Closure(this._gthis, "onJumpNowIndicator", 0), null, null);
+				this._gthis._presenterFactory.createAndInitializeAsync_heat_views_ext_gamesJumpLeagues_JumpProgressView_pf_targetlist_leaguejump_JumpNowIndicatorPresenter(typeof(global::lorvinor.targetlist.leaguejump.JumpNowIndicatorPresenter), this._gthis.get_disposeToken()).continueWith<object>(new global::haxe.lang.Closure(this._gthis, "onJumpNowIndicator", 1374324006), null, null);
 			}
 			
 			this.___tcs.setResult(global::Unit.NOTHING);

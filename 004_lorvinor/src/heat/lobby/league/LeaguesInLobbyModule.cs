@@ -8,7 +8,7 @@ namespace heat.lobby.league {
 	/// <summary>
 	/// Autofac module of the lobby's league panel: its controller and presenters, the league list
 	/// it shows, the league info menu and the prizes panels; the prizes assets are watched once for
-	/// the app; the league jump's reward is collected by CollectLeagueJumpRewardController.
+	/// the app.
 	/// </summary>
 	public class LeaguesInLobbyModule: Module, IInjectable {
 		protected override void Load( ContainerBuilder builder ) {
@@ -22,7 +22,6 @@ namespace heat.lobby.league {
 			builder.RegisterType<ChipsAndCrownsLeaguePrizesPanelPresenter>().ExternallyOwned();
 			builder.RegisterType<LeagueChipsAndCrownsPrizeItemPresenter>().ExternallyOwned();
 			builder.RegisterType<LeaguePrizeSeparatorPresenter>().ExternallyOwned();
-			builder.RegisterType<global::lorvinor.targetlist.leaguejump.CollectLeagueJumpRewardController>().As<global::lorvinor.leagues.collectrewards.ICollectRewardService>().ExternallyOwned();
 		}
 	}
 }

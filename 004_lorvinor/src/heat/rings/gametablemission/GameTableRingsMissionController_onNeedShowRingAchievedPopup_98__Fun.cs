@@ -1,12 +1,13 @@
 namespace heat.rings.gametablemission
 {
 	/// <summary>
-	/// Runs when the ring achieved popup's controller is ready: its animation starts (the table makes
-	/// room and asks to leave), the popup shows and the table is left for it.
+	/// Runs when the ring achieved popup's controller is ready (for the table's mission or a gift's
+	/// ring points): its animation starts (a table makes room and asks to leave), the popup shows and
+	/// a table is left for it.
 	/// </summary>
 	public class GameTableRingsMissionController_onNeedShowRingAchievedPopup_98__Fun : global::haxe.lang.Function
 	{
-		public GameTableRingsMissionController_onNeedShowRingAchievedPopup_98__Fun(global::heat.rings.gametablemission.GameTableRingsMissionController _gthis) : base(1, 0)
+		public GameTableRingsMissionController_onNeedShowRingAchievedPopup_98__Fun(global::sydenor.common.controllers.infra.ControllerBase _gthis) : base(1, 0)
 		{
 			this._gthis = _gthis;
 		}
@@ -28,7 +29,7 @@ namespace heat.rings.gametablemission
 		}
 		
 		
-		public global::heat.rings.gametablemission.GameTableRingsMissionController _gthis;
+		public global::sydenor.common.controllers.infra.ControllerBase _gthis;
 		
 	}
 }

@@ -76,7 +76,7 @@ namespace lorvinor.leagues.leagueend {
 		/// </summary>
 		public virtual global::hxasync.Task<global::Unit> showTrophyWon(global::hxasync.Task<global::lorvinor.leagues.playoffs.trophy.PlayoffsTrophyWonPopupPresenter> task) {
 			this._trophyPresenter = task.get_result().@value;
-			return this.viewContext.show<global::Unit>(this._trophyPresenter.popup, this.get_stopToken(), default(global::sydenor.common.ui.IShowingBehavior), new global::haxe.lang.Null<bool>(false, true)).continueWith<global::Unit>(new global::haxe.lang.Closure(this, "onTrophyPopupClosed", 0), null, null);
+			return this.viewContext.show<global::Unit>(this._trophyPresenter.popup, this.get_stopToken(), default(global::sydenor.common.ui.IShowingBehavior), new global::haxe.lang.Null<bool>(false, true)).continueWith<global::Unit>(new global::haxe.lang.Closure(this, "onTrophyPopupClosed", 2037241801), null, null);
 		}
 		
 		

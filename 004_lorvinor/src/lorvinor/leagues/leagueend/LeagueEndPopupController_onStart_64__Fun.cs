@@ -62,7 +62,7 @@ namespace lorvinor.leagues.leagueend {
 				
 				case 5:
 				{
-					current = ( ( bonus.isLeaguePlayoffBefore && ( bonus.position == 1 ) ) ? this._gthis._presenterFactory.createAndInitializePopupAsync_Unit_heat_views_ext_playoffs_win_SceneWinView_pf_leagues_playoffs_trophy_PlayoffsTrophyWonPopupPresenter(typeof(global::lorvinor.leagues.playoffs.trophy.PlayoffsTrophyWonPopupPresenter), cancellationToken).continueWithTask<global::Unit>(new global::haxe.lang.Closure(this._gthis, "showTrophyWon", 0), null, null) : global::hxasync.Task<object>.forResult<global::Unit>(new global::haxe.lang.Null<global::Unit>(global::Unit.NOTHING, true), null) );
+					current = ( ( bonus.isLeaguePlayoffBefore && ( bonus.position == 1 ) ) ? this._gthis._presenterFactory.createAndInitializePopupAsync_Unit_heat_views_ext_playoffs_win_SceneWinView_pf_leagues_playoffs_trophy_PlayoffsTrophyWonPopupPresenter(typeof(global::lorvinor.leagues.playoffs.trophy.PlayoffsTrophyWonPopupPresenter), cancellationToken).continueWithTask<global::Unit>(new global::haxe.lang.Closure(this._gthis, "showTrophyWon", 2141772681), null, null) : global::hxasync.Task<object>.forResult<global::Unit>(new global::haxe.lang.Null<global::Unit>(global::Unit.NOTHING, true), null) );
 					break;
 				}
 				

@@ -22,7 +22,7 @@ namespace lorvinor.targetlist.leaguejump {
 		public global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData _bonus;
 		
 		public virtual global::hxasync.Task<global::lorvinor.targetlist.leaguejump.CollectRewardResult> collect(string rewardId, global::hxasync.cancellation.CancellationToken cancellationToken) {
-			return this.getLeagueEndBonus(global::Std.parseFloat(rewardId), cancellationToken).continueWithTask<global::lorvinor.targetlist.leaguejump.CollectRewardResult>(new global::haxe.lang.Closure(this, "onLeagueEndBonus", 0), null, null);
+			return this.getLeagueEndBonus(global::Std.parseFloat(rewardId), cancellationToken).continueWithTask<global::lorvinor.targetlist.leaguejump.CollectRewardResult>(new global::haxe.lang.Closure(this, "onLeagueEndBonus", 526014738), null, null);
 		}
 		
 		
@@ -32,7 +32,7 @@ namespace lorvinor.targetlist.leaguejump {
 		/// </summary>
 		public virtual global::hxasync.Task<global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData> getLeagueEndBonus(double bonusId, global::hxasync.cancellation.CancellationToken cancellationToken) {
 			global::hxasync.TaskCompletionSource<global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData> ___tcs = new global::hxasync.TaskCompletionSource<global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData>(default(global::hxasync.cancellation.CancellationTokenSource));
-			global::haxe.lang.Function ___tryCatch1 = new global::haxe.lang.Closure(___tcs, "setError", 0);
+			global::haxe.lang.Function ___tryCatch1 = new global::haxe.lang.Closure(___tcs, "setError", 22951110);
 			this._leagueService.getLeagueEndBonuses(cancellationToken).continueWith<object>(new global::lorvinor.targetlist.leaguejump.CollectLeagueJumpRewardController_getLeagueEndBonus_33__Fun(new global::Array<object>[1], bonusId, ___tryCatch1, ___tcs), null, null);
 			return ___tcs.task;
 		}
@@ -44,7 +44,7 @@ namespace lorvinor.targetlist.leaguejump {
 				return global::hxasync.Task<object>.forResult<global::lorvinor.targetlist.leaguejump.CollectRewardResult>(new global::haxe.lang.Null<global::lorvinor.targetlist.leaguejump.CollectRewardResult>(global::lorvinor.targetlist.leaguejump.CollectRewardResult.BonusNotFound, true), null);
 			}
 			
-			return this._bonusService.collectBonusAsync(this._bonus.bonusId, default(global::hxasync.cancellation.CancellationToken)).continueWith<global::lorvinor.targetlist.leaguejump.CollectRewardResult>(new global::haxe.lang.Closure(this, "onBonusCollected", 0), null, null);
+			return this._bonusService.collectBonusAsync(this._bonus.bonusId, default(global::hxasync.cancellation.CancellationToken)).continueWith<global::lorvinor.targetlist.leaguejump.CollectRewardResult>(new global::haxe.lang.Closure(this, "onBonusCollected", 2104129385), null, null);
 		}
 		
 		

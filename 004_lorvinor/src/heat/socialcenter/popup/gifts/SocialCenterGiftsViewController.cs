@@ -495,13 +495,7 @@ namespace heat.socialcenter.popup.gifts
 		{
 			global::heat.rings.ringcompletion.PrepareForRingAchievedEvent prepare = new global::heat.rings.ringcompletion.PrepareForRingAchievedEvent(global::haxe.lang.Runtime.toInt(this._ringPointsResult.@params[0]), global::haxe.lang.Runtime.toInt(this._ringPointsResult.@params[1]));
 			this.dispatchBubblingEvent(prepare);
-			prepare.readyForRingAvhievedAnimation.continueWith<object>(new global::haxe.lang.Closure(this, "onRingAchievedPopupReady", 0), null, null);
-		}
-
-		public virtual void onRingAchievedPopupReady(global::hxasync.Task<global::Unit> task)
-		{
-			this.dispatchBubblingEvent(new global::heat.rings.ringcompletion.RingAchievedAnimationStartedEvent());
-			this.dispatchBubblingEvent(new global::heat.rings.ringcompletion.ShowRingAchievedAnimationPopupEvent());
+			prepare.readyForRingAvhievedAnimation.continueWith<object>(new global::heat.rings.gametablemission.GameTableRingsMissionController_onNeedShowRingAchievedPopup_98__Fun(this), null, null);
 		}
 
 		/// <summary>
