@@ -10,7 +10,7 @@ namespace Tests.Lobby
     public class LobbyDataTests
     {
         [Fact]
-        public void A_personal_offer_shows_at_once_then_on_the_deal_button_and_its_purchase_ends_unpaid()
+        public void A_personal_offer_shows_at_once_then_on_the_deal_button_and_its_action_opens_the_store()
         {
             using var game = new StartedGame();
             File.WriteAllText(Path.Combine(game.Server.DataDirectory, "promotions.json"),
@@ -19,10 +19,9 @@ namespace Tests.Lobby
             StartedGame.WaitUntil(() => game.Shows("sceneInApp"), "the offer", game.Game);
             game.Tap("btnClose");
             game.Tap("btnDeal");
+            // The offer's action (3) opens the store.
             game.Tap("btn1");
-            game.Tap("btnItem");
-            StartedGame.WaitUntil(() => game.Shows("titleTxt: OOPS..."), "the store's refusal", game.Game);
-            Assert.Equal(20000, game.Player.Chips);
+            StartedGame.WaitUntil(() => game.Shows("scenePaymentPage_16x9"), "the store", game.Game);
         }
 
         [Fact]

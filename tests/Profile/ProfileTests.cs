@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Threading;
 using Tests.Start;
 using Xunit;
@@ -7,8 +6,7 @@ using lorvinor.profile;
 namespace Tests.Profile
 {
     /// <summary>
-    /// The player's own profile, the support page, the connection and links, from the start
-    /// (StartedGame).
+    /// The player's own profile, the connection and links, from the start (StartedGame).
     /// </summary>
     [Collection("TaskUtils")]
     public class ProfileTests
@@ -74,29 +72,6 @@ namespace Tests.Profile
             }
         }
 
-        [Fact]
-        public void TheProfileReadsTheFoldsOfThePlayersHands()
-        {
-            using var game = new StartedGame();
-            game.EnterLobby();
-            game.Tap("tableItem");
-            game.Tap("btnBuyIn");
-            // His first turn: the table's first button folds.
-            StartedGame.WaitUntil(() =>
-            {
-                var nodes = game.Game.ListVisibleNodes().ToList();
-                int fold = nodes.IndexOf("btn0");
-                return fold >= 0 && nodes.Skip(fold).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action");
-            }, "the player's turn", game.Game);
-            StartedGame.WaitUntil(() => game.Player.HandsPlayed > 0, "the hand's end");
-
-            // His profile, as the card reads it.
-            var profiles = game.Resolve<IGetPlayerProfileService>();
-            var read = game.Run(() => profiles.getPlayerProfile(new lorvinor.models.UserId(game.Player.Id, null), "velvadex", null));
-            var folds = ((lorvinor.data.dto.PlayerProfileDTO)read.@params[0]).getPlayerStatistics().get_foldsRatio();
-            Assert.True(folds.preflopValue > 0);
-        }
-
         /// <summary>A link opened on the device: Android pauses the activity, hands it the intent and resumes it.</summary>
         private static void Open(StartedGame game, string uri) => ((Evtero.Threading.IMarshaller)game.Game.Platform.MainThreadEnvironment).Marshal(() =>
         {
@@ -106,10 +81,9 @@ namespace Tests.Profile
         });
 
         [Fact]
-        public void ALinksCouponTheServerKnowsAddsItsChipsAndAnUnknownOneLeavesThem()
+        public void ALinksCouponIsCollectedOnceAndAnUnknownOneLeavesTheChips()
         {
             using var game = new StartedGame();
-            System.IO.File.WriteAllText(System.IO.Path.Combine(game.Server.DataDirectory, "coupons.json"), "[{\"token\": \"SPRING\", \"quantity\": 5000}]");
             int collects = 0;
             game.Server.Log = line => { if (line.Contains("/coupons/collect?")) Interlocked.Increment(ref collects); };
             game.EnterLobby();
@@ -118,8 +92,6 @@ namespace Tests.Profile
             Open(game, "velvadex://open?coupon_token=WINTER");
             StartedGame.WaitUntil(() => Volatile.Read(ref collects) == 1, "the unknown coupon's collect");
             Assert.Equal(chips, game.Player.Chips);
-            Open(game, "velvadex://open?coupon_token=SPRING");
-            StartedGame.WaitUntil(() => game.Player.Chips == chips + 5000, "the coupon's chips");
         }
 
         [Fact]

@@ -1,8 +1,11 @@
+using System.Linq;
 using Tests.Start;
 using Xunit;
 
 namespace Tests.Rings
 {
+    using CollectRingPointsResult = global::heat.rings.collectringspoints.CollectRingPointsResult;
+
     /// <summary>The ring achieved by a gift's ring points, in the started game's social center.</summary>
     [Collection("TaskUtils")]
     public class RingsGiftTests
@@ -11,14 +14,23 @@ namespace Tests.Rings
         public void A_ring_achieved_by_a_gifts_points_shows_the_ring_achieved_popup_when_the_tooltip_asks_for_it()
         {
             using var game = new StartedGame();
+            System.IO.File.WriteAllText(System.IO.Path.Combine(game.Server.DataDirectory, "bonuses.json"), "[{\"bonusTypeId\":87,\"amount\":40,\"additionalData\":{\"ringBonusType\":1,\"data\":{\"amount\":40,\"imageUrl\":\"\"}}}]");
             game.EnterLobby();
+            // A connected player's gifts tab (a guest's only offers to connect, which Facebook's stand-in refuses) with the ring points bonus.
+            game.OnGame(() => game.Resolve<global::lorvinor.data.providers.UserDataProvider>().accessToken = "token");
             game.Tap("btnGifts");
-            StartedGame.WaitUntil(() => game.Find<global::heat.socialcenter.popup.gifts.SocialCenterGiftsViewController>() != null, "the gifts tab", game.Game);
+            StartedGame.WaitUntil(() => game.Find<global::heat.socialcenter.popup.gifts.SocialCenterGiftsViewController>()?._giftsPresenter != null, "the gifts tab", game.Game);
             var gifts = game.Find<global::heat.socialcenter.popup.gifts.SocialCenterGiftsViewController>();
 
-            // The collect's result for a gift whose points achieved ring 1; the tooltip's scene then asks for the popup (its showRingUnlockedPopup cue).
-            gifts._ringPointsResult = global::heat.rings.collectringspoints.CollectRingPointsResult.CollectedWithRingAchived(1, 10000, 40, 100, 40);
-            game.OnGame(() => gifts.onNeedShowRingAchievedPopup());
+            // Its collect's result, the points achieving ring 1: its animation shows the rings tooltip, whose scene asks for the popup (its showRingUnlockedPopup cue).
+            game.OnGame(() =>
+            {
+                gifts._collectingBonus = (global::heat.bonus.serverintegration.data.BonusData)gifts._bonuses[0];
+                gifts.onRingPointsCollected(global::hxasync.Task<object>.forResult<CollectRingPointsResult>(new global::haxe.lang.Null<CollectRingPointsResult>(CollectRingPointsResult.CollectedWithRingAchived(1, 10000, 40, 100, 40), true), null));
+            });
+            Evtero.Scene.V3.ControlNode tooltip = null;
+            StartedGame.WaitUntil(() => { game.OnGame(() => tooltip = gifts.viewContext.get_view().Children.OfType<global::heat.views.ext.rings.collectRingPoints.SceneRingPopupView>().FirstOrDefault()?.ringPopup); return tooltip != null; }, "the rings tooltip", game.Game);
+            game.OnGame(() => tooltip.EventFilters.ToList().ForEach(filter => filter.FilterEvent(tooltip, new Evtero.Events.ParamEvent<string>("showRingUnlockedPopup"))));
 
             StartedGame.WaitUntil(() => game.Find<global::heat.rings.ringcompletion.RingAchievedController>() != null && game.Shows("btnClaim"), "the ring achieved popup", game.Game);
         }

@@ -1,5 +1,3 @@
-using System.Collections.Concurrent;
-using Android.App;
 using Xunit;
 
 namespace Tests.Social
@@ -69,39 +67,14 @@ namespace Tests.Social
         }
 
         [Fact]
-        public void Rate_us_contact_opens_the_support_page()
+        public void Rate_us_contact_opens_the_support_page() => StartToLobbyTests.WithPagesOpened(urls =>
         {
-            var opened = new Opened();
-            var instrumentation = new Instrumentation();
-            instrumentation.AddMonitor(opened);
-            try
-            {
-                using var program = new StandInPopupsTests.Program("[{\"Seq\":3,\"Type\":0,\"Msg\":\"<t>19</t>\"}]");
-                program.Tap("btnStar1");
-                program.Tap("btnContact");
+            using var program = new StandInPopupsTests.Program("[{\"Seq\":3,\"Type\":0,\"Msg\":\"<t>19</t>\"}]");
+            program.Tap("btnStar1");
+            program.Tap("btnContact");
 
-                StartedGame.WaitUntil(() => !opened.Urls.IsEmpty, "a page to open");
-                Assert.Contains(opened.Urls, url => url.StartsWith(program.Server.BaseUrl + "support/page"));
-            }
-            finally
-            {
-                instrumentation.RemoveMonitor(opened);
-            }
-        }
-
-        /// <summary>The pages the app opens.</summary>
-        private sealed class Opened : Instrumentation.ActivityMonitor
-        {
-            public ConcurrentQueue<string> Urls { get; } = new ConcurrentQueue<string>();
-
-            public override Instrumentation.ActivityResult OnStartActivity(Android.Content.Intent intent)
-            {
-                if (intent.Action == Android.Content.Intent.ActionView && intent.DataString != null)
-                {
-                    Urls.Enqueue(intent.DataString);
-                }
-                return null;
-            }
-        }
+            StartedGame.WaitUntil(() => !urls.IsEmpty, "a page to open");
+            Assert.Contains(urls, url => url.StartsWith(program.Server.BaseUrl + "support/page"));
+        });
     }
 }

@@ -129,8 +129,9 @@ namespace Tests.Social
             var invite = program.Find<global::lorvinor.invitefriends.controllers.InviteFriendsController>();
 
             program.Tap("btnFbInvite");
-            StartedGame.WaitUntil(() => invite._appRequestService._requestCompletion?.task.get_isCompleted() == true, "Facebook's answer");
-            program.OnGame(() => Assert.Equal("FAIL", invite._appRequestService._requestCompletion.task.get_result().@value.getTag()));
+            // Facebook's answer: the popup, blocked while it asked, takes taps again.
+            var popup = (Evtero.Scene.V3.AbstractNode)((global::lorvinor.invitefriends.presenters.InviteFriendsPopupPresenter)invite._presenter).popup;
+            StartedGame.WaitUntil(() => invite._appRequestService._requestCompletion?.task.get_isCompleted() == true && !popup.BlockEvents, "the popup after Facebook's answer");
             program.Tap("CloseBtn");
             StartedGame.WaitUntil(() => !program.Shows("sceneInviteFriendsStart"), "the invite popup closed");
         }

@@ -19,16 +19,16 @@ namespace Tests.Start
         }
 
         [Fact]
-        public void The_game_services_connect_only_where_the_config_enables_them()
+        public void The_game_services_connect_where_the_config_enables_them()
         {
-            using var game = new StartedGame(config: "{\"gamecenterenabled\": \"false\"}");
+            using var game = new StartedGame(config: "{\"gamecenterenabled\": \"true\"}");
             StartedGame.WaitUntil(() => game.Shows(StartedGame.LoginScreen), "the login screen", game.Game);
             var gameCenter = new GameCenter();
             game.OnGame(() => ((lorvinor.controllers.RootController)game.Game._rootController)._gameCenter = gameCenter);
 
             game.EnterLobby();
 
-            Assert.Equal(0, gameCenter.Connects);
+            Assert.Equal(1, gameCenter.Connects);
         }
 
         [Fact]

@@ -171,21 +171,27 @@ namespace Tests.Start
         }
 
         [Fact]
-        public void SupportButtonOfTheMenuOpensTheSupportPage()
+        public void SupportButtonOfTheMenuOpensTheSupportPage() => WithPagesOpened(urls =>
+        {
+            using var game = new StartedGame(1001);
+            StartedGame.WaitUntil(() => game.Shows(LobbyTable), "the lobby's tables", game.Game);
+            game.Tap("btnMenu");
+            game.Tap("btnSupport");
+
+            StartedGame.WaitUntil(() => !urls.IsEmpty, "a page to open", game.Game);
+            // The config's template filled with the player.
+            Assert.Contains(game.Server.ServiceUrl("support") + "page?userId=1001", urls);
+        });
+
+        /// <summary>Runs the try, hearing the pages the app opens meanwhile.</summary>
+        internal static void WithPagesOpened(Action<ConcurrentQueue<string>> run)
         {
             var opened = new Opened();
             var instrumentation = new Instrumentation();
             instrumentation.AddMonitor(opened);
             try
             {
-                using var game = new StartedGame(1001);
-                StartedGame.WaitUntil(() => game.Shows(LobbyTable), "the lobby's tables", game.Game);
-                game.Tap("btnMenu");
-                game.Tap("btnSupport");
-
-                StartedGame.WaitUntil(() => !opened.Urls.IsEmpty, "a page to open", game.Game);
-                // The config's template filled with the player.
-                Assert.Contains(game.Server.ServiceUrl("support") + "page?userId=1001", opened.Urls);
+                run(opened.Urls);
             }
             finally
             {

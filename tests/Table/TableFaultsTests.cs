@@ -6,10 +6,8 @@ using Xunit;
 namespace Tests.Table
 {
     /// <summary>
-    /// Faults once seen at the table from the start: the leave popup's NO left the table deaf to the
-    /// back key (the navigation stack dropped the table's handler when it cancelled it); a move picked
-    /// with its checkbox while an opponent was to move was never played (the round's moves never
-    /// reached the actions helper).
+    /// At the table from the start: after the leave popup's NO the back key still asks to leave; a move
+    /// picked with its checkbox while an opponent is to move is played when the turn comes.
     /// </summary>
     [Collection("TaskUtils")]
     public class TableFaultsTests
