@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.Lobby
 {
-    /// <summary>What the lobby takes from the stand-in's data folder, from the start: a personal offer and a bonus waiting for a new player.</summary>
+    /// <summary>What the lobby takes from the stand-in's data folder, from the start: a personal offer, a lobby promotion and a bonus waiting for a new player.</summary>
     [Collection("TaskUtils")]
     public class LobbyDataTests
     {
@@ -23,6 +23,20 @@ namespace Tests.Lobby
             game.Tap("btnItem");
             StartedGame.WaitUntil(() => game.Shows("titleTxt: OOPS..."), "the store's refusal", game.Game);
             Assert.Equal(20000, game.Player.Chips);
+        }
+
+        [Fact]
+        public void A_lobby_promotion_gives_one_button_which_opens_its_message()
+        {
+            using var game = new StartedGame();
+            File.WriteAllText(Path.Combine(game.Server.DataDirectory, "promotions.json"),
+                "{\"LobbyButtons\":[{\"ImageUrl\":\"" + game.Server.BaseUrl + "images/lobby.png\",\"Popup\":{\"Seq\":0,\"Type\":11,\"Msg\":\"<id>lobby</id><bg>" + game.Server.BaseUrl + "images/offer.png</bg>\"}}]}");
+            game.EnterLobby();
+            StartedGame.WaitUntil(() => game.Shows("promotionBtn"), "the promotion's button", game.Game);
+            // The other panel, with no promotion of its type, offers no button.
+            Assert.Single(game.Game.ListVisibleNodes(), node => node == "promotionBtn");
+            game.Tap("promotionBtn");
+            StartedGame.WaitUntil(() => game.Shows("sceneInApp"), "the promotion's message", game.Game);
         }
 
         [Fact]

@@ -32,7 +32,6 @@ namespace heat.lobby.promotions {
 		/// A promotion the model already holds is shown at once; later ones come through its signal.
 		/// </summary>
 		public override void onStart() {
-			this._canvas.AddChild(((global::Evtero.Scene.V3.AbstractNode) (this._button.view) ));
 			this._model.currentButtonUpdated.@add(new global::haxe.lang.Closure(this, "onCurrentButtonUpdated", 1724187951));
 			this._model.showServerPopup.@add(new global::haxe.lang.Closure(this, "onShowServerPopup", 1501800461));
 			if (this._model.currentButton != null) {
@@ -62,6 +61,10 @@ namespace heat.lobby.promotions {
 		/// </summary>
 		public virtual void onCurrentButtonUpdated(global::heat.lobby.promotions.PromotionButtonModel button) {
 			this._activator.Stop();
+			// The button joins the panel with its first promotion: before it, it has no promotion to show or open.
+			if (button != null) {
+				this._canvas.AddChild(((global::Evtero.Scene.V3.AbstractNode) (this._button.view) ));
+			}
 			if (button == null) {
 				this._activator.Action = this._button.hideAction();
 			}
