@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.Lobby
 {
-    /// <summary>What the lobby takes from the stand-in's data folder, from the start: a personal offer, a lobby promotion and a bonus waiting for a new player.</summary>
+    /// <summary>What the lobby takes from the stand-in's data folder, from the start: a personal offer, a lobby promotion and bonuses waiting for a new player.</summary>
     [Collection("TaskUtils")]
     public class LobbyDataTests
     {
@@ -40,14 +40,17 @@ namespace Tests.Lobby
         }
 
         [Fact]
-        public void An_invite_bonus_waiting_for_a_new_player_is_collected()
+        public void Invite_bonuses_waiting_for_a_new_player_show_once_each_and_reach_the_balance()
         {
             using var game = new StartedGame();
-            File.WriteAllText(Path.Combine(game.Server.DataDirectory, "bonuses.json"), "[{\"bonusTypeId\":118,\"amount\":2000,\"additionalData\":{\"rewardAmount\":2000}}]");
+            File.WriteAllText(Path.Combine(game.Server.DataDirectory, "bonuses.json"), "[{\"bonusTypeId\":118,\"amount\":2000,\"additionalData\":{\"rewardAmount\":2000}},"
+                + "{\"bonusTypeId\":118,\"amount\":3000,\"additionalData\":{\"rewardAmount\":3000}}]");
             game.EnterLobby();
             Assert.Equal("INVITE FRIEND BONUS", game.Text("txtTitle"));
-            // The popup takes the tap once its show has ended.
-            StartedGame.WaitUntil(() => game.Game.Tap("btnCollect") && game.Player.Chips == 22000, "the bonus's chips", game.Game);
+            // Each popup takes the tap once its show has ended.
+            StartedGame.WaitUntil(() => game.Game.Tap("btnCollect") && game.Player.Chips == 22000, "the first bonus's chips", game.Game);
+            StartedGame.WaitUntil(() => game.Game.Tap("btnCollect") && game.Player.Chips == 25000, "the second bonus's chips", game.Game);
+            StartedGame.WaitUntil(() => !game.Shows("btnCollect") && game.ShowsText("$ 25,000"), "the lobby's balance and no popup left", game.Game);
             Assert.Empty(game.Player.Bonuses);
         }
     }

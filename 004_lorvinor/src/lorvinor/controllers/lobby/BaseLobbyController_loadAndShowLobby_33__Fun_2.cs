@@ -1,7 +1,8 @@
 namespace lorvinor.controllers.lobby
 {
 	/// <summary>
-	/// Runs when the pending bonuses are read: new invite bonuses are shown next.
+	/// Runs when the pending bonuses are read: the spinner goes and the returned task ends (the lobby
+	/// shows the invite bonuses once its popups are done, handleAllPopupsComplete).
 	/// </summary>
 	public class BaseLobbyController_loadAndShowLobby_33__Fun_2 : global::haxe.lang.Function
 	{
@@ -29,8 +30,12 @@ namespace lorvinor.controllers.lobby
 				return null;
 			}
 			
-			global::hxasync.Task<global::Unit> awaiter = this._gthis.showInviteFriendsBonuses().getAwaiter();
-			global::hxasync.tools.AsyncCallStack.csWrap<global::Unit>(awaiter).continueWith<object>(new global::lorvinor.controllers.lobby.BaseLobbyController_loadAndShowLobby_33__Fun_3(this._gthis, this.forceSpinnerOverlayBool, this.setExceptionResult, this.tcs, this.setTCSResult), null, null).continueWith<object>(new global::lorvinor.controllers.lobby.BaseLobbyController_loadAndShowLobby_39__Fun_2(this.setExceptionResult), null, null);
+			if (this.forceSpinnerOverlayBool)
+			{
+				this._gthis.hideSpinnerOverlay();
+			}
+			
+			this.tcs.setResult(null);
 			return null;
 		}
 		

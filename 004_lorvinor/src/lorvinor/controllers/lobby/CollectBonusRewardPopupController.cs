@@ -2,20 +2,24 @@ namespace lorvinor.controllers.lobby
 {
 	/// <summary>
 	/// Offers one pending bonus (an invite friends bonus) in the claim reward popup. Collect asks
-	/// the bonus service for it; a collected bonus plays the popup's end and reloads the lobby, so
-	/// the chips show. It ends when the popup closes.
+	/// the bonus service for it; a collected bonus plays the popup's end and reads the player's
+	/// balance again, so the chips show (a lobby reload would show the pending bonuses again). It
+	/// ends when the popup closes.
 	/// </summary>
 	public class CollectBonusRewardPopupController : global::sydenor.common.controllers.infra.ControllerWithResultBase<global::Unit>, global::hxautofac.IInjectable, global::lorvinor.controllers.IUiBlockingController
 	{
-		public CollectBonusRewardPopupController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.servercommunication.bonusservice.BonusServiceWrapper bonusServiceWrapper)
+		public CollectBonusRewardPopupController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.servercommunication.bonusservice.BonusServiceWrapper bonusServiceWrapper, global::lorvinor.profile.IUpdatePlayerBalanceService updateBalanceService)
 		{
 			this._presenterFactory = presenterFactory;
 			this._bonusServiceWrapper = bonusServiceWrapper;
+			this._updateBalanceService = updateBalanceService;
 		}
 
 		public global::lorvinor.presenters.PresenterFactory _presenterFactory;
 
 		public global::lorvinor.servercommunication.bonusservice.BonusServiceWrapper _bonusServiceWrapper;
+
+		public global::lorvinor.profile.IUpdatePlayerBalanceService _updateBalanceService;
 
 		public global::lorvinor.presenters.popup.ClaimRewardPopupPresenter _presenter;
 
@@ -57,7 +61,7 @@ namespace lorvinor.controllers.lobby
 			if (task.get_isSuccessed() && task.get_result().@value.index == 0)
 			{
 				this._presenter.showEndAnimation();
-				this.dispatchBubblingEvent(new global::heat.lobby.RequestUpdateLobbyEvent());
+				this._updateBalanceService.updateUserBalance(global::hxasync.cancellation.CancellationToken.NONE);
 			}
 			else
 			{
