@@ -123,17 +123,19 @@ namespace Tests.Profile
         }
 
         [Fact]
-        public void ALinkOpenedBeforeLoginClaimsItsActionForThePlayer()
+        public void ALinkOpenedBeforeLoginClaimsItsActionAndItsCouponForThePlayer()
         {
             using var game = new StartedGame();
+            System.IO.File.WriteAllText(System.IO.Path.Combine(game.Server.DataDirectory, "coupons.json"), "[{\"token\": \"SPRING\", \"quantity\": 5000}]");
             var claims = new System.Collections.Concurrent.ConcurrentQueue<string>();
             game.Server.Log = line => { if (line.Contains("/api/ClaimSpecialAction?")) claims.Enqueue(line); };
             StartedGame.WaitUntil(() => game.Shows(StartedGame.LoginScreen), "the login screen", game.Game);
-            Open(game, "velvadex://open");
+            Open(game, "velvadex://open?coupon_token=SPRING");
             game.EnterLobby();
 
             StartedGame.WaitUntil(() => !claims.IsEmpty, "the link's claim");
             Assert.All(claims, claim => Assert.EndsWith(" 200", claim));
+            StartedGame.WaitUntil(() => game.ShowsText("$ 25,000"), "the coupon's chips in the lobby's balance", game.Game);
         }
 
         [Fact]
