@@ -9,16 +9,20 @@ namespace Tests.Rings
     public class RingsJobsTests
     {
         [Fact]
-        public void The_lobbys_rings_button_opens_the_rings_popup_whose_video_button_starts_the_rings_video()
+        public void The_lobbys_rings_button_opens_the_rings_popup_whose_video_button_plays_the_rings_video()
         {
+            var opened = new StartToLobbyTests.Opened();
             using var game = new StartedGame();
+            game.Instrumentation.AddMonitor(opened);
             game.EnterLobby();
 
             // The loading button (its own ringBtn) shows until the rings assets are there.
             game.Tap("sceneRingsLobbyButton/ringBtn");
             game.Tap("btnRings");
 
-            StartedGame.WaitUntil(() => game.Find<global::heat.rings.ringsvideo.RingsVideoController>() != null, "the rings video");
+            // The config's link for mobile devices.
+            StartedGame.WaitUntil(() => opened.Urls.Contains(game.Server.ServiceUrl("mobile_assets") + "rings/intro-mobile.mp4"), "the rings video");
+            game.Instrumentation.RemoveMonitor(opened);
         }
 
         /// <summary>The guest seated at the table of the lowest stakes with the buy-in popup, once the rings' assets are there (the lobby shows the rings button).</summary>

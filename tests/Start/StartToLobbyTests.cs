@@ -194,7 +194,7 @@ namespace Tests.Start
         }
 
         /// <summary>The pages the app opens.</summary>
-        private sealed class Opened : Instrumentation.ActivityMonitor
+        internal sealed class Opened : Instrumentation.ActivityMonitor
         {
             public ConcurrentQueue<string> Urls { get; } = new ConcurrentQueue<string>();
 

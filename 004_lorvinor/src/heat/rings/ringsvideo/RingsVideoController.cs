@@ -10,7 +10,7 @@ namespace heat.rings.ringsvideo
 	public class RingsVideoController : global::lorvinor.videoplayer.BaseVideoPlaybackController, global::hxautofac.IInjectable
 	{
 		
-		public RingsVideoController(global::britevex.shared.IControllerFactory controllerFactory, global::lorvinor.dynamicconfig.IRawDynamicConfig config) : base(controllerFactory)
+		public RingsVideoController(global::britevex.shared.IControllerFactory controllerFactory, global::lorvinor.dynamicconfig.IRawDynamicConfig config, global::lorvinor.controllers.openurl.IOpenUrlLogic openUrlLogic) : base(controllerFactory, openUrlLogic)
 		{
 			this._config = config;
 		}
