@@ -229,5 +229,25 @@ namespace Tests.Lobby
                 lobby.OnGame(() => Assert.False(lobby.Scope.Resolve<lorvinor.data.providers.SessionDataProvider>().isPgpDeeplinkCouponExists()));
             }
         }
+
+        [Fact]
+        public void A_friend_playing_shows_with_his_tables_blinds_as_the_lobby_shows_them()
+        {
+            using (var lobby = new Lobby())
+            {
+                Stubs.Servers.State state = lobby.Server.State;
+                Stubs.Servers.Player player = lobby.Player;
+                lock (state.Lock)
+                {
+                    Stubs.Servers.Player friend = state.AddPlayer("friend", "Ann", false);
+                    var game = new Stubs.Servers.Game(state, state.NextId(), state.AllStakes.First(s => s.BigBlind == 50));
+                    state.Games.Add(game);
+                    game.Sit(friend, 1000, DateTime.UtcNow);
+                    friend.Friends.Add(player.Id);
+                    player.Friends.Add(friend.Id);
+                }
+                StartedGame.WaitUntil(() => lobby.Texts("txtStakes", "sceneFriendLive").SequenceEqual(new[] { "$25/$50" }), "the friend's notice", lobby.Game);
+            }
+        }
     }
 }

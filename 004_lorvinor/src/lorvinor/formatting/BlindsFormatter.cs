@@ -1,8 +1,8 @@
 namespace lorvinor.formatting
 {
 	/// <summary>
-	/// The table blinds as the social center shows them: small and big blind in their short
-	/// form, e.g. "$50/$100" or "$5K/$10K".
+	/// The table blinds as the social center shows them: small and big blind in full, as the
+	/// lobby's tables show them, e.g. "$25/$50" or "$5,000/$10,000".
 	/// </summary>
 	public class BlindsFormatter : global::haxe.lang.HxObject, global::hxautofac.IInjectable
 	{
@@ -24,7 +24,7 @@ namespace lorvinor.formatting
 
 		public virtual string format(double smallBlind, double bigBlind)
 		{
-			return global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::lorvinor.utils.TextUtils.amountToShortString(smallBlind, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<bool>)), "/"), global::lorvinor.utils.TextUtils.amountToShortString(bigBlind, default(global::haxe.lang.Null<bool>), default(global::haxe.lang.Null<bool>)));
+			return global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::lorvinor.utils.TextUtils.amountToString(smallBlind, default(global::haxe.lang.Null<bool>)), "/"), global::lorvinor.utils.TextUtils.amountToString(bigBlind, default(global::haxe.lang.Null<bool>)));
 		}
 
 	}
