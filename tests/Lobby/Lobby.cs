@@ -5,14 +5,15 @@ namespace Tests.Lobby
 {
     /// <summary>
     /// The lobby as the root controller shows it: the game as Android starts it (MainActivity)
-    /// against the game servers' stand-in, a new guest taken from the login screen to the lobby,
-    /// and the lobby controller the root controller built (HeatLobbyController).
+    /// against the game servers' stand-in (whose popups.json holds the popups given), a new guest
+    /// taken from the login screen to the lobby, and the lobby controller the root controller built
+    /// (HeatLobbyController).
     /// </summary>
     internal sealed class Lobby : StartedGame
     {
         public readonly heat.lobby.HeatLobbyController Controller;
 
-        public Lobby()
+        public Lobby(string popups = null) : base(popups: popups)
         {
             try
             {

@@ -6,6 +6,7 @@ namespace Tests.Purchase
     using global::lorvinor.purchase.framework.common.services.data;
     using global::lorvinor.purchase.ui.common.controllers.data;
     using IBalance = global::britevex.shared.common.model.IBalance;
+    using Shop = global::Tests.Lobby.Lobby;
 
     /// <summary>
     /// The purchase screens as a lobby or a table opens them through the purchase facade, and the
@@ -22,7 +23,7 @@ namespace Tests.Purchase
             using var shop = new Shop();
             var facade = shop.Resolve<IPurchaseFacade>();
 
-            var store = shop.Start(() => facade.showPaymentPage(shop.Owner, PurchaseScreen.GeneralPaymentPageLobby));
+            var store = shop.Start(() => facade.showPaymentPage(shop.Controller, PurchaseScreen.GeneralPaymentPageLobby));
 
             Assert.Equal("$9.99>", shop.Texts("txtChipPrice")[2]);
             Assert.Equal(5, shop.Texts("txtChipPrice").Length);
@@ -38,7 +39,7 @@ namespace Tests.Purchase
             var facade = shop.Resolve<IPurchaseFacade>();
             double chips = shop.ServerChips();
 
-            var store = shop.Start(() => facade.showPaymentPage(shop.Owner, PurchaseScreen.GeneralPaymentPageLobby));
+            var store = shop.Start(() => facade.showPaymentPage(shop.Controller, PurchaseScreen.GeneralPaymentPageLobby));
             shop.Tap("btnItem");
 
             Assert.Equal(global::lorvinor.text.generated.LocalizedText_en.purchaseNotAvailableErrorMessage, shop.Text("multilineText"));
@@ -61,7 +62,7 @@ namespace Tests.Purchase
                 events.addListener("FAST_PURCHASE_POPUP_HIDDEN", hidden);
             });
 
-            var offer = shop.Start(() => facade.makeFastPurchase(shop.Owner, 1000, 1000, PurchaseScreen.FastPurchaseGameBuyIn));
+            var offer = shop.Start(() => facade.makeFastPurchase(shop.Controller, 1000, 1000, PurchaseScreen.FastPurchaseGameBuyIn));
 
             Assert.Equal(("FOR $1.99", "You need at least $1,000 to enter this table"), (shop.Text("txtPrice"), shop.Text("txtTitleMinBalance")));
             Assert.Single(shown.Data);
@@ -91,12 +92,12 @@ namespace Tests.Purchase
             var popup = new global::lorvinor.data.dto.ServerPopupDTO();
             popup.Seq = 8;
             popup.message = "<t>14</t><amount>60000</amount>";
-            var completed = shop.Resolve<global::britevex.shared.ControllerFactory>().createExNamed<global::lorvinor.serverpopup.DynamicPopupController>(typeof(global::lorvinor.serverpopup.DynamicPopupController), "DELAYED_PURCHASE_COMPLETE", null).withContext(shop.Owner.viewContext).build();
+            var completed = shop.Resolve<global::britevex.shared.ControllerFactory>().createExNamed<global::lorvinor.serverpopup.DynamicPopupController>(typeof(global::lorvinor.serverpopup.DynamicPopupController), "DELAYED_PURCHASE_COMPLETE", null).withContext(shop.Controller.viewContext).build();
             completed.setupData(popup);
 
             var shown = shop.Start(() =>
             {
-                shop.Owner.addController(completed);
+                shop.Controller.addController(completed);
                 return completed.get_result();
             });
 
@@ -111,11 +112,11 @@ namespace Tests.Purchase
         {
             using var shop = new Shop();
             double chips = shop.Resolve<IBalance>().get_realBalance();
-            var video = shop.Resolve<global::britevex.shared.ControllerFactory>().createEx<global::lorvinor.advertisement.controllers.AdvertisementPopupController>(typeof(global::lorvinor.advertisement.controllers.AdvertisementPopupController), null).withContext(shop.Owner.viewContext).build();
+            var video = shop.Resolve<global::britevex.shared.ControllerFactory>().createEx<global::lorvinor.advertisement.controllers.AdvertisementPopupController>(typeof(global::lorvinor.advertisement.controllers.AdvertisementPopupController), null).withContext(shop.Controller.viewContext).build();
 
             var offered = shop.Start(() =>
             {
-                shop.Owner.addController(video);
+                shop.Controller.addController(video);
                 return video.get_result();
             });
             shop.Tap("btnWatch");
