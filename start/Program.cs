@@ -150,7 +150,6 @@ namespace Start
             catch (System.Net.HttpListenerException e)
             {
                 Console.Error.WriteLine("GameServer: port " + url.Port + " is taken (" + e.Message + "); the game talks to whatever holds it");
-                server.Dispose();
                 return null;
             }
         }

@@ -4,14 +4,18 @@
 // keys take the values that make each job reachable (the rings intro videos are among the remote
 // assets); the age gate is off; the support pages are named at the stand-in's own address (the game
 // opens them, never fetches). config.json in the data folder (an object of key and value) replaces or
-// adds entries, so a try can set one.
+// adds entries, so a try can set one; the stand-in's own settings there are not entries.
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.Json.Nodes;
 
 namespace Stubs.Servers
 {
     internal static class Config
     {
+        /// <summary>The settings of config.json that the stand-in reads for itself (login, leagues, GDPR).</summary>
+        private static readonly string[] ServerSettings = { "Banned", "abTests", "VersionStatus", "LeagueWeekEnd", "gdpr:consent_required" };
+
         public static void Register(GameServer server)
         {
             server.Route("mobile", "config.json", call => Reply.Json(Entries(server)));
@@ -107,7 +111,7 @@ namespace Stubs.Servers
             };
             if (server.ReadDataFile("config.json") is JsonObject overrides)
             {
-                foreach (KeyValuePair<string, JsonNode> entry in overrides)
+                foreach (KeyValuePair<string, JsonNode> entry in overrides.Where(e => !ServerSettings.Contains(e.Key)))
                 {
                     values[entry.Key] = entry.Value?.ToString();
                 }

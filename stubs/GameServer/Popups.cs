@@ -62,9 +62,10 @@ namespace Stubs.Servers
         }
 
         /// <summary>
-        /// Whether the popup is one the lobby (or, atTable, the round info) hands out now; a table
-        /// popup handed out is taken as seen at the end of the hand, but the in-game promotion, which
-        /// comes with each hand as its update (its progress): made a millisecond later a hand played.
+        /// Whether the popup is one the lobby (or, atTable, the round info) hands out now: the lobby's
+        /// until it is consumed; a table popup handed out is taken as seen at the end of the hand, but
+        /// the in-game promotion comes with each hand as its update (its progress), a millisecond
+        /// later a hand played.
         /// </summary>
         public static bool Hands(Player player, JsonObject popup, bool atTable)
         {
