@@ -34,6 +34,7 @@ namespace Stubs.Servers
             BaseUrl = "http://127.0.0.1:" + port + "/";
             DataDirectory = dataDirectory;
             State = new State(this);
+            State.Load();
             Stomp = new Stomp(this);
             Config.Register(this);
             Login.Register(this);
@@ -46,7 +47,6 @@ namespace Stubs.Servers
             Popups.Register(this);
             Purchase.Register(this);
             Social.Register(this);
-            State.Load();
         }
 
         public int Port { get; }

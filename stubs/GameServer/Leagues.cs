@@ -8,9 +8,11 @@
 // again from none. The week ends on Monday 00:00 UTC, or at the LeagueWeekEnd (a UTC time) that
 // config.json in the data folder names. The rings service answers the rings' progress (one
 // ring progressing at a time, each with its target and its chips prize) for the player or another
-// one. Each hand a player ends adds ring points (more for a won hand); the player is told by a
-// "ring.event" STOMP message (RingProgress, and RingAchieved with RingUnlocked when a ring is
-// filled, its prize then on his balance), the table's mission (MissionProgress) being the ring's points. The segmentation service has every feature asked for.
+// one, and the table's mission: each hand a player ends adds mission points (more for a won hand);
+// a hundred within the mission's hour give the ring a quarter of its points, and a new mission
+// starts. The player is told by a "ring.event" STOMP message (MissionProgress, or MissionCompleted
+// with RingProgress, and RingAchieved with RingUnlocked when a ring is filled, its prize then on his
+// balance). The segmentation service has every feature asked for.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,8 +37,11 @@ namespace Stubs.Servers
         {
             State state = server.State;
             Func<int, string, JsonNode> service = (code, message) => new JsonObject { ["service"] = new JsonObject { ["statusCode"] = code, ["errorDescription"] = message } };
-            state.LeagueWeekEnd = server.Setting("LeagueWeekEnd") is JsonNode end
-                ? DateTime.Parse(end.ToString(), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal) : WeekEnd(DateTime.UtcNow);
+            // config.json's LeagueWeekEnd holds while it is to come or when state.json keeps no week's end;
+            // once it has passed, the end state.json keeps holds, so that week ends once.
+            DateTime? set = server.Setting("LeagueWeekEnd") is JsonNode end
+                ? DateTime.Parse(end.ToString(), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal) : null;
+            state.LeagueWeekEnd = set > DateTime.UtcNow || state.LeagueWeekEnd == default ? set ?? WeekEnd(DateTime.UtcNow) : state.LeagueWeekEnd;
             server.Route("league", "users/*", call => state.ForSession(call, player =>
             {
                 EndWeekIfDue(state);
@@ -49,7 +54,7 @@ namespace Stubs.Servers
                     ["info"] = new JsonObject
                     {
                         ["leagueId"] = i + 1, ["leagueName"] = name, ["leagueGroupDivision"] = name, ["state"] = "ACTIVE",
-                        ["totalPlayersInLeague"] = state.Players.Count(p => LeagueOf(p) == i + 1), ["isPlayoff"] = i + 1 == PlayoffLeague,
+                        ["totalPlayersInLeague"] = state.Players.Count(p => p.League == i + 1), ["isPlayoff"] = i + 1 == PlayoffLeague,
                     },
                     ["leagueGroup"] = Group(i + 1),
                     ["settings"] = new JsonObject
@@ -88,10 +93,8 @@ namespace Stubs.Servers
 
         private static JsonObject Ok(JsonNode result) => new JsonObject { ["service"] = new JsonObject { ["statusCode"] = 0 }, ["result"] = result };
 
-        private static int LeagueOf(Player player) => player.League;
-
         /// <summary>The player's league among the regular ones (the playoffs' players are of the last).</summary>
-        public static string LeagueName(Player player) => LeagueNames[Math.Min(LeagueOf(player), LeagueNames.Length) - 1];
+        public static string LeagueName(Player player) => LeagueNames[Math.Min(player.League, LeagueNames.Length) - 1];
 
         private static double Prize(int league, int position) => Math.Floor(50000.0 * league / position);
 
@@ -105,7 +108,7 @@ namespace Stubs.Servers
         private static DateTime WeekEnd(DateTime time) => time.Date.AddDays(7 - ((int)time.DayOfWeek + 6) % 7);
 
         /// <summary>The players of the league, best first.</summary>
-        private static List<Player> Table(State state, int league) => state.Players.Where(p => LeagueOf(p) == league).OrderByDescending(p => p.LeaguePoints).ThenBy(p => p.Id).ToList();
+        private static List<Player> Table(State state, int league) => state.Players.Where(p => p.League == league).OrderByDescending(p => p.LeaguePoints).ThenBy(p => p.Id).ToList();
 
         /// <summary>
         /// Once the week's end has come, each player of a league gets the prize of his place as a
@@ -139,7 +142,7 @@ namespace Stubs.Servers
                         ["id"] = state.NextId(), ["bonusTypeId"] = 97, ["amount"] = Prize(league, position),
                         ["additionalData"] = new JsonObject
                         {
-                            ["leagueIdBefore"] = league, ["leagueIdAfter"] = LeagueOf(player), ["position"] = position, ["prizeAmount"] = Prize(league, position), ["subdivisionId"] = league,
+                            ["leagueIdBefore"] = league, ["leagueIdAfter"] = player.League, ["position"] = position, ["prizeAmount"] = Prize(league, position), ["subdivisionId"] = league,
                         },
                     });
                 }
@@ -159,7 +162,7 @@ namespace Stubs.Servers
         /// <summary>The week's subdivision: the players of the player's league, best first, in zones (the first three move up, the last three down).</summary>
         private static JsonObject LeagueLobby(State state, Player player)
         {
-            int league = LeagueOf(player);
+            int league = player.League;
             List<Player> competitors = Table(state, league).Take(10).ToList();
             if (!competitors.Contains(player))
             {
@@ -216,13 +219,39 @@ namespace Stubs.Servers
             };
         }
 
-        /// <summary>The table's mission: the points of the ring in progress toward its target, with no timer.</summary>
-        private static JsonObject Mission(Player player, int ring) => ring == 0 ? null : new JsonObject
-        {
-            ["missionId"] = ring, ["currentPoints"] = player.RingPoints.GetValueOrDefault(ring), ["targetPoints"] = Target(ring), ["ringPointsPrize"] = 0, ["remainingTime"] = -1,
-        };
+        private const int MissionTarget = 100;
 
-        /// <summary>A hand's end: league points for a win (a point a big blind won; a jump's worth takes him up a league, from none), ring points for the hand (10, 30 when won), told by ring.event.</summary>
+        /// <summary>A mission's prize: a quarter of the ring's points.</summary>
+        private static int MissionPrize(int ring) => Target(ring) / 4;
+
+        /// <summary>A new mission when the player has none going (his last one done or its hour up).</summary>
+        private static void Renew(Player player)
+        {
+            if (player.RingMissionEnd > DateTime.UtcNow)
+            {
+                return;
+            }
+            player.RingMission++;
+            player.RingMissionPoints = 0;
+            player.RingMissionEnd = DateTime.UtcNow.AddHours(1);
+        }
+
+        /// <summary>The table's mission: the points of the player's hands toward its target within its hour (remainingTime in seconds), for the ring in progress's points.</summary>
+        private static JsonObject Mission(Player player, int ring)
+        {
+            if (ring == 0)
+            {
+                return null;
+            }
+            Renew(player);
+            return new JsonObject
+            {
+                ["missionId"] = player.RingMission, ["currentPoints"] = player.RingMissionPoints, ["targetPoints"] = MissionTarget, ["ringPointsPrize"] = MissionPrize(ring),
+                ["remainingTime"] = (int)Math.Ceiling((player.RingMissionEnd - DateTime.UtcNow).TotalSeconds),
+            };
+        }
+
+        /// <summary>A hand's end: league points for a win (a point a big blind won; a jump's worth takes him up a league, from none), mission points for the hand (10, 30 when won), and a mission's prize for the ring when it is done, told by ring.event.</summary>
         private static void HandPoints(GameServer server, Game game, Hand hand)
         {
             foreach (HandPlayer played in hand.Players)
@@ -243,9 +272,18 @@ namespace Stubs.Servers
                 {
                     continue;
                 }
-                int points = Math.Min(won ? 30 : 10, Target(ring) - player.RingPoints.GetValueOrDefault(ring));
+                Renew(player);
+                player.RingMissionPoints += won ? 30 : 10;
+                if (player.RingMissionPoints < MissionTarget)
+                {
+                    server.Stomp.Push(player, "ring.event", new JsonObject { ["updates"] = new JsonArray(Update("MissionProgress", Mission(player, ring))) });
+                    continue;
+                }
+                player.RingMissionEnd = default;
+                int points = Math.Min(MissionPrize(ring), Target(ring) - player.RingPoints.GetValueOrDefault(ring));
                 player.RingPoints[ring] = player.RingPoints.GetValueOrDefault(ring) + points;
-                var updates = new JsonArray(Update("MissionProgress", Mission(player, ring)), Update("RingProgress", new JsonObject { ["ringId"] = ring, ["currentPoints"] = player.RingPoints[ring], ["targetPoints"] = Target(ring) }));
+                var updates = new JsonArray(Update("MissionCompleted", new JsonObject { ["missionId"] = player.RingMission, ["roundId"] = hand.Id }),
+                    Update("RingProgress", new JsonObject { ["ringId"] = ring, ["currentPoints"] = player.RingPoints[ring], ["targetPoints"] = Target(ring) }));
                 if (player.RingPoints[ring] >= Target(ring))
                 {
                     player.Chips += ChipsPrize(ring);

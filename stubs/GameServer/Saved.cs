@@ -1,7 +1,8 @@
-// Stand-in for the game servers' storage: the state a run leaves (the players with their chips, and
-// the open games' seats) is kept in state.json in the data folder, written when a game changes and
-// when the stand-in stops, and read when it starts, so the next run finds the same players and
-// tables. A hand under way is not kept: a game found again deals a new one.
+// Stand-in for the game servers' storage: the state a run leaves (the players with their chips, the
+// open games' seats and the league week's end) is kept in state.json in the data folder, written
+// when a game changes and when the stand-in stops, and read when it starts, so the next run finds
+// the same players and tables. A hand under way is not kept: a game found again deals a new one.
+using System;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
@@ -28,7 +29,7 @@ namespace Stubs.Servers
                     ["Id"] = g.Id, ["Stakes"] = g.Stakes.Id,
                     ["Seats"] = new JsonArray(g.Seats.Select(s => s == null ? null : (JsonNode)new JsonObject { ["Player"] = s.Player.Id, ["Stack"] = s.Stack + s.Rebuy }).ToArray()),
                 }).ToArray());
-                var saved = new JsonObject { ["NextId"] = _nextId, ["Players"] = JsonSerializer.SerializeToNode(Players, Fields), ["Games"] = games };
+                var saved = new JsonObject { ["NextId"] = _nextId, ["LeagueWeekEnd"] = LeagueWeekEnd, ["Players"] = JsonSerializer.SerializeToNode(Players, Fields), ["Games"] = games };
                 File.WriteAllText(Path.Combine(_server.DataDirectory, "state.json"), saved.ToJsonString());
             }
         }
@@ -41,11 +42,12 @@ namespace Stubs.Servers
                 return;
             }
             _nextId = (long)saved["NextId"];
+            LeagueWeekEnd = (DateTime?)saved["LeagueWeekEnd"] ?? default;
             Players.AddRange(saved["Players"].Deserialize<Player[]>(Fields));
-            foreach (JsonObject saved1 in saved["Games"].AsArray())
+            foreach (JsonObject savedGame in saved["Games"].AsArray())
             {
-                var game = new Game(this, (long)saved1["Id"], AllStakes.First(s => s.Id == (long)saved1["Stakes"]));
-                JsonArray seats = saved1["Seats"].AsArray();
+                var game = new Game(this, (long)savedGame["Id"], AllStakes.First(s => s.Id == (long)savedGame["Stakes"]));
+                JsonArray seats = savedGame["Seats"].AsArray();
                 for (int i = 0; i < seats.Count; i++)
                 {
                     game.Seats[i] = seats[i] == null ? null : new Seat { Player = Find((long)seats[i]["Player"]), Stack = (double)seats[i]["Stack"] };

@@ -28,7 +28,7 @@ namespace Stubs.Servers
         public int LevelPoints;
         public int HandsPlayed;
         /// <summary>The hands he folded, by the betting round he folded in (pre-flop, flop, turn, river).</summary>
-        public readonly int[] Folds = new int[4];
+        public int[] Folds = new int[4];
         public long GameId;
         public double PopupsConsumed;
         public DateTime NextBonusAt;
@@ -44,6 +44,10 @@ namespace Stubs.Servers
         public readonly List<JsonObject> Popups = new List<JsonObject>();
         public int[][] SlotRows;
         public int MissionStep;
+        /// <summary>The table's ring mission: its number, its points and when its hour is up.</summary>
+        public int RingMission;
+        public int RingMissionPoints;
+        public DateTime RingMissionEnd;
         public double LeaguePoints;
         public int League = 1;
         public int Trophies;
@@ -195,7 +199,7 @@ namespace Stubs.Servers
             player.TelraniaId = (1000000000 + player.Id).ToString();
             player.Name = name ?? "Guest " + player.Id;
             // The bonuses of the data folder's bonuses.json (bonusTypeId, amount, additionalData) wait for each new player; none without it.
-            foreach (JsonObject bonus in (_server.ReadDataFile("bonuses.json") as JsonArray ?? new JsonArray()).OfType<JsonObject>().Where(b => !standIn))
+            foreach (JsonObject bonus in ((standIn ? null : _server.ReadDataFile("bonuses.json")) as JsonArray ?? new JsonArray()).OfType<JsonObject>())
             {
                 var given = (JsonObject)bonus.DeepClone();
                 given["id"] = NextId();
