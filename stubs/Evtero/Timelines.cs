@@ -11,13 +11,31 @@ namespace Evtero.Scene.V3
         /// <summary>A state's or timeline's id, and the cues its end sends, in order.</summary>
         private static readonly Dictionary<string, string[]> Cues = new Dictionary<string, string[]>
         {
+            // Leagues and rings: the league end popup, the rings popup and its more-info screen, the table's ring mission.
+            { "collect_prizes", new[] { "showTopPanel", "collectPrizesCompleted" } }, // LeagueEndBasePopupPresenter.cs:139-141, 339-340
+            { "results/finish", new[] { "popupFinished" } }, // LeagueEndBasePopupPresenter.cs:140, 481-486
+            { "finish_playoffs", new[] { "popupFinished" } }, // LeagueEndBasePopupPresenter.cs:140, 479-486
+            { "finish_no_benefits", new[] { "popupFinished" } }, // LeagueEndBasePopupPresenter.cs:140, 484-486
+            { "screenRing/intro", new[] { "RingShown" } }, // PopupRingPresenter.cs:193-197, 256
+            { "show_to_left", new[] { "RingShown" } }, // PopupRingPresenter.cs:227-230, 256
+            { "show_to_right", new[] { "RingShown" } }, // PopupRingPresenter.cs:237-240, 256
+            { "hide_to_left", new[] { "RingHided" } }, // PopupRingPresenter.cs:207-210, 252
+            { "hide_to_right", new[] { "RingHided" } }, // PopupRingPresenter.cs:217-220, 252
+            { "popupInfoScreen/show_popup", new[] { "popupOpened" } }, // RingsPopupMoreInfoPresenter.cs:294-295, 588-590
+            { "move_to_page1", new[] { "popupMoved" } }, // RingsPopupMoreInfoPresenter.cs:390-391, 581-583
+            { "move_to_page2", new[] { "popupMoved" } }, // RingsPopupMoreInfoPresenter.cs:404-405, 581-583
+            { "mission_progress_show", new[] { "panelOpened" } }, // GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_605__Fun.cs:175; GameTableRingsMissionPresenter.cs:1000-1002
+            { "mission_progress_tooltip_show", new[] { "missionProgressTooltipOpened" } }, // GameTableRingsMissionPresenter.2.cs:203, 240; GameTableRingsMissionPresenter.cs:986-988
+            { "mission_progress_tooltip_hide", new[] { "missionProgressTooltipClosed" } }, // GameTableRingsMissionPresenter.2.cs:269, 309; GameTableRingsMissionPresenter.cs:979-981
+            // the ring flown to the centre, at the table and after a gift's points: GameTableRingsMissionPresenter.cs:458-474, 1021-1051; RingsTooltipPresenter.cs:185, 471-500
+            { "ring_collected_tooltip_show", new[] { "sndAnnouncer", "showRingUnlockedPopup", "ringAchievedTooltipClosed" } },
         };
 
-        /// <summary>The cues the end of the state or timeline of that id sends; none when it is not listed.</summary>
-        internal static IEnumerable<string> CuesOf(string id)
+        /// <summary>The cues the end of the state or timeline of that id sends on that node (listed as node/state, or as the state alone); none when it is not listed.</summary>
+        internal static IEnumerable<string> CuesOf(string nodeId, string id)
         {
             string[] cues;
-            return id != null && Cues.TryGetValue(id, out cues) ? cues : new string[0];
+            return id != null && (Cues.TryGetValue(nodeId + "/" + id, out cues) || Cues.TryGetValue(id, out cues)) ? cues : new string[0];
         }
     }
 }

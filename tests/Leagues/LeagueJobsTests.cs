@@ -77,7 +77,7 @@ namespace Tests.Leagues
         }
 
         [Fact]
-        public void At_the_weeks_end_the_lobby_shows_the_medals_popup_of_a_top_three_place_and_its_continue_claims_the_prize()
+        public void At_the_weeks_end_the_lobby_shows_the_medals_popup_of_a_top_three_place_whose_continue_claims_the_prize_and_closes_it()
         {
             using var game = new StartedGame();
             Competitors(game, 200, 100);
@@ -85,15 +85,15 @@ namespace Tests.Leagues
 
             game.EnterLobby();
 
-            var popup = ShowingResults(game);
+            ShowingResults(game);
             Assert.NotEmpty(game.Texts("txtPosition", "sceneResultsMedal"));
             double chips = game.Player.Chips;
             game.Tap("btnContinue");
             // The stand-in takes the bonus and adds its chips under its lock.
             StartedGame.WaitUntil(() => { lock (game.Server.State.Lock) { return !game.Player.Bonuses.Any(b => (int)b["bonusTypeId"] == 97); } }, "the claim");
             Assert.Equal(chips + 16666, game.Player.Chips);
-            // The popup collects the prize in its view.
-            StartedGame.WaitUntil(() => InState(game, popup, "collect_prizes"), "the collect");
+            // The popup collects the prize into the top panel's balance and closes.
+            StartedGame.WaitUntil(() => game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>() == null && game.ShowsText("$ 36,666"), "the popup's close with the prize's balance", game.Game);
         }
 
         [Fact]

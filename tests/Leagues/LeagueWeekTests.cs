@@ -39,11 +39,10 @@ namespace Tests.Leagues
 
             global::lorvinor.leagues.leagueend.LeagueEndPopupController end = null;
             StartedGame.WaitUntil(() => (end = game.Find<global::lorvinor.leagues.leagueend.LeagueEndPopupController>()) != null, "the playoffs' end popup", game.Game);
-            var popup = (global::lorvinor.leagues.leagueend.newpopups.playoffs.LeagueEndPlayoffsPopupPresenter)end._popupPresenter;
-            // The continue presses, and the cues its scene timelines send (the prizes collected, the popup finished).
+            // The continue presses of the results and the benefits; the popup's scene timelines end the prize's collect and the popup.
             StartedGame.WaitUntil(() =>
             {
-                game.OnGame(() => { popup._continueButtonClicked.emit(); popup._collectPrizesCompleted.emit(); popup._popupFinished.emit(); });
+                game.Game.Tap("results/btnContinue");
                 return end._trophyPresenter != null && game.Shows("sceneTrophyVideo");
             }, "the trophy won popup", game.Game);
             game.Tap("sceneWin/btnContinue");

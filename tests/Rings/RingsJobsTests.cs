@@ -21,6 +21,30 @@ namespace Tests.Rings
             StartedGame.WaitUntil(() => game.Find<global::heat.rings.ringsvideo.RingsVideoController>() != null, "the rings video");
         }
 
+        [Fact]
+        public void The_rings_popups_arrows_move_between_the_rings_and_its_more_info_pages_move()
+        {
+            using var game = new StartedGame();
+            game.EnterLobby();
+            game.Tap("sceneRingsLobbyButton/ringBtn");
+
+            // An arrow takes taps once the ring shown has come in.
+            StartedGame.WaitUntil(() => { game.Game.Tap("popupRings/btnNext"); return game.Texts("txtRingPrize", "popupRings").Contains("20,000"); }, "the next ring", game.Game);
+            StartedGame.WaitUntil(() => { game.Game.Tap("popupRings/btnBack"); return game.Texts("txtRingPrize", "popupRings").SequenceEqual(new[] { "10,000" }); }, "the ring before", game.Game);
+
+            // The more-info screen goes back to its first page only from the second, once the move there is over.
+            game.Tap("btnMoreInfo");
+            string InfoState()
+            {
+                global::Evtero.Scene.V3.ControlNode Find(global::Evtero.Scene.V3.AbstractNode node) => node as global::Evtero.Scene.V3.ControlNode is { Id: "popupInfoScreen" } info ? info : node.Children.Select(Find).FirstOrDefault(n => n != null);
+                string state = null;
+                game.OnGame(() => state = Find(game.Game.RootNode)?.StateMachine.GetActiveStates().First().Id);
+                return state;
+            }
+            StartedGame.WaitUntil(() => { game.Game.Tap("popupInfoScreen/btnNext"); return InfoState() == "move_to_page2"; }, "the second page", game.Game);
+            StartedGame.WaitUntil(() => { game.Game.Tap("popupInfoScreen/btnBack"); return InfoState() == "move_to_page1"; }, "the first page", game.Game);
+        }
+
         /// <summary>The guest seated at the table of the lowest stakes with the buy-in popup, once the rings' assets are there (the lobby shows the rings button).</summary>
         internal static void Seated(StartedGame game)
         {
@@ -42,16 +66,8 @@ namespace Tests.Rings
             game.Server.Stomp.Push(game.Player, "ring.event", System.Text.Json.Nodes.JsonNode.Parse(
                 "{\"updates\":[{\"type\":\"MissionProgress\",\"payload\":{\"missionId\":1,\"currentPoints\":30,\"targetPoints\":100,\"ringPointsPrize\":0,\"remainingTime\":-1}}]}"));
 
-            // The cues the mission's scene timelines send as its panel and its first-use tooltip open and close, while the updates wait for them.
-            var mission = game.Find<global::heat.rings.gametablemission.GameTableRingsMissionController>()._presenter;
-            StartedGame.WaitUntil(() =>
-            {
-                foreach (string cue in new[] { "panelOpened", "missionProgressTooltipOpened", "missionProgressTooltipClosed" })
-                {
-                    game.OnGame(() => mission.paramEventsHandler(cue));
-                }
-                return game.Texts("txtProgress", "gameTableMission").SequenceEqual(new[] { "30/100" });
-            }, "the mission's points", game.Game);
+            // Once the mission's panel and its first-use tooltip have opened (and the tooltip closed), the update shows.
+            StartedGame.WaitUntil(() => game.Texts("txtProgress", "gameTableMission").SequenceEqual(new[] { "30/100" }), "the mission's points", game.Game);
         }
 
         [Fact]
@@ -60,14 +76,10 @@ namespace Tests.Rings
             using var game = new StartedGame();
             Seated(game);
             StartedGame.WaitUntil(() => game.Find<global::heat.rings.gametablemission.GameTableRingsMissionController>()?._presenter != null, "the mission", game.Game);
-            var mission = game.Find<global::heat.rings.gametablemission.GameTableRingsMissionController>()._presenter;
 
             game.Server.Stomp.Push(game.Player, "ring.event", System.Text.Json.Nodes.JsonNode.Parse(
                 "{\"updates\":[{\"type\":\"RingAchieved\",\"payload\":{\"ringId\":1,\"chipsPrize\":10000}}]}"));
-            // The cue the ring's animation sends once it has flown to the centre.
-            StartedGame.WaitUntil(() => game.Resolve<global::heat.rings.RingsService>().data.getRingById(1).state == "ACHIEVED", "the ring achieved");
-            game.OnGame(() => mission.paramEventsHandler("showRingUnlockedPopup"));
-
+            // The ring's animation flies it to the centre, whose scene then asks for the popup.
             StartedGame.WaitUntil(() => game.Find<global::heat.rings.ringcompletion.RingAchievedController>() != null && game.Shows("btnClaim"), "the ring achieved popup", game.Game);
             Assert.Equal("10,000", game.Texts("txtPrize", "ringUnlockedPopup").Single());
             game.Tap("btnClaim");

@@ -6,12 +6,14 @@ namespace lorvinor.leagues.leagueend {
 	/// results, the prize collected (the bonus claimed from the user bonuses), the crowns of the
 	/// same subdivision collected into the player's ring (or the error when that fails), the new
 	/// league's benefits and the final animation, and a playoffs champion's trophy; then the popup closes and the controller ends.
+	/// When the popup's timeline shows the top panel, the balance (with the prize) is read again from the server.
 	/// </summary>
 	public class LeagueEndPopupController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::hxautofac.IInjectable {
-		public LeagueEndPopupController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.bonus.BonusService bonusService, global::heat.rings.RingsService ringsService) {
+		public LeagueEndPopupController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::heat.bonus.BonusService bonusService, global::heat.rings.RingsService ringsService, global::lorvinor.profile.IUpdatePlayerBalanceService updateBalanceService) {
 			this._presenterFactory = presenterFactory;
 			this._bonusService = bonusService;
 			this._ringsService = ringsService;
+			this._updateBalanceService = updateBalanceService;
 		}
 		
 		
@@ -20,6 +22,8 @@ namespace lorvinor.leagues.leagueend {
 		public global::heat.bonus.BonusService _bonusService;
 		
 		public global::heat.rings.RingsService _ringsService;
+		
+		public global::lorvinor.profile.IUpdatePlayerBalanceService _updateBalanceService;
 		
 		public global::lorvinor.leagueservice.data.bonus.LeagueEndBonusExtendedData leagueEndBonus;
 		
@@ -31,6 +35,15 @@ namespace lorvinor.leagues.leagueend {
 			this._popupPresenter = this.createPopupPresenter(this.leagueEndBonus);
 			this._popup = ((global::sydenor.common.ui.Popup<global::lorvinor.leagues.leagueend.LeagueEndedPopupResult>) (global::haxe.lang.Runtime.getField(this._popupPresenter, "popup", 1184172588, true)) );
 			this._popupPresenter.setupData(this.leagueEndBonus);
+			((global::momo.signals.SignalBase1<double>) (global::haxe.lang.Runtime.getField(this._popupPresenter, "onShowTopPanel", 1621048843, true)) ).@add(new global::haxe.lang.Closure(this, "onShowTopPanel", 1621048843));
+		}
+		
+		
+		/// <summary>
+		/// The prize is on the server's balance once claimed: the top panel shows the balance read again.
+		/// </summary>
+		public virtual void onShowTopPanel(double prizeAmount) {
+			this._updateBalanceService.updateUserBalance(this.get_stopToken());
 		}
 		
 		
