@@ -3,7 +3,8 @@
 // state of that id, making the state when first named, and keeps the current state. Entering a
 // state runs its (empty) enter action, the state's timeline, on the game's frame pulse; Entered
 // follows when it is done; a state left first ends its timeline. A timeline ends in the state the code began waiting to enter (Entered)
-// while the state before it was current, as a hide ends in the empty state its presenter waits for.
+// while the state before it was current, as a hide ends in the empty state its presenter waits for, or in the
+// state that the list of timelines (Scene.V3.Timelines) says it goes on to.
 // The machine's owner hears of each state entered, so it can send the named events that the state's
 // timeline would (see ControlNode).
 using System;
@@ -182,7 +183,8 @@ namespace Evtero.Fsm
 
         /// <summary>
         /// The state's timeline is over: its owner hears of it, and the machine goes on to the state
-        /// the code began waiting to enter while the state before it was current, if any.
+        /// the list of timelines names for it, or else to the state the code began waiting to enter
+        /// while the state before it was current, if any.
         /// </summary>
         private void OnStateEnded(BaseState state)
         {
@@ -193,6 +195,12 @@ namespace Evtero.Fsm
             if (StateEntered != null)
             {
                 StateEntered(state.Id);
+            }
+            string listed = Scene.V3.Timelines.NextOf(state.Id);
+            if (listed != null)
+            {
+                SendEvent(new ParamEvent<string>(listed));
+                return;
             }
             foreach (BaseState next in states.Values)
             {

@@ -111,22 +111,35 @@ namespace Evtero.Models
     /// <summary>A value within a range, as a progress bar shows it.</summary>
     public class NumericModel : AbstractModel
     {
+        private readonly Action changed;
+        private float value;
+
         public NumericModel()
         {
             Max = 1f;
+        }
+
+        /// <summary>A model that tells its node of each change (a progress bar places its thumb).</summary>
+        internal NumericModel(Action changed) : this()
+        {
+            this.changed = changed;
         }
 
         public float Min { get; private set; }
 
         public float Max { get; private set; }
 
-        public float Value { get; set; }
+        public float Value
+        {
+            get { return value; }
+            set { this.value = value; changed?.Invoke(); }
+        }
 
         public void SetValues(float min, float value, float max)
         {
             Min = min;
-            Value = value;
             Max = max;
+            Value = value;
         }
     }
 }

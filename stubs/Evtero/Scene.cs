@@ -382,6 +382,11 @@ namespace Evtero.Scene.V3
             blank.Id = id;
             blank.IsPlaceholder = true;
             blank.TransformModel.Position = new Vector2D(Children.Count * BlankSpacing, Children.Count * BlankSpacing);
+            if (blank is Widgets.ProgressBarNode)
+            {
+                // A blank bar is as wide as its placeholder scene, the screen, so its thumb has a way to travel.
+                blank.BoundingRect = new Rectangle(0, 0, Game.GameView.Size.Width, 0);
+            }
             AddChild(blank);
             return blank;
         }

@@ -154,14 +154,28 @@ namespace Evtero.Scene.V3.Widgets
         public string Text { get; set; }
     }
 
+    /// <summary>A bar whose thumb (the first button under it) stands along its width at its value, Min at the left end, Max at the right.</summary>
     public class ProgressBarNode : WidgetNode
     {
         public ProgressBarNode(Game game, Scene.SizeMode sizeMode) : base(game, sizeMode)
         {
-            Numeric = new NumericModel();
+            Numeric = new NumericModel(PlaceThumb);
         }
 
         public NumericModel Numeric { get; private set; }
+
+        private void PlaceThumb()
+        {
+            float x = Numeric.Max > Numeric.Min ? BoundingRect.Width * (Numeric.Value - Numeric.Min) / (Numeric.Max - Numeric.Min) : 0f;
+            foreach (AbstractNode child in Children)
+            {
+                if (child is ButtonNode)
+                {
+                    child.TransformModel.Position = new Vector2D(x, child.TransformModel.Position.Y);
+                    return;
+                }
+            }
+        }
     }
 
     public class ScrollAreaNode : WidgetNode

@@ -139,6 +139,49 @@ namespace Tests.Table
             // The started game's view sits in the slot container the table view holds.
             game.OnGame(() => Assert.Same(slot._containerPresenter.get_slotContainer(), ((Evtero.Scene.V3.AbstractNode)slot._slotPresenter.view).Parent));
         }
+
+        [Fact]
+        public void The_seats_level_label_shows_each_new_level_the_rounds_bring()
+        {
+            using var game = new Seated();
+            var user = (GameTableUserViewController)game.Table.get_allPlayersViews()[0];
+            foreach (int level in new[] { 2, 3 })
+            {
+                var player = game.Player;
+                lock (game.Server.State.Lock)
+                {
+                    player.AddPoints(player.LevelLimit - player.LevelPoints);
+                }
+                StartedGame.WaitUntil(() => user._levelTxt.FormattedTextLine.Text == level.ToString(), "level " + level + " on the seat", game.Game);
+            }
+        }
+
+        [Fact]
+        public void At_a_second_table_from_the_lobby_the_slot_starts_again_with_the_players_balance()
+        {
+            using var game = new Seated();
+            var start = game.Resolve<global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel>();
+            StartedGame.WaitUntil(() => start.startGameInfo != null, "the slot's start", game.Game);
+            game.Back();
+            StartedGame.WaitUntil(() => game.Shows("titleTxt: ROUND IN PROGRESS") || game.Shows("titleTxt: LEAVING THE TABLE"), "the leave popup", game.Game);
+            game.Tap("btn1");
+            game.Tap("tableItem#2");
+            game.Tap("btnBuyIn");
+            StartedGame.WaitUntil(() => game.Player.GameId != 0 && start.startGameInfo?.balance == game.Player.Chips, "the slot's balance at the second table", game.Game);
+        }
+
+        [Fact]
+        public void The_top_panels_menu_at_the_table_opens_the_store_and_the_settings()
+        {
+            using var game = new Seated();
+            game.Tap("btnMenu");
+            game.Tap("topPanel/btnGetChips");
+            StartedGame.WaitUntil(() => game.Shows("scenePaymentPage_16x9"), "the store", game.Game);
+            game.Back();
+            game.Tap("btnMenu");
+            game.Tap("topPanel/btnSettings");
+            StartedGame.WaitUntil(() => game.Shows("sceneSettingsPopup"), "the settings", game.Game);
+        }
     }
 
     internal static class Pressing

@@ -247,7 +247,7 @@ namespace lorvinor.gametable
 		
 		public virtual Task<BaseTopPanelController> createTopPanelController(CancellationToken cancellationToken)
 		{
-			return _controllerFactory.createEx<BaseTopPanelController>(typeof(BaseTopPanelController), null).withCanvas(_gameViewController.get_topPanelContainer()).buildAsync(CancellationToken.NONE);
+			return _controllerFactory.createEx<BaseTopPanelController>(typeof(BaseTopPanelController), null).withContext(this.viewContext).withCanvas(_gameViewController.get_topPanelContainer()).buildAsync(CancellationToken.NONE);
 		}
 		
 		public virtual void  initActionBuilder()
@@ -2487,6 +2487,7 @@ namespace lorvinor.gametable
 		
 		public virtual void  setup(PokerRoundInfoDTO pokerRoundInfo)
 		{
+			onJoinCurrentTable();
 			setupGame(pokerRoundInfo);
 		}
 		

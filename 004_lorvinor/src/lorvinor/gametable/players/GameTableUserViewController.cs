@@ -383,8 +383,7 @@ namespace lorvinor.gametable.players
 			// higher. The first call after reset, with level 0, never animates a level-up.
 			bool behindLevel = this._model.level > 0 && this._model.level < level;
 			// While a level-up animation is pending, later updates only store the model values.
-			// _xpLvlUp is never cleared in the shown code, so after the first level-up no further
-			// bar animation starts from here.
+			// _xpLvlUp is cleared when the level label's to_up_finish ends.
 			if (! ( this._xpLvlUp ))
 			{
 				if (behindLevel)
@@ -458,20 +457,14 @@ namespace lorvinor.gametable.players
 			this._gameTableSound.maxHighlightedSound.Play();
 			this._levelUpTxt.FormattedTextLine.Text = Std.@string(this._model.level);
 			AbstractAction action = this.levelUpAnim();
-			// The handler sits in a one-slot array so the lambda can unsubscribe itself from Done
+			// The handler sits in a one-slot array so it can unsubscribe itself from Done
 			// and run only once.
 			Action[] onLevelUpDone = new Action[1];
-			onLevelUpDone[0] = new Action(( () => {
-				action.Done -= onLevelUpDone[0];
-				_gthis.levelUp.emit(_gthis._model.level);
-			} ));
+			onLevelUpDone[0] = new GameTableUserViewController_onLevelAnimFinishedWithLevelUp_376__Fun(action, new GameTableUserViewController_onLevelAnimFinishedWithLevelUp_376__Fun_0(_gthis), onLevelUpDone).Delegate;
 			action.Done += onLevelUpDone[0];
 			AbstractAction action1 = this.levelUpFinishAnim();
 			Action[] onLevelUpFinished = new Action[1];
-			onLevelUpFinished[0] = new Action(( () => {
-				action1.Done -= onLevelUpFinished[0];
-				_gthis.levelLabel_Default();
-			} ));
+			onLevelUpFinished[0] = new GameTableUserViewController_onLevelAnimFinishedWithLevelUp_383__Fun(action1, new GameTableUserViewController_onLevelAnimFinishedWithLevelUp_383__Fun_0(_gthis), onLevelUpFinished).Delegate;
 			action1.Done += onLevelUpFinished[0];
 			// The label state change is what runs the to_up and to_up_finish actions subscribed
 			// above. Their Done hooks must be attached before this call, or the levelUp signal and
