@@ -215,7 +215,6 @@ namespace Evtero.Platform.Android
         public Size Size { get; private set; }
     }
 
-#pragma warning disable 67
     /// <summary>The on-screen keyboard: it opens for the text field tapped, which then has the focus; its done key closes it.</summary>
     public class SoftInput : Input.ISoftInput
     {
@@ -244,7 +243,6 @@ namespace Evtero.Platform.Android
             }
         }
     }
-#pragma warning restore 67
 
     /// <summary>A headless Android platform: a landscape 1280x720 screen, a game thread and a main thread.</summary>
     public class Platform : IPlatform
@@ -297,7 +295,7 @@ namespace Evtero.Platform.Android
             gameLoop.Start();
         }
 
-        /// <summary>Stops the main thread and the game loop, and waits for the loop's frame to end, as Android's game view waits for its render thread.</summary>
+        /// <summary>Stops the main thread and the game loop, and waits for the loop's frame and last work to end, as Android's game view waits for its render thread.</summary>
         public void Stop()
         {
             stop.Cancel();
@@ -336,6 +334,8 @@ namespace Evtero.Platform.Android
                     stop.Token.WaitHandle.WaitOne(wait);
                 }
             }
+            // On Android an activity ends a while after its pause: the game thread runs on for half a second what it is handed (the pause and the work it starts).
+            gameThread.RunUntil(new CancellationTokenSource(500).Token);
         }
     }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Text.Json.Nodes;
+using System.Threading;
 using Stubs.Servers;
 using Tests.Start;
 using Xunit;
@@ -13,7 +14,7 @@ namespace Tests.Messaging
 
     /// <summary>
     /// The game's messaging service as the container joins it, against the game servers' stand-in:
-    /// the login connects it, and what the server pushes reaches the code's subscribers.
+    /// the login connects it, what the server pushes reaches the code's subscribers, and the activity's end disconnects it.
     /// </summary>
     [Collection("TaskUtils")]
     public class MessagingServiceTests
@@ -52,6 +53,23 @@ namespace Tests.Messaging
 
             Assert.True(listener.Got.TryTake(out SocialMessage message, TimeSpan.FromSeconds(10)), "no social message arrived");
             Assert.Equal(("REQUEST_FRIENDSHIP", "Rival", double.Parse(rival.TelraniaId)), (message.messageType, message.userName, message.userId));
+        }
+
+        [Fact]
+        public void The_activitys_end_in_the_middle_of_a_frame_ends_its_session_at_the_server()
+        {
+            var log = new ConcurrentQueue<string>();
+            using var server = new GameServer(GameServer.FreePort(), null) { Log = log.Enqueue };
+            server.Start();
+            using (var game = new StartedGame(1001, server: server))
+            {
+                StartedGame.WaitUntil(() => log.Contains("GameServer: STOMP SUBSCRIBE"), "the messaging session", game.Game);
+                // The activity's pause and end come while the game thread is in a frame.
+                var inFrame = new ManualResetEventSlim();
+                game.Game.NextFrameActionPass.Add(() => { inFrame.Set(); Thread.Sleep(200); });
+                inFrame.Wait();
+            }
+            StartedGame.WaitUntil(() => log.Contains("GameServer: STOMP DISCONNECT"), "the session's end at the server");
         }
     }
 }
