@@ -198,7 +198,7 @@ namespace Evtero
             RootNode.Update(gameTime, RootNode.TransformModel);
         }
 
-        /// <summary>The visible nodes that have an id, depth first, with the text of text nodes: "id" or "id: text".</summary>
+        /// <summary>The visible nodes that have an id, depth first, with the text of text nodes and text fields: "id" or "id: text".</summary>
         public IList<string> ListVisibleNodes()
         {
             var lines = new List<string>();
@@ -275,10 +275,10 @@ namespace Evtero
                 {
                     continue;
                 }
-                var text = child as AbstractTextRendererNode;
+                string text = child is AbstractTextRendererNode renderer ? renderer.FormattedTextLine.Text : (child as Scene.V3.Widgets.TtfTextEditNode)?.Text;
                 if (!string.IsNullOrEmpty(child.Id))
                 {
-                    lines.Add(text != null && text.FormattedTextLine.Text != null ? child.Id + ": " + text.FormattedTextLine.Text : child.Id);
+                    lines.Add(text != null ? child.Id + ": " + text : child.Id);
                 }
                 ListVisible(child, lines);
             }

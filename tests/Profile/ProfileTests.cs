@@ -21,6 +21,7 @@ namespace Tests.Profile
             game.Tap("userItem");
             ProfilePlayerPresenter card = null;
             StartedGame.WaitUntil(() => (card = game.Find<LoadAndShowProfileController>()?._popupPresenter.typedPlayerPresenter)?._fullName != null, "the player's own profile", game.Game);
+            Assert.Contains("name: " + game.Player.Name, game.Game.ListVisibleNodes());
 
             // The name typed after its edit button, ended by the keyboard's done key: an empty name is not sent.
             void Type(string name) { game.Tap("btnEditName"); Assert.True(game.Game.Type("name", name)); }
