@@ -438,7 +438,7 @@ namespace Evtero.Scene.V3
             foreach (string name in System.Linq.Enumerable.Concat(NamedEventsOf(stateId), Timelines.CuesOf(Id, stateId)))
             {
                 var e = new Events.ParamEvent<string>(name) { Target = this };
-                foreach (Events.Filters.AbstractEventFilter filter in new List<Events.Filters.AbstractEventFilter>(EventFilters))
+                foreach (Events.Filters.AbstractEventFilter filter in Timelines.FiltersHearing(this))
                 {
                     if (filter.FilterEvent(this, e))
                     {

@@ -30,6 +30,11 @@ namespace Evtero.Scene.V3
             { "mission_progress_tooltip_hide", new[] { "missionProgressTooltipClosed" } }, // GameTableRingsMissionPresenter.2.cs:269, 309; GameTableRingsMissionPresenter.cs:979-981
             // the ring flown to the centre, at the table and after a gift's points: GameTableRingsMissionPresenter.cs:458-474, 1021-1051; RingsTooltipPresenter.cs:185, 471-500
             { "ring_collected_tooltip_show", new[] { "sndAnnouncer", "showRingUnlockedPopup", "ringAchievedTooltipClosed" } },
+            // A gift's ring points: the bonus row's crowns, the rings tooltip shown, the crowns flown into it, the tooltip hidden.
+            { "string_collect_crowns", new[] { "crownsReadyToCollect" } }, // SocialCenterBonusItemPresenter.cs:61, 170-174; CollectRingsPointsAnimation_showCollectAnimation_118__Fun.cs:18
+            { "ringPopup/show_popup", new[] { "ringPopupOpened" } }, // SocialCenterGiftsPresenter_showRingBonusCollectAnimation_184__Fun.cs:17; RingsTooltipPresenter.cs:262, 483-485
+            { "crownRings/finished_crown", new[] { "crownsTransferCompleted" } }, // RingsTooltipPresenter.cs:207, 465-467
+            { "ringPopup/hide_popup", new[] { "ringPopupClosed" } }, // RingsTooltipPresenter.cs:173, 272, 477-479
         };
 
         /// <summary>The cues the end of the state or timeline of that id sends on that node (listed as node/state, or as the state alone); none when it is not listed.</summary>
@@ -37,6 +42,23 @@ namespace Evtero.Scene.V3
         {
             string[] cues;
             return id != null && (Cues.TryGetValue(nodeId + "/" + id, out cues) || Cues.TryGetValue(id, out cues)) ? cues : new string[0];
+        }
+
+        /// <summary>Nodes animated within the node a presenter listens on, whose cues pass that node's filters too.</summary>
+        private static readonly HashSet<string> HeardAround = new HashSet<string>
+        {
+            "crownRings", // within the rings tooltip's ringPopup: RingsTooltipPresenter.cs:99, 207
+        };
+
+        /// <summary>The filters that hear the cues of that node's timelines: its own, then those of the node around it if it is listed.</summary>
+        internal static List<Events.Filters.AbstractEventFilter> FiltersHearing(ContainerNode node)
+        {
+            var filters = new List<Events.Filters.AbstractEventFilter>(node.EventFilters);
+            if (HeardAround.Contains(node.Id) && node.Parent is ContainerNode)
+            {
+                filters.AddRange(((ContainerNode)node.Parent).EventFilters);
+            }
+            return filters;
         }
 
         /// <summary>A state's id, and the state its timeline goes on to when it ends.</summary>

@@ -1,4 +1,3 @@
-using System.Linq;
 using Tests.Start;
 using Xunit;
 
@@ -11,7 +10,7 @@ namespace Tests.Rings
     public class RingsGiftTests
     {
         [Fact]
-        public void A_ring_achieved_by_a_gifts_points_shows_the_ring_achieved_popup_when_the_tooltip_asks_for_it()
+        public void A_ring_achieved_by_a_gifts_points_shows_the_ring_achieved_popup_after_the_rings_tooltip()
         {
             using var game = new StartedGame();
             System.IO.File.WriteAllText(System.IO.Path.Combine(game.Server.DataDirectory, "bonuses.json"), "[{\"bonusTypeId\":87,\"amount\":40,\"additionalData\":{\"ringBonusType\":1,\"data\":{\"amount\":40,\"imageUrl\":\"\"}}}]");
@@ -22,17 +21,14 @@ namespace Tests.Rings
             StartedGame.WaitUntil(() => game.Find<global::heat.socialcenter.popup.gifts.SocialCenterGiftsViewController>()?._giftsPresenter != null, "the gifts tab", game.Game);
             var gifts = game.Find<global::heat.socialcenter.popup.gifts.SocialCenterGiftsViewController>();
 
-            // Its collect's result, the points achieving ring 1: its animation shows the rings tooltip, whose scene asks for the popup (its showRingUnlockedPopup cue).
+            // Its collect's result, the points achieving ring 1: its animation flies the row's crowns into the rings tooltip, whose scene asks for the popup, then hides the tooltip.
             game.OnGame(() =>
             {
                 gifts._collectingBonus = (global::heat.bonus.serverintegration.data.BonusData)gifts._bonuses[0];
                 gifts.onRingPointsCollected(global::hxasync.Task<object>.forResult<CollectRingPointsResult>(new global::haxe.lang.Null<CollectRingPointsResult>(CollectRingPointsResult.CollectedWithRingAchived(1, 10000, 40, 100, 40), true), null));
             });
-            Evtero.Scene.V3.ControlNode tooltip = null;
-            StartedGame.WaitUntil(() => { game.OnGame(() => tooltip = gifts.viewContext.get_view().Children.OfType<global::heat.views.ext.rings.collectRingPoints.SceneRingPopupView>().FirstOrDefault()?.ringPopup); return tooltip != null; }, "the rings tooltip", game.Game);
-            game.OnGame(() => tooltip.EventFilters.ToList().ForEach(filter => filter.FilterEvent(tooltip, new Evtero.Events.ParamEvent<string>("showRingUnlockedPopup"))));
 
-            StartedGame.WaitUntil(() => game.Find<global::heat.rings.ringcompletion.RingAchievedController>() != null && game.Shows("btnClaim"), "the ring achieved popup", game.Game);
+            StartedGame.WaitUntil(() => game.Find<global::heat.rings.ringcompletion.RingAchievedController>() != null && game.Shows("btnClaim") && !game.Shows("sceneRingPopup"), "the ring achieved popup, the rings tooltip gone", game.Game);
         }
     }
 }
