@@ -430,7 +430,7 @@ namespace Evtero.Scene.V3
         /// </summary>
         private void OnStateEntered(string stateId)
         {
-            foreach (string name in System.Linq.Enumerable.Concat(NamedEventsOf(stateId), Timelines.CuesOf(stateId)))
+            foreach (string name in System.Linq.Enumerable.Concat(NamedEventsOf(stateId), Timelines.CuesOf(Id, stateId)))
             {
                 var e = new Events.ParamEvent<string>(name) { Target = this };
                 foreach (Events.Filters.AbstractEventFilter filter in new List<Events.Filters.AbstractEventFilter>(EventFilters))

@@ -151,38 +151,16 @@ namespace Tests.Lobby
                 StartedGame.WaitUntil(() => lobby.Shows("btnSpin"), "the wheel");
                 Assert.Equal("txtBalance: 20,000", lobby.Game.ListVisibleNodes().SkipWhile(l => l != "btnSpin").First(l => l.StartsWith("txtBalance: ")));
 
-                // The intro's timeline ends (the engine stand-in does not play it): the player may spin.
-                var megabonus = (lorvinor.logic.megabonus.MegaBonusController)Enumerable.Range(0, lobby.Controller._controllers.length).Select(i => lobby.Controller._controllers[i]).First(c => c is lorvinor.logic.megabonus.MegaBonusController);
-                var presenter = (heat.megabonus.BaseMegaBonusPopupPresenter)megabonus._popupController._presenter;
-                Timeline(lobby, presenter, "sndGo", "dayStreakEnded");
-                lobby.Tap("btnSpin");
-
-                StartedGame.WaitUntil(() => lobby.ServerChips() > 20000, "the collected win");
+                // The spin button takes a tap once the wheel's intro ends.
+                StartedGame.WaitUntil(() => { lobby.Game.Tap("btnSpin"); return lobby.ServerChips() > 20000; }, "the collected win");
                 double chips = lobby.ServerChips();
                 StartedGame.WaitUntil(() => lobby.Resolve<britevex.shared.common.model.IBalance>().get_realBalance() == chips, "the balance");
 
                 // The win's timeline ends with the popup closing; the lobby shows the new balance.
-                Timeline(lobby, presenter, "popupClosed");
                 StartedGame.WaitUntil(() => !lobby.Shows("btnSpin"), "the wheel closed");
                 StartedGame.WaitUntil(() => lobby.Balance() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby's balance");
                 Assert.False(lobby.Controller._isMegabonusPopupInProgress);
             }
-        }
-
-        /// <summary>Named events of the wheel's timelines, as they reach the filters of its scene.</summary>
-        private static void Timeline(Lobby lobby, heat.megabonus.BaseMegaBonusPopupPresenter presenter, params string[] names)
-        {
-            lobby.OnGame(() =>
-            {
-                var node = (Evtero.Scene.V3.ContainerNode)global::haxe.lang.Runtime.getField(presenter.typedView, "megabonus", 476637677, true);
-                foreach (string name in names)
-                {
-                    foreach (var filter in node.EventFilters.ToList())
-                    {
-                        filter.FilterEvent(node, new Evtero.Events.ParamEvent<string>(name));
-                    }
-                }
-            });
         }
 
         [Fact]

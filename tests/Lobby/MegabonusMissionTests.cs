@@ -10,18 +10,23 @@ namespace Tests.Lobby
     public class MegabonusMissionTests
     {
         [Fact]
-        public void Two_mission_hands_at_one_sitting_then_leaving_takes_the_player_to_the_lobby()
+        public void The_last_two_mission_hands_at_a_table_count_on_its_indicator_then_leaving_takes_the_player_to_the_lobby()
         {
             using var game = new StartedGame(config: "{\"abTests\": {\"MegaBonusMissions\": 1}}");
             game.EnterLobby();
             var player = game.Player;
+            // Eight of the mission's ten hands were counted at the server.
+            lock (game.Server.State.Lock)
+            {
+                player.MissionStep = 8;
+            }
             // A first table gives the lobby the player's statistics, so it shows the mission.
             Sit(game, player);
             Leave(game, player);
-            StartedGame.WaitUntil(() => game.Shows("txtProgress: 0/10"), "the mission", game.Game);
+            StartedGame.WaitUntil(() => game.Shows("txtProgress: 8/10"), "the mission", game.Game);
 
             Sit(game, player);
-            // Two mission hands, each counted at the server, folded (a hand the player wins waits
+            // The last two mission hands, each counted at the server, folded (a hand the player wins waits
             // for the win animation's scene cue, which the engine stand-in does not send).
             StartedGame.WaitUntil(() =>
             {
@@ -31,9 +36,10 @@ namespace Tests.Lobby
                 {
                     Thread.Sleep(500);
                 }
-                return player.MissionStep == 2;
+                return player.MissionStep == 10;
             }, "two mission hands", game.Game);
-            // Leaving disposes the indicator, whose queue still waits for the mission's show.
+            // The table's indicator counts them to the last, its tooltip up to the one before (the ready tooltip follows).
+            StartedGame.WaitUntil(() => game.Shows("txtProgress: 10/10") && game.Shows("txt: 9/10"), "the count", game.Game);
             Leave(game, player);
         }
 
