@@ -35,6 +35,20 @@ namespace Evtero.Scene.V3
             { "ringPopup/show_popup", new[] { "ringPopupOpened" } }, // SocialCenterGiftsPresenter_showRingBonusCollectAnimation_184__Fun.cs:17; RingsTooltipPresenter.cs:262, 483-485
             { "crownRings/finished_crown", new[] { "crownsTransferCompleted" } }, // RingsTooltipPresenter.cs:207, 465-467
             { "ringPopup/hide_popup", new[] { "ringPopupClosed" } }, // RingsTooltipPresenter.cs:173, 272, 477-479
+            // The megabonus wheel and the table's megabonus indicator
+            // The wheel's intro (BaseMegaBonusPopupPresenter.cs:221): "sndGo" lets the plain wheel spin (:163, :81); a streak
+            // wheel spins at its streak panel's end, "dayStreakEnded" (dailystreak/BaseMegaBonusWithDailyStreakPopupPresenter.cs:467,
+            // :353), which the panel's day timeline (:494) sends up to the wheel's node, so it ends the intro here.
+            { "megabonus/show", new[] { "sndGo", "dayStreakEnded" } },
+            // The win's end (BaseMegaBonusPopupPresenter.cs:335) closes the wheel (:172).
+            { "megabonus/finish", new[] { "popupClosed" } },
+            // The table indicator's show (gameTable/MegabonusTableIndicatorPresenter.cs:1080, :1187, :1193) waits for it (:1053, :1430).
+            { "megabonus_show", new[] { "megabonus_opened" } },
+            { "megabonus_streak_show_full", new[] { "megabonus_opened" } },
+            { "megabonus_streak_show_short", new[] { "megabonus_opened" } },
+            // Its ready animation at the mission's last hand (:909, :920) sets the count's text (:802, :1446) and then shows the ready tooltip (:816, :1438).
+            { "megabonus/megabonus_ready", new[] { "changeTxt", "ready_animation_finished" } },
+            { "megabonus_streak_ready", new[] { "changeTxt", "ready_animation_finished" } },
         };
 
         /// <summary>The cues the end of the state or timeline of that id sends on that node (listed as node/state, or as the state alone); none when it is not listed.</summary>
