@@ -398,44 +398,21 @@ namespace Evtero.Scene.V3
         }
 
         /// <summary>
-        /// The named events a state's timeline ends with, as the scene files (not written) would
-        /// have them: a state that hides or closes the view (its id holds "hide" or "close") ends
-        /// with "popupClosed"; a state that shows a popup, a mission or the social center ("popup_show",
-        /// "show_mission", "social_show") ends with the cue its presenter waits for, under each name
-        /// the presenters use; the purchase success popup's ("show_purchase_popup") with
-        /// "purchaseSuccessfulShown".
-        /// </summary>
-        internal static IEnumerable<string> NamedEventsOf(string stateId)
-        {
-            string id = stateId == null ? "" : stateId.ToLowerInvariant();
-            if (id.Contains("popup_show") || id.Contains("show_mission") || id.Contains("social_show"))
-            {
-                yield return "popupOpened";
-                yield return "popupShown";
-                yield return "showPopup";
-            }
-            if (id.Contains("show_purchase_popup"))
-            {
-                yield return "purchaseSuccessfulShown";
-            }
-            if (id.Contains("hide") || id.Contains("close"))
-            {
-                yield return "popupClosed";
-            }
-        }
-
-        /// <summary>
-        /// A state was entered: its named events go to this node's own filters, as a timeline's events
-        /// come from the node it animates (a panel's or a tab's "hide" does not close the popup around it).
+        /// A state was entered: its cues go to this node's own filters, as a timeline's events come from
+        /// the node it animates (a panel's or a tab's "hide" does not close the popup around it); a cue
+        /// named "child/cue" comes from the node of that id under this one, which the timeline animates.
         /// </summary>
         private void OnStateEntered(string stateId)
         {
-            foreach (string name in System.Linq.Enumerable.Concat(NamedEventsOf(stateId), Timelines.CuesOf(stateId)))
+            foreach (string cue in Timelines.CuesOf(Id, stateId))
             {
-                var e = new Events.ParamEvent<string>(name) { Target = this };
-                foreach (Events.Filters.AbstractEventFilter filter in new List<Events.Filters.AbstractEventFilter>(EventFilters))
+                string[] parts = cue.Split('/');
+                ContainerNode node = parts.Length == 1 ? this : FindById<ContainerNode>(parts[0]);
+                string name = parts[parts.Length - 1];
+                var e = new Events.ParamEvent<string>(name) { Target = node };
+                foreach (Events.Filters.AbstractEventFilter filter in new List<Events.Filters.AbstractEventFilter>(node.EventFilters))
                 {
-                    if (filter.FilterEvent(this, e))
+                    if (filter.FilterEvent(node, e))
                     {
                         break;
                     }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.Lobby
 {
-    /// <summary>What the lobby takes from the stand-in's data folder, from the start: a personal offer and a bonus waiting for a new player.</summary>
+    /// <summary>What the lobby takes from the stand-in's data folder, from the start: a personal offer, lobby promotions and a bonus waiting for a new player.</summary>
     [Collection("TaskUtils")]
     public class LobbyDataTests
     {
@@ -23,6 +23,23 @@ namespace Tests.Lobby
             game.Tap("btnItem");
             StartedGame.WaitUntil(() => game.Shows("titleTxt: OOPS..."), "the store's refusal", game.Game);
             Assert.Equal(20000, game.Player.Chips);
+        }
+
+        [Fact]
+        public void Two_lobby_promotions_take_turns_on_the_promotion_button()
+        {
+            using var game = new StartedGame();
+            string Button(string name) => "{\"ImageUrl\":\"" + game.Server.BaseUrl + "images/" + name + ".png\",\"Popup\":{\"Seq\":0,\"Type\":11,\"Msg\":\"<id>" + name + "</id>\"}}";
+            File.WriteAllText(Path.Combine(game.Server.DataDirectory, "promotions.json"), "{\"LobbyButtons\":[" + Button("one") + "," + Button("two") + "]}");
+            game.EnterLobby();
+            // The button shows one, cycles it out and shows the other.
+            var shown = new System.Collections.Generic.HashSet<string>();
+            StartedGame.WaitUntil(() =>
+            {
+                var button = game.Find<heat.lobby.promotions.PromotionsPanelController>()?._button;
+                game.OnGame(() => { if (button?._visible == true) shown.Add(button._model.imageUrl); });
+                return shown.Count == 2;
+            }, "both promotions", game.Game);
         }
 
         [Fact]

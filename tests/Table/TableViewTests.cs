@@ -115,7 +115,7 @@ namespace Tests.Table
         [Fact]
         public void An_in_game_promotion_queued_for_the_player_comes_with_the_round_and_shows_its_badge_on_the_table_and_its_progress_after_a_hand()
         {
-            using var game = new Seated("[{\"Seq\":6,\"Type\":0,\"Msg\":\"<t>25</t><promo><id>p1</id><reward>250</reward><state>1</state><oneTimePromo>true</oneTimePromo><logoUrl>{base}images/logo.png</logoUrl>"
+            using var game = new Seated("[{\"Seq\":6,\"Type\":0,\"Msg\":\"<t>25</t><promo><id>p1</id><reward>250</reward><state>1</state><timer><timeLeft>86400</timeLeft></timer><logoUrl>{base}images/logo.png</logoUrl>"
                 + "<missionProgress><goal>3</goal><progress>0</progress></missionProgress></promo>\"}]");
             StartedGame.WaitUntil(() => game.Shows("btnPromotion") && game.Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge", game.Game);
             // A hand played (folded): the next hand's round brings the promotion's progress.
@@ -125,8 +125,46 @@ namespace Tests.Table
                 int fold = nodes.IndexOf("btn0");
                 return fold >= 0 && nodes.Skip(fold).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action");
             }, "the player's turn", game.Game);
-            var promotion = game.Resolve<global::lorvinor.serverpopup.igpromo.InGamePromotionFeatureModel>();
-            StartedGame.WaitUntil(() => promotion._activePromo.missionProgress.progress >= 1, "the promotion's progress", game.Game);
+            // The badge takes it once the megabonus badge, whose turn the table's swap ends, has hidden
+            // and the promotion's has shown again.
+            StartedGame.WaitUntil(() => game.Shows("txtProgress: 1/3"), "the promotion's progress", game.Game);
+        }
+
+        [Fact]
+        public void Hands_the_player_wins_in_a_row_each_end_with_his_won_stack_and_the_next_hand_comes()
+        {
+            using var game = new Seated();
+            Stubs.Servers.Game table = null;
+            long hand = 0;
+            for (int turn = 0; turn < 3; turn++)
+            {
+                // At his turn in the first two hands the opponents have folded: his call ends the
+                // hand, its pot his (his seat's win, whose timeline lets the table go on).
+                StartedGame.WaitUntil(() =>
+                {
+                    var nodes = game.Game.ListVisibleNodes().ToList();
+                    int fold = nodes.IndexOf("btn0");
+                    lock (game.Server.State.Lock)
+                    {
+                        table = game.Server.State.Games.Single(g => g.Id == game.Player.GameId);
+                        if (table.Hand?.Acting?.Player != game.Player || table.Hand.Id == hand || fold < 0 || !nodes.Skip(fold).Take(3).Contains("btnName: FOLD"))
+                        {
+                            return false;
+                        }
+                        hand = table.Hand.Id;
+                        table.Hand.Players.Where(p => p.Player != game.Player && turn < 2).ToList().ForEach(p => p.Folded = true);
+                    }
+                    return turn == 2 || game.Game.Tap("btn1/action");
+                }, "the player's turn", game.Game);
+            }
+            var seat = (GameTableUserViewController)game.Table.get_allPlayersViews()[0];
+            StartedGame.WaitUntil(() =>
+            {
+                lock (game.Server.State.Lock)
+                {
+                    return seat._balanceTxt.FormattedTextLine.Text == table.Seats[table.SeatOf(game.Player)].Stack.ToString("N0", System.Globalization.CultureInfo.InvariantCulture);
+                }
+            }, "his stack", game.Game);
         }
 
         [Fact]

@@ -662,8 +662,9 @@ namespace lorvinor.gametable.players
 		}
 		
 		/// <summary>
-		/// Order of steps: flag the win animation as started, add the win to the balance, wait for
-		/// orbStart, fly orbs only when the total grew, then push the balance update.
+		/// Order of steps: flag the win animation as started, add the win to the balance, switch the
+		/// seat to WIN, wait for its timeline's orbStart, fly orbs only when the total grew, then push
+		/// the balance update.
 		/// </summary>
 		public override AbstractAction winAnimation(double winAmount, bool totalBalanceIncreased)
 		{
@@ -677,7 +678,7 @@ namespace lorvinor.gametable.players
 								// pre-win value, which is _currentBalanceValue - winAmount.
 								_gthis._currentBalanceValue += winAmount;
 								return null;
-							} )), default(haxe.lang.Null<bool>)), new WaitAction(orbStartWaiter), totalBalanceIncreased ? ( this.showOrbsAnimation(winAmount) ) : ( ((AbstractAction) ( new EmptyAction() )) ), momo.ext.actions._FuncAction.FuncAction_Impl_._new(new Func<object>(( () => {
+							} )), default(haxe.lang.Null<bool>)), momo.ext.actions._FuncAction.FuncAction_Impl_._new(new GameTableUserViewController_winAnimation_551__Fun(winAmount, _gthis), default(haxe.lang.Null<bool>)), new WaitAction(orbStartWaiter), totalBalanceIncreased ? ( this.showOrbsAnimation(winAmount) ) : ( ((AbstractAction) ( new EmptyAction() )) ), momo.ext.actions._FuncAction.FuncAction_Impl_._new(new Func<object>(( () => {
 								_gthis.forceUpdateTotalChipsForWin(_gthis._currentBalanceValue - winAmount);
 								return null;
 							} )), default(haxe.lang.Null<bool>))}));
@@ -693,7 +694,7 @@ namespace lorvinor.gametable.players
 			return new SingleFrameSequence(new Array<object>(new object[]{this.notifyWinAnimationStartedAction(), momo.ext.actions._FuncAction.FuncAction_Impl_._new(new Func<object>(( () => {
 								_gthis._currentBalanceValue += winAmount;
 								return null;
-							} )), default(haxe.lang.Null<bool>)), new WaitAction(orbStartWaiter), totalBalanceIncreased ? ( this.showOrbsAnimation(winAmount) ) : ( ((AbstractAction) ( new EmptyAction() )) ), momo.ext.actions._FuncAction.FuncAction_Impl_._new(new Func<object>(( () => {
+							} )), default(haxe.lang.Null<bool>)), momo.ext.actions._FuncAction.FuncAction_Impl_._new(new GameTableUserViewController_simpleWinAnimation_569__Fun(winAmount, _gthis), default(haxe.lang.Null<bool>)), new WaitAction(orbStartWaiter), totalBalanceIncreased ? ( this.showOrbsAnimation(winAmount) ) : ( ((AbstractAction) ( new EmptyAction() )) ), momo.ext.actions._FuncAction.FuncAction_Impl_._new(new Func<object>(( () => {
 								_gthis.forceUpdateTotalChipsForWin(_gthis._currentBalanceValue - winAmount);
 								return null;
 							} )), default(haxe.lang.Null<bool>))}));
