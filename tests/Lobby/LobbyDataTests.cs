@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.Lobby
 {
-    /// <summary>What the lobby takes from the stand-in's data folder, from the start: a personal offer, a lobby promotion and bonuses waiting for a new player.</summary>
+    /// <summary>What the lobby takes from the stand-in's data folder, from the start: a personal offer, lobby promotions and bonuses waiting for a new player.</summary>
     [Collection("TaskUtils")]
     public class LobbyDataTests
     {
@@ -25,13 +25,20 @@ namespace Tests.Lobby
         }
 
         [Fact]
-        public void A_lobby_promotion_gives_one_button_which_opens_its_message()
+        public void Two_lobby_promotions_take_turns_on_one_button_which_opens_a_message()
         {
             using var game = new StartedGame();
-            File.WriteAllText(Path.Combine(game.Server.DataDirectory, "promotions.json"),
-                "{\"LobbyButtons\":[{\"ImageUrl\":\"" + game.Server.BaseUrl + "images/lobby.png\",\"Popup\":{\"Seq\":0,\"Type\":11,\"Msg\":\"<id>lobby</id><bg>" + game.Server.BaseUrl + "images/offer.png</bg>\"}}]}");
+            string Button(string name) => "{\"ImageUrl\":\"" + game.Server.BaseUrl + "images/" + name + ".png\",\"Popup\":{\"Seq\":0,\"Type\":11,\"Msg\":\"<id>" + name + "</id><bg>" + game.Server.BaseUrl + "images/offer.png</bg>\"}}";
+            File.WriteAllText(Path.Combine(game.Server.DataDirectory, "promotions.json"), "{\"LobbyButtons\":[" + Button("one") + "," + Button("two") + "]}");
             game.EnterLobby();
-            StartedGame.WaitUntil(() => game.Shows("promotionBtn"), "the promotion's button", game.Game);
+            // The button shows one, cycles it out and shows the other.
+            var shown = new System.Collections.Generic.HashSet<string>();
+            StartedGame.WaitUntil(() =>
+            {
+                var button = game.Find<heat.lobby.promotions.PromotionsPanelController>()?._button;
+                game.OnGame(() => { if (button?._visible == true) shown.Add(button._model.imageUrl); });
+                return shown.Count == 2;
+            }, "both promotions", game.Game);
             // The other panel, with no promotion of its type, offers no button.
             Assert.Single(game.Game.ListVisibleNodes(), node => node == "promotionBtn");
             game.Tap("promotionBtn");
