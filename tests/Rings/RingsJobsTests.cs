@@ -9,11 +9,9 @@ namespace Tests.Rings
     public class RingsJobsTests
     {
         [Fact]
-        public void The_lobbys_rings_button_opens_the_rings_popup_whose_video_button_plays_the_rings_video()
+        public void The_lobbys_rings_button_opens_the_rings_popup_whose_video_button_plays_the_rings_video() => StartToLobbyTests.WithPagesOpened(urls =>
         {
-            var opened = new StartToLobbyTests.Opened();
             using var game = new StartedGame();
-            game.Instrumentation.AddMonitor(opened);
             game.EnterLobby();
 
             // The loading button (its own ringBtn) shows until the rings assets are there.
@@ -21,9 +19,8 @@ namespace Tests.Rings
             game.Tap("btnRings");
 
             // The config's link for mobile devices.
-            StartedGame.WaitUntil(() => opened.Urls.Contains(game.Server.ServiceUrl("mobile_assets") + "rings/intro-mobile.mp4"), "the rings video");
-            game.Instrumentation.RemoveMonitor(opened);
-        }
+            StartedGame.WaitUntil(() => urls.Contains(game.Server.ServiceUrl("mobile_assets") + "rings/intro-mobile.mp4"), "the rings video");
+        });
 
         [Fact]
         public void The_rings_popups_arrows_move_between_the_rings_and_its_more_info_pages_move()

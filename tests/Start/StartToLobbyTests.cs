@@ -200,7 +200,7 @@ namespace Tests.Start
         }
 
         /// <summary>The pages the app opens.</summary>
-        internal sealed class Opened : Instrumentation.ActivityMonitor
+        private sealed class Opened : Instrumentation.ActivityMonitor
         {
             public ConcurrentQueue<string> Urls { get; } = new ConcurrentQueue<string>();
 
