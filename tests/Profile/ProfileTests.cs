@@ -57,6 +57,9 @@ namespace Tests.Profile
                 game.Tap("tableItem");
                 game.Tap("btnBuyIn");
                 StartedGame.WaitUntil(() => game.Shows("cardValue"), "the table", game.Game);
+                // The connection is lost after the slot machine's start at this table (a load it loses is its own error).
+                var slot = game.Resolve<global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel>();
+                StartedGame.WaitUntil(() => { bool loading = true; game.OnGame(() => loading = slot.isStartGameInfoLoadingInProgress()); return !loading; }, "the slot machine's start", game.Game);
                 game.Server.Dispose();
                 game.Back();
                 game.Tap("btn1");
