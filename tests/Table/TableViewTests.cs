@@ -112,11 +112,13 @@ namespace Tests.Table
             });
         }
 
+        private const string Promotion = "[{\"Seq\":6,\"Type\":0,\"Msg\":\"<t>25</t><promo><id>p1</id><reward>250</reward><state>1</state><timer><timeLeft>86400</timeLeft></timer><logoUrl>{base}images/logo.png</logoUrl>"
+            + "<missionProgress><goal>3</goal><progress>0</progress></missionProgress></promo>\"}]";
+
         [Fact]
         public void An_in_game_promotion_queued_for_the_player_comes_with_the_round_and_shows_its_badge_on_the_table_and_its_progress_after_a_hand()
         {
-            using var game = new Seated("[{\"Seq\":6,\"Type\":0,\"Msg\":\"<t>25</t><promo><id>p1</id><reward>250</reward><state>1</state><timer><timeLeft>86400</timeLeft></timer><logoUrl>{base}images/logo.png</logoUrl>"
-                + "<missionProgress><goal>3</goal><progress>0</progress></missionProgress></promo>\"}]");
+            using var game = new Seated(Promotion);
             StartedGame.WaitUntil(() => game.Shows("btnPromotion") && game.Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge", game.Game);
             // A hand played (folded): the next hand's round brings the promotion's progress.
             StartedGame.WaitUntil(() =>
@@ -206,6 +208,21 @@ namespace Tests.Table
             game.Tap("tableItem#2");
             game.Tap("btnBuyIn");
             StartedGame.WaitUntil(() => game.Player.GameId != 0 && start.startGameInfo?.balance == game.Player.Chips, "the slot's balance at the second table", game.Game);
+        }
+
+        [Fact]
+        public void At_a_second_table_from_the_lobby_the_badge_shows_the_promotion_the_first_one_had()
+        {
+            using var game = new Seated(Promotion);
+            StartedGame.WaitUntil(() => game.Shows("btnPromotion") && game.Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge", game.Game);
+            game.Back();
+            StartedGame.WaitUntil(() => game.Shows("titleTxt: ROUND IN PROGRESS") || game.Shows("titleTxt: LEAVING THE TABLE"), "the leave popup", game.Game);
+            game.Tap("btn1");
+            game.Tap("tableItem#2");
+            game.Tap("btnBuyIn");
+            // The first table's badge is let go with its table, and the new one takes the promotion
+            // the server sends again as the one it already had.
+            StartedGame.WaitUntil(() => game.Player.GameId != 0 && game.Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge at the second table", game.Game);
         }
 
         [Fact]

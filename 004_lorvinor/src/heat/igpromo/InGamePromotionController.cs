@@ -2,9 +2,9 @@ namespace heat.igpromo
 {
 	/// <summary>
 	/// The in-game promotion as a feature of the table: the badge is put on the table's view and
-	/// shows the feature model, the server's in-game promotions go to the model, and the badge's
-	/// requests (open the payment page, join a table) bubble up to the table as
-	/// InGamePromotionActionEvents.
+	/// shows the feature model (first the promotion it holds from an earlier table), the server's
+	/// in-game promotions go to the model, and the badge's requests (open the payment page, join a
+	/// table) bubble up to the table as InGamePromotionActionEvents.
 	/// </summary>
 	public class InGamePromotionController : global::sydenor.common.controllers.infra.ControllerBase, global::lorvinor.gametable.features.IGameTableFeatureController, global::hxautofac.IInjectable
 	{
@@ -26,6 +26,11 @@ namespace heat.igpromo
 		{
 			this._presenter.initWithView(scene.view);
 			this._presenter.initWithModel(this._featureModel);
+			if (( this._featureModel._activePromo != null ))
+			{
+				this._presenter.onNewPromoData(this._featureModel._activePromo);
+			}
+			
 			this._presenter.openPaymentPageInitialized.@add(new global::haxe.lang.Closure(this, "onOpenPaymentPage", 1548034668));
 			this._presenter.joinTableInitialized.@add(new global::haxe.lang.Closure(this, "onJoinTable", 1857578661));
 			this._serverPopupController.inGamePromotionReceived.@add(new global::haxe.lang.Closure(this._featureModel, "onPromotionReceived", 1497976389));

@@ -309,6 +309,8 @@ namespace lorvinor.gametable
 			this._isExitingToLobby = false;
 
 			//features controllers
+			for (int index = 0; index < this._features.length; index++)
+				((IGameTableFeatureController) (this._features[index])).Dispose();
 			this._inGameFeaturesModel.megaBonus.onUpdateAnimStarted.remove(new Closure(_gameViewController, "hideBottomChat", 1446789829));
 			this._inGameFeaturesModel.megaBonus.onUpdateFinished.remove(new Closure(this, "onMegabonusUpdated", 1633579789));
 			_gameViewController.onBottomChatStateChanged.remove(new Closure(this, "onBottomChatStateChanged", 764867429));
