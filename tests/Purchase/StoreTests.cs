@@ -79,8 +79,8 @@ namespace Tests.Purchase
             double chips = shop.ServerChips();
 
             Assert.Equal(("WELCOME BACK", "A gift", "$2,500"), (shop.Text("txtTitle"), shop.Text("txtBody"), shop.Text("txtCoins")));
-            shop.Tap("btnCollect");
-            Tests.Start.StartedGame.WaitUntil(() => shop.ServerChips() == chips + 2500 && shop.Resolve<IBalance>().get_realBalance() == chips + 2500, "the reward's chips", shop.Game);
+            // The popup hears its button once its sequence has come to the wait for it, so the tap is made again until the chips come.
+            Tests.Start.StartedGame.WaitUntil(() => shop.ServerChips() == chips + 2500 && shop.Resolve<IBalance>().get_realBalance() == chips + 2500 || (shop.Game.Tap("btnCollect") && false), "the reward's chips", shop.Game);
             Tests.Start.StartedGame.WaitUntil(() => !shop.Shows("btnCollect"), "the popup closed", shop.Game);
         }
 
