@@ -26,18 +26,19 @@ namespace Tests.Lobby
             StartedGame.WaitUntil(() => game.Shows("txtProgress: 8/10"), "the mission", game.Game);
 
             Sit(game, player);
-            // The last two mission hands, each counted at the server, folded (a hand the player wins waits
-            // for the win animation's scene cue, which the engine stand-in does not send).
+            int hands = player.HandsPlayed;
+            // The last two mission hands, played to their end (checked or called), each counted once at the server.
             StartedGame.WaitUntil(() =>
             {
                 var nodes = game.Game.ListVisibleNodes().ToList();
                 int buttons = nodes.IndexOf("btn0");
-                if (buttons >= 0 && nodes.Skip(buttons).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action"))
+                if (buttons >= 0 && nodes.Skip(buttons).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn1/action"))
                 {
                     Thread.Sleep(500);
                 }
                 return player.MissionStep == 10;
             }, "two mission hands", game.Game);
+            Assert.Equal(2, player.HandsPlayed - hands);
             // The table's indicator counts them to the last, its tooltip up to the one before (the ready tooltip follows).
             StartedGame.WaitUntil(() => game.Shows("txtProgress: 10/10") && game.Shows("txt: 9/10"), "the count", game.Game);
             Leave(game, player);

@@ -1,7 +1,10 @@
 namespace lorvinor.controllers
 {
 	/// <summary>
-	/// The finished round has been shown: the table's features registered with the table model hear that the hand is over, and whether the user played it.
+	/// The finished round has been shown. The table's features registered with the table model
+	/// have heard that the hand is over from GameTableController's own step for the finished
+	/// round (GameTableController_updateGameTableAction_2133__Fun), which runs before this
+	/// sequence, so nothing is told to them again here.
 	/// </summary>
 	public class GameTableActionBuilder_updateGameSceneAction_120__Fun : global::haxe.lang.Function
 	{
@@ -14,16 +17,6 @@ namespace lorvinor.controllers
 		
 		public override object __hx_invoke0_o()
 		{
-			global::lorvinor.data.dto.PlayerInTableDTO user = this._gthis._gameTableProcessor.getCurrentUserInfo(this.pokerRoundInfo.Players);
-			bool isUserActive = ( ( user != null ) && user.HasCards );
-			global::Array<object> features = this._gthis._gameTableModel._features;
-			int i = 0;
-			while (( i < features.length ))
-			{
-				global::haxe.lang.Runtime.callField(features[i], "onHandFinished", 688349632, new global::Array<object>(new object[]{isUserActive}));
-				++i;
-			}
-			
 			return null;
 		}
 		
