@@ -211,6 +211,21 @@ namespace Tests.Table
         }
 
         [Fact]
+        public void A_count_up_of_the_promotions_badge_that_its_hide_cuts_short_ends_at_the_new_count()
+        {
+            using var game = new Seated(Promotion);
+            StartedGame.WaitUntil(() => game.Shows("btnPromotion") && game.Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge", game.Game);
+            var badge = game.Find<global::heat.igpromo.InGamePromotionController>()._presenter;
+            game.OnGame(() =>
+            {
+                var mission = (global::heat.igpromo.InGamePromotionMissionView)badge._promotionMission;
+                Assert.True(mission.updateProgress(new global::lorvinor.serverpopup.igpromo.data.InGamePromoMissionProgressData("<goal>3</goal><progress>2</progress>")));
+                mission.hide();
+                Assert.Equal("2/3", mission._txtProgress.FormattedTextLine.Text);
+            });
+        }
+
+        [Fact]
         public void At_a_second_table_from_the_lobby_the_badge_shows_the_promotion_the_first_one_had()
         {
             using var game = new Seated(Promotion);

@@ -451,11 +451,18 @@ namespace heat.igpromo {
 		
 		
 		/// <summary>
-		/// Stops the swap and disposes the animator, so no callback changes the view while it is
-		/// hidden.
+		/// A count-up still running ends at once at its final value, as a finished one does, so a
+		/// later show, which redraws no equal progress, does not keep the count it had reached.
+		/// Then the swap stops and the animator is disposed, so no callback changes the view while
+		/// it is hidden.
 		/// </summary>
 		public override void hide() {
 			unchecked {
+				if (( ( this._progressAnimator != default(heat.igpromo.InGamePromoAmountAnimator) ) && this._progressAnimator._running )) {
+					this._progressAnimator.stop();
+					this.onProgressAnimationFinished(this._missionData.progress);
+				}
+				
 				#line 249 "src/heat/igpromo/InGamePromotionMissionView.hx"
 				this.glow_empty();
 				#line 250 "src/heat/igpromo/InGamePromotionMissionView.hx"
