@@ -37,6 +37,19 @@ namespace Tests.Table
                     throw;
                 }
             }
+
+            /// <summary>Waits for the badge of the <see cref="Promotion"/> on the table.</summary>
+            public void WaitForTheBadge() => WaitUntil(() => Shows("btnPromotion") && Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge", Game);
+
+            /// <summary>Leaves the table by back and its leave popup, and sits at the lobby's second table.</summary>
+            public void SitAtTheSecondTable()
+            {
+                Back();
+                WaitUntil(() => Shows("titleTxt: ROUND IN PROGRESS") || Shows("titleTxt: LEAVING THE TABLE"), "the leave popup", Game);
+                Tap("btn1");
+                Tap("tableItem#2");
+                Tap("btnBuyIn");
+            }
         }
 
         [Fact]
@@ -119,7 +132,7 @@ namespace Tests.Table
         public void An_in_game_promotion_queued_for_the_player_comes_with_the_round_and_shows_its_badge_on_the_table_and_its_progress_after_a_hand()
         {
             using var game = new Seated(Promotion);
-            StartedGame.WaitUntil(() => game.Shows("btnPromotion") && game.Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge", game.Game);
+            game.WaitForTheBadge();
             // A hand played (folded): the next hand's round brings the promotion's progress.
             StartedGame.WaitUntil(() =>
             {
@@ -202,11 +215,7 @@ namespace Tests.Table
             using var game = new Seated();
             var start = game.Resolve<global::lorvinor.gametable.slotMachine.models.SlotMachineStartGameModel>();
             StartedGame.WaitUntil(() => start.startGameInfo != null, "the slot's start", game.Game);
-            game.Back();
-            StartedGame.WaitUntil(() => game.Shows("titleTxt: ROUND IN PROGRESS") || game.Shows("titleTxt: LEAVING THE TABLE"), "the leave popup", game.Game);
-            game.Tap("btn1");
-            game.Tap("tableItem#2");
-            game.Tap("btnBuyIn");
+            game.SitAtTheSecondTable();
             StartedGame.WaitUntil(() => game.Player.GameId != 0 && start.startGameInfo?.balance == game.Player.Chips, "the slot's balance at the second table", game.Game);
         }
 
@@ -214,7 +223,7 @@ namespace Tests.Table
         public void A_count_up_of_the_promotions_badge_that_its_hide_cuts_short_ends_at_the_new_count()
         {
             using var game = new Seated(Promotion);
-            StartedGame.WaitUntil(() => game.Shows("btnPromotion") && game.Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge", game.Game);
+            game.WaitForTheBadge();
             var badge = game.Find<global::heat.igpromo.InGamePromotionController>()._presenter;
             game.OnGame(() =>
             {
@@ -229,12 +238,8 @@ namespace Tests.Table
         public void At_a_second_table_from_the_lobby_the_badge_shows_the_promotion_the_first_one_had()
         {
             using var game = new Seated(Promotion);
-            StartedGame.WaitUntil(() => game.Shows("btnPromotion") && game.Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge", game.Game);
-            game.Back();
-            StartedGame.WaitUntil(() => game.Shows("titleTxt: ROUND IN PROGRESS") || game.Shows("titleTxt: LEAVING THE TABLE"), "the leave popup", game.Game);
-            game.Tap("btn1");
-            game.Tap("tableItem#2");
-            game.Tap("btnBuyIn");
+            game.WaitForTheBadge();
+            game.SitAtTheSecondTable();
             // The first table's badge is let go with its table, and the new one takes the promotion
             // the server sends again as the one it already had.
             StartedGame.WaitUntil(() => game.Player.GameId != 0 && game.Texts("txtRewardAmount", null).Any(t => t.Contains("250")), "the promotion's badge at the second table", game.Game);
