@@ -159,7 +159,8 @@ namespace Tests.Lobby
                 // The win's timeline ends with the popup closing; the lobby shows the new balance.
                 StartedGame.WaitUntil(() => !lobby.Shows("btnSpin"), "the wheel closed");
                 StartedGame.WaitUntil(() => lobby.Balance() == "$ " + chips.ToString("N0", System.Globalization.CultureInfo.InvariantCulture), "the lobby's balance");
-                Assert.False(lobby.Controller._isMegabonusPopupInProgress);
+                // The megabonus ends in its result's continuation, after the popup has closed.
+                StartedGame.WaitUntil(() => !lobby.Controller._isMegabonusPopupInProgress, "the megabonus's end");
             }
         }
 
