@@ -3,7 +3,8 @@
 // with its prize pool, and the score table of its competitors by the points their won hands gave),
 // the leagues list (with the playoffs league above them), the playoffs to come, the hall of fame
 // and the playoff trophies. When the week ends each player gets the prize of his place as a
-// league-end user bonus, which he claims on the user bonuses service, and moves to the league of his
+// league-end user bonus, which he claims on the user bonuses service (the first three of a league a
+// medal of their place too), and moves to the league of his
 // zone in a table of more than six (the best three of the last league to the playoffs, whose winner gets a trophy); the points start
 // again from none. The week ends on Monday 00:00 UTC, or at the LeagueWeekEnd (a UTC time) that
 // config.json in the data folder names. The rings service answers the rings' progress (one
@@ -132,6 +133,10 @@ namespace Stubs.Servers
                     int position = table.IndexOf(player) + 1;
                     player.League = league == PlayoffLeague ? LeagueNames.Length : table.Count <= 6 ? league : position <= 3 ? league + 1 : position > table.Count - 3 ? Math.Max(league - 1, 1) : league;
                     player.Trophies += league == PlayoffLeague && position == 1 ? 1 : 0;
+                    if (league != PlayoffLeague && position <= 3)
+                    {
+                        player.Medals[position - 1]++;
+                    }
                     player.LeaguePoints = 0;
                     if (player.IsStandIn)
                     {
@@ -198,6 +203,9 @@ namespace Stubs.Servers
         }
 
         private static int Target(int ring) => ring * ring * 100;
+
+        /// <summary>The rings the player has filled.</summary>
+        public static IEnumerable<int> Achieved(Player player) => RingIds.Where(r => player.RingPoints.GetValueOrDefault(r) >= Target(r));
 
         private static int ChipsPrize(int ring) => ring * 10000;
 

@@ -2,7 +2,8 @@
 // level and hourly bonus, the rooms with their tables and buy-ins, the popups queued for him, the
 // promotions of the data folder's promotions.json), GetPlayerProfile (by the game's id or the external one), GetPlayerSettings and
 // SetNotificationSetting, GetAllGuestAvatars and UpdateProfile (a new name or picture kept); the
-// Telrania profile service's profile (a player's by his external id) and profile/update (the
+// Telrania profile service's profile (a player's by his external id, with his league, rings achieved
+// and medals) and profile/update (the
 // player's own name and avatar).
 using System;
 using System.Linq;
@@ -55,7 +56,7 @@ namespace Stubs.Servers
             }, service));
         }
 
-        /// <summary>A player's profile as TelraniaProfileResponseDTO reads it, his league among his statistics.</summary>
+        /// <summary>A player's profile as TelraniaProfileResponseDTO reads it, his league, rings achieved and medals among his statistics.</summary>
         private static JsonObject TelraniaProfile(State state, Player player) => new JsonObject
         {
             ["service"] = new JsonObject { ["code"] = 0 },
@@ -64,7 +65,11 @@ namespace Stubs.Servers
                 ["userId"] = player.TelraniaId, ["userName"] = player.Name, ["avatarImageCustom"] = player.ImageUrl, ["countryCode"] = "",
                 ["balance"] = player.Chips + AtTable(state, player), ["userSnId"] = player.TelraniaId, ["defaultUserName"] = "Guest " + player.Id,
                 ["gameFriendsCount"] = player.Friends.Count, ["isPrivate"] = false,
-                ["statistics"] = new JsonObject { ["leagueId"] = Array.IndexOf(Leagues.Names, Leagues.LeagueName(player)) + 1 },
+                ["statistics"] = new JsonObject
+                {
+                    ["leagueId"] = Array.IndexOf(Leagues.Names, Leagues.LeagueName(player)) + 1, ["achievedRingsIds"] = J.Array(Leagues.Achieved(player)),
+                    ["medals"] = new JsonObject { ["gold"] = player.Medals[0], ["silver"] = player.Medals[1], ["bronze"] = player.Medals[2] },
+                },
             },
         };
 

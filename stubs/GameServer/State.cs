@@ -51,6 +51,8 @@ namespace Stubs.Servers
         public double LeaguePoints;
         public int League = 1;
         public int Trophies;
+        /// <summary>The medals of his first, second and third places at a week's end.</summary>
+        public int[] Medals = new int[3];
         public readonly Dictionary<int, int> RingPoints = new Dictionary<int, int>();
         public readonly Dictionary<int, bool> Notifications = new Dictionary<int, bool> { [1] = true, [2] = true, [3] = true };
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading;
 using Tests.Start;
 using Xunit;
@@ -31,6 +32,31 @@ namespace Tests.Profile
             game.Tap("btnSave");
             StartedGame.WaitUntil(() => game.Player.ImageUrl == game.Server.BaseUrl + "images/guest4.png", "the picked avatar at the server");
             Assert.Equal("Neo", game.Player.Name);
+        }
+
+        [Fact]
+        public void AfterAFirstPlaceAPlayoffsWinAndARingHisProfilesLegacyRowShowsTheMedalTheTrophyAndTheRing()
+        {
+            using var game = new StartedGame();
+            game.Server.State.LeagueWeekEnd = System.DateTime.UtcNow;
+            game.EnterLobby();
+            // First of his league at the week's end; the lobby reads the league again after the medals popup, at the playoffs' end.
+            Tests.Leagues.LeagueJobsTests.ShowingResults(game);
+            lock (game.Server.State.Lock)
+            {
+                game.Player.League = 6;
+                game.Player.RingPoints[1] = 100;
+                game.Server.State.LeagueWeekEnd = System.DateTime.UtcNow;
+            }
+            game.Tap("btnContinue");
+            StartedGame.WaitUntil(() => game.Player.Trophies == 1, "the playoffs' end");
+
+            game.Tap("userItem");
+            ProfilePlayerPresenter card = null;
+            StartedGame.WaitUntil(() => (card = game.Find<LoadAndShowProfileController>()?._popupPresenter.typedPlayerPresenter)?._fullName != null, "his profile", game.Game);
+            Assert.Equal(new[] { "1", "0", "0" }, new[] { "medalGold", "medalSilver", "medalBronze" }.Select(medal => game.Texts("txtMedalSum", medal).Single()));
+            Assert.Equal("1", game.Texts("txtTrophySum", "trophy").Single());
+            game.OnGame(() => Assert.Contains(card.view.ring1.StateMachine.GetActiveStates(), state => state.Id == "on"));
         }
 
         [Fact]

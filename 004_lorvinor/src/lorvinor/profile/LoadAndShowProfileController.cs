@@ -9,7 +9,7 @@ namespace lorvinor.profile
 	/// </summary>
 	public class LoadAndShowProfileController : global::sydenor.common.controllers.infra.ControllerWithResultBase, global::hxautofac.IInjectable
 	{
-		public LoadAndShowProfileController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.profile.IGetPlayerProfileService getPlayerProfileService, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.socialcenter.communication.socialservice.SocialServiceCommunicator socialServiceCommunicator, global::lorvinor.socialcenter.SocialDataProvider socialDataProvider, global::lorvinor.servercommunication.PlayerServerCommunicator playerServerCommunicator, global::lorvinor.events.IEventDispatcher eventDispatcher)
+		public LoadAndShowProfileController(global::lorvinor.presenters.PresenterFactory presenterFactory, global::lorvinor.profile.IGetPlayerProfileService getPlayerProfileService, global::lorvinor.data.providers.UserDataProvider userDataProvider, global::lorvinor.socialcenter.communication.socialservice.SocialServiceCommunicator socialServiceCommunicator, global::lorvinor.socialcenter.SocialDataProvider socialDataProvider, global::lorvinor.servercommunication.PlayerServerCommunicator playerServerCommunicator, global::lorvinor.events.IEventDispatcher eventDispatcher, global::lorvinor.leagueservice.IPlayoffTrophiesService playoffTrophiesService)
 		{
 			this._players = new global::Array<object>();
 			this._index = 0;
@@ -20,6 +20,7 @@ namespace lorvinor.profile
 			this._socialDataProvider = socialDataProvider;
 			this._playerServerCommunicator = playerServerCommunicator;
 			this._eventDispatcher = eventDispatcher;
+			this._playoffTrophiesService = playoffTrophiesService;
 		}
 		
 		
@@ -36,6 +37,8 @@ namespace lorvinor.profile
 		public global::lorvinor.servercommunication.PlayerServerCommunicator _playerServerCommunicator;
 		
 		public global::lorvinor.events.IEventDispatcher _eventDispatcher;
+		
+		public global::lorvinor.leagueservice.IPlayoffTrophiesService _playoffTrophiesService;
 		
 		public global::lorvinor.profile.ProfilePopupPresenter _popupPresenter;
 		
@@ -137,7 +140,9 @@ namespace lorvinor.profile
 		
 		
 		/// <summary>
-		/// The card's model from the server's profile: the player himself may edit his.
+		/// The card's model from the server's profile: the player himself may edit his. His rings and
+		/// medals (the profile service's statistics) and his playoff trophies, by his external id,
+		/// join it before the card shows it.
 		/// </summary>
 		public virtual void onProfileLoaded(global::lorvinor.models.UserId player, global::lorvinor.data.dto.PlayerProfileDTO profile)
 		{
@@ -153,7 +158,7 @@ namespace lorvinor.profile
 			model.socialNetworkId = profile.FacebookId;
 			model.editable = ( profile.Id == this._userDataProvider.userId );
 			model.friendshipType = this._socialDataProvider.getFriendshipType(player.externalId);
-			this._popupPresenter.displayPlayer(model);
+			this._getPlayerProfileService.getTelraniaPlayerProfile(player.externalId, this.get_stopToken()).continueWith<object>(new global::lorvinor.profile.LoadAndShowProfileController_onProfileLoaded_149__Fun(player, model, this), default(global::hxasync.cancellation.CancellationToken), default(global::hxasync.executors.TaskExecutor));
 		}
 		
 		
