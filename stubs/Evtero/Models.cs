@@ -132,7 +132,7 @@ namespace Evtero.Models
         public float Value
         {
             get { return value; }
-            set { this.value = value; changed?.Invoke(); }
+            set { this.value = Math.Max(Min, Math.Min(Max, value)); changed?.Invoke(); }
         }
 
         public void SetValues(float min, float value, float max)

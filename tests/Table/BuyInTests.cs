@@ -94,6 +94,21 @@ namespace Tests.Table
         }
 
         [Fact]
+        public void The_slider_dragged_past_its_left_end_shows_the_least_buy_in_and_the_popup_ends_with_it()
+        {
+            global::Tests.Engine.Host.Started(activity =>
+            {
+                var (lobby, popup) = Open(activity, new Purchases(), 4500);
+
+                Assert.True(lobby.Game.Drag("btnValue", -1400, 0));
+                Assert.Equal("1K", Text(lobby.Game, "titleTxt"));
+                lobby.Tap("btnBuyIn");
+                Tests.Start.StartedGame.WaitUntil(() => popup.get_result().get_isCompleted(), "the popup's end");
+                Assert.Equal(1000, popup.get_result().get_result().value.buyIn.value);
+            });
+        }
+
+        [Fact]
         public void An_amount_the_balance_misses_asks_for_chips_first_and_ends_the_popup_only_once_they_are_bought()
         {
             global::Tests.Engine.Host.Started(activity =>
