@@ -59,7 +59,7 @@ namespace Start
                 {
                     continue;
                 }
-                string[] words = line.Trim().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
+                string[] words = line.TrimStart().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
                 if (words.Length == 0)
                 {
                     continue;
