@@ -2,7 +2,7 @@ namespace heat.gametable.tooltips
 {
 	/// <summary>
 	/// Whether the "it is you" tooltip that points at the player's own seat is still to be shown: it is shown once per user, the first time the table
-	/// asks.
+	/// asks; not again while it shows, and never once its indicator has ended (marked as shown).
 	/// </summary>
 	public class ItIsYouTooltipModel : global::haxe.lang.HxObject, global::hxautofac.IInjectable
 	{
@@ -27,15 +27,29 @@ namespace heat.gametable.tooltips
 		
 		public global::lorvinor.storage.IStorage _storage;
 		
+		public bool _displaying;
+		
 		public virtual bool needDisplayTooltip()
 		{
-			return ! (this._storage.has(global::heat.gametable.tooltips.ItIsYouTooltipModel.SHOWN_KEY, global::lorvinor.storage.StorageMode.UserSpecific)) ;
+			return ! (this._displaying || this._storage.has(global::heat.gametable.tooltips.ItIsYouTooltipModel.SHOWN_KEY, global::lorvinor.storage.StorageMode.UserSpecific)) ;
 		}
 		
 		
 		public virtual void startDisplaying()
 		{
+			this._displaying = true;
+		}
+		
+		
+		public virtual void markTooltipAsShown()
+		{
 			this._storage.save(global::heat.gametable.tooltips.ItIsYouTooltipModel.SHOWN_KEY, true, global::lorvinor.storage.StorageMode.UserSpecific);
+		}
+		
+		
+		public virtual void finishDisplaying()
+		{
+			this._displaying = false;
 		}
 	}
 }
