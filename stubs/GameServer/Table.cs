@@ -1,5 +1,6 @@
 // Stand-in for the game server's table calls: RegisterOnlineGame (a seat at a game of the stakes the
-// buy-in fits), RegisterGame (a rebuy, or a seat at the game named), JoinGame, LeaveGame,
+// buy-in fits), RegisterGame (a rebuy, or a seat at the game named), JoinGame (a seat, or a buy-in
+// for a seat whose stack is out), LeaveGame,
 // GetPokerRound (the round again once its version has changed, or as it is after a hold shorter
 // than the request's timeout, Lpi), GetCurrentPokerRound (the hand in play, held while the last one
 // is over), MakeAction and RevealPlayerCards. Each answer is the round as
@@ -103,7 +104,7 @@ namespace Stubs.Servers
             return game;
         }
 
-        /// <summary>JoinGame: a seat at the game the player watches.</summary>
+        /// <summary>JoinGame: a seat at the game the player watches, or the buy-in for his seat there once its stack is out.</summary>
         private static object Join(State state, Player player, long gameId, double buyIn, DateTime now)
         {
             Game game = state.Games.FirstOrDefault(g => g.Id == gameId);
@@ -111,17 +112,23 @@ namespace Stubs.Servers
             {
                 return NoGame;
             }
-            if (game.SeatOf(player) >= 0)
+            int seat = game.SeatOf(player);
+            if (seat >= 0 && game.Seats[seat].Stack > 0)
             {
                 return game;
             }
-            if (!game.HasFreeSeat)
+            if (seat < 0 && !game.HasFreeSeat)
             {
                 return Reply.Error(400, 9, "The table is full");
             }
             if (player.Chips < buyIn || buyIn < game.Stakes.MinBuyIn || buyIn > game.Stakes.MaxBuyIn)
             {
                 return NotEnoughChips;
+            }
+            if (seat >= 0)
+            {
+                game.Rebuy(player, buyIn);
+                return game;
             }
             state.Games.FirstOrDefault(g => g.Id == player.GameId)?.Leave(player, now);
             game.Sit(player, buyIn, now);

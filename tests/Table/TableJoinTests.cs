@@ -1,3 +1,4 @@
+using System.Linq;
 using Stubs.Servers;
 using Tests.Start;
 using Xunit;
@@ -6,7 +7,8 @@ namespace Tests.Table
 {
     /// <summary>
     /// A guest's way back to his table against the game servers' stand-in: seated from the lobby,
-    /// a new start of the game while his game is on brings him back to that table.
+    /// a new start of the game while his game is on brings him back to that table, and once his
+    /// stack is out the seat's join button buys him in again.
     /// </summary>
     [Collection("TaskUtils")]
     public class TableJoinTests
@@ -29,6 +31,52 @@ namespace Tests.Table
             using var again = new StartedGame(player.Id, server: server);
             StartedGame.WaitUntil(() => again.Shows("opp1"), "the table", again.Game);
             Assert.False(again.Shows("tableItem"));
+        }
+
+        [Fact]
+        public void The_seats_join_button_buys_a_player_whose_stack_is_out_in_again_and_the_next_hand_deals_him_in()
+        {
+            using var game = new StartedGame();
+            game.EnterLobby();
+            game.Tap("tableItem");
+            game.Tap("btnBuyIn");
+            Player player = game.Player;
+            StartedGame.WaitUntil(() =>
+            {
+                var nodes = game.Game.ListVisibleNodes().ToList();
+                int fold = nodes.IndexOf("btn0");
+                return fold >= 0 && nodes.Skip(fold).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action");
+            }, "his turn", game.Game);
+            // His stack lost by the hand's end: no hand is dealt to him.
+            Game table = null;
+            StartedGame.WaitUntil(() =>
+            {
+                lock (game.Server.State.Lock)
+                {
+                    table = game.Server.State.Games.Single(g => g.Id == player.GameId);
+                    if (table.Hand.Ended)
+                    {
+                        table.Seats[table.SeatOf(player)].Stack = 0;
+                    }
+                    return table.Hand.Ended;
+                }
+            }, "the hand's end");
+            double chips = player.Chips;
+
+            // The seat's join button, taken once the game has had a round since the hand's end, opens the buy-in popup.
+            StartedGame.WaitUntil(() => game.Game.Tap("btnJoin") && game.Shows("btnBuyIn"), "the buy-in popup", game.Game);
+            game.Tap("btnBuyIn");
+            StartedGame.WaitUntil(() =>
+            {
+                lock (game.Server.State.Lock)
+                {
+                    return table.Hand.Of(player.Id) != null && !table.Hand.Ended;
+                }
+            }, "a hand dealt to him", game.Game);
+            lock (game.Server.State.Lock)
+            {
+                Assert.Equal(chips - player.Chips, table.Hand.Of(player.Id).InitialStack);
+            }
         }
     }
 }
