@@ -29,6 +29,7 @@ namespace Stubs.Servers
         public double Bet;
         public double Total;
         public bool Folded;
+        public int? FoldedIn;
         public bool AllIn;
         public bool Acted;
         public bool Shown;
@@ -282,7 +283,7 @@ namespace Stubs.Servers
                     break;
                 case 4:
                     player.Folded = true;
-                    player.Player.Folds[hand.Status]++;
+                    player.FoldedIn = hand.Status;
                     break;
                 case 1:
                     break;
@@ -384,6 +385,11 @@ namespace Stubs.Servers
                     p.Player.Chips += p.Won;
                 }
                 p.Player.HandsPlayed++;
+                if (p.FoldedIn is int round)
+                {
+                    // A fold counts with its hand, in the betting round it was made in.
+                    p.Player.Folds[round]++;
+                }
                 p.Player.AddPoints(p.Won > p.Total ? 25 : 10);
             }
             hand.Status = 4;

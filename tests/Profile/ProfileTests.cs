@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading;
 using Tests.Start;
 using Xunit;
@@ -6,7 +7,7 @@ using lorvinor.profile;
 namespace Tests.Profile
 {
     /// <summary>
-    /// The player's own profile, the connection and links, from the start (StartedGame).
+    /// The player's own profile, his folds read in it, the connection and links, from the start (StartedGame).
     /// </summary>
     [Collection("TaskUtils")]
     public class ProfileTests
@@ -31,6 +32,42 @@ namespace Tests.Profile
             game.Tap("btnSave");
             StartedGame.WaitUntil(() => game.Player.ImageUrl == game.Server.BaseUrl + "images/guest4.png", "the picked avatar at the server");
             Assert.Equal("Neo", game.Player.Name);
+        }
+
+        [Fact]
+        public void TheFoldsReadInTheMiddleOfAHandAreNoMoreThanHisHands()
+        {
+            using var game = new StartedGame();
+            game.EnterLobby();
+            game.Tap("tableItem");
+            game.Tap("btnBuyIn");
+            Stubs.Servers.Player player = game.Player;
+            // He folds at his turn in two hands, each time with two others left to play the hand on.
+            foreach (int played in new[] { 0, 1 })
+            {
+                Stubs.Servers.Hand hand = null;
+                StartedGame.WaitUntil(() =>
+                {
+                    var nodes = game.Game.ListVisibleNodes().ToList();
+                    int fold = nodes.IndexOf("btn0");
+                    lock (game.Server.State.Lock)
+                    {
+                        hand = game.Server.State.Games.FirstOrDefault(g => g.Id == player.GameId)?.Hand;
+                        if (player.HandsPlayed < played || hand?.Acting?.Player != player || hand.Players.Count(p => !p.Folded) < 3)
+                        {
+                            return false;
+                        }
+                    }
+                    return fold >= 0 && nodes.Skip(fold).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action");
+                }, "his turn", game.Game);
+                StartedGame.WaitUntil(() => { lock (game.Server.State.Lock) { return hand.Of(player.Id).Folded; } }, "his fold");
+            }
+
+            // His profile at once, as the card reads it.
+            var profiles = game.Resolve<IGetPlayerProfileService>();
+            var read = game.Run(() => profiles.getPlayerProfile(new lorvinor.models.UserId(player.Id, null), "velvadex", null));
+            var folds = ((lorvinor.data.dto.PlayerProfileDTO)read.@params[0]).getPlayerStatistics().get_foldsRatio();
+            Assert.InRange(folds.preflopValue, 1, 100);
         }
 
         [Fact]
