@@ -22,6 +22,8 @@ namespace Evtero.Scene.V3
             { "hide_popup", new[] { "popupClosed" } }, // RingsPopupMoreInfoPresenter.cs:574
             { "win", new[] { "orbStart" } }, // GameTableUserViewController.cs:669-685, 728
             { "win_alone", new[] { "orbStart" } }, // GameTableUserViewController.cs:690-701
+            { "you_indicator", new[] { "youIndicatorEnded" } }, // GameTableViewController.cs:548-551 (first session)
+            { "your_cards_indicator", new[] { "yourCardsIndicatorEnded" } }, // GameTableUserViewController.cs:961-962
             { "megabonus_hide", new[] { "megabonus_hidden" } }, // MegabonusTableIndicatorPresenter.cs:1454, entered at :555
             { "megabonus_ready_hide", new[] { "megabonus_hidden" } }, // the same, :560
             { "megabonus_streak_hide_short", new[] { "megabonus_hidden" } }, // the same, :1255

@@ -70,6 +70,14 @@ namespace Tests.Table
         }
 
         [Fact]
+        public void A_new_guests_first_table_shows_the_first_session_indicators_once_and_keeps_them_as_shown()
+        {
+            using var game = new Seated();
+            StartedGame.WaitUntil(() => !game.Resolve<global::heat.gametable.tooltips.ItIsYouTooltipModel>().needDisplayTooltip()
+                && !game.Resolve<global::heat.gametable.tooltips.ItIsYourCardsTooltipModel>().needDisplayTooltip(), "both indicators' end", game.Game);
+        }
+
+        [Fact]
         public void The_flop_comes_face_up_on_the_board_and_the_bets_gather_in_the_pot()
         {
             using var game = new Seated();
