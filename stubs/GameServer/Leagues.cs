@@ -219,7 +219,7 @@ namespace Stubs.Servers
             {
                 ["rings"] = J.Array(RingIds.Select(r => (JsonNode)new JsonObject
                 {
-                    ["id"] = r, ["state"] = r == progressing ? "PROGRESSING" : player.RingPoints.GetValueOrDefault(r) >= Target(r) ? "ACHIEVED" : "LOCKED",
+                    ["id"] = r, ["state"] = r == progressing ? "PROGRESSING" : Achieved(player).Contains(r) ? "ACHIEVED" : "LOCKED",
                     ["currentPoints"] = player.RingPoints.GetValueOrDefault(r), ["targetPoints"] = Target(r), ["chipsPrize"] = ChipsPrize(r),
                 })),
                 ["mission"] = Mission(player, progressing),

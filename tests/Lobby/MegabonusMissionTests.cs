@@ -30,9 +30,7 @@ namespace Tests.Lobby
             // The last two mission hands, played to their end (checked or called), each counted once at the server.
             StartedGame.WaitUntil(() =>
             {
-                var nodes = game.Game.ListVisibleNodes().ToList();
-                int buttons = nodes.IndexOf("btn0");
-                if (buttons >= 0 && nodes.Skip(buttons).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn1/action"))
+                if (game.OffersHisMoves() && game.Game.Tap("btn1/action"))
                 {
                     Thread.Sleep(500);
                 }

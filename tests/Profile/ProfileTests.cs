@@ -73,8 +73,7 @@ namespace Tests.Profile
                 Stubs.Servers.Hand hand = null;
                 StartedGame.WaitUntil(() =>
                 {
-                    var nodes = game.Game.ListVisibleNodes().ToList();
-                    int fold = nodes.IndexOf("btn0");
+                    bool offered = game.OffersHisMoves();
                     lock (game.Server.State.Lock)
                     {
                         hand = game.Server.State.Games.FirstOrDefault(g => g.Id == player.GameId)?.Hand;
@@ -83,7 +82,7 @@ namespace Tests.Profile
                             return false;
                         }
                     }
-                    return fold >= 0 && nodes.Skip(fold).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action");
+                    return offered && game.Game.Tap("btn0/action");
                 }, "his turn", game.Game);
                 StartedGame.WaitUntil(() => { lock (game.Server.State.Lock) { return hand.Of(player.Id).Folded; } }, "his fold");
             }

@@ -128,6 +128,14 @@ namespace Tests.Start
 
         public bool Shows(string id) => Game.ListVisibleNodes().Any(n => n == id || n.StartsWith(id + ": ", StringComparison.Ordinal));
 
+        /// <summary>Whether the table offers the player his moves: its action buttons show, FOLD among them.</summary>
+        public bool OffersHisMoves()
+        {
+            var nodes = Game.ListVisibleNodes().ToList();
+            int buttons = nodes.IndexOf("btn0");
+            return buttons >= 0 && nodes.Skip(buttons).Take(3).Contains("btnName: FOLD");
+        }
+
         public bool ShowsText(string text) => Game.ListVisibleNodes().Any(n => n.EndsWith(": " + text, StringComparison.OrdinalIgnoreCase));
 
         /// <summary>The texts of the visible nodes with the id, depth first, once one shows.</summary>

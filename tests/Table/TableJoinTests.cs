@@ -41,12 +41,7 @@ namespace Tests.Table
             game.Tap("tableItem");
             game.Tap("btnBuyIn");
             Player player = game.Player;
-            StartedGame.WaitUntil(() =>
-            {
-                var nodes = game.Game.ListVisibleNodes().ToList();
-                int fold = nodes.IndexOf("btn0");
-                return fold >= 0 && nodes.Skip(fold).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action");
-            }, "his turn", game.Game);
+            StartedGame.WaitUntil(() => game.OffersHisMoves() && game.Game.Tap("btn0/action"), "his turn", game.Game);
             // His stack lost by the hand's end: no hand is dealt to him.
             Game table = null;
             StartedGame.WaitUntil(() =>

@@ -142,12 +142,7 @@ namespace Tests.Table
             using var game = new Seated(Promotion);
             game.WaitForTheBadge();
             // A hand played (folded): the next hand's round brings the promotion's progress.
-            StartedGame.WaitUntil(() =>
-            {
-                var nodes = game.Game.ListVisibleNodes().ToList();
-                int fold = nodes.IndexOf("btn0");
-                return fold >= 0 && nodes.Skip(fold).Take(3).Contains("btnName: FOLD") && game.Game.Tap("btn0/action");
-            }, "the player's turn", game.Game);
+            StartedGame.WaitUntil(() => game.OffersHisMoves() && game.Game.Tap("btn0/action"), "the player's turn", game.Game);
             // The badge takes it once the megabonus badge, whose turn the table's swap ends, has hidden
             // and the promotion's has shown again.
             StartedGame.WaitUntil(() => game.Shows("txtProgress: 1/3"), "the promotion's progress", game.Game);
@@ -165,12 +160,11 @@ namespace Tests.Table
                 // hand, its pot his (his seat's win, whose timeline lets the table go on).
                 StartedGame.WaitUntil(() =>
                 {
-                    var nodes = game.Game.ListVisibleNodes().ToList();
-                    int fold = nodes.IndexOf("btn0");
+                    bool offered = game.OffersHisMoves();
                     lock (game.Server.State.Lock)
                     {
                         table = game.Server.State.Games.Single(g => g.Id == game.Player.GameId);
-                        if (table.Hand?.Acting?.Player != game.Player || table.Hand.Id == hand || fold < 0 || !nodes.Skip(fold).Take(3).Contains("btnName: FOLD"))
+                        if (table.Hand?.Acting?.Player != game.Player || table.Hand.Id == hand || !offered)
                         {
                             return false;
                         }
