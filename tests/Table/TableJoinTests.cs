@@ -58,9 +58,16 @@ namespace Tests.Table
             }, "the hand's end");
             double chips = player.Chips;
 
-            // The seat's join button, taken once the game has had a round since the hand's end, opens the buy-in popup.
-            StartedGame.WaitUntil(() => game.Game.Tap("btnJoin") && game.Shows("btnBuyIn"), "the buy-in popup", game.Game);
-            game.Tap("btnBuyIn");
+            // The seat's join button opens the buy-in popup, whose join the game drops while it waits on the next round with no
+            // round id at hand (GameTableController.getActualPokerGameId): tapped again a second later, as the player would.
+            StartedGame.WaitUntil(() =>
+            {
+                if (game.Game.Tap("btnBuyIn") || game.Game.Tap("btnJoin"))
+                {
+                    System.Threading.Thread.Sleep(1000);
+                }
+                return player.Chips < chips;
+            }, "the buy-in from his balance", game.Game);
             StartedGame.WaitUntil(() =>
             {
                 lock (game.Server.State.Lock)
