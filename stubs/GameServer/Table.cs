@@ -56,7 +56,8 @@ namespace Stubs.Servers
         /// RegisterOnlineGame: a game of the stakes the player picked, which the request names only
         /// by the buy-in: the table's minimum (the lobby's quick seats), or else the amount the
         /// buy-in popup set, which the lowest stakes that take it have (another game when a new
-        /// table is asked for).
+        /// table is asked for). At the game he already sits at for those stakes, a stack that is out
+        /// buys in again, as the seat's join does.
         /// </summary>
         private static object RegisterOnline(State state, Player player, Call call, DateTime now)
         {
@@ -70,7 +71,8 @@ namespace Stubs.Servers
             Game current = state.Games.FirstOrDefault(g => g.Id == player.GameId);
             if (current != null && current.Stakes == stakes && call.Get("isNewTable") != "true")
             {
-                return current;
+                // His seat there, or its buy-in once its stack is out.
+                return Join(state, player, current.Id, buyIn, now);
             }
             if (player.Chips + (current == null ? 0 : current.Seats[current.SeatOf(player)].Stack) < buyIn)
             {
@@ -128,6 +130,7 @@ namespace Stubs.Servers
             if (seat >= 0)
             {
                 game.Rebuy(player, buyIn);
+                game.Update(now);
                 return game;
             }
             state.Games.FirstOrDefault(g => g.Id == player.GameId)?.Leave(player, now);

@@ -34,6 +34,48 @@ namespace Tests.Table
         }
 
         [Fact]
+        public void A_player_whose_stack_was_out_when_the_game_closed_buys_in_again_at_the_lobbys_table_and_is_dealt_in()
+        {
+            string data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "standin-" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(data);
+            Player player;
+            using (var server = new GameServer(GameServer.FreePort(), data))
+            {
+                server.Start();
+                using var first = new StartedGame(server: server);
+                first.EnterLobby();
+                first.Tap("tableItem");
+                first.Tap("btnBuyIn");
+                player = first.Player;
+                StartedGame.WaitUntil(() => player.GameId != 0, "the registration", first.Game);
+            }
+            // Closed with his stack out: the next start brings him to the lobby.
+            string state = System.IO.Path.Combine(data, "state.json");
+            var saved = System.Text.Json.Nodes.JsonNode.Parse(System.IO.File.ReadAllText(state));
+            saved["Games"][0]["Seats"].AsArray().Single(s => s != null && (long)s["Player"] == player.Id)["Stack"] = 0;
+            System.IO.File.WriteAllText(state, saved.ToJsonString());
+
+            using var again = new GameServer(GameServer.FreePort(), data);
+            again.Start();
+            using var game = new StartedGame(player.Id, server: again);
+            game.EnterLobby();
+            double chips = game.Player.Chips;
+            game.Tap("tableItem");
+            game.Tap("btnBuyIn");
+            Player seated = game.Player;
+            HandPlayer dealt = null;
+            StartedGame.WaitUntil(() =>
+            {
+                lock (again.State.Lock)
+                {
+                    dealt = again.State.Games.Single(g => g.Id == seated.GameId).Hand?.Of(seated.Id);
+                    return dealt != null && chips > seated.Chips;
+                }
+            }, "a hand dealt to him", game.Game);
+            Assert.Equal(chips - seated.Chips, dealt.InitialStack);
+        }
+
+        [Fact]
         public void The_seats_join_button_buys_a_player_whose_stack_is_out_in_again_and_the_next_hand_deals_him_in()
         {
             using var game = new StartedGame();
