@@ -28,6 +28,9 @@ namespace Tests.Table
                 StartedGame.WaitUntil(() => player.GameId != 0, "the registration", first.Game);
             }
 
+            // The closed game's last poll of its round, which the stand-in holds for up to 6 s, comes back before the next
+            // start: after the new login it would find its session taken, log in again and take the new game's session.
+            System.Threading.Thread.Sleep(7000);
             using var again = new StartedGame(player.Id, server: server);
             StartedGame.WaitUntil(() => again.Shows("opp1"), "the table", again.Game);
             Assert.False(again.Shows("tableItem"));
