@@ -13,20 +13,24 @@ namespace Tests.Table
     [Collection("TaskUtils")]
     public class TableJoinTests
     {
+        /// <summary>A new guest of the stand-in seated from the lobby's first table, and the game closed.</summary>
+        private static Player SeatedFromTheLobby(GameServer server)
+        {
+            using var first = new StartedGame(server: server);
+            first.EnterLobby();
+            first.Tap("tableItem");
+            first.Tap("btnBuyIn");
+            Player player = first.Player;
+            StartedGame.WaitUntil(() => player.GameId != 0, "the registration", first.Game);
+            return player;
+        }
+
         [Fact]
         public void A_start_while_the_players_game_is_on_brings_him_back_to_its_table()
         {
             using var server = new GameServer(GameServer.FreePort(), null);
             server.Start();
-            Player player;
-            using (var first = new StartedGame(server: server))
-            {
-                first.EnterLobby();
-                first.Tap("tableItem");
-                first.Tap("btnBuyIn");
-                player = first.Player;
-                StartedGame.WaitUntil(() => player.GameId != 0, "the registration", first.Game);
-            }
+            Player player = SeatedFromTheLobby(server);
 
             // The closed game's last poll of its round, which the stand-in holds for up to 6 s, comes back before the next
             // start: after the new login it would find its session taken, log in again and take the new game's session.
@@ -45,12 +49,7 @@ namespace Tests.Table
             using (var server = new GameServer(GameServer.FreePort(), data))
             {
                 server.Start();
-                using var first = new StartedGame(server: server);
-                first.EnterLobby();
-                first.Tap("tableItem");
-                first.Tap("btnBuyIn");
-                player = first.Player;
-                StartedGame.WaitUntil(() => player.GameId != 0, "the registration", first.Game);
+                player = SeatedFromTheLobby(server);
             }
             // Closed with his stack out: the next start brings him to the lobby.
             string state = System.IO.Path.Combine(data, "state.json");
