@@ -235,6 +235,9 @@ namespace Poker.Mobile.Infra.Networking
 		{
 			if (_requestMethod == HttpMethod.Get)
 				return null;
+			var bytes = data as byte[];
+			if (bytes != null)
+				return new ByteArrayContent(bytes);
 			return new StringContent(data as string);
 		}
 
