@@ -120,6 +120,11 @@ namespace Poker.Mobile.Infra.Payments
                     BaseLogger.Instance.Info(e.Message);
                     _paymentStatus = PaymentStatus.Canceled;
                 }
+                catch (Exception e)
+                {
+                    BaseLogger.Instance.Error(e);
+                    _paymentStatus = PaymentStatus.Failed;
+                }
                 finally
                 {
                     _service.FinishPurchase(_paymentStatus, _nativeTransaction, _product);
