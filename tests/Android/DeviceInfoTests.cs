@@ -30,6 +30,7 @@ namespace Tests.AndroidInfra
             Assert.NotEqual(first.Guid, first.AuthenticationGuid);
             // No serial number here, but a valid Android id: the udid is Android-id based.
             Assert.StartsWith(UdidType.AndroidIdBased, first.Udid);
+            Assert.Equal(UdidType.AndroidIdBased.Length + first.AndroidId.Length, first.Udid.Length);
             Assert.Equal(first.Guid, second.Guid);
             Assert.Equal(first.AuthenticationGuid, second.AuthenticationGuid);
             Assert.Equal(first.Udid, second.Udid);

@@ -146,7 +146,7 @@ namespace Poker.Mobile.Infra.Device
                 if (IsValidSerial(serial))
                     udid = BuildUdid(UdidType.SerialNumberBased, serial);
                 else if (IsValidAndroidId(androidId))
-                    udid = BuildUdid(UdidType.AndroidIdBased, guid);
+                    udid = BuildUdid(UdidType.AndroidIdBased, androidId);
                 else
                     udid = BuildUdid(UdidType.GuidBased, guid);
                 SaveString(UdidKey, udid);
