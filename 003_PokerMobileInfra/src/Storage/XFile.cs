@@ -53,9 +53,11 @@ namespace Poker.Mobile.Infra.Storage
                     stream.SetLength(0L);
                     return stream;
                 case XFileMode.ReadWrite:
-                    // Opens an existing file or creates a new one, positioned at the start, with
+                    // Opens an existing file or creates a new one, positioned at the end, with
                     // no sharing.
-                    return _fileInfo.Open(FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                    var appendStream = _fileInfo.Open(FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                    appendStream.Seek(0L, SeekOrigin.End);
+                    return appendStream;
                 default:
                     throw new NotSupportedException();
             }
