@@ -58,6 +58,7 @@ namespace Tests.AndroidInfra
             var intent = Assert.Single(RateUs(hasStoreApp: false));
 
             Assert.Equal("http://play.google.com/store/apps/details?id=" + Application.Context.PackageName, intent.DataString);
+            Assert.Equal(ActivityFlags.NewTask, intent.Flags);
         }
     }
 }

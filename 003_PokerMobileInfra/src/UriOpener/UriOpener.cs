@@ -49,9 +49,9 @@ namespace Poker.Mobile.Infra.UriOpener
             }
             catch (ActivityNotFoundException)
             {
-                // With no store app installed, falls back to the web store page with no flags.
-                // Launching from the application context without NewTask may throw here.
-                var webIntent = CreateActionViewIntent(_marketWebUri);
+                // With no store app installed, falls back to the web store page.
+                // Launching from the application context needs the NewTask flag.
+                var webIntent = CreateActionViewIntent(_marketWebUri, CustomUrlFlags);
                 _context.StartActivity(webIntent);
             }
         }
