@@ -27,6 +27,10 @@ namespace com.hurlant.util
 		{
 			if (( value < 0 ))
 			{
+				if (( value == int.MinValue ))
+				{
+					return "-" + global::com.hurlant.util.Std2.@string(-( value / radix ), radix) + global::haxe.lang.StringExt.charAt(global::com.hurlant.util.CType.DIGITS, -( value % radix ));
+				}
 				return global::haxe.lang.Runtime.concat("-", ((object) (global::com.hurlant.util.Std2.@string(((int) (-( value )) ), ((int) (radix) ))) ));
 			}
 			if (( value == 0 ))
