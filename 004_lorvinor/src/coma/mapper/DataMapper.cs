@@ -119,6 +119,8 @@ namespace coma.mapper
 			// build resolves its own links before the outer pass goes on.
 			global::Array<object> previousLinks = this._links;
 			this._links = new global::Array<object>(new object[]{});
+			try
+			{
 			// __mapFrom is called by name, so the target must expose it as a field.
 			global::haxe.lang.Runtime.callField(((object) (target) ), "__mapFrom", 705473286, ((global::Array) (new global::Array<object>(new object[]{this, data})) ));
 			{
@@ -133,7 +135,11 @@ namespace coma.mapper
 					link.target.__resolveFrom(((global::coma.mapper.DataMapper) (this) ), ((object) (link.data) ));
 				}
 			}
-			this._links = previousLinks;
+			}
+			finally
+			{
+				this._links = previousLinks;
+			}
 			return target;
 		}
 		
