@@ -91,9 +91,10 @@ namespace evtero.platform.mobile.loaders {
 		/// completed is at least 0 children.
 		/// </summary>
 		public override void performLoad() {
-			// Only the completed count is reset; _currentIndex is not, so a second load starts no
-			// children and completes only through checkComplete.
+			// The completed count and _currentIndex are reset, so a second load starts every child
+			// again.
 			this._loadersCompleted = 0;
+			this._currentIndex = 0;
 			this.loadNextBatch();
 			this.checkComplete();
 		}
