@@ -20,8 +20,8 @@ namespace evtero.platform.mobile.loaders {
 			evtero.platform.mobile.loaders.Loader<object>.__hx_ctor_evtero_platform_mobile_loaders_Loader<object>(__temp_me16, url);
 			// Progress starts at zero so resolveProgress reports 0 until the first Progress event.
 			__temp_me16._progress = ((float) (0.0) );
-			// The client is built once here. cleanup clears the field, so a retry through
-			// performFail calls Send on a null client.
+			// The client is built here for the first load; performLoad builds a new one once
+			// cleanup has cleared it, as for a retry through performFail.
 			__temp_me16._loader = new Poker.Mobile.Infra.Networking.HaxeHttpClient("GET", default(string), new System.Collections.Generic.KeyValuePair<string, string>[]{}, default(object), url, 0);
 			( __temp_me16._loader ).Success += ((System.Action<System.Object>) (new System.Action<System.Object>(((evtero.platform.mobile.loaders.BytesLoader) (__temp_me16) ).onLoaded)) ) ;
 			( __temp_me16._loader ).Error += ((System.Action<System.String, System.Object>) (new System.Action<System.String, System.Object>(((evtero.platform.mobile.loaders.BytesLoader) (__temp_me16) ).onError)) ) ;
@@ -39,6 +39,12 @@ namespace evtero.platform.mobile.loaders {
 		
 		
 		public override void performLoad() {
+			if (this._loader == default(Poker.Mobile.Infra.Networking.HaxeHttpClient)) {
+				this._loader = new Poker.Mobile.Infra.Networking.HaxeHttpClient("GET", default(string), new System.Collections.Generic.KeyValuePair<string, string>[]{}, default(object), this.url, 0);
+				( this._loader ).Success += ((System.Action<System.Object>) (new System.Action<System.Object>(this.onLoaded)) ) ;
+				( this._loader ).Error += ((System.Action<System.String, System.Object>) (new System.Action<System.String, System.Object>(this.onError)) ) ;
+				( this._loader ).Progress += ((System.Action<System.Single>) (new System.Action<System.Single>(this.onProgress)) ) ;
+			}
 			( ( (Poker.Mobile.Infra.Networking.HaxeHttpClient) (this._loader) ) ).Send();
 		}
 		
