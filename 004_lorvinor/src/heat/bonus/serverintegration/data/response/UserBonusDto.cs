@@ -95,7 +95,7 @@ namespace heat.bonus.serverintegration.data.response {
 				global::heat.bonus.serverintegration.data.response.SkuUnit ringUnit = null;
 				for (int i = 0; i < this.skuUnits.length; i++) {
 					global::heat.bonus.serverintegration.data.response.SkuUnit unit = ((global::heat.bonus.serverintegration.data.response.SkuUnit) (this.skuUnits[i]) );
-					if (( unit.skuId == 84 ) && ( unit.amount > 0 )) {
+					if (( unit != null ) && ( unit.skuId == 84 ) && ( unit.amount > 0 )) {
 						ringUnit = unit;
 						break;
 					}
