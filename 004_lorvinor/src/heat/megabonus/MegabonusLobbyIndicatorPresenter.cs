@@ -182,6 +182,8 @@ namespace heat.megabonus {
                 ((global::Evtero.Scene.V3.ContainerNode) (view) ).EventFilters.Remove(((global::Evtero.Events.Filters.AbstractEventFilter) (this._outsideClickEventFilter) ));
                 #line 59 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 this._megabonusWheelSpinner.dispose();
+                this.stopMegabonusTimer();
+                ((global::Evtero.Scene.V3.ContainerNode) (view) ).RemoveChild(((global::Evtero.Scene.V3.AbstractNode) (this._megabonusTimer) ), global::Evtero.Components.ComponentRemoveMode.Dispose);
                 #line 60 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 global::momo.signals.SignalBase0 assetsLoadedSignal = this._megabonusResourceMonitor.onAssetsLoadingFinished;
                 #line 60 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
