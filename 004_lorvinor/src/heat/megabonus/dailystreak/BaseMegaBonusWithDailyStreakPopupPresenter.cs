@@ -118,6 +118,7 @@ namespace heat.megabonus.dailystreak
 			global::Evtero.Scene.V3.Widgets.ButtonNode btnTell = ((global::Evtero.Scene.V3.Widgets.ButtonNode) (((object) (global::haxe.lang.Runtime.getField(this._typedDailyStreakView, "btnTell", 1518603949, true)) )) );
 			global::Evtero.Scene.V3.Widgets.AbstractButtonNode btnTell1 = btnTell;
 			global::Evtero.Scene.V3.Widgets.AbstractButtonNode button = btnTell1;
+			button.Clicked -= new global::System.Action(this.onTellMore);
 			button.Clicked += new global::System.Action(this.onTellMore);
 			global::Evtero.Scene.V3.Widgets.ButtonNode btnTell2 = ((global::Evtero.Scene.V3.Widgets.ButtonNode) (((object) (global::haxe.lang.Runtime.getField(this._typedDailyStreakView, "btnTell", 1518603949, true)) )) );
 			((global::Evtero.Scene.V3.Widgets.WidgetNode) (btnTell2) ).Disabled = false;
