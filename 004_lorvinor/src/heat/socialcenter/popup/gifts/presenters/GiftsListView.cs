@@ -721,13 +721,23 @@ namespace heat.socialcenter.popup.gifts.presenters{
 		
 		
 		/// <summary>
-		/// Removes the bonus and rebuilds the model from the current friends. The friends already
-		/// carry any padding, and setData adds two more empty entries if the cell count is still
+		/// Removes the bonus and rebuilds the model from the current friends. Earlier padding is
+		/// left out, and setData adds two empty entries again if the cell count is still
 		/// above 6.
 		/// </summary>
 		public virtual  void updateDataAfterSystemRewardManipulation(global::heat.bonus.serverintegration.data.BonusData removedItem){
 			this._bonuses.remove(removedItem);
-			this.setData(this._friends, this._bonuses, this._systemRewardCache);
+			Array<object> friends = new Array<object>();
+			{
+				int i = 0;
+				while (i < this._friends.length) {
+					object friend = this._friends[i++];
+					if ( ! (object.ReferenceEquals(friend, global::lorvinor.models.social.gifts.FriendWithGiftModel.EMPTY_MODEL)) ) {
+						friends.push(friend);
+					}
+				}
+			}
+			this.setData(friends, this._bonuses, this._systemRewardCache);
 		}
 		
 		
