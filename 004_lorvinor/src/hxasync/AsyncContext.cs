@@ -11,7 +11,9 @@ namespace hxasync {
         static AsyncContext() {
             // One map shared by every generic instantiation, since it is always reached through
             // AsyncContext<object, object>.
-            global::hxasync.AsyncContext<object, object>.all = new global::haxe.ds.IntMap<object>();
+            if (( global::hxasync.AsyncContext<object, object>.all == null )) {
+                global::hxasync.AsyncContext<object, object>.all = new global::haxe.ds.IntMap<object>();
+            }
         }
         
         public AsyncContext(global::haxe.lang.EmptyObject empty)
