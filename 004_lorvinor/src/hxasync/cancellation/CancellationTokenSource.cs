@@ -122,8 +122,13 @@ namespace hxasync.cancellation {
                     this.cancel();
                     return;
                 }
-                // Replaces the field without stopping a timer already stored there, so an earlier
-                // timer can still fire.
+                // Stops a timer already stored there before replacing the field, so only the
+                // latest timer can fire.
+                if (( this._delayedCancellationTimer != default(global::haxe.Timer) )) {
+                    this._delayedCancellationTimer.stop();
+                    this._delayedCancellationTimer.run = default(global::haxe.lang.Function);
+                    this._delayedCancellationTimer = default(global::haxe.Timer);
+                }
                 this._delayedCancellationTimer = global::hxasync.utils.TimerUtil.delay(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "cancel", 942927226)) ), totalMs);
             } } }
         }
