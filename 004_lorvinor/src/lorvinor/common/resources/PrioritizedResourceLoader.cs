@@ -68,8 +68,7 @@ namespace lorvinor.common.resources{
 				// for the current load to finish.
 				this.loadNextPackage();
 			}
-			else if (topPriori) {
-				this._queue.@remove(((object) (packageName) ));
+			else if (topPriori && this._queue.@remove(((object) (packageName) ))) {
 				this._queue.push(((object) (packageName) ));
 			}
 			
