@@ -338,13 +338,20 @@ namespace lorvinor.controllers.analytics{
 		
 		
 		/// <summary>
-		/// Copies request and response details into the given map and returns that same map. The
-		/// response and its request must not be null here.
+		/// Copies request and response details into the given map and returns that same map. A
+		/// null response or request leaves its details out.
 		/// </summary>
 		public virtual haxe.ds.StringMap<object> fillJavaErrorParams(haxe.ds.StringMap<object> @params, lorvinor.servercommunication.PFResponseMessage response) {
-			@params.set("api_method", global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(( (object) (response.requestMessage) ), "apiMethod", 1070061339, true)));
-			@params.set("request_url", response.requestMessage.get_uri());
-			@params.set("request_payload", response.requestMessage.get_payload());
+			if (response == null) {
+				return @params;
+			}
+			
+			if (response.requestMessage != null) {
+				@params.set("api_method", global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(( (object) (response.requestMessage) ), "apiMethod", 1070061339, true)));
+				@params.set("request_url", response.requestMessage.get_uri());
+				@params.set("request_payload", response.requestMessage.get_payload());
+			}
+			
 			@params.set("http_response", global::Std.@string(response.statusCode));
 			@params.set("content", response.content);
 			return @params;
