@@ -47,6 +47,15 @@ namespace Tests.Social
         }
 
         [Fact]
+        public void A_popups_kind_is_read_from_its_t_tag_past_the_line_breaks_between_the_tags()
+        {
+            var popup = new global::coma.mapper.DataMapper(new haxe.lang.Null<bool>(true, true)).create<ServerPopupDTO>(
+                new global::haxe.format.JsonParser("{\"Seq\":3,\"Type\":0,\"Msg\":\"\\n<t>24</t>\\n<layout>simple</layout>\"}").parseRec(), typeof(ServerPopupDTO));
+
+            Assert.Equal("24", popup.type);
+        }
+
+        [Fact]
         public void A_personal_offer_is_offered_in_its_popup_then_shown_in_the_lobby_until_bought()
         {
             var offer = new global::lorvinor.data.dto.promotions.PersonalOfferPromotion

@@ -143,12 +143,11 @@ namespace lorvinor.data.dto
 					while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(iterator, "hasNext", 407283053, default(global::Array))))
 					{
 						global::Xml xmlArg = ((global::Xml) (global::haxe.lang.Runtime.callField(iterator, "next", 1224901875, default(global::Array))) );
-						// A non-element child, such as text between tags, throws. The catch logs
-						// it and falls back to the Type value, so a later "t" tag is never
-						// reached.
+						// A non-element child, such as text between tags, is skipped so a later
+						// "t" tag is still reached.
 						if (( xmlArg.nodeType != global::Xml.Element ))
 						{
-							throw global::haxe.lang.HaxeException.wrap(global::haxe.lang.Runtime.concat("Bad node type, expected Element but found ", global::haxe.lang.Runtime.toString(xmlArg.nodeType)));
+							continue;
 						}
 						
 						if (string.Equals(xmlArg.nodeName, "t"))
