@@ -183,12 +183,12 @@ namespace lorvinor.data.providers
 		
 		/// <summary>
 		/// Matches the external ids first and falls back to comparing numeric ids with a float
-		/// tolerance. With no session on either side, both external ids are null and compare equal,
-		/// so the result is true.
+		/// tolerance. With no session on either side, both external ids are null, so the numeric
+		/// ids decide.
 		/// </summary>
 		public virtual bool isCurrentUser(global::lorvinor.models.UserId complexId)
 		{
-			return ( (! (string.Equals(complexId.externalId, this.get_complexUserId().externalId))) ? global::momo.cs.CsMath.floatEquals(this.userId, complexId.id, default(global::haxe.lang.Null<double>)) : true );
+			return ( (! ( ( complexId.externalId != default(string) ) && string.Equals(complexId.externalId, this.get_complexUserId().externalId) )) ? global::momo.cs.CsMath.floatEquals(this.userId, complexId.id, default(global::haxe.lang.Null<double>)) : true );
 		}
 		
 		
