@@ -81,6 +81,7 @@ namespace lorvinor.device.keyboard {
 		/// </summary>
 		public virtual void onEvteroShowKeyboardEventHandler(global::Evtero.Events.IEventListener listener) {
 			global::lorvinor.log.PFLog.d("Evtero has shown keyboard", null, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"onEvteroShowKeyboardEventHandler", "pf.device.keyboard.CsKeyboardTracker", "CsKeyboardTracker.hx"}, new int[]{1981972957}, new double[]{51d}));
+			this.keyboardWasShown();
 			this.waitUntilKeyboardWasShown();
 		}
 		
