@@ -61,8 +61,13 @@ public class DynamicConfigParser : global::haxe.lang.HxObject, global::hxautofac
 				global::lorvinor.dynamicconfig.DynamicConfigItemDTO itemDto = ((global::lorvinor.dynamicconfig.DynamicConfigItemDTO) (items[_g]) );
 				_g++;
 				if (( this.isCurrentVersion(appVersion, itemDto.minVersion, itemDto.maxVersion) && this.isCurrentPlatformAllowed(platform, itemDto.platforms) )) {
-					// A matching entry with no key throws here. This call is outside the try
-					// block, so the exception is not caught.
+					// A matching entry with no key is logged and turns into false, as parse
+					// errors do.
+					if (( itemDto.key == null )) {
+						global::lorvinor.log.PFLog.e("Error on parse config: entry without key.", default(global::haxe.lang.Null<int>), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"tryParseConfig", "lorvinor.dynamicconfig.DynamicConfigParser", "DynamicConfigParser.hx"}, new int[]{1981972957}, new double[]{((double) (25) )}));
+						return false;
+					}
+					
 					string key = itemDto.key.ToLowerInvariant();
 					// The handler sees the map as it is before this key is stored, so it can
 					// reject duplicates. One rejection aborts the whole parse.
