@@ -658,10 +658,10 @@ namespace lorvinor.gametable
 						PFLog.d(Runtime.concat(Runtime.concat(Runtime.concat(Runtime.concat(Runtime.concat(Runtime.concat(Runtime.concat("Received default buyin = ", Runtime.toString(defaultBuyIn)), "; maxBuy = "), Runtime.toString(this._gameTableProcessor.gameTableState.maxBuyIn)), "; realBalance = "), Runtime.toString(this._balance.get_realBalance())), "; selectedBuyIn = "), Runtime.toString(this._gameTableProcessor.gameTableState.minBuyIn)), null, new DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"joinGameWithTheSameTableConfiguration", "pf.gametable.GameTableController", "GameTableController.hx"}, new int[]{1981972957}, new double[]{((double) (719))}));
 						// Worked example when the server sends no default buy-in: with realBalance
 						// 10000, minBuyIn 1000 and maxBuyIn 5000, this gives min(5000, max(10000 -
-						// 2000, 0)) = 5000. With realBalance 2500 it gives min(5000, 500) = 500.
-						// The balance minus two minimum buy-ins is clamped to the range 0 to
+						// 2000, 1000)) = 5000. With realBalance 2500 it gives min(5000, 1000) = 1000.
+						// The balance minus two minimum buy-ins is clamped to the range minBuyIn to
 						// maxBuyIn.
-						defaultBuyIn = System.Math.Min(this._gameTableProcessor.gameTableState.maxBuyIn, System.Math.Max(this._balance.get_realBalance() - this._gameTableProcessor.gameTableState.minBuyIn * 2, 0));
+						defaultBuyIn = System.Math.Min(this._gameTableProcessor.gameTableState.maxBuyIn, System.Math.Max(this._balance.get_realBalance() - this._gameTableProcessor.gameTableState.minBuyIn * 2, this._gameTableProcessor.gameTableState.minBuyIn));
 						PFLog.d(Runtime.concat("Calculated default buyin = ", Runtime.toString(defaultBuyIn)), null, new DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"joinGameWithTheSameTableConfiguration", "pf.gametable.GameTableController", "GameTableController.hx"}, new int[]{1981972957}, new double[]{((double) (722))}));
 					}
 					proceedJoinGame(defaultBuyIn);
