@@ -539,6 +539,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.models
             ((momo.signals.SignalBase0)haxe.lang.Runtime.getField(this._betModel, "currentBetChanged", 837771580, true)).@remove(new haxe.lang.Closure(this, "onCurrentBetChanged", 1796312349));
             ((momo.signals.SignalBase0)haxe.lang.Runtime.getField(this._spinRequestModel, "stateChanged", 174503651, true)).@remove(new haxe.lang.Closure(this, "onSpinRequestStateChanged", 480435921));
             ((momo.signals.SignalBase0)haxe.lang.Runtime.getField(this._reelsModel, "stateChanged", 174503651, true)).@remove(new haxe.lang.Closure(this, "onReelsStateChanged", 806125757));
+            ((momo.signals.SignalBase0)haxe.lang.Runtime.getField(this._balanceModel, "currentBalanceChanged", 1116412241, true)).@remove(new haxe.lang.Closure(this, "onBalanceChanged", 1879598263));
         }
 
 
