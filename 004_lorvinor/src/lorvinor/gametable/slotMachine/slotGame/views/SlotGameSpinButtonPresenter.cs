@@ -78,6 +78,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.views
 		public virtual void Dispose()
 		{
 			view.RemoveChild(_sounds, SoundsRemoveMode);
+			view.btnSpin.Clicked -= onSpinButtonClicked;
 			view.btnSpin.EventOccured -= onSpinButtonEvent;
 			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_model, "spinButtonStateChanged", 611198551, true))).remove(new global::haxe.lang.Closure(this, "onSpinButtonStateChanged", 1591495382));
 			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(_freeSpinModel, "freeSpinCountChanged", 743683475, true))).remove(new global::haxe.lang.Closure(this, "onFreeSpinCountChanged", 1431792722));
