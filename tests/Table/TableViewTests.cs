@@ -222,6 +222,21 @@ namespace Tests.Table
         }
 
         [Fact]
+        public void At_a_second_table_from_the_lobby_the_first_tables_slot_container_no_longer_hears_the_slot_models()
+        {
+            using var game = new Seated();
+            var container = (global::lorvinor.gametable.slotMachine.models.SlotMachineContainerModel)game.Resolve<global::lorvinor.gametable.slotMachine.models.ISlotMachineContainerModel>();
+            var totalWin = (global::lorvinor.gametable.slotMachine.models.TotalWinModel)game.Resolve<global::lorvinor.gametable.slotMachine.models.ITotalWinModel>();
+            global::lorvinor.gametable.slotMachine.SlotMachineController first = null, second = null;
+            StartedGame.WaitUntil(() => (first = game.Find<global::lorvinor.gametable.slotMachine.SlotMachineController>())?._containerPresenter != null, "the first table's slot", game.Game);
+            var heard = (container.buttonStateChanged._slots.length, totalWin.totalwinAnimationProgressChanged._slots.length);
+
+            game.SitAtTheSecondTable();
+            StartedGame.WaitUntil(() => (second = game.Find<global::lorvinor.gametable.slotMachine.SlotMachineController>()) != null && second != first && second._containerPresenter != null, "the second table's slot", game.Game);
+            Assert.Equal(heard, (container.buttonStateChanged._slots.length, totalWin.totalwinAnimationProgressChanged._slots.length));
+        }
+
+        [Fact]
         public void A_count_up_of_the_promotions_badge_that_its_hide_cuts_short_ends_at_the_new_count()
         {
             using var game = new Seated(Promotion);

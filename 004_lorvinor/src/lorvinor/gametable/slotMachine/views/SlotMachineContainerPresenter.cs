@@ -150,6 +150,8 @@ namespace lorvinor.gametable.slotMachine.views{
 		public virtual   void Dispose(){
 			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(((object) (this._model) ), "buttonDisplayAllowedChanged", 14337852, true)) ).remove(new global::haxe.lang.Closure(((object) (this) ), "onButtonDisplayingAllowedChanged", 31264829));
 			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(((object) (this._model) ), "containerStateChanged", 564647364, true)) ).remove(new global::haxe.lang.Closure(((object) (this) ), "onContainerStateChanged", 1541670437));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(((object) (this._model) ), "buttonStateChanged", 1541244917, true)) ).remove(new global::haxe.lang.Closure(((object) (this) ), "onButtonStateChanged", 547471604));
+			((global::momo.signals.SignalBase0) (global::haxe.lang.Runtime.getField(((object) (this._totalWinModel) ), "totalwinAnimationProgressChanged", 518998299, true)) ).remove(new global::haxe.lang.Closure(((object) (this) ), "onTotalWinAnimationProgressChanged", 1924266554));
 			AbstractButtonNode btnOpenSlot = this.view.btnOpenSlot;
 			AbstractButtonNode _g = btnOpenSlot;
 			_g.Clicked -= new System.Action(this.onOpenSlotButtonClicked);
