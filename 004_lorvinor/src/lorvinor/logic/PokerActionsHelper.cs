@@ -121,9 +121,9 @@ namespace lorvinor.logic{
 				shouldClearPendingActionId = this._availableRaiseAmounts.indexOf(this.pendingActionAmount, default(haxe.lang.Null<int>)) < 0;
 			}
 			
-			// When live Actions are present the choice is always kept and processed. This reads
-			// Actions.length directly, so a null Actions array throws here.
-			bool keepPendingAction = ( ! (shouldClearPendingActionId) && this._availablePendingActions.indexOf(this.pendingActionId, default(haxe.lang.Null<int>)) >= 0 ) || optionalActions.Actions.length > 0;
+			// When live Actions are present the choice is always kept and processed. A null
+			// Actions array counts as no live actions.
+			bool keepPendingAction = ( ! (shouldClearPendingActionId) && this._availablePendingActions.indexOf(this.pendingActionId, default(haxe.lang.Null<int>)) >= 0 ) || this.get_hasLiveActions();
 			// A round status change always clears the pending choice, even when it would otherwise
 			// be kept.
 			if (! (keepPendingAction) || roundStatusChanged)
