@@ -318,9 +318,10 @@ namespace lorvinor.messaging{
 				}
 
 				object e = __temp_catchallException1;
-				// The thrown object is cast straight to CsException. A non-CsException error makes
-				// this cast throw, and the failure then escapes as a different exception.
-				throw global::haxe.lang.HaxeException.wrap(((object)(new global::messaging.MessageConvertException(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(e, "message", 437335495, true)), ((global::momo.cs.errors.CsException) (e) )))));
+				// The thrown object is wrapped as a CsException, so any error leaves this method as
+				// a MessageConvertException.
+				global::momo.cs.errors.CsException csException = global::momo.cs.errors.CsException.wrap(e);
+				throw global::haxe.lang.HaxeException.wrap(((object)(new global::messaging.MessageConvertException(csException.message, csException))));
 			}
 
 		}
