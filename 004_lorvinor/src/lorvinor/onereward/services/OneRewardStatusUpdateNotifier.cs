@@ -81,6 +81,11 @@ namespace lorvinor.onereward.services
 					++ _g;
 					#line 27 "src/pf/onereward/services/OneRewardStatusUpdateNotifier.hx"
 					handler.__hx_invoke1_o(default(double), ((object) (update) ));
+					// If the list shifted during the call, step back so the next handler is not skipped.
+					if ( ! global::System.Object.ReferenceEquals(_g1[(_g - 1)], handler) )
+					{
+						-- _g;
+					}
 				}
 			}
 		}
