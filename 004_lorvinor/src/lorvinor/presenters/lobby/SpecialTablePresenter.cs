@@ -84,6 +84,7 @@ namespace lorvinor.presenters.lobby
 				Evtero.GameTimer timerNode = tmp;
 				Evtero.GameTimer timerNode1 = timerNode;
 				timerNode1.Elapsed += new Action(this.onTimerUpdate);
+				timerNode1.Start();
 			}
 			// Runs even without an expiration time, so the label then shows the formatted value
 			// for zero.
