@@ -80,6 +80,9 @@ namespace Tests.Social
                 Assert.Contains("action:WelcomeChips:", program.Me.Claimed);
             }
             Assert.Equal(0, ReadLobby(program).popups.length);
+            // The closed message no longer takes the back key: it asks to leave the game.
+            program.Back();
+            StartedGame.WaitUntil(() => program.ShowsText(global::lorvinor.text.generated.LocalizedText_en.exitGamePopupMessage), "the exit popup");
         }
 
         [Fact]

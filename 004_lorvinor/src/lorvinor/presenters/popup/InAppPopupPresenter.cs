@@ -206,6 +206,7 @@ namespace lorvinor.presenters.popup{
 		/// start the offer.
 		/// </summary>
 		public virtual void onAction() {
+			this._navigationStack.unregister(this._cancelHandler);
 			this.logEventStreamEvent("IN_APP_USER_ACTION", lorvinor.analytics.eventstreaming.ES.inAppUserActionEvent(this._data.inAppId, this._data.inAppType, this._data.backgroundUrl, "in_app_click"));
 			this.popup.doClose(new global::lorvinor.presenters.popup.InAppPopupResult(global::lorvinor.presenters.popup.InAppPopupResultType.ACTION_SELECTED));
 		}
