@@ -74,7 +74,7 @@ namespace lorvinor.presenters
 		
 		public virtual void showButton()
 		{
-			((Evtero.Scene.V3.Widgets.WidgetNode) (this._button) ).Disabled = false;
+			((Evtero.Scene.V3.Widgets.WidgetNode) (this._button) ).Disabled = this._model.disabled;
 			this._buttonControl.StateMachine.SendEvent(((Evtero.Events.Event) (new Evtero.Events.ParamEvent<string>("show")) ));
 		}
 		
