@@ -376,6 +376,7 @@ namespace lorvinor.targetlist
 				{
 					return;
 				}
+				this._leagueLogosHelper.onAssestsReadySignal(global::heat.leagues.LeagueLogoType.GameTable).@remove(new global::haxe.lang.Closure(this, "onLeagueLogoAssetsLoaded", 774702913));
 				if (( this._leagueLogoView != null ))
 				{
 					this.view.logoLeague.RemoveChild(( (global::Evtero.Scene.V3.AbstractNode) (this._leagueLogoView) ), global::lorvinor.targetlist.TargetListPresenter.CHILD_REMOVE_MODE);
@@ -552,6 +553,7 @@ namespace lorvinor.targetlist
 				}
 			}
 			this.disposeLeagueTimer();
+			this._leagueLogosHelper.onAssestsReadySignal(global::heat.leagues.LeagueLogoType.GameTable).@remove(new global::haxe.lang.Closure(this, "onLeagueLogoAssetsLoaded", 774702913));
 			this._contentLeagueEventFilter.onParamEvent.@remove(new global::haxe.lang.Closure(this, "onContentLeagueEventOccured", 27245082));
 			this._contentLeagueEventFilter.removeAllEventListeners();
 			this.view.contentLeague.EventFilters.@Remove(this._contentLeagueEventFilter);
