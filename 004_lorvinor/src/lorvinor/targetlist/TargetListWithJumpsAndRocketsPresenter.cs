@@ -964,9 +964,9 @@ namespace lorvinor.targetlist {
 		public override object __hx_invoke0_o() {
 			unchecked {
 				#line 124 "velvadex-backend/heat.backend.targetlist/lorvinor/targetlist/TargetListWithJumpsAndRocketsPresenter.hx"
-				// The value changes by minus stepPos on each call. For example, starting at 40
-				// with stepPos -1.0, it becomes 41, 42 and so on.
-				this.curPos[0] -= this.stepPos;
+				// The value changes by stepPos on each call. For example, starting at 40
+				// with stepPos -1.0, it becomes 39, 38 and so on.
+				this.curPos[0] += this.stepPos;
 				#line 125 "velvadex-backend/heat.backend.targetlist/lorvinor/targetlist/TargetListWithJumpsAndRocketsPresenter.hx"
 				// The value is rounded to the nearest integer, so fractional steps only change the
 				// shown number once they cross a half.
