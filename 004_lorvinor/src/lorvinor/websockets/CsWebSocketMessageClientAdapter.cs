@@ -201,9 +201,9 @@ namespace lorvinor.websockets {
             // as 0.
             global::System.Nullable<global::System.TimeSpan> latency = ((global::System.Nullable<global::System.TimeSpan>) (global::haxe.lang.Runtime.getField(this._csWebSocketMessageClient, "Latency", 781117214, true)) );
             if (latency.HasValue) {
-                // TimeSpan.Milliseconds is the 0 to 999 millisecond component, not the total, so a
-                // latency of 1.25 s reports 250.
-                return ((double) (latency.Value.Milliseconds) );
+                // TimeSpan.TotalMilliseconds is the whole latency, not the 0 to 999 component, so a
+                // latency of 1.25 s reports 1250.
+                return latency.Value.TotalMilliseconds;
             }
              else {
                 return 0.0;
