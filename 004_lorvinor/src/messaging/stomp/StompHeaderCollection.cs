@@ -268,7 +268,7 @@ namespace messaging.stomp._StompCommand
 		/// Maps a command code to its frame name. The order of the cases does not matter. Codes
 		/// outside 0 to 14, such as 15 or -1, throw a wrapped NotImplementedException whose text
 		/// ends with the code. The fixed codes the frame classes return must stay in this table: 6
-		/// gives "ACK", 7 gives "N_ACK", 11 gives "CONNECTED" and 14 gives "ERROR".
+		/// gives "ACK", 7 gives "NACK", 11 gives "CONNECTED" and 14 gives "ERROR".
 		/// </summary>
 		public static string getName(int this1)
 		{
@@ -306,7 +306,7 @@ namespace messaging.stomp._StompCommand
 				
 				case 7:
 				{
-					return "N_ACK";
+					return "NACK";
 				}
 				
 				
@@ -574,7 +574,7 @@ namespace messaging.stomp.frames
 		
 		
 		/// <summary>
-		/// Fixed code 7, which getName maps to "N_ACK".
+		/// Fixed code 7, which getName maps to "NACK".
 		/// </summary>
 		public override int get_command()
 		{
