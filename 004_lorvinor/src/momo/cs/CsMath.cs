@@ -30,7 +30,7 @@ namespace momo.cs
 			{
 				var n = digits.value;
 				var temp = value * System.Math.Pow(10, n);
-				return round(temp, default(haxe.lang.Null<int>), null) / System.Math.Pow(10, n);
+				return midpointRound(temp, mode) / System.Math.Pow(10, n);
 			}
 
 			// Given digits, only AWAY_FROM_ZERO is handled; other modes throw.
@@ -71,16 +71,16 @@ namespace momo.cs
 		{
 			if( mode == global::system.MidpointRounding.AWAY_FROM_ZERO )
 			{
-				return round_1_Float(value);
+				return value < 0 ? -round_1_Float(-value) : round_1_Float(value);
 			}
 			else if( mode == global::system.MidpointRounding.TO_EVEN )
 			{
-				// The remainder keeps the sign of value, so a negative .5 does not match and falls
-				// through to round_1_Float.
+				// The remainder keeps the sign of value, so a negative .5 is matched by its
+				// magnitude.
 				var f = value % 1.0;
 
 				// 2.5 has integral 2, which is even, so it gives 2; 3.5 gives 4.
-				if( floatEquals(0.5, f, default(haxe.lang.Null<double>)) )
+				if( floatEquals(0.5, System.Math.Abs(f), default(haxe.lang.Null<double>)) )
 				{
 					var integral = value - f;
 					if( floatEquals(0.0, integral % 2.0, default(haxe.lang.Null<double>)) )
@@ -89,7 +89,7 @@ namespace momo.cs
 					}
 					else
 					{
-						return round_1_Float(integral + 1.0);
+						return round_1_Float(integral + (f < 0 ? -1.0 : 1.0));
 					}
 				}
 
