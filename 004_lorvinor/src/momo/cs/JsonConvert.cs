@@ -56,8 +56,9 @@ namespace momo.cs
 				object keyIterator = post.keys();
 				while( haxe.lang.Runtime.toBool(Reflect.callMethod(keyIterator, Reflect.field(keyIterator, "hasNext"), new Array<object>())) )
 				{
-					var key = haxe.lang.Runtime.toString(Reflect.callMethod(keyIterator, Reflect.field(keyIterator, "next"), new Array<object>()));
-					Reflect.setField(post_data, key, Reflect.callMethod(post, Reflect.field(post, "get"), new Array<object>(new object[] { key })));
+					object rawKey = Reflect.callMethod(keyIterator, Reflect.field(keyIterator, "next"), new Array<object>());
+					var key = haxe.lang.Runtime.toString(rawKey);
+					Reflect.setField(post_data, key, Reflect.callMethod(post, Reflect.field(post, "get"), new Array<object>(new object[] { rawKey })));
 				}
 
 				result = haxe.format.JsonPrinter.print(post_data, null, null);
