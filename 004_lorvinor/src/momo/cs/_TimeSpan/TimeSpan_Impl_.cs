@@ -88,9 +88,15 @@ namespace momo.cs._TimeSpan
                     double this1 = ((double) 0 );
                     global::haxe.ds.StringMap<int> @this = momo.cs._TimeSpan.TimeSpan_Impl_.timeConstantsHolder;
                     // Each part is multiplied by its token's unit and added to the total. A token
-                    // that is not in the map, or a part that is not an integer, has no value to
-                    // read here.
-                    this1 += ( ( (double) (@this.@get(global::haxe.lang.Runtime.toString(formatEntry)).@value) ) * global::Std.parseInt(global::haxe.lang.Runtime.toString(intervalArr[i])).@value );
+                    // that is not in the map, or a part that is not an integer, is a format error.
+                    global::haxe.lang.Null<int> unit = @this.@get(global::haxe.lang.Runtime.toString(formatEntry));
+                    global::haxe.lang.Null<int> part = global::Std.parseInt(global::haxe.lang.Runtime.toString(intervalArr[i]));
+                    if (( ! (unit.hasValue) || ! (part.hasValue) ))
+                    {
+                        throw global::haxe.lang.HaxeException.wrap(( (global::momo.cs.errors.FormatException) (new global::momo.cs.errors.FormatException(global::momo.utils.FormatUtil.format("Invalid format of \'interval: {0}\' and \'format: {1}\' arguments", new Array<object>(new object[]{interval, format})), default(global::momo.cs.errors.CsException))) ));
+                    }
+                    
+                    this1 += ( ( (double) (unit.@value) ) * part.@value );
                     result += (( this1 ));
                     ++i;
                 }
