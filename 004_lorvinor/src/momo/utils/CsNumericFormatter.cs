@@ -37,15 +37,17 @@ namespace momo.utils{
 					return value;
 				}
 				
-				// Grouping uses the floor of the absolute value, while the decimals below come
-				// from separate rounding, so a round-up that carries into the integer part does
-				// not show in the integer digits.
+				// Grouping uses the floor of the absolute value; when decimals are shown it is
+				// taken again from the rounded value below, so a round-up that carries into the
+				// integer part shows in the integer digits.
 				string commaSeparatedString = this.toCommaSeparatedString(((double) (parsedValue) ));
 				int precision = this.getPrecision(this._pattern.matched(((int) (1) )));
 				// Zero precision, as in "N0", gives only the grouped integer with no point.
 				if (( precision > 0 )) {
-					double v = haxe.lang.Runtime.toDouble(arg) * global::System.Math.Pow(((double) (10) ), ((double) (precision) ));
-					Array<object> tmp = haxe.lang.StringExt.split(global::Std.@string(((object) (global::momo.cs.CsMath.round(((double) (v) ), default(haxe.lang.Null<int>), null) / global::System.Math.Pow(((double) (10) ), ((double) (precision) )))) ), ".");
+					double v = parsedValue * global::System.Math.Pow(((double) (10) ), ((double) (precision) ));
+					double rounded = global::momo.cs.CsMath.round(((double) (v) ), default(haxe.lang.Null<int>), null) / global::System.Math.Pow(((double) (10) ), ((double) (precision) ));
+					commaSeparatedString = this.toCommaSeparatedString(((double) (rounded) ));
+					Array<object> tmp = haxe.lang.StringExt.split(global::Std.@string(((object) (rounded) )), ".");
 					if (( haxe.lang.Runtime.toString(tmp[1]) == null )) {
 						tmp[1] = "";
 					}
@@ -92,10 +94,10 @@ namespace momo.utils{
 				bool minus = ( value < 0 );
 				value = global::System.Math.Abs(((double) (value) ));
 				string part = global::Std.@string(((object) (global::System.Math.Floor(((double) (value) ))) ));
-				// Three digits or fewer need no comma; this path also drops the minus sign, so -5
-				// gives "5".
+				// Three digits or fewer need no comma; the minus sign is still kept, so -5
+				// gives "-5".
 				if (( part.Length <= 3 )) {
-					return part;
+					return (("" + ( ((minus) ? ("-") : ("") ) )) + ( part ));
 				}
 				
 				// The first group holds the leftover digits; a length divisible by three starts
