@@ -56,6 +56,10 @@ namespace momo.utils{
 					
 				}
 				
+				if (( precision == 0 )) {
+					return ( "" + ( haxe.lang.Runtime.toString(tmp[0]) ) );
+				}
+				
 				return ((("" + ( haxe.lang.Runtime.toString(tmp[0]) )) + ".") + ( haxe.lang.Runtime.toString(tmp[1]) ));
 			}
 		}
