@@ -60,7 +60,21 @@ namespace Tests.Libs
             logger.info_2(default(Null<int>), "muted config", null, null);
 
             Assert.Equal(new[] { "ERROR [ui] [] failed" }, errorsOnly.lines);
-            Assert.Equal(new[] { "TRACE [ui] [] shown", "ERROR [ui] [] failed" }, all.lines);
+            Assert.Equal(new[] { "INFO [ui] [] shown", "ERROR [ui] [] failed" }, all.lines);
+        }
+
+        [Fact]
+        public void EachMethodWritesAtItsOwnLevel()
+        {
+            var (logger, config, _) = NewLogger("ui");
+            var target = new RecordingTarget();
+            config.targetConfigs.push(new TargetConfig(target, 1, 5));
+
+            logger.debug_2(default(Null<int>), "d", null, null);
+            logger.warn_2(default(Null<int>), "w", null, null);
+            logger.fatal_2(default(Null<int>), "f", null, null);
+
+            Assert.Equal(new[] { "DEBUG [ui] [] d", "WARN [ui] [] w", "FATAL [ui] [] f" }, target.lines);
         }
 
         [Fact]

@@ -124,7 +124,7 @@ namespace xlog
 		
 		
 		/// <summary>
-		/// A missing category becomes 0. The entry goes to the configured targets at level 0, then
+		/// A missing category becomes 0. The entry goes to the configured targets at level 1, then
 		/// a prefixed line goes into the shared buffer at level 32; it is not echoed to the debug
 		/// logger.
 		/// </summary>
@@ -134,7 +134,7 @@ namespace xlog
 			{
 				// Normalising to 0 first means category.value below is always defined.
 				category = new global::haxe.lang.Null<int>(( ! (category.hasValue) ) ? 0 : category.value, true);
-				this.logInternal(default(global::haxe.lang.Null<int>), message, category.value, ex);
+				this.logInternal(new global::haxe.lang.Null<int>(1, true), message, category.value, ex);
 				string tag = this.tag;
 				int category1 = category.value;
 				global::xlog.LogConfig config = this.get_config();
@@ -165,7 +165,7 @@ namespace xlog
 		
 		
 		/// <summary>
-		/// Error logging; unlike the other methods this hands level 4 to logInternal, then echoes
+		/// Error logging; this hands level 4 to logInternal, then echoes
 		/// the line to the debug logger and buffer at level 2.
 		/// </summary>
 		public virtual void error_2(global::haxe.lang.Null<int> category, string message, object ex, object pos)
@@ -201,7 +201,7 @@ namespace xlog
 		
 		
 		/// <summary>
-		/// Fatal reaches logInternal with the default level 0, and its line goes to the debug
+		/// Fatal reaches logInternal with level 5, and its line goes to the debug
 		/// logger and buffer at level 2.
 		/// </summary>
 		public virtual void fatal_2(global::haxe.lang.Null<int> category, string message, object ex, object pos)
@@ -209,7 +209,7 @@ namespace xlog
 			if (this._isEnabled)
 			{
 				category = new global::haxe.lang.Null<int>(( ! (category.hasValue) ) ? 0 : category.value, true);
-				this.logInternal(default(global::haxe.lang.Null<int>), message, category.value, ex);
+				this.logInternal(new global::haxe.lang.Null<int>(5, true), message, category.value, ex);
 				string tag = this.tag;
 				int category1 = category.value;
 				global::xlog.LogConfig config = this.get_config();
@@ -244,7 +244,7 @@ namespace xlog
 			if (this._isEnabled)
 			{
 				category = new global::haxe.lang.Null<int>(( ! (category.hasValue) ) ? 0 : category.value, true);
-				this.logInternal(default(global::haxe.lang.Null<int>), message, category.value, ex);
+				this.logInternal(new global::haxe.lang.Null<int>(2, true), message, category.value, ex);
 				string tag = this.tag;
 				int category1 = category.value;
 				global::xlog.LogConfig config = this.get_config();
@@ -315,7 +315,7 @@ namespace xlog
 			if (this._isEnabled)
 			{
 				category = new global::haxe.lang.Null<int>(( ! (category.hasValue) ) ? 0 : category.value, true);
-				this.logInternal(default(global::haxe.lang.Null<int>), message, category.value, ex);
+				this.logInternal(new global::haxe.lang.Null<int>(3, true), message, category.value, ex);
 				string tag = this.tag;
 				int category1 = category.value;
 				global::xlog.LogConfig config = this.get_config();
