@@ -145,7 +145,7 @@ namespace heat.lobby.league {
 		
 		/// <summary>
 		/// Undoes the subscriptions made in initWithView and setupLeagueLogo and disposes the prize
-		/// pool presenter; the timer and logo stay attached to the view.
+		/// pool presenter, and disposes the timer; the logo stays attached to the view.
 		/// </summary>
 		public virtual void Dispose() {
 			#line 133 "heat/lobby/league/LeaguesInLobbyPresenter.hx"
@@ -181,6 +181,7 @@ namespace heat.lobby.league {
 				#line 137 "heat/lobby/league/LeaguesInLobbyPresenter.hx"
 				this3.remove(new global::haxe.lang.Closure(this, global::haxe.lang.Runtime.toString("onLeagueCountDownFinished"), ((int) (1273015125) )));
 			}
+			((global::Evtero.Scene.V3.ContainerNode) (this.view) ).RemoveChild(this._leagueTimer, global::Evtero.Components.ComponentRemoveMode.Dispose);
 			
 			#line 138 "heat/lobby/league/LeaguesInLobbyPresenter.hx"
 			this._prizePoolPresenter.Dispose();
