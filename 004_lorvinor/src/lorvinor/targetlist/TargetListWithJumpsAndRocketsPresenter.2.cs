@@ -238,7 +238,7 @@ namespace lorvinor.targetlist {
 	}
 	/// <summary>
 	/// Counts the displayed rank down by stepPos on every "counting" event. Example: startPos 20
-	/// and stepPos 2.5 give 17.5, rounded to 18, then 15, then 12.5 rounded to 13.
+	/// and stepPos -2.5 give 17.5, rounded to 18, then 15, then 12.5 rounded to 13.
 	/// </summary>
 	public class TargetListWithJumpsAndRocketsPresenter_jumpLastToCenterAnimation_191__Fun : haxe.lang.Function {
 		public TargetListWithJumpsAndRocketsPresenter_jumpLastToCenterAnimation_191__Fun(double stepPos, int startPos, double[] curPos, TargetListWithJumpsAndRocketsPresenter _gthis) : base(0, 0) {
@@ -252,7 +252,7 @@ namespace lorvinor.targetlist {
 		public override   object __hx_invoke0_o() {
 			// Accumulates in double and rounds each time so fractional steps do not drift;
 			// rounding an int running value would lose the fraction each step.
-			curPos[0] -= this.stepPos;
+			curPos[0] += this.stepPos;
 			int newPos = global::Math.round(curPos[0]);
 			this._gthis.getCompetitorView(2).fastSwitchLeaguePosition(newPos);
 			// The current-place message appears as soon as the shown rank is above the start; on
@@ -568,7 +568,7 @@ namespace lorvinor.targetlist {
 		
 		
 		public override   object __hx_invoke0_o() {
-			curPos[0] -= this.stepPos;
+			curPos[0] += this.stepPos;
 			int newPos = global::Math.round(curPos[0]);
 			this._gthis.getCompetitorView(2).fastSwitchLeaguePosition(newPos);
 			if ((newPos < this.startPos)) {
@@ -873,7 +873,7 @@ namespace lorvinor.targetlist {
 		
 		
 		public override   object __hx_invoke0_o() {
-			curPos[0] -= this.stepPos;
+			curPos[0] += this.stepPos;
 			int newPos = global::Math.round(curPos[0]);
 			this._gthis.getCompetitorView(2).fastSwitchLeaguePosition(newPos);
 			if ((newPos < this.startPos)) {

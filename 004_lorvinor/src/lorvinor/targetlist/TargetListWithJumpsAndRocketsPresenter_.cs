@@ -132,9 +132,9 @@ namespace lorvinor.targetlist{
 		public override   object __hx_invoke0_o()
 		{
 			// curPos is a shared one-element array, so the running value stays the same across
-			// calls and the fractional part accumulates. For example, startPos 40 with stepPos 2.5
+			// calls and the fractional part accumulates. For example, startPos 40 with stepPos -2.5
 			// gives 37.5 and then 35.
-			double value = ( curPos[0] -= this.stepPos );
+			double value = ( curPos[0] += this.stepPos );
 			// Rounds before display, so only whole ranks are shown, while curPos keeps the
 			// fraction for the next step.
 			int pos = global::Math.round(value);
@@ -595,9 +595,9 @@ namespace lorvinor.targetlist{
 		
 		public override   object __hx_invoke0_o()
 		{
-			// For example, startPos 10 with stepPos 0.4 gives 9.6, which rounds to 10 with no
+			// For example, startPos 10 with stepPos -0.4 gives 9.6, which rounds to 10 with no
 			// change, then 9.2, which rounds to 9.
-			double value = ( curPos[0] -= this.stepPos );
+			double value = ( curPos[0] += this.stepPos );
 			int pos = global::Math.round(value);
 			this._gthis.getCompetitorView(2).fastSwitchLeaguePosition(pos);
 			if ( pos < this.startPos ) {

@@ -453,12 +453,12 @@ namespace lorvinor.targetlist
 			double stepPos = this.stepPos;
 			int startPos = this.startPos;
 			double[] curPos = this.curPos;
-			// Each "counting" event moves the shared position down by stepPos and rounds the
-			// result for display. For example, with startPos 10 and stepPos 2.5 the stored value
+			// Each "counting" event moves the shared position by stepPos and rounds the
+			// result for display. For example, with startPos 10 and stepPos -2.5 the stored value
 			// becomes 7.5, 5, 2.5 and 0, and the displayed value becomes 8, 5, 3 and 0, since Haxe
 			// Math.round rounds halves up. Rounding only the displayed value keeps fractional
 			// steps from adding up to an error.
-			curPos[0] -= stepPos;
+			curPos[0] += stepPos;
 			int val = ((int) (global::Math.round(((double) (curPos[0]) ))) );
 			_gthis.getCompetitorView(2).fastSwitchLeaguePosition(val);
 			// This is true only once the rounded value has dropped below the starting place. If
@@ -912,10 +912,10 @@ namespace lorvinor.targetlist
 			double stepPos = this.stepPos;
 			int startPos = this.startPos;
 			double[] curPos = this.curPos;
-			// This steps the shared position down by stepPos on every "counting" event and shows
-			// the rounded value. For example, start 10 with step 2.5 shows 8, 5, 3 and 0. If
-			// stepPos is 0 the count never moves, and if stepPos is negative it climbs.
-			curPos[0] -= stepPos;
+			// This steps the shared position by stepPos, negative for a climb, on every "counting"
+			// event and shows the rounded value. For example, start 10 with step -2.5 shows 8, 5,
+			// 3 and 0. If stepPos is 0 the count never moves.
+			curPos[0] += stepPos;
 			int val = ((int) (global::Math.round(((double) (curPos[0]) ))) );
 			_gthis.getCompetitorView(2).fastSwitchLeaguePosition(val);
 			// This fires on every tick after the rounded position first falls below startPos, and
