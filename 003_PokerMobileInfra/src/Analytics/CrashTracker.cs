@@ -97,9 +97,8 @@ namespace Poker.Mobile.Infra.Analytics
 
             public override string Description
             {
-                // Attaches recent log data to the report; the arguments are passed to
-                // GetStringLogData as they stand.
-                get { return BaseLogger.Instance.GetStringLogData(204800, 2); }
+                // Attaches recent log data to the report.
+                get { return BaseLogger.Instance.GetStringLogData(BaseLogger.MaxLogSizeByteCrashTracker, BaseLogger.NumberOfLogsToSend); }
             }
 
             public override string UserID => AlwaysAvailableUserData.UserId;
