@@ -69,8 +69,8 @@ namespace Poker.Mobile.Infra.Device
             OS = GetOperatingSystemName();
             SetAdvertisementIdAsync();
 
-            Guid = GetGuid("guid");
-            AuthenticationGuid = GetGuid("auth_guid");
+            Guid = GetGuid(SimpleGuidType);
+            AuthenticationGuid = GetGuid(AuthenticationGuidType);
 
             var versionCode = "3";
             EncryptedGuid = BuildUdid(versionCode, Guid);
