@@ -80,7 +80,7 @@ namespace Poker.Mobile.Infra.Logs
             var logDir = Path.GetDirectoryName(logFilePath);
             // Takes the newest files by creation time, then reverses them so the result reads from
             // oldest to newest.
-            var options = Directory.GetFiles(logDir)
+            var logFiles = Directory.GetFiles(logDir)
                 .Select(f => new FileInfo(f))
                 .OrderByDescending(x => x.CreationTime)
                 .Take(numberOfLogs)
@@ -89,12 +89,12 @@ namespace Poker.Mobile.Infra.Logs
 
             // The size budget is split evenly across files. For example, 100000 bytes over 4 files
             // gives each file 25000 bytes.
-            var maxSizePerFile = maxLogSizeByte / options.Length;
+            var maxSizePerFile = maxLogSizeByte / logFiles.Length;
 
-            var result = new byte[options.Length][];
-            for (int i = 0; i < options.Length; ++i)
+            var result = new byte[logFiles.Length][];
+            for (int i = 0; i < logFiles.Length; ++i)
             {
-                result[i] = GetLogFileData(options[i].FullName, options[i].Name, maxSizePerFile);
+                result[i] = GetLogFileData(logFiles[i].FullName, logFiles[i].Name, maxSizePerFile);
             }
 
             return result;
