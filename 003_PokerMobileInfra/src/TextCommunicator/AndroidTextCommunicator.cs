@@ -122,15 +122,14 @@ namespace Poker.Mobile.Infra.TextCommunicator
         }
 
         /// <summary>
-        /// The argument is a package name, not a URI; a NameNotFoundException from the package
-        /// manager means the app is not installed.
+        /// A NameNotFoundException from the package manager means the app is not installed.
         /// </summary>
-        private bool IsAppInstalled(string uri)
+        private bool IsAppInstalled(string packageName)
         {
             var pm = _activity.PackageManager;
             try
             {
-                pm.GetPackageInfo(uri, PackageInfoFlags.Activities);
+                pm.GetPackageInfo(packageName, PackageInfoFlags.Activities);
                 return true;
             }
             catch (PackageManager.NameNotFoundException)
