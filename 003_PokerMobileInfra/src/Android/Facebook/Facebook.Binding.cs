@@ -245,9 +245,9 @@ namespace Poker.Mobile.Infra.Android.Facebook
 
         private async Task RequestNewPermissions(IEnumerable<string> permissions)
         {
-            var pp = permissions.ToArray();
-            var readPermissions = Infra.Facebook.Permissions.GetRead(pp);
-            var writePermissions = Infra.Facebook.Permissions.GetWrite(pp);
+            var permissionArray = permissions.ToArray();
+            var readPermissions = Infra.Facebook.Permissions.GetRead(permissionArray);
+            var writePermissions = Infra.Facebook.Permissions.GetWrite(permissionArray);
 
             if (readPermissions.Length != 0)
                 await LoginWithReadPermissions(readPermissions);
