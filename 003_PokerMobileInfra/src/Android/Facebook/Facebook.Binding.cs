@@ -260,30 +260,24 @@ namespace Poker.Mobile.Infra.Android.Facebook
         {
             // OpenDialog raises DialogOpened/DialogClosed around the login; the result arrives
             // through _callbackManager once OnActivityResult forwards it.
-            var result = await OpenDialog(async () =>
+            return await OpenDialog(async () =>
             {
                 var callback = new FacebookCallback<LoginResult>();
                 LoginManager.Instance.RegisterCallback(_callbackManager, callback);
                 LoginManager.Instance.SetLoginBehavior(_loginBehavior).LogInWithReadPermissions(_activity, readPermissions);
-                var result = await callback.Result;
-                return result;
+                return await callback.Result;
             });
-
-            return result;
         }
 
         private async Task<LoginResult> LoginWithWritePermissions(string[] writePermissions)
         {
-            var result = await OpenDialog(async () =>
+            return await OpenDialog(async () =>
             {
                 var callback = new FacebookCallback<LoginResult>();
                 LoginManager.Instance.RegisterCallback(_callbackManager, callback);
                 LoginManager.Instance.SetLoginBehavior(_loginBehavior).LogInWithPublishPermissions(_activity, writePermissions);
-                var result = await callback.Result;
-                return result;
+                return await callback.Result;
             });
-
-            return result;
         }
 
         public void CheckIfNeedsNewToken()
@@ -412,8 +406,7 @@ namespace Poker.Mobile.Infra.Android.Facebook
                 gameRequestDialog.RegisterCallback(_callbackManager, callback);
                 gameRequestDialog.Show(gameRequestContent);
 
-                var result = await callback.Result;
-                return result;
+                return await callback.Result;
             });
 
             // Returns the ids of the people the request was actually sent to.
