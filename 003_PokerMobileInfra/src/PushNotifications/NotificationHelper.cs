@@ -97,7 +97,7 @@ namespace Poker.Mobile.Infra.PushNotifications
             Notification notification;
 
             // Before API 16 the builder's Notification property is used instead of Build().
-            if ((int)Build.VERSION.SdkInt < 16)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.JellyBean)
             {
                 notification = notificationBuilder.Notification;
             }
@@ -170,8 +170,7 @@ namespace Poker.Mobile.Infra.PushNotifications
         public static bool GetNotificationSoundOption()
         {
             // Defaults to true when the option has never been stored.
-            var value = GetGcmPreferences().GetBoolean(PLAY_NOTIFICATION_SOUND_KEY, true);
-            return value;
+            return GetGcmPreferences().GetBoolean(PLAY_NOTIFICATION_SOUND_KEY, true);
         }
 
         private static bool IsShowNotificationsEnabled()
@@ -213,8 +212,7 @@ namespace Poker.Mobile.Infra.PushNotifications
             get
             {
                 var context = global::Android.App.Application.Context;
-                var notificationManager = (NotificationManager)context.GetSystemService(Context.NotificationService);
-                return notificationManager;
+                return (NotificationManager)context.GetSystemService(Context.NotificationService);
             }
         }
     }
