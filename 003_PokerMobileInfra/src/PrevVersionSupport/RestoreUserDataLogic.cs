@@ -23,8 +23,7 @@ namespace Poker.Mobile.Infra.PrevVersionSupport
 		public double TryRestoreUserId()
 		{
 			// Returns 0 when no id is stored; callers treat 0 as having no previous user.
-			long userId = preferences.GetLong(USER_ID_KEY, 0);
-			return userId;
+			return preferences.GetLong(USER_ID_KEY, 0);
 		}
 
         public int TryRestorePlayerMode()

@@ -53,8 +53,7 @@ namespace Poker.Mobile.Infra.PushNotifications
         /// </summary>
         protected virtual Task<string> GetNotificationTokenAsync(CancellationToken cancellationToken)
         {
-            var notificationToken = AppboyInstance.AppboyPushMessageRegistrationId;
-            return Task.FromResult(notificationToken);
+            return Task.FromResult(AppboyInstance.AppboyPushMessageRegistrationId);
         }
 
         public void CreateLocalNotification(int notificationId, string message, int timeOffsetMillis)

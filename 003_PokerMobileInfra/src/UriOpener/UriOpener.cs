@@ -66,8 +66,7 @@ namespace Poker.Mobile.Infra.UriOpener
         private Intent CreateActionViewIntent(string url)
         {
             var uri = Uri.Parse(url);
-            var intent = new Intent(Intent.ActionView, uri);
-            return intent;
+            return new Intent(Intent.ActionView, uri);
         }
     }
 }
