@@ -106,10 +106,9 @@ namespace Poker.Mobile.Infra.Cache
             byte[] result = null;
             try
             {
-                var keyName = key;
-                if (_storage.File(keyName).Exists)
+                if (_storage.File(key).Exists)
                 {
-                    using (Stream stream = _storage.File(keyName).Open(XFileMode.Read))
+                    using (Stream stream = _storage.File(key).Open(XFileMode.Read))
                     using (var memStream = new MemoryStream())
                     {
                         stream.CopyTo(memStream);
@@ -149,10 +148,9 @@ namespace Poker.Mobile.Infra.Cache
             bool result = false;
             try
             {
-                var keyName = key;
-                if (_storage.File(keyName).Exists)
+                if (_storage.File(key).Exists)
                 {
-                    _storage.File(keyName).Delete();
+                    _storage.File(key).Delete();
                     result = true;
                 }
             }

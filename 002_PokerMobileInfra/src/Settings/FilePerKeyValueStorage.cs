@@ -55,10 +55,9 @@ namespace Poker.Mobile.Infra.Settings
             try
             {
                 // The key is the file name, which is why GetAllKeys returns file names.
-                var fileName = key;
-                if (_storage.File(fileName).Exists)
+                if (_storage.File(key).Exists)
                 {
-                    var src = _storage.File(fileName).Open(XFileMode.Read);
+                    var src = _storage.File(key).Open(XFileMode.Read);
                     value = _serializer.Read<T>(src);
                     _memoryCache[key] = value;
                     return true;
@@ -82,8 +81,7 @@ namespace Poker.Mobile.Infra.Settings
             // The cache is updated before the write, so if the write fails the value is still
             // returned for the life of this instance, even though no file remains.
             _memoryCache[key] = value;
-            var fileName = key;
-            var destFile = _storage.File(fileName);
+            var destFile = _storage.File(key);
             try
             {
                 var destination = destFile.Open(XFileMode.Write);
