@@ -93,7 +93,7 @@ namespace WebSockets.Sockets
                     continue;
                 }
 
-                // Only assign local _socket variable when the possibly exception throwned socket.ConnectAsyncExt has returned
+                // Only assign the _underlyingSocket field when the possibly exception throwned socket.ConnectAsyncExt has returned
                 // this prevents from socket leaks in case of exceptions
                 _stream = new SocketReadWriteStream(socket);
                 _underlyingSocket = socket;
