@@ -13,7 +13,7 @@ namespace Evtero.Scene.V3
         /// <summary>A state's or timeline's id, and the cues its end sends, in order.</summary>
         private static readonly Dictionary<string, string[]> Cues = new Dictionary<string, string[]>
         {
-            // Popups' show and close, the table's win and badges, the lobby's promotion button (issue 38).
+            // Popups' show and close, the table's win and badges, the lobby's promotion button.
             { "popup_show", new[] { "popupOpened", "popupShown" } }, // InviteFriendsPopupPresenter.cs:44, BaseSocialCenterTabPresenter.cs:140
             { "popup_hide", new[] { "popupClosed" } }, // InviteFriendsPopupPresenter.cs:45
             { "social_hide", new[] { "popupClosed" } }, // SocialCenterPopupPresenter.cs:88
