@@ -33,13 +33,13 @@ namespace Stubs.Servers
         public static void Register(GameServer server)
         {
             State state = server.State;
-            server.Route("api", "GetChatTexts", call => Reply.Json(J.Array(Screens.Select(screen => (JsonNode)new JsonObject
+            server.Route("api", "GetChatTexts", call => Reply.Json(JsonArrays.Array(Screens.Select(screen => (JsonNode)new JsonObject
             {
                 ["ScreenId"] = screen.Key,
-                ["Groups"] = J.Array(screen.Value.Select(group => (JsonNode)new JsonObject
+                ["Groups"] = JsonArrays.Array(screen.Value.Select(group => (JsonNode)new JsonObject
                 {
                     ["id"] = group,
-                    ["Texts"] = J.Array(Groups[group].Select((text, i) => (JsonNode)new JsonObject { ["Key"] = TextId(group, i), ["Value"] = text })),
+                    ["Texts"] = JsonArrays.Array(Groups[group].Select((text, i) => (JsonNode)new JsonObject { ["Key"] = TextId(group, i), ["Value"] = text })),
                 })),
             }))));
             server.Route("api", "SendChatMessage", call => Say(state, call.Id("gameId"), call.Id("playerId"), TextOf((int)call.Number("chatTextId")), null));
@@ -97,7 +97,7 @@ namespace Stubs.Servers
                 {
                     ["StartMessage"] = 0, ["EndMessage"] = lines.Count, ["To"] = 10000, ["Pd"] = 3000,
                     ["V"] = (lines.Count == 0 ? since : lines.Max(l => l.Time)).ToString(),
-                    ["Messages"] = J.Array(lines.Select(l => (JsonNode)new JsonObject
+                    ["Messages"] = JsonArrays.Array(lines.Select(l => (JsonNode)new JsonObject
                     {
                         ["TimeStamp"] = l.Time, ["PlayerId"] = l.PlayerId, ["Message"] = l.Text, ["IsSeparator"] = false, ["IsDate"] = false,
                     })),

@@ -254,7 +254,7 @@ namespace Stubs.Servers
     }
 
     /// <summary>Short ways to write JSON arrays.</summary>
-    internal static class J
+    internal static class JsonArrays
     {
         public static JsonArray Array<T>(IEnumerable<T> items) => new JsonArray(items.Select(i => i is JsonNode n ? n : JsonValue.Create(i)).ToArray());
 

@@ -50,7 +50,7 @@ namespace Stubs.Servers
             }, service));
             server.Route("league", "leagues", call => state.ForSession(call, player => Ok(new JsonObject
             {
-                ["leagues"] = J.Array(LeagueNames.Append("Playoffs").Select((name, i) => (JsonNode)new JsonObject
+                ["leagues"] = JsonArrays.Array(LeagueNames.Append("Playoffs").Select((name, i) => (JsonNode)new JsonObject
                 {
                     ["info"] = new JsonObject
                     {
@@ -74,8 +74,8 @@ namespace Stubs.Servers
                 })),
                 ["totalPlayers"] = state.Players.Count,
             }), service));
-            server.Route("league", "playoff", call => state.ForSession(call, player => Ok(J.Items(Playoff(state.LeagueWeekEnd))), service));
-            server.Route("league", "playoff/hallOfFame", call => state.ForSession(call, player => Ok(J.Array(state.Players.Where(p => p.Trophies > 0).OrderByDescending(p => p.Trophies).ThenBy(p => p.Id)
+            server.Route("league", "playoff", call => state.ForSession(call, player => Ok(JsonArrays.Items(Playoff(state.LeagueWeekEnd))), service));
+            server.Route("league", "playoff/hallOfFame", call => state.ForSession(call, player => Ok(JsonArrays.Array(state.Players.Where(p => p.Trophies > 0).OrderByDescending(p => p.Trophies).ThenBy(p => p.Id)
                 .Select(p => (JsonNode)new JsonObject { ["userName"] = p.Name, ["userImageUrl"] = p.ImageUrl, ["trophies"] = p.Trophies }))), service));
             server.Route("league", "playoff/trophies/*", call => state.ForSession(call, player => Ok(new JsonObject { ["userId"] = call.Last, ["trophies"] = state.FindByTelrania(call.Last)?.Trophies ?? 0 }), service));
 
@@ -85,7 +85,7 @@ namespace Stubs.Servers
             server.Route("segmentation", "getAvailableFeatures", call => state.ForSession(call, player => new JsonObject
             {
                 ["resultCode"] = 0,
-                ["result"] = J.Array((call.Get("wanted_features") ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries)
+                ["result"] = JsonArrays.Array((call.Get("wanted_features") ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries)
                     .Select(id => (JsonNode)new JsonObject { ["featureId"] = int.Parse(id), ["developerMode"] = false })),
             }, (code, message) => new JsonObject { ["resultCode"] = code }));
 
@@ -193,7 +193,7 @@ namespace Stubs.Servers
                     ["id"] = league, ["subdivisionState"] = "ACTIVE", ["category"] = "REGULAR", ["endTime"] = LobbyServices.Ms(weekEnd),
                     ["prizePool"] = new JsonObject { ["coins"] = Enumerable.Range(1, competitors.Count).Sum(n => Prize(league, n)), ["crowns"] = 0 },
                 },
-                ["scoreTable"] = J.Array(competitors.Select((p, i) => (JsonNode)new JsonObject
+                ["scoreTable"] = JsonArrays.Array(competitors.Select((p, i) => (JsonNode)new JsonObject
                 {
                     ["userId"] = p.TelraniaId, ["name"] = p.Name, ["imageUrl"] = p.ImageUrl, ["position"] = i + 1,
                     ["inSubdivisionStatus"] = i < 3 ? "PROMOTION_ZONE" : i >= competitors.Count - 3 && competitors.Count > 6 ? "RELEGATION_ZONE" : "SAFE_ZONE",
@@ -217,7 +217,7 @@ namespace Stubs.Servers
             int progressing = Progressing(player);
             return new JsonObject
             {
-                ["rings"] = J.Array(RingIds.Select(r => (JsonNode)new JsonObject
+                ["rings"] = JsonArrays.Array(RingIds.Select(r => (JsonNode)new JsonObject
                 {
                     ["id"] = r, ["state"] = r == progressing ? "PROGRESSING" : Achieved(player).Contains(r) ? "ACHIEVED" : "LOCKED",
                     ["currentPoints"] = player.RingPoints.GetValueOrDefault(r), ["targetPoints"] = Target(r), ["chipsPrize"] = ChipsPrize(r),

@@ -21,7 +21,7 @@ namespace Stubs.Servers
             server.Route("api", "GetPlayerSettings", call => ForPlayer(state, call, player => new JsonObject
             {
                 ["AdsFree"] = false,
-                ["Notifications"] = J.Array(player.Notifications.Select(n => (JsonNode)new JsonObject { ["NotificationType"] = n.Key, ["IsActive"] = n.Value })),
+                ["Notifications"] = JsonArrays.Array(player.Notifications.Select(n => (JsonNode)new JsonObject { ["NotificationType"] = n.Key, ["IsActive"] = n.Value })),
             }));
             server.Route("api", "SetNotificationSetting", call => ForPlayer(state, call, player =>
             {
@@ -29,7 +29,7 @@ namespace Stubs.Servers
                 player.Notifications[(int)setting["NotificationType"]] = (bool)setting["IsActive"];
                 return new JsonObject();
             }));
-            server.Route("api", "GetAllGuestAvatars", call => Reply.Json(J.Array(Enumerable.Range(1, 8).Select(n => server.BaseUrl + "images/guest" + n + ".png"))));
+            server.Route("api", "GetAllGuestAvatars", call => Reply.Json(JsonArrays.Array(Enumerable.Range(1, 8).Select(n => server.BaseUrl + "images/guest" + n + ".png"))));
             server.Route("api", "UpdateProfile", call => ForPlayer(state, call, player =>
             {
                 string name = call.Get("name");
@@ -67,7 +67,7 @@ namespace Stubs.Servers
                 ["gameFriendsCount"] = player.Friends.Count, ["isPrivate"] = false,
                 ["statistics"] = new JsonObject
                 {
-                    ["leagueId"] = Array.IndexOf(Leagues.Names, Leagues.LeagueName(player)) + 1, ["achievedRingsIds"] = J.Array(Leagues.Achieved(player)),
+                    ["leagueId"] = Array.IndexOf(Leagues.Names, Leagues.LeagueName(player)) + 1, ["achievedRingsIds"] = JsonArrays.Array(Leagues.Achieved(player)),
                     ["medals"] = new JsonObject { ["gold"] = player.Medals[0], ["silver"] = player.Medals[1], ["bronze"] = player.Medals[2] },
                 },
             },
@@ -106,15 +106,15 @@ namespace Stubs.Servers
                     ["GamesCount"] = player.HandsPlayed, ["TokenExpired"] = false, ["FriendRequests"] = player.FriendRequests.Count,
                     ["Xps"] = player.LevelData(), ["NextReward"] = player.HourlyBonus + 100, ["HourlyBonus"] = player.HourlyBonus,
                 },
-                ["Rooms"] = J.Array(state.Rooms.Select(room => (JsonNode)new JsonObject
+                ["Rooms"] = JsonArrays.Array(state.Rooms.Select(room => (JsonNode)new JsonObject
                 {
                     ["Id"] = room.Id, ["Name"] = room.Name, ["Image"] = "", ["MinimumLeague"] = room.MinimumLeague,
                     ["LeagueToUnlock"] = room.MinimumLeague == 0 ? "" : Leagues.Names[room.MinimumLeague - 1], ["IsLocked"] = room.Tables.All(t => t.LevelRequirement > player.Level),
-                    ["Tables"] = J.Array(room.Tables.Select(table => (JsonNode)new JsonObject
+                    ["Tables"] = JsonArrays.Array(room.Tables.Select(table => (JsonNode)new JsonObject
                     {
                         ["Id"] = table.Id, ["Name"] = table.Name, ["Image"] = "", ["IsLocked"] = table.LevelRequirement > player.Level,
                         ["MinimumBuyIn"] = table.MinBuyIn, ["MaximumBuyIn"] = table.MaxBuyIn, ["LevelRequirement"] = table.LevelRequirement, ["Room"] = room.Id,
-                        ["DeafultBuyIn"] = table.DefaultBuyIn, ["BuyInValues"] = J.Array(new[] { table.MinBuyIn, table.DefaultBuyIn, table.MaxBuyIn / 2, table.MaxBuyIn }),
+                        ["DeafultBuyIn"] = table.DefaultBuyIn, ["BuyInValues"] = JsonArrays.Array(new[] { table.MinBuyIn, table.DefaultBuyIn, table.MaxBuyIn / 2, table.MaxBuyIn }),
                         ["SmallBlind"] = table.SmallBlind, ["BigBlind"] = table.BigBlind, ["FastPurchaseMultiplier"] = 2, ["RingMultiplier"] = 1,
                         ["Customizations"] = new JsonArray(), ["GameMode"] = table.GameMode, ["LeftSeconds"] = null,
                     })),
@@ -143,7 +143,7 @@ namespace Stubs.Servers
                     ["Id"] = player.Id, ["DisplayName"] = player.Name, ["FirstName"] = player.Name, ["ImageUrl"] = player.ImageUrl, ["CountryName"] = "", ["Fu"] = "",
                     ["TotalChips"] = player.Chips + AtTable(state, player), ["Xp"] = player.LevelData(), ["Fb"] = "",
                     // The statistics by their ids: 26 hands played; 20 and 21 the megabonus mission's step and target; 7 the share of his hands folded in each betting round.
-                    ["Pm"] = J.Array(new[] { ("26", "Hands played", player.HandsPlayed.ToString()), ("20", "Mission step", player.MissionStep.ToString()), ("21", "Mission steps", TableView.MissionTarget.ToString()),
+                    ["Pm"] = JsonArrays.Array(new[] { ("26", "Hands played", player.HandsPlayed.ToString()), ("20", "Mission step", player.MissionStep.ToString()), ("21", "Mission steps", TableView.MissionTarget.ToString()),
                         ("7", "Folds", string.Join(", ", new[] { "Preflop", "Flop", "Turn", "River" }.Select((round, i) => round + ": " + (player.HandsPlayed == 0 ? "-" : Math.Round(100.0 * player.Folds[i] / player.HandsPlayed) + "%")))) }
                         .Select(s => (JsonNode)new JsonObject { ["Icon"] = s.Item1, ["Name"] = s.Item2, ["Value"] = s.Item3 })),
                 });

@@ -37,8 +37,8 @@ namespace Stubs.Servers
             server.Route("megabonus", "bonus/active-ts", call => state.ForSession(call, player => Result(Ms(player.NextMegabonusAt)), resultCode));
             server.Route("megabonus", "settings", call => state.ForSession(call, player => Result(new JsonObject
             {
-                ["leagueMultiplierPercent"] = 0, ["segments"] = J.Array(Segments),
-                ["dailyStreakDays"] = J.Array(StreakPercents.Select((p, i) => (JsonNode)new JsonObject { ["dayNumber"] = i + 1, ["bonusPercent"] = p })),
+                ["leagueMultiplierPercent"] = 0, ["segments"] = JsonArrays.Array(Segments),
+                ["dailyStreakDays"] = JsonArrays.Array(StreakPercents.Select((p, i) => (JsonNode)new JsonObject { ["dayNumber"] = i + 1, ["bonusPercent"] = p })),
             }), resultCode));
             server.Route("megabonus", "spin", call => state.ForSession(call, player => Spin(state, player), resultCode));
             server.Route("megabonus", "collect", call => state.ForSession(call, player => Collect(player), resultCode));
@@ -46,7 +46,7 @@ namespace Stubs.Servers
             server.Route("userbonuses", "", call => state.ForSession(call, player =>
             {
                 Leagues.EndWeekIfDue(state);
-                return J.Array(player.Bonuses.Select(UserBonus));
+                return JsonArrays.Array(player.Bonuses.Select(UserBonus));
             }, (code, error) => Service(code)));
             server.Route("userbonuses", "collect", call => state.ForSession(call, player =>
             {
@@ -61,14 +61,14 @@ namespace Stubs.Servers
             }, (code, error) => Service(code)));
 
             Func<int, string, JsonNode> couponError = (code, error) => new JsonObject { ["code"] = code, ["message"] = error };
-            server.Route("coupons", "coupons", call => state.ForSession(call, player => J.Array(player.Gifts.Select(g => g.DeepClone())), couponError));
+            server.Route("coupons", "coupons", call => state.ForSession(call, player => JsonArrays.Array(player.Gifts.Select(g => g.DeepClone())), couponError));
             server.Route("coupons", "coupons/collect", call => state.ForSession(call, player =>
             {
                 JsonObject gift = player.Gifts.FirstOrDefault(g => (string)g["token"] == call.Get("token")) ?? Coupon(server, player, call.Get("token"));
                 return gift == null ? couponError(3, "No gift to collect") : CollectGift(player, gift);
             }, couponError));
             server.Route("coupons", "coupons/collect-all", call => state.ForSession(call, player =>
-                new JsonObject { ["collectedCoupons"] = J.Array(player.Gifts.ToList().Select(g => (JsonNode)CollectGift(player, g))) }, couponError));
+                new JsonObject { ["collectedCoupons"] = JsonArrays.Array(player.Gifts.ToList().Select(g => (JsonNode)CollectGift(player, g))) }, couponError));
             server.Route("coupons", "coupons/send", call => state.ForSession(call, player => SendGifts(server, player, call), couponError));
             server.Route("coupons", "coupons/user-stats", call => state.ForSession(call, player =>
             {
@@ -78,14 +78,14 @@ namespace Stubs.Servers
                 {
                     ["millisToReset"] = (DateTime.UtcNow.Date.AddDays(1) - DateTime.UtcNow).TotalMilliseconds,
                     ["collectAllAvailable"] = player.Gifts.Count > 1, ["userSettings"] = new JsonObject(),
-                    ["dailyStats"] = J.Items(new JsonObject
+                    ["dailyStats"] = JsonArrays.Items(new JsonObject
                     {
                         ["groupId"] = 1, ["sendLimit"] = 50, ["collectLimit"] = 50,
-                        ["types"] = J.Items(new JsonObject
+                        ["types"] = JsonArrays.Items(new JsonObject
                         {
                             ["typeId"] = 1, ["collected"] = player.Claimed.Count(c => c.StartsWith("gift-collected:" + Today)),
-                            ["sent"] = player.Claimed.Count(c => c.StartsWith("gift-sent:" + Today)), ["receivers"] = J.Array(receivers),
-                            ["dailyReceivers"] = J.Array(receivers.Select(id => (JsonNode)new JsonObject { ["id"] = double.Parse(id), ["snId"] = id, ["snType"] = 0 })),
+                            ["sent"] = player.Claimed.Count(c => c.StartsWith("gift-sent:" + Today)), ["receivers"] = JsonArrays.Array(receivers),
+                            ["dailyReceivers"] = JsonArrays.Array(receivers.Select(id => (JsonNode)new JsonObject { ["id"] = double.Parse(id), ["snId"] = id, ["snType"] = 0 })),
                         }),
                     }),
                 };
@@ -158,7 +158,7 @@ namespace Stubs.Servers
             ["id"] = (long)bonus["id"], ["bonusTypeId"] = (int)bonus["bonusTypeId"], ["createdTs"] = Ms(DateTime.UtcNow.Date),
             ["additionalData"] = bonus["additionalData"]?.DeepClone() ?? new JsonObject { ["winAmount"] = (double)bonus["amount"], ["image"] = "" },
             ["activeFromTs"] = Ms(DateTime.UtcNow.Date), ["activeToTs"] = Ms(DateTime.UtcNow.Date.AddDays(7)),
-            ["skuUnits"] = J.Items(new JsonObject { ["skuId"] = 1, ["additionalData"] = new JsonObject { ["amount"] = (double)bonus["amount"] } }),
+            ["skuUnits"] = JsonArrays.Items(new JsonObject { ["skuId"] = 1, ["additionalData"] = new JsonObject { ["amount"] = (double)bonus["amount"] } }),
         };
 
         /// <summary>A gift's chips (times the gifts multiplier of the day) to the balance.</summary>
@@ -197,7 +197,7 @@ namespace Stubs.Servers
             return new JsonObject
             {
                 ["token"] = token, ["senderId"] = double.Parse(sender.TelraniaId), ["senderSnId"] = sender.TelraniaId, ["senderSnType"] = 0, ["typeId"] = 1,
-                ["receivers"] = J.Array(receivers.Select(r => r?["id"]?.ToString())), ["sentTo"] = receivers.DeepClone(),
+                ["receivers"] = JsonArrays.Array(receivers.Select(r => r?["id"]?.ToString())), ["sentTo"] = receivers.DeepClone(),
             };
         }
 

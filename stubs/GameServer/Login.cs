@@ -89,7 +89,7 @@ namespace Stubs.Servers
             ["Auth"] = new JsonObject
             {
                 ["UserKey"] = player.SecretKey, ["GameId"] = player.GameId == 0 ? "" : player.GameId.ToString(), ["GameType"] = player.GameId == 0 ? 0 : 4,
-                ["Pm"] = GuestMode, ["Ab"] = J.Array((abTests ?? new JsonObject()).Select(test => (JsonNode)new JsonObject { ["N"] = test.Key, ["V"] = test.Value?.DeepClone() })),
+                ["Pm"] = GuestMode, ["Ab"] = JsonArrays.Array((abTests ?? new JsonObject()).Select(test => (JsonNode)new JsonObject { ["N"] = test.Key, ["V"] = test.Value?.DeepClone() })),
             },
         };
 

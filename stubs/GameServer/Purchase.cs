@@ -25,13 +25,13 @@ namespace Stubs.Servers
                 ["paymentPage"] = new JsonObject
                 {
                     ["pageId"] = PageId,
-                    ["options"] = J.Array(Packages.Select((p, i) => (JsonNode)new JsonObject
+                    ["options"] = JsonArrays.Array(Packages.Select((p, i) => (JsonNode)new JsonObject
                     {
                         ["optionId"] = i + 1, ["currencyId"] = 1, ["cost"] = p.cost, ["mobileProductName"] = "chips_" + p.chips, ["defaultOption"] = i == 2, ["pageAttributeId"] = "",
                         ["bundle"] = new JsonObject
                         {
                             ["bundleId"] = "bundle-" + (i + 1),
-                            ["bundleItems"] = J.Items(new JsonObject { ["skuId"] = 0, ["quantity"] = p.chips, ["quantityWithoutDiscount"] = p.chips, ["discountPercentage"] = 0 }),
+                            ["bundleItems"] = JsonArrays.Items(new JsonObject { ["skuId"] = 0, ["quantity"] = p.chips, ["quantityWithoutDiscount"] = p.chips, ["discountPercentage"] = 0 }),
                         },
                     })),
                     ["paymentAdditionalData"] = new JsonObject { ["leagueMultiplier"] = 1 },
@@ -55,13 +55,13 @@ namespace Stubs.Servers
             server.Route("api", "GetStore", call => Lobby.ForPlayer(state, call, player => new JsonObject
             {
                 ["Headers"] = new JsonArray(),
-                ["Items"] = J.Array(Packages.Select((p, i) => (JsonNode)new JsonObject
+                ["Items"] = JsonArrays.Array(Packages.Select((p, i) => (JsonNode)new JsonObject
                 {
                     ["ProductId"] = "chips_" + p.chips, ["Chips"] = p.chips, ["Price"] = p.cost, ["Description"] = p.chips + " chips", ["Group"] = 1, ["Image"] = "",
                     ["InfoPage"] = "", ["Owned"] = false, ["Promotion"] = 0, ["Size"] = i + 1, ["Ex"] = 0, ["Sr"] = 0, ["Ti"] = 0, ["Up"] = 0, ["Ut"] = 0,
                 })),
                 ["Configs"] = new JsonArray(), ["LeagueName"] = Leagues.LeagueName(player),
-                ["Benefits"] = J.Array(Leagues.Names.Select(name => (JsonNode)new JsonObject { ["LeagueName"] = name, ["Multiplier"] = 1 })),
+                ["Benefits"] = JsonArrays.Array(Leagues.Names.Select(name => (JsonNode)new JsonObject { ["LeagueName"] = name, ["Multiplier"] = 1 })),
             }));
             server.Route("api", "VerifyPurchase", call => Reply.Error(400, 20, "The purchase could not be verified"));
             server.Route("api", "IsIronSourceEventValid", call => Lobby.ForPlayer(state, call, player => new JsonObject

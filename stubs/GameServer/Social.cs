@@ -31,7 +31,7 @@ namespace Stubs.Servers
             server.Route("social", "friends/requests", call => state.ForSession(call, player => Users(state, player.FriendRequests, 0), error));
             server.Route("social", "friends/invites", call => state.ForSession(call, player =>
                 Users(state, state.Players.Where(p => p.FriendRequests.Contains(player.Id)).Select(p => p.Id), 0), error));
-            server.Route("social", "relations/*", call => state.ForSession(call, player => J.Array(call.Last.Split(',')
+            server.Route("social", "relations/*", call => state.ForSession(call, player => JsonArrays.Array(call.Last.Split(',')
                 .Select(id => state.FindByTelrania(id)).Where(p => p != null)
                 .Select(p => User(p, player.Friends.Contains(p.Id) ? 2 : 0))), error));
             server.Route("social", "friends/request-token", call => state.ForSession(call, player =>
@@ -105,7 +105,7 @@ namespace Stubs.Servers
                 },
             }), service));
             server.Route("tableinvite", "*", call => state.ForSession(call, player => call.Path.EndsWith("onlineFriends")
-                ? Ok(J.Array(player.Friends.Select(state.Find).Where(f => f != null).Select(f => OnlineFriend(state, f))))
+                ? Ok(JsonArrays.Array(player.Friends.Select(state.Find).Where(f => f != null).Select(f => OnlineFriend(state, f))))
                 : call.Path.EndsWith("inviteLink") ? Ok(InviteLink(server, player)) : null, service));
 
             state.HandEnded += (game, hand) => StandInAsks(server, hand);
@@ -152,7 +152,7 @@ namespace Stubs.Servers
         }
 
         private static JsonArray Users(State state, IEnumerable<long> ids, int relation) =>
-            J.Array(ids.Select(state.Find).Where(p => p != null).Select(p => User(p, relation)));
+            JsonArrays.Array(ids.Select(state.Find).Where(p => p != null).Select(p => User(p, relation)));
 
         private static JsonNode User(Player player, int relation) => new JsonObject
         {

@@ -247,9 +247,9 @@ namespace Stubs.Servers
                 ["Actions"] = hand.Actions.DeepClone(),
                 ["BigBlind"] = stakes.BigBlind, ["FastPurchaseMultiplier"] = FastPurchaseMultiplier,
                 ["BuyIn"] = stakes.MinBuyIn, ["Db"] = stakes.DefaultBuyIn, ["Mxb"] = stakes.MaxBuyIn, ["Tc"] = viewer.Chips,
-                ["Cards"] = J.Array(hand.VisibleBoard),
+                ["Cards"] = JsonArrays.Array(hand.VisibleBoard),
                 ["CurrentPlayerTurn"] = hand.Acting?.Player.Id ?? 0,
-                ["Ctg"] = J.Array(Chat.GroupIds),
+                ["Ctg"] = JsonArrays.Array(Chat.GroupIds),
                 ["GameId"] = game.Id, ["Id"] = hand.Id, ["IsCurrentRound"] = hand == game.Hand && !hand.Ended,
                 ["OptionalActions"] = Moves(game, hand, own, turn),
                 ["Players"] = players,
@@ -275,9 +275,9 @@ namespace Stubs.Servers
                 ["PokerPlayerId"] = seat.Player.Id, ["ExternalUserId"] = seat.Player.TelraniaId, ["Seat"] = index,
                 ["Stack"] = seat.Stack, ["InitialStack"] = inHand?.InitialStack ?? seat.Stack, ["CurrentBet"] = inHand?.Bet ?? 0,
                 ["HasCards"] = inHand != null && !inHand.Folded,
-                ["Cards"] = inHand == null || inHand.Folded && !inHand.Shown ? null : J.Array(seat.Player == viewer || inHand.Shown ? inHand.Cards : new int[0]),
+                ["Cards"] = inHand == null || inHand.Folded && !inHand.Shown ? null : JsonArrays.Array(seat.Player == viewer || inHand.Shown ? inHand.Cards : new int[0]),
                 ["Status"] = inHand == null ? 0 : inHand.Folded ? 2 : 1, ["Score"] = score, ["TotalWin"] = inHand?.Won ?? 0,
-                ["BestCards"] = J.Array(best), ["bestCardIndices"] = J.Array(best.Select(c => Array.IndexOf(hand.Board, c)).Where(i => i >= 0 && i < hand.Revealed)),
+                ["BestCards"] = JsonArrays.Array(best), ["bestCardIndices"] = JsonArrays.Array(best.Select(c => Array.IndexOf(hand.Board, c)).Where(i => i >= 0 && i < hand.Revealed)),
                 ["Ct"] = said?.Text, ["LastMessage"] = said?.Time ?? 0,
             };
         }
@@ -301,12 +301,12 @@ namespace Stubs.Servers
             double most = own.Bet + stack;
             double least = Math.Min(most, hand.CurrentBet + hand.MinRaise);
             double big = game.Stakes.BigBlind;
-            moves["Actions"] = !turn ? new JsonArray() : toCall == 0 ? J.Items(4, 1, 3, 5) : stack > toCall ? J.Items(4, 2, 3, 5) : J.Items(4, 5);
-            moves["DelayedActions"] = turn ? new JsonArray() : toCall == 0 ? J.Items(1, 2, 5, 6) : J.Items(3, 4, 5, 6);
+            moves["Actions"] = !turn ? new JsonArray() : toCall == 0 ? JsonArrays.Items(4, 1, 3, 5) : stack > toCall ? JsonArrays.Items(4, 2, 3, 5) : JsonArrays.Items(4, 5);
+            moves["DelayedActions"] = turn ? new JsonArray() : toCall == 0 ? JsonArrays.Items(1, 2, 5, 6) : JsonArrays.Items(3, 4, 5, 6);
             moves["CurrentCallAmount"] = Math.Min(toCall, stack);
             moves["MaximumRaise"] = most;
-            moves["RaiseValues"] = J.Array(Enumerable.Range(0, 20).Select(n => least + n * big).Where(v => v < most).Append(most));
-            moves["RaiseOptions"] = J.Array(new[] { (least, "MIN"), (Math.Min(most, hand.CurrentBet + hand.Pot), "POT"), (most, "ALL IN") }
+            moves["RaiseValues"] = JsonArrays.Array(Enumerable.Range(0, 20).Select(n => least + n * big).Where(v => v < most).Append(most));
+            moves["RaiseOptions"] = JsonArrays.Array(new[] { (least, "MIN"), (Math.Min(most, hand.CurrentBet + hand.Pot), "POT"), (most, "ALL IN") }
                 .GroupBy(o => o.Item1).Select(g => (JsonNode)new JsonObject { ["Amount"] = g.Key, ["Label"] = g.First().Item2 }));
             return moves;
         }

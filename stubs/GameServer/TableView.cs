@@ -26,7 +26,7 @@ namespace Stubs.Servers
         {
             State state = server.State;
             Func<int, string, JsonNode> refusal = (code, message) => new JsonObject { ["statusCode"] = code, ["errorDescription"] = message };
-            server.Route("casino", "client-types/*", call => state.ForSession(call, player => new JsonObject { ["statusCode"] = 0, ["data"] = J.Items(Game(call.Path.Split('/')[2])) }, refusal));
+            server.Route("casino", "client-types/*", call => state.ForSession(call, player => new JsonObject { ["statusCode"] = 0, ["data"] = JsonArrays.Items(Game(call.Path.Split('/')[2])) }, refusal));
             server.Route("casino", "slots/*", call => state.ForSession(call, player =>
                 call.Path.EndsWith("/startGame") ? Start(state, player) : call.Path.EndsWith("/spin") ? Spin(state, player, (int)call.Number("betId")) : null, refusal));
             server.Route("userscore", "slot-balance/public-api/free-spin/trigger/*", call => state.ForSession(call, player => new JsonObject { ["quantity"] = 0 }, refusal));
@@ -34,12 +34,12 @@ namespace Stubs.Servers
             state.PopupShown += MissionProgress;
         }
 
-        private static JsonArray BetFeatures() => J.Array(Bets.Select((bet, i) => (JsonNode)new JsonObject { ["type"] = "BET", ["id"] = i + 1, ["value"] = bet, ["levelId"] = 1 }));
+        private static JsonArray BetFeatures() => JsonArrays.Array(Bets.Select((bet, i) => (JsonNode)new JsonObject { ["type"] = "BET", ["id"] = i + 1, ["value"] = bet, ["levelId"] = 1 }));
 
         private static JsonNode Game(string clientType) => new JsonObject
         {
             ["id"] = 1, ["name"] = "Lucky Sevens", ["experienceMultiplier"] = 1, ["maintenanceMode"] = false, ["developerMode"] = false,
-            ["subGames"] = J.Items(new JsonObject
+            ["subGames"] = JsonArrays.Items(new JsonObject
             {
                 ["gameTypeId"] = 1, ["gameSubTypeId"] = 1, ["gameSubTypeName"] = "Lucky Sevens", ["levelTypeId"] = 1, ["upcomming"] = false, ["newGame"] = false,
                 ["minBet"] = Bets.First(), ["maxBet"] = Bets.Last(), ["featureGame"] = false, ["index"] = 0, ["maintenanceMode"] = false, ["developerMode"] = false,
@@ -54,7 +54,7 @@ namespace Stubs.Servers
         private static int[][] Draw(State state) => Enumerable.Range(0, Rows).Select(r => Enumerable.Range(0, Reels).Select(c => 2 + state.Random(Prizes.Length - 2)).ToArray()).ToArray();
 
         /// <summary>A reel's tape for each reel: the symbols 2 to 7 in a drawn order.</summary>
-        private static JsonArray Tapes(State state) => J.Array(Enumerable.Range(0, Reels).Select(r => (JsonNode)J.Array(Enumerable.Range(2, Prizes.Length - 2).OrderBy(i => state.Random(100)))));
+        private static JsonArray Tapes(State state) => JsonArrays.Array(Enumerable.Range(0, Reels).Select(r => (JsonNode)JsonArrays.Array(Enumerable.Range(2, Prizes.Length - 2).OrderBy(i => state.Random(100)))));
 
         /// <summary>A game's start: the reels' tapes and the rows the player's last spin showed (drawn before his first), line by line.</summary>
         private static JsonNode Start(State state, Player player) => new JsonObject
@@ -64,10 +64,10 @@ namespace Stubs.Servers
             {
                 ["userStatus"] = new JsonObject { ["balanceInCoins"] = player.Chips }, ["gameFeatures"] = BetFeatures(),
                 ["linesCount"] = Rows, ["reelsToSpin"] = Tapes(state), ["freeSpinsReelsToSpin"] = Tapes(state),
-                ["lastSpinResult"] = new JsonObject { ["viewReels"] = J.Array((player.SlotRows ??= Draw(state)).Select(r => (JsonNode)J.Array(r))), ["progressiveStates"] = new JsonArray() },
-                ["payTable"] = J.Array(Enumerable.Range(2, Prizes.Length - 2).Select(icon => (JsonNode)new JsonObject
+                ["lastSpinResult"] = new JsonObject { ["viewReels"] = JsonArrays.Array((player.SlotRows ??= Draw(state)).Select(r => (JsonNode)JsonArrays.Array(r))), ["progressiveStates"] = new JsonArray() },
+                ["payTable"] = JsonArrays.Array(Enumerable.Range(2, Prizes.Length - 2).Select(icon => (JsonNode)new JsonObject
                 {
-                    ["id"] = icon, ["type"] = 0, ["subType"] = 0, ["name"] = "Symbol " + icon, ["prizes"] = J.Items(0, 0, Prizes[icon]),
+                    ["id"] = icon, ["type"] = 0, ["subType"] = 0, ["name"] = "Symbol " + icon, ["prizes"] = JsonArrays.Items(0, 0, Prizes[icon]),
                 })),
             },
         };
@@ -94,10 +94,10 @@ namespace Stubs.Servers
                     {
                         ["bet"] = new JsonObject { ["type"] = "BET", ["id"] = betId, ["value"] = bet, ["levelId"] = 1 },
                         ["betMultiplier"] = new JsonObject { ["type"] = "BET_MULTIPLIER", ["id"] = 1, ["value"] = 1, ["levelId"] = 1 },
-                        ["linesCount"] = Rows, ["winAmount"] = win, ["viewReels"] = J.Array(Enumerable.Range(0, Reels).Select(c => (JsonNode)J.Array(rows.Select(r => r[c])))),
-                        ["winLines"] = win == 0 ? new JsonArray() : J.Items(new JsonObject
+                        ["linesCount"] = Rows, ["winAmount"] = win, ["viewReels"] = JsonArrays.Array(Enumerable.Range(0, Reels).Select(c => (JsonNode)JsonArrays.Array(rows.Select(r => r[c])))),
+                        ["winLines"] = win == 0 ? new JsonArray() : JsonArrays.Items(new JsonObject
                         {
-                            ["icons"] = J.Array(Enumerable.Range(0, Reels).Select(c => PayRow * Reels + c)), ["winAmount"] = win, ["lineId"] = PayRow, ["progressive"] = false, ["bonus"] = false, ["scatter"] = false,
+                            ["icons"] = JsonArrays.Array(Enumerable.Range(0, Reels).Select(c => PayRow * Reels + c)), ["winAmount"] = win, ["lineId"] = PayRow, ["progressive"] = false, ["bonus"] = false, ["scatter"] = false,
                             ["wild"] = false, ["iconsCountInRow"] = Reels,
                         }),
                         ["progressiveStates"] = new JsonArray(),
