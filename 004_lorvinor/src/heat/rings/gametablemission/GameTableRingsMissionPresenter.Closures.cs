@@ -890,3 +890,502 @@ namespace heat.rings.gametablemission
 	}
 	
 }
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_605__Fun : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_605__Fun(global::haxe.lang.Function f1, Evtero.Scene.V3.AbstractNode a11) : base(0, 0) {
+			#line 69 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f1 = f1;
+			#line 69 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.a11 = a11;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			#line 70 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			// The leading 0 fills the unused float slot. a11 goes in as the boxed argument.
+			this.f1.__hx_invoke1_o(((double) (0) ), this.a11);
+			#line 70 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return default(object);
+		}
+		
+		
+		public global::haxe.lang.Function f1;
+		
+		public Evtero.Scene.V3.AbstractNode a11;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_606__Fun : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_606__Fun(global::haxe.lang.Function f2, Evtero.Scene.V3.AbstractNode a12) : base(0, 0) {
+			#line 71 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f2 = f2;
+			#line 71 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.a12 = a12;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			#line 72 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f2.__hx_invoke1_o(((double) (0) ), this.a12);
+			#line 72 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return default(object);
+		}
+		
+		
+		public global::haxe.lang.Function f2;
+		
+		public Evtero.Scene.V3.AbstractNode a12;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_609__Fun : global::haxe.lang.Function {
+		
+		/// <summary>
+		/// Invokes f3 with a13 first and a2 second. The order is the reverse of the constructor's
+		/// parameters.
+		/// </summary>
+		public GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_609__Fun(global::haxe.lang.Function f3, int a2, int a13) : base(0, 0) {
+			#line 76 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f3 = f3;
+			#line 76 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.a2 = a2;
+			#line 76 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.a13 = a13;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			#line 76 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f3.__hx_invoke2_o(this.a13, global::haxe.lang.Runtime.undefined, this.a2, global::haxe.lang.Runtime.undefined);
+			#line 76 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return default(object);
+		}
+		
+		
+		public global::haxe.lang.Function f3;
+		
+		public int a2;
+		
+		public int a13;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_611__Fun : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_611__Fun(global::haxe.lang.Function f4, heat.views.ext.rings.gameTableMission.SceneCrownView a14) : base(0, 0) {
+			#line 78 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f4 = f4;
+			#line 78 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.a14 = a14;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			#line 79 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f4.__hx_invoke1_o(((double) (0) ), this.a14);
+			#line 79 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return default(object);
+		}
+		
+		
+		public global::haxe.lang.Function f4;
+		
+		public heat.views.ext.rings.gameTableMission.SceneCrownView a14;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_615__Fun : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_615__Fun(global::haxe.lang.Function f5) : base(0, 0) {
+			#line 87 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f5 = f5;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			#line 88 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			// The callback is invoked with no node. Only the unused float slot is filled.
+			this.f5.__hx_invoke1_o(((double) (0) ), global::haxe.lang.Runtime.undefined);
+			#line 88 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return default(object);
+		}
+		
+		
+		public global::haxe.lang.Function f5;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getShowAction_652__Fun : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getShowAction_652__Fun(heat.rings.gametablemission.GameTableRingsMissionPresenter _gthis) : base(0, 0) {
+			#line 176 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this._gthis = _gthis;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			#line 177 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			// The show sequence runs only when the mission-progress tooltip is hidden. It triggers
+			// the view's show and then waits until _panelOpened fires once. If the tooltip is
+			// already visible, an empty action is returned, so the chain does not stall waiting
+			// for a signal that will not come.
+			if (! (this._gthis.get_isMissionProgressTooltipVisible())) {
+				#line 179 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+				return new momo.ext.actions.SingleFrameSequence(new Array<object>(new object[]{momo.ext.actions.FuncActionExt.funcAction(((global::haxe.lang.Function) (global::haxe.lang.Runtime.getField(this._gthis.view, "gameTableMission_MissionProgressShow", 2107611527, true)) )), new momo.ext.actions.WaitAction(((object) (new global::haxe.lang.DynamicObject(new int[]{99598402}, new object[]{new global::haxe.lang.Closure(this._gthis._panelOpened, "addOnce", 99598402)}, new int[]{}, new double[]{})) ))}));
+			}
+			
+			#line 185 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return new momo.ext.actions.EmptyAction();
+		}
+		
+		
+		public heat.rings.gametablemission.GameTableRingsMissionPresenter _gthis;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getHideAction_666__Fun : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getHideAction_666__Fun(heat.rings.gametablemission.GameTableRingsMissionPresenter _gthis) : base(0, 0) {
+			#line 202 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this._gthis = _gthis;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			#line 203 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			// The hide sequence is the mirror of show. The timer is hidden first, then the tooltip
+			// hide runs, then the sequence waits for _panelClosed to fire once. If the tooltip is
+			// already hidden, nothing happens.
+			if (this._gthis.get_isMissionProgressTooltipVisible()) {
+				#line 205 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+				return new momo.ext.actions.SingleFrameSequence(new Array<object>(new object[]{momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(this._gthis._timerPresenter, "hideTimer", 1804893091)), momo.ext.actions.FuncActionExt.funcAction(((global::haxe.lang.Function) (global::haxe.lang.Runtime.getField(this._gthis.view, "gameTableMission_MissionProgressHide", 1985673548, true)) )), new momo.ext.actions.WaitAction(((object) (new global::haxe.lang.DynamicObject(new int[]{99598402}, new object[]{new global::haxe.lang.Closure(this._gthis._panelClosed, "addOnce", 99598402)}, new int[]{}, new double[]{})) ))}));
+			}
+			
+			#line 213 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return new momo.ext.actions.EmptyAction();
+		}
+		
+		
+		public heat.rings.gametablemission.GameTableRingsMissionPresenter _gthis;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getUpdateProgressBarAction_716__Fun : global::haxe.lang.Function {
+		
+		public static GameTableRingsMissionPresenter_getUpdateProgressBarAction_716__Fun __hx_current;
+		
+		/// <summary>
+		/// Stateless, so a single instance is cached in __hx_current and reused across calls.
+		/// </summary>
+		public GameTableRingsMissionPresenter_getUpdateProgressBarAction_716__Fun() : base(3, 1) {
+			#line 241 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			{
+			}
+		}
+		
+		
+		/// <summary>
+		/// Integer interpolation between from and to at fraction t, used for the bar's points.
+		/// Arguments passed as undefined fall back to the unboxed float slots.
+		/// </summary>
+		public override double __hx_invoke3_f(double __fn_float1, object from, double __fn_float2, object to, double __fn_float3, object t) {
+			#line 241 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			int from1 = ((from == global::haxe.lang.Runtime.undefined) ? ((int) (__fn_float1) ) : global::haxe.lang.Runtime.toInt(from));
+			int to1 = ((to == global::haxe.lang.Runtime.undefined) ? ((int) (__fn_float2) ) : global::haxe.lang.Runtime.toInt(to));
+			float t1 = ((float) (((t == global::haxe.lang.Runtime.undefined) ? __fn_float3 : global::haxe.lang.Runtime.toDouble(t))) );
+			return ((double) (Evtero.Utils.MathHelper.LinearIntInterpolationDelegate(from1, to1, t1)) );
+		}
+		
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getUpdateProgressBarAction_717__Fun : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getUpdateProgressBarAction_717__Fun(global::haxe.lang.Function f, int a2) : base(1, 0) {
+			#line 254 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f = f;
+			#line 254 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.a2 = a2;
+		}
+		
+		
+		/// <summary>
+		/// Each interpolated value is forwarded as the current progress, with the fixed a2 as the
+		/// second argument.
+		/// </summary>
+		public override object __hx_invoke1_o(double __fn_float1, object f1) {
+			#line 254 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			int f2 = ((f1 == global::haxe.lang.Runtime.undefined) ? ((int) (__fn_float1) ) : global::haxe.lang.Runtime.toInt(f1));
+			#line 254 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f.__hx_invoke2_o(f2, global::haxe.lang.Runtime.undefined, this.a2, global::haxe.lang.Runtime.undefined);
+			#line 254 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return default(object);
+		}
+		
+		
+		public global::haxe.lang.Function f;
+		
+		public int a2;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun_2 : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun_2(global::haxe.lang.Function intFunc) : base(3, 1) {
+			#line 250 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.intFunc = intFunc;
+		}
+		
+		
+		public override double __hx_invoke3_f(double __fn_float1, object from, double __fn_float2, object to, double __fn_float3, object t) {
+			#line 250 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			float t11 = ((float) (((t == global::haxe.lang.Runtime.undefined) ? __fn_float3 : global::haxe.lang.Runtime.toDouble(t))) );
+			int to1 = ((to == global::haxe.lang.Runtime.undefined) ? ((int) (__fn_float2) ) : global::haxe.lang.Runtime.toInt(to));
+			int from1 = ((from == global::haxe.lang.Runtime.undefined) ? ((int) (__fn_float1) ) : global::haxe.lang.Runtime.toInt(from));
+			#line 250 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			// The result is truncated to int so that the bar only ever receives whole point
+			// values.
+			return ((double) (((int) (this.intFunc.__hx_invoke3_f(from1, global::haxe.lang.Runtime.undefined, to1, global::haxe.lang.Runtime.undefined, t11, global::haxe.lang.Runtime.undefined)) )) );
+		}
+		
+		
+		public global::haxe.lang.Function intFunc;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun_1 : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun_1(global::haxe.lang.Function action) : base(1, 0) {
+			#line 251 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.action = action;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object t) {
+			#line 251 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			int t1 = ((t == global::haxe.lang.Runtime.undefined) ? ((int) (__fn_float1) ) : global::haxe.lang.Runtime.toInt(t));
+			#line 251 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.action.__hx_invoke1_o(t1, global::haxe.lang.Runtime.undefined);
+			#line 251 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return default(object);
+		}
+		
+		
+		public global::haxe.lang.Function action;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun_0 : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun_0(global::haxe.lang.Function intFuncWrapper) : base(3, 1) {
+			#line 248 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.intFuncWrapper = intFuncWrapper;
+		}
+		
+		
+		public override double __hx_invoke3_f(double __fn_float1, object param1, double __fn_float2, object param2, double __fn_float3, object param3) {
+			#line 248 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			float param31 = ((float) (((param3 == global::haxe.lang.Runtime.undefined) ? __fn_float3 : global::haxe.lang.Runtime.toDouble(param3))) );
+			int param21 = ((param2 == global::haxe.lang.Runtime.undefined) ? ((int) (__fn_float2) ) : global::haxe.lang.Runtime.toInt(param2));
+			int param11 = ((param1 == global::haxe.lang.Runtime.undefined) ? ((int) (__fn_float1) ) : global::haxe.lang.Runtime.toInt(param1));
+			#line 248 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return ((double) (this.Delegate(param11, param21, param31)) );
+		}
+		
+		
+		public int Delegate(int param1, int param2, float param3) {
+			#line 248 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return ((int) (this.intFuncWrapper.__hx_invoke3_f(param1, global::haxe.lang.Runtime.undefined, param2, global::haxe.lang.Runtime.undefined, param3, global::haxe.lang.Runtime.undefined)) );
+		}
+		
+		
+		public global::haxe.lang.Function intFuncWrapper;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun(global::haxe.lang.Function actionWrapper) : base(1, 0) {
+			#line 248 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.actionWrapper = actionWrapper;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object param1) {
+			#line 248 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			int param11 = ((param1 == global::haxe.lang.Runtime.undefined) ? ((int) (__fn_float1) ) : global::haxe.lang.Runtime.toInt(param1));
+			#line 248 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.Delegate(param11);
+			#line 248 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return default(object);
+		}
+		
+		
+		public void Delegate(int param1) {
+			#line 248 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.actionWrapper.__hx_invoke1_o(param1, global::haxe.lang.Runtime.undefined);
+		}
+		
+		
+		public global::haxe.lang.Function actionWrapper;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getUpdateProgressBarAction_723__Fun : global::haxe.lang.Function {
+		
+		/// <summary>
+		/// Note the argument order: f1 receives a11 first and then a21. In the non-animated path,
+		/// a11 is currentValue and a21 is targetValue.
+		/// </summary>
+		public GameTableRingsMissionPresenter_getUpdateProgressBarAction_723__Fun(global::haxe.lang.Function f1, int a21, int a11) : base(0, 0) {
+			#line 256 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f1 = f1;
+			#line 256 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.a21 = a21;
+			#line 256 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.a11 = a11;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			#line 256 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.f1.__hx_invoke2_o(this.a11, global::haxe.lang.Runtime.undefined, this.a21, global::haxe.lang.Runtime.undefined);
+			#line 256 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			return default(object);
+		}
+		
+		
+		public global::haxe.lang.Function f1;
+		
+		public int a21;
+		
+		public int a11;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_getUpdateProgressBarAction_702__Fun : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_getUpdateProgressBarAction_702__Fun(int targetValue, int currentValue, heat.rings.gametablemission.GameTableRingsMissionPresenter _gthis) : base(0, 0) {
+			#line 219 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.targetValue = targetValue;
+			#line 219 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.currentValue = currentValue;
+			#line 219 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this._gthis = _gthis;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			#line 221 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			// Nothing is queued when the incoming current value equals the last value drawn on the
+			// bar. This keeps a repeated update from replaying the flare and the ticking sounds.
+			if (global::haxe.lang.Runtime.eq(((object) (this.currentValue) ), this._gthis._lastProgressBarPointsValue.toDynamic())) {
+				#line 223 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+				return new momo.ext.actions.EmptyAction();
+			}
+			
+			#line 228 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			// Animate only while the tooltip is showing, the full-progress tooltip is showing or
+			// the progress bar is already growing. Otherwise the bar jumps straight to the new
+			// value with no flare or sounds.
+			if (((this._gthis.get_isMissionProgressTooltipVisible() || this._gthis.get_isFullProgressTooltipVisible()) || this._gthis.get_isMissionProgressGrowing())) {
+				#line 233 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+				// The order of steps matters. The flare shows and the update sound plays, then a
+				// 500 ms pause, then the ticks start. The bar interpolates from the last drawn
+				// value to currentValue, and only then do the flare hide and the ticks stop. If a
+				// step is moved ahead of the interpolation, the ticks run over a bar that is
+				// standing still.
+				return new momo.ext.actions.SingleFrameSequence(new Array<object>(new object[]{momo.ext.actions.FuncActionExt.funcAction(((global::haxe.lang.Function) (global::haxe.lang.Runtime.getField(this._gthis.view, "flare_bar_FlareShow", 2096306606, true)) )), momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(this._gthis._sounds, "playMissionProgressUpdatingSound", 1715013540)), new Evtero.Actions.Interval.EmptyIntervalAction(((float) (500) )), momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(this._gthis._sounds, "startPlayingProgressBarUpdateTicks", 1244832115)), new Evtero.Actions.Interval.InterpolateIntervalAction<int>().WithParameters(((float) (global::heat.rings.gametablemission.GameTableRingsMissionAnimationHelper.getUpdateProgressBarAnimationDuration(this._gthis.getLastProgressBarPointsValue(), this.currentValue, this.targetValue)) ), this._gthis.getLastProgressBarPointsValue(), this.currentValue, new System.Func<int, int, float, int>(new GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun_0(new GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun_2(GameTableRingsMissionPresenter_getUpdateProgressBarAction_716__Fun.__hx_current = (GameTableRingsMissionPresenter_getUpdateProgressBarAction_716__Fun.__hx_current ?? new global::heat.rings.gametablemission.GameTableRingsMissionPresenter_getUpdateProgressBarAction_716__Fun()))).Delegate), new System.Action<int>(new GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun(new GameTableRingsMissionPresenter_getUpdateProgressBarAction_712__Fun_1(new global::heat.rings.gametablemission.GameTableRingsMissionPresenter_getUpdateProgressBarAction_717__Fun(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this._gthis, "setProgressBarProgress", 1206316913)) ), this.targetValue))).Delegate)), momo.ext.actions.FuncActionExt.funcAction(((global::haxe.lang.Function) (global::haxe.lang.Runtime.getField(this._gthis.view, "flare_bar_FlareHide", 1974368627, true)) )), momo.ext.actions.FuncActionExt.funcAction(new global::haxe.lang.Closure(this._gthis._sounds, "stopPlayingProgressBarUpdateTicks", 1077158355))}));
+			}
+			
+			#line 245 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			// The non-animated path still passes targetValue, so the bar's maximum stays correct
+			// even when no animation plays.
+			return momo.ext.actions.FuncActionExt.funcAction(new global::heat.rings.gametablemission.GameTableRingsMissionPresenter_getUpdateProgressBarAction_723__Fun(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this._gthis, "setProgressBarProgress", 1206316913)) ), this.targetValue, this.currentValue));
+		}
+		
+		
+		public int targetValue;
+		
+		public int currentValue;
+		
+		public heat.rings.gametablemission.GameTableRingsMissionPresenter _gthis;
+		
+	}
+}
+
+
+namespace heat.rings.gametablemission {
+	public class GameTableRingsMissionPresenter_logAction_764__Fun : global::haxe.lang.Function {
+		
+		public GameTableRingsMissionPresenter_logAction_764__Fun(object pos, string message) : base(0, 0) {
+			#line 334 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.pos = pos;
+			#line 334 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			this.message = message;
+		}
+		
+		
+		public override object __hx_invoke0_o() {
+			#line 335 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			// Writes the log entry when the action runs, not when it is built, so the message
+			// appears in order with the other steps of the sequence.
+			heat.rings.gametablemission.GameTableRingsMissionPresenter._log.debug_2(default(global::haxe.lang.Null<int>), this.message, null, this.pos);
+			#line 334 "src/heat/rings/gametablemission/GameTableRingsMissionPresenter.hx"
+			// Returns null, so this step produces no follow-up action.
+			return default(Evtero.Actions.IAction);
+		}
+		
+		
+		public object pos;
+		
+		public string message;
+		
+	}
+}
