@@ -49,7 +49,7 @@ namespace Evtero.Scene.V3
             { "popupInfoScreen/show_popup", new[] { "popupOpened" } }, // RingsPopupMoreInfoPresenter.cs:294-295, 588-590
             { "move_to_page1", new[] { "popupMoved" } }, // RingsPopupMoreInfoPresenter.cs:390-391, 581-583
             { "move_to_page2", new[] { "popupMoved" } }, // RingsPopupMoreInfoPresenter.cs:404-405, 581-583
-            { "mission_progress_show", new[] { "panelOpened" } }, // GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_605__Fun.cs:175; GameTableRingsMissionPresenter.cs:1000-1002
+            { "mission_progress_show", new[] { "panelOpened" } }, // GameTableRingsMissionPresenter.Closures.cs:1053; GameTableRingsMissionPresenter.cs:1000-1002
             { "mission_progress_tooltip_show", new[] { "missionProgressTooltipOpened" } }, // GameTableRingsMissionPresenter.Closures.cs:203, 240; GameTableRingsMissionPresenter.cs:986-988
             { "mission_progress_tooltip_hide", new[] { "missionProgressTooltipClosed" } }, // GameTableRingsMissionPresenter.Closures.cs:269, 309; GameTableRingsMissionPresenter.cs:979-981
             // the ring flown to the centre, at the table and after a gift's points: GameTableRingsMissionPresenter.cs:458-474, 1021-1051; RingsTooltipPresenter.cs:185, 471-500
