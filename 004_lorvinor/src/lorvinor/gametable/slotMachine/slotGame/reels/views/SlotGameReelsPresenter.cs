@@ -812,8 +812,7 @@ namespace lorvinor.gametable.slotMachine.slotGame.reels.views {
 		}
 
 		/// <summary>
-		/// Re-emits the render node's cycle end as the model's onWinAnimationCycled signal, which
-		/// releases the wait in winlineAnimationAction.
+		/// Emits the reels model's onWinAnimationCycled signal.
 		/// </summary>
 		public virtual void onWinAnimationEnded() {
 			unchecked {
