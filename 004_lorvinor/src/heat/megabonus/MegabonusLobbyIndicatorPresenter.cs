@@ -99,24 +99,12 @@ namespace heat.megabonus {
                 // Both rotating layers, the wheel and the rays, are driven together from the
                 // game's frame pulse.
                 this._megabonusWheelSpinner = new global::heat.megabonus.MegabonusButtonWheelSpinner(((global::Evtero.Components.GameComponent) (view) ).Game.FramePulse, new global::Array<object>(new object[]{view.wheelRot, view.raysRot}));
-                #line 36 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode megabonusButtonNode = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (view.btnMegabonus) );
-                #line 37 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode megabonusAbstractButton = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (megabonusButtonNode) );
-                #line 37 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode megabonusButton = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (megabonusAbstractButton) );
                 #line 37 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 // A tap on the megabonus button toggles the tooltip; it does not open the feature.
-                megabonusButton.Clicked += new global::System.Action(this.onMegabonusTooltipButtonClicked);
-                #line 38 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode readyButtonNode = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (view.btnReady) );
-                #line 38 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode readyAbstractButton = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (readyButtonNode) );
-                #line 38 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode readyButton = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (readyAbstractButton) );
+                view.btnMegabonus.Clicked += new global::System.Action(this.onMegabonusTooltipButtonClicked);
                 #line 38 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 // Only the ready button emits megabonusClicked.
-                readyButton.Clicked += new global::System.Action(this.onMegabonusClicked);
+                view.btnReady.Clicked += new global::System.Action(this.onMegabonusClicked);
                 #line 40 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 // The outside-touch filter lists btnMegabonus as the inside region. That way the
                 // tap that toggles the tooltip is not also treated as an outside tap, which would
@@ -158,22 +146,10 @@ namespace heat.megabonus {
         /// </summary>
         public virtual void Dispose() {
             unchecked {
-                #line 51 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode megabonusButtonNode = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (view.btnMegabonus) );
                 #line 52 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode megabonusAbstractButton = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (megabonusButtonNode) );
-                #line 52 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode megabonusButton = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (megabonusAbstractButton) );
-                #line 52 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                megabonusButton.Clicked -= new global::System.Action(this.onMegabonusTooltipButtonClicked);
-                #line 53 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode readyButtonNode = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (view.btnReady) );
-                #line 54 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode readyAbstractButton = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (readyButtonNode) );
+                view.btnMegabonus.Clicked -= new global::System.Action(this.onMegabonusTooltipButtonClicked);
                 #line 55 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                global::Evtero.Scene.V3.Widgets.AbstractButtonNode readyButton = ((global::Evtero.Scene.V3.Widgets.AbstractButtonNode) (readyAbstractButton) );
-                #line 55 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
-                readyButton.Clicked -= new global::System.Action(this.onMegabonusClicked);
+                view.btnReady.Clicked -= new global::System.Action(this.onMegabonusClicked);
                 #line 56 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
                 global::momo.signals.SignalBase0 clickOutsideSignal = this._outsideClickEventFilter.onClickOutside;
                 #line 56 "src/heat/megabonus/MegabonusLobbyIndicatorPresenter.hx"
