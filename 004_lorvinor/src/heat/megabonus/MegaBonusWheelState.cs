@@ -137,20 +137,20 @@ namespace heat.megabonus
 			this._isBraking = false;
 			this._isStopping = false;
 			this._isStartBreaking = true;
-			double num = (double) this._segmentId * this._segmentAngle % 360.0;
-			double num2 = num + 360.0;
-			double num3 = this.wheelAngle % 360.0;
-			double num4 = System.Math.Abs(num2 - num3);
-			double num5 = System.Math.Abs(num - num3);
+			double backTargetAngle = (double) this._segmentId * this._segmentAngle % 360.0;
+			double forwardTargetAngle = backTargetAngle + 360.0;
+			double currentAngle = this.wheelAngle % 360.0;
+			double forwardDistance = System.Math.Abs(forwardTargetAngle - currentAngle);
+			double backDistance = System.Math.Abs(backTargetAngle - currentAngle);
 			// Example with 30-degree segments: segment 3 is at 90 degrees and wheel angle 100.
 			// Going back is -10 degrees and going forward is 350 degrees, so the speed is -10 /
 			// 1500 degrees per ms.
-			this._maxVelocity = (num4 < num5) ? ((num2 - num3) / 1500.0) : ((num - num3) / 1500.0);
+			this._maxVelocity = (forwardDistance < backDistance) ? ((forwardTargetAngle - currentAngle) / 1500.0) : ((backTargetAngle - currentAngle) / 1500.0);
 			this.log("Segment: " + Runtime.toString(this._segmentId));
 			this.log("Sector angle: " + Runtime.toString(this._segmentAngle));
 			this.log("Wheel angle: " + Runtime.toString(this.wheelAngle));
-			this.log("Forward wheel angle: " + Runtime.toString(num2));
-			this.log("Back target wheel angle: " + Runtime.toString(num));
+			this.log("Forward wheel angle: " + Runtime.toString(forwardTargetAngle));
+			this.log("Back target wheel angle: " + Runtime.toString(backTargetAngle));
 			this.log("Speed: " + Runtime.toString(this._maxVelocity));
 			this.log("Wheel angle clean: " + Runtime.toString(this.wheelAngle % 360.0));
 			this._velocityFunc = new Closure(this, "maxVelocityFunc", 1367386309);
@@ -178,32 +178,32 @@ namespace heat.megabonus
 		/// </summary>
 		public virtual void stop()
 		{
-			double num = this._wheelStopAnimationOffsetGenerator.generateOffset(this._wheelStopAnimation);
-			double num2 = (double) this._segmentId + num;
-			double num3 = this.wheelAngle / this._segmentAngle % (double) this.segmentsCount;
-			this.log("Current segment: " + Runtime.toString(num3));
+			double stopOffset = this._wheelStopAnimationOffsetGenerator.generateOffset(this._wheelStopAnimation);
+			double targetSegment = (double) this._segmentId + stopOffset;
+			double currentSegment = this.wheelAngle / this._segmentAngle % (double) this.segmentsCount;
+			this.log("Current segment: " + Runtime.toString(currentSegment));
 			// The extra segment is part of the distance between the current and target segments.
 			// If it is removed, the wheel will stop one segment short.
-			double num4 = num2 - num3 + 1.0;
+			double segmentsToTarget = targetSegment - currentSegment + 1.0;
 			// Wrap forward so that the wheel never has to travel backwards to reach the target.
-			if (num4 < 0.0)
+			if (segmentsToTarget < 0.0)
 			{
-				num4 += (double) this.segmentsCount;
+				segmentsToTarget += (double) this.segmentsCount;
 			}
 
-			this.log("Diff between current and target segments: " + Runtime.toString(num4));
-			double num5 = num4 - this._brakingOffset;
+			this.log("Diff between current and target segments: " + Runtime.toString(segmentsToTarget));
+			double segmentsBeforeBraking = segmentsToTarget - this._brakingOffset;
 			// If the target is closer than the braking distance, plan one more full turn instead.
-			if (num5 < 0.0)
+			if (segmentsBeforeBraking < 0.0)
 			{
-				num5 += (double) this.segmentsCount;
+				segmentsBeforeBraking += (double) this.segmentsCount;
 			}
 
-			this._startBrakingWheelAngle = this.wheelAngle + num5 * this._segmentAngle;
+			this._startBrakingWheelAngle = this.wheelAngle + segmentsBeforeBraking * this._segmentAngle;
 			this.log("Start braking at " + Runtime.toString(this._startBrakingWheelAngle) + " (" +
 			         Runtime.toString(this._startBrakingWheelAngle / this._segmentAngle %
 			                          (double) this.segmentsCount) + ")");
-			this.log("Target segment = " + Runtime.toString(num2));
+			this.log("Target segment = " + Runtime.toString(targetSegment));
 		}
 
 		/// <summary>
@@ -214,20 +214,19 @@ namespace heat.megabonus
 		/// </summary>
 		public virtual void update(double frameTime)
 		{
-			double num = frameTime + this._lastFrameOverTime;
-			int num2 = (int) (num / 16.0);
+			double availableTime = frameTime + this._lastFrameOverTime;
+			int stepCount = (int) (availableTime / 16.0);
 			this.log("Overtime before: " + Runtime.toString(this._lastFrameOverTime));
 			// Keep the remainder so that short frames still add up to whole steps later, and so
 			// that simulation speed does not depend on the frame rate.
-			this._lastFrameOverTime = num % 16.0;
-			this.log("Total time: " + Runtime.toString(num));
+			this._lastFrameOverTime = availableTime % 16.0;
+			this.log("Total time: " + Runtime.toString(availableTime));
 			this.log("Overtime after: " + Runtime.toString(this._lastFrameOverTime));
-			this.log("Iterations: " + Runtime.toString(num2));
-			int num3 = 0;
-			int num4 = num2;
-			while (num3 < num4)
+			this.log("Iterations: " + Runtime.toString(stepCount));
+			int step = 0;
+			while (step < stepCount)
 			{
-				num3++;
+				step++;
 				this.updateWithSimulationStep();
 			}
 		}
@@ -249,12 +248,12 @@ namespace heat.megabonus
 			// start method resets this counter, except startBraking, which sets it to its
 			// argument.
 			this._totalTime += 16.0;
-			double num = (double) this._velocityFunc.__hx_invoke2_f(this._totalTime, Runtime.undefined, this._maxVelocity,
+			double velocity = (double) this._velocityFunc.__hx_invoke2_f(this._totalTime, Runtime.undefined, this._maxVelocity,
 				Runtime.undefined);
 			// The velocity functions return _maxVelocity exactly once they plateau, so exact
 			// equality is intended here. Comparing against the previous velocity makes this fire
 			// only on the first step at the plateau.
-			if (num == this._maxVelocity && this._wheelVelocity != this._maxVelocity)
+			if (velocity == this._maxVelocity && this._wheelVelocity != this._maxVelocity)
 			{
 				this._wheelReachedMaxSpeedTime = this._totalTime;
 				this._isMaxVelocityState = true;
@@ -263,7 +262,7 @@ namespace heat.megabonus
 
 			// This fires at most once per braking phase. startBraking clears the flag, and the
 			// comparison is with the velocity after this step.
-			if (this._isBraking && !this._isRequiredBrakingSpeedReached && num <= this.requiredBrakingSpeed)
+			if (this._isBraking && !this._isRequiredBrakingSpeedReached && velocity <= this.requiredBrakingSpeed)
 			{
 				this._isRequiredBrakingSpeedReached = true;
 				this.requiredBrakingSpeedReached.emit();
@@ -283,21 +282,21 @@ namespace heat.megabonus
 			// _wheelVelocity must still hold the previous step's value at this point. It is
 			// overwritten just below.
 			this.wheelAngle = (double) this._wheelFunc.__hx_invoke4_f(this.wheelAngle, Runtime.undefined, this._wheelVelocity,
-				Runtime.undefined, num, Runtime.undefined, 16.0, Runtime.undefined);
-			this.arrowAngle = (double) this._arrowFunc.__hx_invoke3_f(this.wheelAngle, Runtime.undefined, num, Runtime.undefined,
+				Runtime.undefined, velocity, Runtime.undefined, 16.0, Runtime.undefined);
+			this.arrowAngle = (double) this._arrowFunc.__hx_invoke3_f(this.wheelAngle, Runtime.undefined, velocity, Runtime.undefined,
 				this._segmentAngle, Runtime.undefined);
-			this._wheelVelocity = num;
+			this._wheelVelocity = velocity;
 			// A value of 0 means no braking point is planned. startSpinning and startBraking both
 			// reset it to 0, so this branch fires only once per spin.
 			if (this._startBrakingWheelAngle > 0.0 && this._startBrakingWheelAngle <= this.wheelAngle)
 			{
 				this._isStartBreaking = true;
-				this.log("Velocity before breaking: " + Runtime.toString(num));
+				this.log("Velocity before breaking: " + Runtime.toString(velocity));
 				// The wheel is snapped back to the planned angle. The overshoot from this step is
 				// dropped so that braking starts from a known angle, and the fixed braking curve
 				// then lands on the target.
 				this.wheelAngle = this._startBrakingWheelAngle;
-				this.startBraking((this.wheelAngle - this._startBrakingWheelAngle) / num);
+				this.startBraking((this.wheelAngle - this._startBrakingWheelAngle) / velocity);
 				this.brakingStarted.emit();
 			}
 
@@ -312,12 +311,12 @@ namespace heat.megabonus
 				if (this._wheelStopAnimation == 2 && !this._isRolledBack)
 				{
 					this._isRolledBack = true;
-					double num2 = this.wheelAngle / this._segmentAngle % (double) this.segmentsCount;
+					double segmentPosition = this.wheelAngle / this._segmentAngle % (double) this.segmentsCount;
 					// This is the fractional position within the current segment. For example, 3.7
 					// gives 0.7.
-					double num3 = num2 - System.Math.Floor(num2);
-					this.log("Roll back at " + Runtime.toString(this.wheelAngle) + ", offset = " + Runtime.toString(num3));
-					this.startRollBack(num3);
+					double segmentOffset = segmentPosition - System.Math.Floor(segmentPosition);
+					this.log("Roll back at " + Runtime.toString(this.wheelAngle) + ", offset = " + Runtime.toString(segmentOffset));
+					this.startRollBack(segmentOffset);
 					return;
 				}
 
@@ -390,10 +389,10 @@ namespace heat.megabonus
 			if (t < 1000.0)
 			{
 				this.emitRollbackClack(t);
-				double value = t / 1000.0;
-				double val = System.Math.Log(value);
-				double num = System.Math.Min(1.0, -val);
-				return vmax * num;
+				double timeFraction = t / 1000.0;
+				double logTimeFraction = System.Math.Log(timeFraction);
+				double speedFactor = System.Math.Min(1.0, -logTimeFraction);
+				return vmax * speedFactor;
 			}
 
 			return 0.0;
@@ -465,35 +464,35 @@ namespace heat.megabonus
 		/// </summary>
 		public virtual double clockwiseArrowAngleFunc(double wheelAngle, double wheelVelocity, double segmentAngle)
 		{
-			double num = segmentAngle * 0.48;
-			double num2 = System.Math.Min(1.0, wheelVelocity / 0.36);
-			double num3 = wheelAngle - num;
+			double shift = segmentAngle * 0.48;
+			double normalisedSpeed = System.Math.Min(1.0, wheelVelocity / 0.36);
+			double shiftedAngle = wheelAngle - shift;
 			// Angles at or before the shift are treated as the start of a segment.
-			double num4 = (num3 <= 0.0) ? 0.0 : (num3 % segmentAngle / segmentAngle);
+			double position = (shiftedAngle <= 0.0) ? 0.0 : (shiftedAngle % segmentAngle / segmentAngle);
 			// Above 60% speed, the start of the bend phase is skipped. Fractions below this value
 			// then fall into the hold state.
-			double num5 = (num2 > 0.6) ? (num2 * 0.25) : 0.0;
-			double num6 = 0.46;
-			double num7 = num6 + 0.49 * num2;
-			double num8 = num7 + 0.02 + 0.97 * num2;
+			double bendStart = (normalisedSpeed > 0.6) ? (normalisedSpeed * 0.25) : 0.0;
+			double bendEnd = 0.46;
+			double holdEnd = bendEnd + 0.49 * normalisedSpeed;
+			double releaseEnd = holdEnd + 0.02 + 0.97 * normalisedSpeed;
 			double result = 0.0;
-			if (num4 >= num5 && num4 <= num6)
+			if (position >= bendStart && position <= bendEnd)
 			{
 				this._currentAngleStateClockwise = 1;
-				double value = num4 / num6;
-				result = PFMathHelper.squareInterpolationF(0.0, -41.0, value);
+				double bendProgress = position / bendEnd;
+				result = PFMathHelper.squareInterpolationF(0.0, -41.0, bendProgress);
 			}
-			else if (num4 < num7)
+			else if (position < holdEnd)
 			{
 				this._currentAngleStateClockwise = 2;
 				result = -41.0;
 			}
-			else if (num4 >= num7 && num4 <= num8)
+			else if (position >= holdEnd && position <= releaseEnd)
 			{
 				this._currentAngleStateClockwise = 3;
-				double val = (num4 - num7) / (num8 - num7);
-				double num9 = System.Math.Sin(val * (Math.PI * 0.6));
-				result = PFMathHelper.quadraticInterpolationF(-41.0, 6.0, num9);
+				double releaseProgress = (position - holdEnd) / (releaseEnd - holdEnd);
+				double releaseEase = System.Math.Sin(releaseProgress * (Math.PI * 0.6));
+				result = PFMathHelper.quadraticInterpolationF(-41.0, 6.0, releaseEase);
 			}
 
 			// This must run before the previous state is updated, because it compares the two
@@ -517,10 +516,10 @@ namespace heat.megabonus
 
 			if (this._currentAngleStateClockwise != this._previousAngleStateClockwise)
 			{
-				int num = this._currentAngleStateClockwise;
-				if (num != 1)
+				int state = this._currentAngleStateClockwise;
+				if (state != 1)
 				{
-					if (num != 3)
+					if (state != 3)
 					{
 						return;
 					}
@@ -550,31 +549,31 @@ namespace heat.megabonus
 		/// </summary>
 		public virtual double counterClockwiseArrowAngleFunc(double wheelAngle, double wheelVelocity, double segmentAngle)
 		{
-			double num = segmentAngle * 0.38;
-			double num2 = -wheelAngle - num;
-			double num3 = (num2 <= 0.0) ? 0.0 : (num2 % segmentAngle / segmentAngle);
-			double num4 = 0.0;
-			double num5 = 0.57;
-			double num6 = num5;
-			double num7 = num6 + 0.08;
+			double shift = segmentAngle * 0.38;
+			double shiftedAngle = -wheelAngle - shift;
+			double position = (shiftedAngle <= 0.0) ? 0.0 : (shiftedAngle % segmentAngle / segmentAngle);
+			double bendStart = 0.0;
+			double bendEnd = 0.57;
+			double holdEnd = bendEnd;
+			double releaseEnd = holdEnd + 0.08;
 			double result = 0.0;
-			if (num3 >= num4 && num3 <= num5)
+			if (position >= bendStart && position <= bendEnd)
 			{
 				this._currentAngleState = 1;
-				double value = num3 / num5;
-				result = PFMathHelper.squareInterpolationF(0.0, 62.0, value);
+				double bendProgress = position / bendEnd;
+				result = PFMathHelper.squareInterpolationF(0.0, 62.0, bendProgress);
 			}
-			else if (num3 < num6)
+			else if (position < holdEnd)
 			{
 				this._currentAngleState = 2;
 				result = 62.0;
 			}
-			else if (num3 >= num6 && num3 <= num7)
+			else if (position >= holdEnd && position <= releaseEnd)
 			{
 				this._currentAngleState = 3;
-				double val = (num3 - num6) / (num7 - num6);
-				double num8 = System.Math.Sin(val * (Math.PI * 0.6));
-				result = PFMathHelper.quadraticInterpolationF(62.0, -6.0, num8);
+				double releaseProgress = (position - holdEnd) / (releaseEnd - holdEnd);
+				double releaseEase = System.Math.Sin(releaseProgress * (Math.PI * 0.6));
+				result = PFMathHelper.quadraticInterpolationF(62.0, -6.0, releaseEase);
 			}
 
 			this.emitCounterClockwiseClicking();
@@ -590,14 +589,14 @@ namespace heat.megabonus
 		{
 			if (this._currentAngleState != this._previousAngleState)
 			{
-				int num = this._currentAngleState;
-				if (num == 1)
+				int state = this._currentAngleState;
+				if (state == 1)
 				{
 					this.click.emit();
 					return;
 				}
 
-				if (num != 3)
+				if (state != 3)
 				{
 					return;
 				}
