@@ -220,12 +220,12 @@ namespace heat.rings.popup
 		/// </summary>
 		public virtual int getCurrentPage()
 		{
-			RingsMoreInfoPopupState undefined = this._state;
-			switch (undefined.index)
+			RingsMoreInfoPopupState state = this._state;
+			switch (state.index)
 			{
 				case 2:
 				{
-					int page = ((int) (global::haxe.lang.Runtime.toInt(((object) (undefined.@params[0]) ))) );
+					int page = ((int) (global::haxe.lang.Runtime.toInt(((object) (state.@params[0]) ))) );
 					return page;
 				}
 				
@@ -283,10 +283,10 @@ namespace heat.rings.popup
 					{
 						case 1:
 						{
-							int num = ((int) (global::haxe.lang.Runtime.toInt(((object) (state.@params[0]) ))) );
+							int page = ((int) (global::haxe.lang.Runtime.toInt(((object) (state.@params[0]) ))) );
 							// Opening is allowed only on the first page. OpeningPage(2) from
 							// Undefined throws.
-							if (num == 1)
+							if (page == global::heat.rings.popup.RingsPopupMoreInfoPresenter.FIRST_PAGE)
 							{
 								// Opening runs three steps: play the show animation, wait until
 								// the view reports "popupOpened" through _opened, then settle in
@@ -340,9 +340,9 @@ namespace heat.rings.popup
 							// This accepts only the page that was being opened. The callbacks
 							// always settle on the page they animated to, so a mismatch means the
 							// state was changed from somewhere else.
-							int num1 = ((int) (global::haxe.lang.Runtime.toInt(((object) (source.@params[0]) ))) );
-							int num2 = ((int) (global::haxe.lang.Runtime.toInt(((object) (state.@params[0]) ))) );
-							if (num1 != num2)
+							int openingPage = ((int) (global::haxe.lang.Runtime.toInt(((object) (source.@params[0]) ))) );
+							int page = ((int) (global::haxe.lang.Runtime.toInt(((object) (state.@params[0]) ))) );
+							if (openingPage != page)
 							{
 								throw global::haxe.lang.HaxeException.wrap(new global::momo.cs.errors.InvalidOperationException(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Unable to navigate from ", global::Std.@string(((object) (this._state) ))), " to "), global::Std.@string(((object) (state) )))));
 							}
@@ -382,8 +382,8 @@ namespace heat.rings.popup
 						// runs the arrows are disabled, and getCurrentPage would throw.
 						case 1:
 						{
-							int index = ((int) (global::haxe.lang.Runtime.toInt(((object) (state.@params[0]) ))) );
-							switch (index)
+							int page = ((int) (global::haxe.lang.Runtime.toInt(((object) (state.@params[0]) ))) );
+							switch (page)
 							{
 								case 1:
 								{
@@ -526,8 +526,8 @@ namespace heat.rings.popup
 		/// </summary>
 		public virtual void updateButtonsState()
 		{
-			RingsMoreInfoPopupState undefined = this._state;
-			switch (undefined.index)
+			RingsMoreInfoPopupState state = this._state;
+			switch (state.index)
 			{
 				case 0:
 				case 1:
@@ -541,7 +541,7 @@ namespace heat.rings.popup
 				
 				case 2:
 				{
-					int page = ((int) (global::haxe.lang.Runtime.toInt(((object) (undefined.@params[0]) ))) );
+					int page = ((int) (global::haxe.lang.Runtime.toInt(((object) (state.@params[0]) ))) );
 					this.view.btnClose.Disabled = false;
 					this.view.btnNext.Disabled = page == global::heat.rings.popup.RingsPopupMoreInfoPresenter.LAST_PAGE;
 					this.view.btnBack.Disabled = page == global::heat.rings.popup.RingsPopupMoreInfoPresenter.FIRST_PAGE;
