@@ -122,12 +122,11 @@ namespace sydenor.common.ui {
                     AbstractNode node = ((AbstractNode) (contentMgr.Load(typeof(AbstractNode), ((string) (targetPath) ))) );
                     if ((node != default(AbstractNode)))
                     {
-                        AbstractNode resolvedNode = ((AbstractNode) (node) );
                         if ((initialize) )
                         {
                             try
                             {
-                                resolvedNode.Initialize();
+                                node.Initialize();
                             }
                             catch (global::System.Exception caught)
                             {
@@ -141,13 +140,13 @@ namespace sydenor.common.ui {
                                 }
                                 
                                 object error = exc;
-                                resolvedNode.Dispose();
+                                node.Dispose();
                                 throw global::haxe.lang.HaxeException.wrap(error);
                             }
                             
                         }
                         
-                        return resolvedNode;
+                        return node;
                     }
                     
                 }
