@@ -129,7 +129,7 @@ namespace heat.rings.gametablemission
 			// The 5000 ms wait runs with a default token, so it cannot be cut short. Cancelling
 			// the auto-close only turns the later hide into an empty action, through the check at
 			// 253.
-			return global::hxasync.Task<object>.delay(5000, default(global::hxasync.cancellation.CancellationToken));
+			return global::hxasync.Task<object>.delay(global::heat.rings.gametablemission.GameTableRingsMissionPresenter.AUTOCLOSE_PROGRESS_TOOLTIP_TIMEOUT, default(global::hxasync.cancellation.CancellationToken));
 		}
 		
 	}
@@ -831,7 +831,7 @@ namespace heat.rings.gametablemission
 				this.crownView.TransformModel.Position = parent.CalculateWorldToLocal(worldPosition);
 			}
 			global::evtero.ext.actions.MoveToObjectV3 moveToParticipants = new global::evtero.ext.actions.MoveToObjectV3(this.crownView, ((global::Evtero.Scene.V3.ControlNode) (global::haxe.lang.Runtime.getField(this._gthis.view, "crownRings", 1702840396, true)) ));
-			((global::Evtero.Actions.Interval.AbstractIntervalAction) (moveToParticipants) ).DurationInMilliseconds = 600;
+			((global::Evtero.Actions.Interval.AbstractIntervalAction) (moveToParticipants) ).DurationInMilliseconds = global::heat.rings.gametablemission.GameTableRingsMissionPresenter.CROWN_FLY_ANIMATION_DURAION;
 			moveToParticipants.InterpolateFunction = global::Evtero.Vector2D.LinearInterpolationDelegate;
 			return moveToParticipants;
 		}

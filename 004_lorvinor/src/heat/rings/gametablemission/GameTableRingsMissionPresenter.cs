@@ -4,7 +4,7 @@ using System;
 namespace heat.rings.gametablemission {
 	public class GameTableRingsMissionPresenter : global::haxe.lang.HxObject, global::System.IDisposable, global::hxautofac.IInjectable {
 		/// <summary>
-		/// Timing constants in milliseconds. Several methods use matching literals instead of these
+		/// Timing constants in milliseconds. Some methods use matching literals instead of these
 		/// fields.
 		/// </summary>
 		static GameTableRingsMissionPresenter() {
@@ -664,10 +664,9 @@ namespace heat.rings.gametablemission {
 				// label.
 				missionPoints = ( missionPoints - pointsCountFor1Crown );
 				ringPoints = ( ringPoints + pointsCountFor1Crown );
-				// The crowns run in one Parallel, so only this growing delay (200 ms times the
-				// index) staggers them. The literal 200 is used here, not INTERVAL_BETWEEN_CROWNS,
-				// so changing that constant alone has no effect.
-				global::Evtero.Actions.Interval.EmptyIntervalAction delay = new global::Evtero.Actions.Interval.EmptyIntervalAction(( 200 * v ));
+				// The crowns run in one Parallel, so only this growing delay (INTERVAL_BETWEEN_CROWNS,
+				// 200 ms, times the index) staggers them.
+				global::Evtero.Actions.Interval.EmptyIntervalAction delay = new global::Evtero.Actions.Interval.EmptyIntervalAction(( global::heat.rings.gametablemission.GameTableRingsMissionPresenter.INTERVAL_BETWEEN_CROWNS * v ));
 				global::haxe.lang.Function setMissionCrownsCount = new global::haxe.lang.Closure(this, "setMissionCrownsCount", 478043369);
 				int val = missionPoints;
 				global::Evtero.Actions.FuncAction updateRingCrownsCountToDecrease = global::momo.ext.actions.FuncActionExt.funcAction(new global::heat.rings.gametablemission.GameTableRingsMissionPresenter_getMissionToRingCrownsAnimation_514__Fun(setMissionCrownsCount, val));
@@ -781,7 +780,7 @@ namespace heat.rings.gametablemission {
 				restRingProgress = ( restRingProgress + pointsCountFor1Crown );
 				// Same stagger as the mission-to-ring animation: crown v waits 200 * v ms before
 				// it starts.
-				global::Evtero.Actions.Interval.EmptyIntervalAction delay = new global::Evtero.Actions.Interval.EmptyIntervalAction(( 200 * v ));
+				global::Evtero.Actions.Interval.EmptyIntervalAction delay = new global::Evtero.Actions.Interval.EmptyIntervalAction(( global::heat.rings.gametablemission.GameTableRingsMissionPresenter.INTERVAL_BETWEEN_CROWNS * v ));
 				global::haxe.lang.Function containerAmountSetter = changeContainerAmountTo;
 				int val = restCrownReward;
 				global::Evtero.Actions.FuncAction updateContainerAmount = global::momo.ext.actions.FuncActionExt.funcAction(new global::heat.rings.gametablemission.GameTableRingsMissionPresenter_getRewardToRingCrownsAnimation_603__Fun(containerAmountSetter, val));
@@ -878,12 +877,12 @@ namespace heat.rings.gametablemission {
 		
 		#nullable enable
 		/// <summary>
-		/// The crown moves from startView toward the crownRings node over 600 ms, with linear
-		/// interpolation. The literal 600 matches CROWN_FLY_ANIMATION_DURAION but does not read it.
+		/// The crown moves from startView toward the crownRings node over
+		/// CROWN_FLY_ANIMATION_DURAION (600 ms), with linear interpolation.
 		/// </summary>
 		public virtual global::Evtero.Actions.Interval.AbstractIntervalAction getMoovingCrownAction(global::Evtero.Scene.V3.AbstractNode? crownView, global::Evtero.Scene.V3.AbstractNode? startView) {
 			global::evtero.ext.actions.MoveFromToObjectActionV3 moveAction = new global::evtero.ext.actions.MoveFromToObjectActionV3(crownView, startView, ((global::Evtero.Scene.V3.ControlNode) (global::haxe.lang.Runtime.getField(this.view, "crownRings", 1702840396, true))));
-			((global::Evtero.Actions.Interval.AbstractIntervalAction) (((object) (moveAction))) ).DurationInMilliseconds = ((int) (600) );
+			((global::Evtero.Actions.Interval.AbstractIntervalAction) (((object) (moveAction))) ).DurationInMilliseconds = global::heat.rings.gametablemission.GameTableRingsMissionPresenter.CROWN_FLY_ANIMATION_DURAION;
 			moveAction.InterpolateFunction = global::Evtero.Vector2D.LinearInterpolationDelegate;
 			return moveAction;
 		}
