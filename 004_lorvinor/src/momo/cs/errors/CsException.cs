@@ -10,7 +10,6 @@ namespace momo.cs.errors
     {
         static CsException()
         {
-            // cutString uses a literal 1000 and does not read this field.
             momo.cs.errors.CsException.MAX_STRING_LENGTH = 1000;
         }
 
@@ -83,9 +82,9 @@ namespace momo.cs.errors
         /// </summary>
         public static string cutString(string str)
         {
-            if ((( ! (( str == default(string) ))) && ( ( str.Length > 1000 ) )))
+            if ((( ! (( str == default(string) ))) && ( ( str.Length > momo.cs.errors.CsException.MAX_STRING_LENGTH ) )))
             {
-                return global::haxe.lang.Runtime.concat(global::haxe.lang.StringExt.substr(str, 0, new global::haxe.lang.Null<int>(1000, true)), "...");
+                return global::haxe.lang.Runtime.concat(global::haxe.lang.StringExt.substr(str, 0, new global::haxe.lang.Null<int>(momo.cs.errors.CsException.MAX_STRING_LENGTH, true)), "...");
             }
             
             return str;
