@@ -33,9 +33,7 @@ namespace heat.igpromo{
 		{
 			unchecked
 			{
-				// All three durations are in milliseconds. The methods that start timers pass the
-				// literals 2000, 3000 and 10000 instead of reading these fields, so changing a
-				// field here does not change timing.
+				// All three durations are in milliseconds.
 				heat.igpromo.InGamePromotionPresenter.REWARD_UPDATE_DURATION = 2000;
 				heat.igpromo.InGamePromotionPresenter.REWARD_TOOLTIP_SHOW_DURATION = 3000;
 				heat.igpromo.InGamePromotionPresenter.PROMOTION_TOOLTIP_SHOW_DURATION = 10000;
@@ -1372,8 +1370,7 @@ namespace heat.igpromo{
 			{
 				if (this._rewardAnimator != null)
 				{
-					// The count-up runs for 2000 ms, the same as REWARD_UPDATE_DURATION.
-					this._rewardAnimator.start(((double) (((int) (2000) ) )));
+					this._rewardAnimator.start(((double) (heat.igpromo.InGamePromotionPresenter.REWARD_UPDATE_DURATION) ));
 				}
 				
 		}}
@@ -1480,7 +1477,7 @@ namespace heat.igpromo{
 			{
 				this._rewardTooltipTimer = new lorvinor.utils.SimpleCounter(this._gameFramePulse, default(haxe.lang.Null<double>));
 				((momo.signals.SignalBase0) (this._rewardTooltipTimer.onFinished) ).addOnce(new haxe.lang.Closure(this, "hideRewardTooltip", 1901551410));
-				this._rewardTooltipTimer.start(((double) (((int) (3000) ) )), default(haxe.lang.Null<double>));
+				this._rewardTooltipTimer.start(((double) (heat.igpromo.InGamePromotionPresenter.REWARD_TOOLTIP_SHOW_DURATION) ), default(haxe.lang.Null<double>));
 				this.view.promotion_PromotionTooltipShow();
 				this.dispatchBlockingAnimationStarted();
 		}}
@@ -1577,7 +1574,7 @@ namespace heat.igpromo{
 					this._isIdle = false;
 					this._infoTooltipCounter = new lorvinor.utils.SimpleCounter(this._gameFramePulse, default(haxe.lang.Null<double>));
 					((momo.signals.SignalBase0) (this._infoTooltipCounter.onFinished) ).addOnce(new haxe.lang.Closure(this, "hideInfoTooltip", 2137037971));
-					this._infoTooltipCounter.start(((double) (((int) (10000) ) )), default(haxe.lang.Null<double>));
+					this._infoTooltipCounter.start(((double) (heat.igpromo.InGamePromotionPresenter.PROMOTION_TOOLTIP_SHOW_DURATION) ), default(haxe.lang.Null<double>));
 					this.dispatchBlockingAnimationStarted();
 				}
 				
