@@ -6,8 +6,7 @@ namespace lorvinor.authentication.communicators.data {
     /// </summary>
     public class TelraniaProfileResponseDTO : global::haxe.lang.HxObject, global::lorvinor.servercommunication.@base.data.ITelraniaResponseDTO, global::haxe.lang.IHxObject, global::coma.mapper.IMappedData {
         static TelraniaProfileResponseDTO() {
-            // The static initializer sets the shared message once per process. getErrorDescription
-            // returns the same text as a literal and does not read this field.
+            // The static initializer sets the shared message once per process.
             global::lorvinor.authentication.communicators.data.TelraniaProfileResponseDTO.ERROR_MESSAGE = "Unexpected error.";
         }
         
@@ -41,7 +40,7 @@ namespace lorvinor.authentication.communicators.data {
         /// Always gives the same generic text, whatever status code came back.
         /// </summary>
         public virtual string getErrorDescription() {
-            return "Unexpected error.";
+            return global::lorvinor.authentication.communicators.data.TelraniaProfileResponseDTO.ERROR_MESSAGE;
         }
         
         
