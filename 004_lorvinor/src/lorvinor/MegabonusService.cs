@@ -86,8 +86,6 @@ namespace lorvinor
 					global::lorvinor.logic.megabonus.MegabonusService.UPDATE_MISSION_ACTION_NAME = "UpdateMissionStep";
 					global::lorvinor.logic.megabonus.MegabonusService.UPDATE_MISSION_PARAMETER_NAME = "MissionStepParam";
 					// Reminder delays. The long delay is nine times the short one.
-					// scheduleMegabonusReadyNotification passes the same literal values rather
-					// than these fields, so a change to one must be made in both places.
 					global::lorvinor.logic.megabonus.MegabonusService.NOTIFICATION_SHORT_TIME = 1800000;
 					global::lorvinor.logic.megabonus.MegabonusService.NOTIFICATION_LONG_TIME = 16200000;
 					// The notification ids must stay distinct, so that scheduling one reminder
@@ -645,8 +643,8 @@ namespace lorvinor
 						string text = global::momo.utils.FormatUtil.formatSingle(global::lorvinor.text.generated.LocalizedText_en.megaBonusReadyNotificationText, this._userDataProvider.get_userData().FirstName);
 						// Two reminders share the same text, one after the short delay and a
 						// repeat after the long delay, each under its own id.
-						this._pushNotificationService.createLocalNotification(global::lorvinor.logic.megabonus.MegabonusService.MEGABONUS_READY_NOTIFICATION_ID, text, 1800000);
-						this._pushNotificationService.createLocalNotification(global::lorvinor.logic.megabonus.MegabonusService.MEGABONUS_READY_REPEAT_NOTIFICATION_ID, text, 16200000);
+						this._pushNotificationService.createLocalNotification(global::lorvinor.logic.megabonus.MegabonusService.MEGABONUS_READY_NOTIFICATION_ID, text, global::lorvinor.logic.megabonus.MegabonusService.NOTIFICATION_SHORT_TIME);
+						this._pushNotificationService.createLocalNotification(global::lorvinor.logic.megabonus.MegabonusService.MEGABONUS_READY_REPEAT_NOTIFICATION_ID, text, global::lorvinor.logic.megabonus.MegabonusService.NOTIFICATION_LONG_TIME);
 					}
 					
 				}
