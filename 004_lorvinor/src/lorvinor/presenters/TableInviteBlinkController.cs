@@ -21,8 +21,6 @@ namespace lorvinor.presenters
 
 		static TableInviteBlinkController()
 		{
-			// These constants are not read below; the delays and the blink length are repeated
-			// there as literals.
 			lorvinor.presenters.TableInviteBlinkController.BLINK_DURATION = 1480;
 			lorvinor.presenters.TableInviteBlinkController.NON_PLAYING_HAND = 5000;
 			lorvinor.presenters.TableInviteBlinkController.PLAYING_HAND_DELAY = 20000;
@@ -69,7 +67,7 @@ namespace lorvinor.presenters
 					this._blinkDelayTimer.stop();
 				}
 
-				this._blinkDelayTimer = global::haxe.Timer.delay(new global::haxe.lang.Closure(this, "onBlinkDelayEnded", 911886484), ((int) (( this._blinkDelay + 1480 )) ));
+				this._blinkDelayTimer = global::haxe.Timer.delay(new global::haxe.lang.Closure(this, "onBlinkDelayEnded", 911886484), ((int) (( this._blinkDelay + lorvinor.presenters.TableInviteBlinkController.BLINK_DURATION )) ));
 			}
 		}
 
@@ -81,7 +79,7 @@ namespace lorvinor.presenters
 				this._eventDispatcher.dispatchEvent("INVITE_BLINK_DELAY_ENDED", null);
 				// The timer is rearmed on each firing, which makes the event repeat every delay +
 				// 1480 ms until Dispose stops it.
-				this._blinkDelayTimer = global::haxe.Timer.delay(new global::haxe.lang.Closure(this, "onBlinkDelayEnded", 911886484), ((int) (( this._blinkDelay + 1480 )) ));
+				this._blinkDelayTimer = global::haxe.Timer.delay(new global::haxe.lang.Closure(this, "onBlinkDelayEnded", 911886484), ((int) (( this._blinkDelay + lorvinor.presenters.TableInviteBlinkController.BLINK_DURATION )) ));
 			}
 		}
 
@@ -99,13 +97,13 @@ namespace lorvinor.presenters
 					case 1:
 					case 4:
 					{
-						this.updateBlinkDelay(((int) (5000) ));
+						this.updateBlinkDelay(((int) (lorvinor.presenters.TableInviteBlinkController.NON_PLAYING_HAND) ));
 						break;
 					}
 
 					default:
 					{
-						this.updateBlinkDelay(((int) (20000) ));
+						this.updateBlinkDelay(((int) (lorvinor.presenters.TableInviteBlinkController.PLAYING_HAND_DELAY) ));
 						break;
 					}
 
