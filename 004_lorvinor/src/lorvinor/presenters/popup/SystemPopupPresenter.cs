@@ -1034,8 +1034,7 @@ namespace lorvinor.presenters.popup.friendmessages
 
         static FriendReplyPopupPresenter()
         {
-            // The delay is in the same units as the 5000 fallback in startShowTimer. The timer
-            // there uses that literal rather than this field.
+            // startShowTimer falls back to this delay when setData gave no showTime.
             lorvinor.presenters.popup.friendmessages.FriendReplyPopupPresenter.MAX_SHOW_TIME = 5000;
         }
 
@@ -1083,7 +1082,7 @@ namespace lorvinor.presenters.popup.friendmessages
         {
 			lorvinor.presenters.popup.PopupViewHolder<Unit, heat.views.ext.social.SceneFriendRequestReplayView> viewHolder = this.popup;
 			momo.ext.TimerAnimator timer = null;
-			timer = (new momo.ext.TimerAnimator(viewHolder.FramePulse, ((double) ((!(this._showTime).hasValue) ? ((double) (5000) ) : (this._showTime).value) ), ((haxe.lang.Function) (new Closure(this, "onIgnore", 1920315281)) )));
+			timer = (new momo.ext.TimerAnimator(viewHolder.FramePulse, ((double) ((!(this._showTime).hasValue) ? ((double) (lorvinor.presenters.popup.friendmessages.FriendReplyPopupPresenter.MAX_SHOW_TIME) ) : (this._showTime).value) ), ((haxe.lang.Function) (new Closure(this, "onIgnore", 1920315281)) )));
 			this._showTimer = timer;
 			this._showTimer.startCount(new haxe.lang.Null<int>(1, true));
         }
