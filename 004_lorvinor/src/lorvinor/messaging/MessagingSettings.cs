@@ -13,8 +13,8 @@ namespace lorvinor.messaging
 	public class MessagingSettings : haxe.lang.HxObject, hxautofac.IInjectable, lorvinor.messaging.rest.IRestMessagingSettings, global::messaging.stomp.IStompSettings, haxe.lang.IHxObject, global::websockets.IWebSocketMessageClientSettings, IMessagingSettings
 	{
 		/// <summary>
-		/// Holds 2147483647 (int.MaxValue), set in the static constructor. It is the same number
-		/// initializeParametersFromConfig uses when "messaging:max_attempts" is absent.
+		/// Holds 2147483647 (int.MaxValue), set in the static constructor.
+		/// initializeParametersFromConfig uses it when "messaging:max_attempts" is absent.
 		/// </summary>
 		public static int DEFAULT_MAX_ATTEMPT_COUNT;
 		public lorvinor.dynamicconfig.IRawDynamicConfig config;
@@ -53,9 +53,8 @@ namespace lorvinor.messaging
 		public double _messagingRequestInterval;
 		public string _restMessaggingUrl;
 		/// <summary>
-		/// Set to "mm:ss.fff" in the static constructor. initializeParametersFromConfig passes the
-		/// same literal directly, so changing this field alone does not change how durations are
-		/// parsed.
+		/// Set to "mm:ss.fff" in the static constructor. initializeParametersFromConfig parses
+		/// durations with it.
 		/// </summary>
 		public static string TIME_SPAN_FORMAT;
 		/// <summary>
@@ -103,20 +102,20 @@ namespace lorvinor.messaging
 			}
 			
 			this._effectiveAttemptCount = this.config.getInt("messaging:effective_attempt_count");
-			this._maxLockout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "messaging:max_lockout", "mm:ss.fff");
+			this._maxLockout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "messaging:max_lockout", lorvinor.messaging.MessagingSettings.TIME_SPAN_FORMAT);
 			this._handlePauseResume = this.config.getBool("messaging:handle_pause_resume");
 			this._makeReloginOnUnauthorized = this.config.getBool("messaging:make_relogin_on_unauthorized");
-			this._unauthorizedTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "messaging:unathorized_timeout", "mm:ss.fff");
+			this._unauthorizedTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "messaging:unathorized_timeout", lorvinor.messaging.MessagingSettings.TIME_SPAN_FORMAT);
 			this._messagingEndpointUri = this.config.getString("stage_data:stomp_messaging_server_path");
 			this._messagingStompDestination = this.config.getString("messaging:stomp_destination");
 			if (!(this.config.tryGetInt("messaging:max_attempts", new lorvinor.messaging.MessagingSettings_initializeParametersFromConfig_90__Fun_2(_gthis))))
 			{
 				// When "messaging:max_attempts" is absent, int.MaxValue is used, so in practice
 				// attempts are not capped.
-				this._maxAttemptCount = 2147483647;
+				this._maxAttemptCount = lorvinor.messaging.MessagingSettings.DEFAULT_MAX_ATTEMPT_COUNT;
 			}
 			
-			if (!(lorvinor.dynamicconfig.RawDynamicConfigExtensions.tryGetTimeSpan(this.config, "messaging:grace_period", "mm:ss.fff", new lorvinor.messaging.MessagingSettings_initializeParametersFromConfig_90__Fun_1(_gthis))))
+			if (!(lorvinor.dynamicconfig.RawDynamicConfigExtensions.tryGetTimeSpan(this.config, "messaging:grace_period", lorvinor.messaging.MessagingSettings.TIME_SPAN_FORMAT, new lorvinor.messaging.MessagingSettings_initializeParametersFromConfig_90__Fun_1(_gthis))))
 			{
 				// Fallback used when "messaging:grace_period" is absent. It is in the same unit
 				// that getTimeSpan returns; if that unit is milliseconds, 15000 is 15 seconds.
@@ -124,7 +123,7 @@ namespace lorvinor.messaging
 				this._gracePeriod = ((double) (gracePeriod) );
 			}
 			
-			if (!(lorvinor.dynamicconfig.RawDynamicConfigExtensions.tryGetTimeSpan(this.config, "messaging:approximate_session_timeout", "mm:ss.fff", new lorvinor.messaging.MessagingSettings_initializeParametersFromConfig_90__Fun_0(_gthis))))
+			if (!(lorvinor.dynamicconfig.RawDynamicConfigExtensions.tryGetTimeSpan(this.config, "messaging:approximate_session_timeout", lorvinor.messaging.MessagingSettings.TIME_SPAN_FORMAT, new lorvinor.messaging.MessagingSettings_initializeParametersFromConfig_90__Fun_0(_gthis))))
 			{
 				// Fallback used when "messaging:approximate_session_timeout" is absent. If the
 				// unit is milliseconds, 1800000 is 30 minutes (30 × 60 × 1000).
@@ -134,12 +133,12 @@ namespace lorvinor.messaging
 			
 			this._acknowledgeEverything = this.config.getBool("messaging:acknowledge_everything");
 			this._isSecure = global::momo.text.Strings.contains(this.get_messagingEndpointUri(), "wss:");
-			this._connectTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:connect_timeout", "mm:ss.fff");
-			this._sendTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:send_timeout", "mm:ss.fff");
-			this._disconnectTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:disconnect_timeout", "mm:ss.fff");
-			this._pingInterval = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:ping_interval", "mm:ss.fff");
-			this._pingSendTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:ping_timeout", "mm:ss.fff");
-			this._unansweredPingTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:unanswered_ping_timeout", "mm:ss.fff");
+			this._connectTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:connect_timeout", lorvinor.messaging.MessagingSettings.TIME_SPAN_FORMAT);
+			this._sendTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:send_timeout", lorvinor.messaging.MessagingSettings.TIME_SPAN_FORMAT);
+			this._disconnectTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:disconnect_timeout", lorvinor.messaging.MessagingSettings.TIME_SPAN_FORMAT);
+			this._pingInterval = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:ping_interval", lorvinor.messaging.MessagingSettings.TIME_SPAN_FORMAT);
+			this._pingSendTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:ping_timeout", lorvinor.messaging.MessagingSettings.TIME_SPAN_FORMAT);
+			this._unansweredPingTimeout = lorvinor.dynamicconfig.RawDynamicConfigExtensions.getTimeSpan(this.config, "websockets:unanswered_ping_timeout", lorvinor.messaging.MessagingSettings.TIME_SPAN_FORMAT);
 			this._answerPings = this.config.getBool("websockets:answer_pings");
 			this._gracefulClose = this.config.getBool("websockets:graceful_close");
 			// When the "websockets:low_level_debug_enabled" key is absent, low-level debug output
@@ -2022,7 +2021,7 @@ namespace lorvinor.messaging
 		
 		/// <summary>
 		/// Initializes the static constants before any instance exists. DEFAULT_MAX_ATTEMPT_COUNT
-		/// matches the max_attempts fallback used in initializeParametersFromConfig.
+		/// is the max_attempts fallback used in initializeParametersFromConfig.
 		/// </summary>
 		static MessagingSettings()
 		{
