@@ -10,8 +10,6 @@ namespace lorvinor.authentication.communicators.builders
 		
 		static AuthDataBuilder()
 		{
-			// build writes the literal 4 rather than reading this field, so changing the value
-			// here does not change the request.
 			global::lorvinor.authentication.communicators.builders.AuthDataBuilder.AUTHENTICATE_REQUEST_VERSION = 4;
 			// Every request is sent with this mver value. No per-call override exists.
 			global::lorvinor.authentication.communicators.builders.AuthDataBuilder.DEFAULT_MVER = "0";
@@ -93,7 +91,7 @@ namespace lorvinor.authentication.communicators.builders
 		public virtual global::lorvinor.authentication.communicators.data.AuthRequestDTO build()
 		{
 			global::lorvinor.authentication.communicators.data.AuthRequestDTO dto = new global::lorvinor.authentication.communicators.data.AuthRequestDTO();
-			dto.apiVersion = 4;
+			dto.apiVersion = global::lorvinor.authentication.communicators.builders.AuthDataBuilder.AUTHENTICATE_REQUEST_VERSION;
 			dto.userId = this._authDataStorage.getUserId();
 			dto.playerMode = this.getPlayerMode();
 			dto.deviceToken = this._appDataProvider.notificationToken;
