@@ -275,9 +275,8 @@ namespace lorvinor.gametable.levelUp {
 					
 					actions.push(global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::lorvinor.gametable.levelUp.LevelUpPopupPresenter_updateView_200__Fun(_gthis), default(global::haxe.lang.Null<bool>)));
 					actions.push(this.getShowTableUnlockedAction());
-					// Holds the unlocked-table panel for 5000 ms, the same value as
-					// TABLE_UNLOCK_POPUP_DURATION. If one is changed, change both.
-					actions.push(new global::Evtero.Actions.Interval.EmptyIntervalAction(5000));
+					// Holds the unlocked-table panel for TABLE_UNLOCK_POPUP_DURATION (5000 ms).
+					actions.push(new global::Evtero.Actions.Interval.EmptyIntervalAction(lorvinor.gametable.levelUp.LevelUpPopupPresenter.TABLE_UNLOCK_POPUP_DURATION));
 					// The true flag in this and the final step's Null<bool> is passed to the
 					// FuncAction. It differs from the show steps, which pass a default.
 					actions.push(global::momo.ext.actions._FuncAction.FuncAction_Impl_._new(new global::lorvinor.gametable.levelUp.LevelUpPopupPresenter_updateView_206__Fun(_gthis), new global::haxe.lang.Null<bool>(false, true)));
