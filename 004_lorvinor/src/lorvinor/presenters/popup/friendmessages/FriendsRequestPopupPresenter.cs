@@ -25,8 +25,8 @@ namespace lorvinor.presenters.popup.friendmessages{
 		
 		
 		/// <summary>
-		/// Fifteen seconds in milliseconds. onInit passes the literal 15000 to the timer instead of
-		/// reading this field, so changing this value alone does not change the timeout.
+		/// Fifteen seconds in milliseconds: how long onInit's timer waits before it ignores the
+		/// request.
 		/// </summary>
 		public static int MAX_SHOW_TIME = 15000;
 		public global::Evtero.Game _game;
@@ -50,7 +50,7 @@ namespace lorvinor.presenters.popup.friendmessages{
 			this.setupPlayerImage(this._webImageLoader);
 			// When the timer runs out it calls onIgnore through a Haxe closure that is looked up
 			// by name and hash. Renaming onIgnore breaks the timeout without any compile error.
-			this._showTimer = new global::momo.ext.TimerAnimator(this.popup.FramePulse, ((double) (15000) ), new global::haxe.lang.Closure(this, "onIgnore", 1920315281));
+			this._showTimer = new global::momo.ext.TimerAnimator(this.popup.FramePulse, ((double) (global::lorvinor.presenters.popup.friendmessages.FriendRequestPopupPresenter.MAX_SHOW_TIME) ), new global::haxe.lang.Closure(this, "onIgnore", 1920315281));
 			this._showTimer.startCount(new global::haxe.lang.Null<int>(1, true));
 			global::heat.views.ext.social.SceneFriendRequestView view = this.get_gameTableFriendshipRequestView();
 			if (view == null) throw new global::System.NullReferenceException();
