@@ -24,8 +24,7 @@ namespace heat.megabonus
 	public class BaseMegaBonusPopupPresenter : BasePopupPresenter<MegaBonusPopupResult, UIControl>, IInjectable, IMegaBonusPresenter, IPopupPresenter<MegaBonusPopupResult, UIControl>, IDisposable
 	{
 		/// <summary>
-		/// These constants match the literal 12 and 8 used in the loops and in onChipEvent, so a
-		/// change here alone does not change behaviour.
+		/// The wheel's segment count and the number of chip events in the balance count-up.
 		/// </summary>
 		static BaseMegaBonusPopupPresenter()
 		{
@@ -63,7 +62,7 @@ namespace heat.megabonus
 			this._backgroundNoSpinningSound = new global::lorvinor.sound.SoundPlayer(megabonusSounds1.sndBackgroundMusicGogoSound, megabonusSounds1.FramePulse, new haxe.lang.Null<bool>(true, true));
 			// The wheel state starts from the wheel node's current angle, so the first frame
 			// update does not make the wheel jump.
-			this._wheelState = new global::heat.megabonus.MegaBonusWheelState((double) ((global::Evtero.Scene.V3.AbstractNode) (global::Evtero.Scene.V3.ContainerNode) haxe.lang.Runtime.getField(this.typedView, "wheel", 1236939931, true)).TransformModel.Angle, 12, ((global::heat.megabonus.IWheelStopAnimationOffsetGenerator) (new global::heat.megabonus.WheelStopAnimationOffsetGenerator()) ));
+			this._wheelState = new global::heat.megabonus.MegaBonusWheelState((double) ((global::Evtero.Scene.V3.AbstractNode) (global::Evtero.Scene.V3.ContainerNode) haxe.lang.Runtime.getField(this.typedView, "wheel", 1236939931, true)).TransformModel.Angle, WHEEL_SEGMENTS_COUNT, ((global::heat.megabonus.IWheelStopAnimationOffsetGenerator) (new global::heat.megabonus.WheelStopAnimationOffsetGenerator()) ));
 			this._wheelState.click.add(((haxe.lang.Function) (new haxe.lang.Closure(this, "onWindBackClick", 789471770)) ));
 			this._wheelState.clack.add(((haxe.lang.Function) (new haxe.lang.Closure(this, "onWindBackClack", 789073938)) ));
 			this._wheelState.clickClockwise.add(((haxe.lang.Function) (new haxe.lang.Closure(this, "onSpinClick", 1340231175)) ));
@@ -183,7 +182,7 @@ namespace heat.megabonus
 			bool forceUpdate = isForceUpdate.hasValue && isForceUpdate.value;
 			this._wheelData = wheelData;
 			int i = 0;
-			while (( i < 12 ))
+			while (( i < WHEEL_SEGMENTS_COUNT ))
 			{
 				int index = i++;
 				if (( index >= this._wheelData.segments.length )) {
@@ -376,7 +375,7 @@ namespace heat.megabonus
 			haxe.lang.Function _f = ((haxe.lang.Function) (new BaseMegaBonusPopupPresenter_showWinSectorAnimation_316__Fun(f, _a)) );
 			this._megabonusEventFilter.addOnceEventListener("setWinText", _f);
 			int i = 0;
-			while (( i < 12 ))
+			while (( i < WHEEL_SEGMENTS_COUNT ))
 			{
 				int index = i++;
 				global::Evtero.Scene.V3.ControlNode light = ((global::Evtero.Scene.V3.AbstractNode) (global::Evtero.Scene.V3.ContainerNode) haxe.lang.Runtime.getField(this.typedView, "wheel", 1236939931, true)).FindById<global::Evtero.Scene.V3.ControlNode>(haxe.lang.Runtime.concat("lights", haxe.lang.Runtime.toString((object) index)));
@@ -499,9 +498,9 @@ namespace heat.megabonus
 			this._chipEventIndex++;
 			double lastChipStartAmount = totalBalance - totalWin;
 			double calculatedAmount = 0;
-			int step = ((int) (global::System.Math.Floor(((double) (((totalBalance - lastChipStartAmount) / 8)) ))) );
+			int step = ((int) (global::System.Math.Floor(((double) (((totalBalance - lastChipStartAmount) / CHIPS_EVENTS_COUNT)) ))) );
 			// Events after the 8th keep adding steps, because _chipEventIndex is never reset.
-			if (( this._chipEventIndex == 8 )) {
+			if (( this._chipEventIndex == CHIPS_EVENTS_COUNT )) {
 				calculatedAmount = totalBalance;
 			} else {
 				calculatedAmount = lastChipStartAmount + this._chipEventIndex * step;
