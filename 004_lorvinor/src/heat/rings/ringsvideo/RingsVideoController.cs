@@ -22,7 +22,7 @@ namespace heat.rings.ringsvideo
 		/// </summary>
 		public override   global::lorvinor.videoplayer.VideoToPlay getVideoPaths()
 		{
-			return new global::lorvinor.videoplayer.VideoToPlay(this._config.getStringOrDefault("rings:feature-intro-video-mobile", default(string)), this._config.getStringOrDefault("rings:feature-intro-video-web", default(string)));
+			return new global::lorvinor.videoplayer.VideoToPlay(this._config.getStringOrDefault(global::heat.rings.ringsvideo.RingsVideoController.RING_MOBILE_VIDEO_URL_CONFIG_KEY, default(string)), this._config.getStringOrDefault(global::heat.rings.ringsvideo.RingsVideoController.RING_WEB_VIDEO_URL_CONFIG_KEY, default(string)));
 		}
 		
 		public static string RING_MOBILE_VIDEO_URL_CONFIG_KEY;
@@ -32,7 +32,7 @@ namespace heat.rings.ringsvideo
 		public global::lorvinor.dynamicconfig.IRawDynamicConfig _config;
 		
 		/// <summary>
-		/// These keys match the literals in getVideoPaths; change both together.
+		/// The config keys that getVideoPaths reads the video URLs from.
 		/// </summary>
 		static RingsVideoController()
 		{
