@@ -55,11 +55,10 @@ namespace lorvinor.socialcenter.communication.giftsmultiplier {
 		
 		
 		/// <summary>
-		/// Prefixes the method with the base path, for example "abc" gives "multipliers/abc". The
-		/// literal is used in place of API_BASE_PATH, so the two have to be kept in step by hand.
+		/// Prefixes the method with API_BASE_PATH, for example "abc" gives "multipliers/abc".
 		/// </summary>
 		public virtual string getApiPath(string apiMethod) {
-			return global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("multipliers", "/"), apiMethod);
+			return global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::lorvinor.socialcenter.communication.giftsmultiplier.GiftsMultiplierServiceRequestFactory.API_BASE_PATH, "/"), apiMethod);
 		}
 		
 		
