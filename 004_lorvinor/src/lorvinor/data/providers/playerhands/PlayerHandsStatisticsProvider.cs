@@ -6,8 +6,7 @@ namespace lorvinor.data.providers.playerhands {
     public class PlayerHandsStatisticsProvider : global::haxe.lang.HxObject, global::hxautofac.IInjectable, global::lorvinor.data.providers.playerhands.IPlayedHandEventsListener, global::haxe.lang.IHxObject, global::lorvinor.data.providers.playerhands.IPlayerHandsStatisticsProvider {
         
         static PlayerHandsStatisticsProvider() {
-            // Matches the statistics key read in updateHandsStatistic, which uses the literal 26
-            // rather than this field.
+            // The statistics key that updateHandsStatistic reads the hands played from.
             global::lorvinor.data.providers.playerhands.PlayerHandsStatisticsProvider.HandsPlayedIcon = 26;
         }
         
@@ -57,7 +56,7 @@ namespace lorvinor.data.providers.playerhands {
         /// </summary>
         public virtual void updateHandsStatistic() {
             if (this._userDataProvider.userStatistics != null) {
-                string handsPlayedText = global::haxe.lang.Runtime.toString(this._userDataProvider.userStatistics.get(26).toDynamic());
+                string handsPlayedText = global::haxe.lang.Runtime.toString(this._userDataProvider.userStatistics.get(global::lorvinor.data.providers.playerhands.PlayerHandsStatisticsProvider.HandsPlayedIcon).toDynamic());
                 // Std.parseInt yields a null value for non-numeric text, which clears the count.
                 this.handsPlayed = global::Std.parseInt(handsPlayedText);
                 global::lorvinor.log.PFLog.d(global::haxe.lang.Runtime.concat("handsPlayed statistics was updated by server to ", global::haxe.lang.Runtime.toString(this.handsPlayed.toDynamic())), null, new global::haxe.lang.DynamicObject(new int[]{((int) (302979532) ), ((int) (1547539107) ), ((int) (1648581351) )}, new object[]{((object) ("updateHandsStatistic")), ((object) ("lorvinor.data.providers.playerhands.PlayerHandsStatisticsProvider")), ((object) ("PlayerHandsStatisticsProvider.hx"))}, new int[]{((int) (1981972957) )}, new double[]{((double) (29) )}));
