@@ -11,8 +11,7 @@ namespace heat.leagues
 	{
 		static PlayerLeagueWingsViewLogic()
 		{
-			// Kept in step with the "empty" event that setHiddenStateForView sends, which uses the
-			// literal string and not this field.
+			// The event that setHiddenStateForView sends to hide the wings.
 			global::heat.leagues.PlayerLeagueWingsViewLogic.EMPTY_VIEW_STATE = "empty";
 		}
 
@@ -202,7 +201,7 @@ namespace heat.leagues
 				viewForWings = view;
 			}
 
-			((global::Evtero.Fsm.BaseState) (viewForWings.StateMachine) ).SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>("empty")) ));
+			((global::Evtero.Fsm.BaseState) (viewForWings.StateMachine) ).SendEvent(((global::Evtero.Events.Event) (new global::Evtero.Events.ParamEvent<string>(global::heat.leagues.PlayerLeagueWingsViewLogic.EMPTY_VIEW_STATE)) ));
 		}
 
 
