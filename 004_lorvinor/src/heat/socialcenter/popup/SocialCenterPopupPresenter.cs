@@ -259,10 +259,10 @@ namespace heat.socialcenter.popup
 			// The balance climbs in 8 equal increments, one per "chip" event from the top panel.
 			// For example, start 1000 and end 1100 give a step of 12.5, and seven rounded values
 			// 1013, 1025, 1038, 1050, 1063, 1075, 1088 are queued.
-			double step = (end - start) / (double) 8;
+			double step = (end - start) / (double) CHIPS_EVENT_AMOUT;
 			double current = start;
 			int stepIndex = 0;
-			int stepCount = 8 - 1;
+			int stepCount = CHIPS_EVENT_AMOUT - 1;
 			// Only the first seven increments are rounded and queued here. The last one is pushed
 			// as the exact end value, so rounding drift can never leave the final balance off.
 			while (stepIndex < stepCount) {
