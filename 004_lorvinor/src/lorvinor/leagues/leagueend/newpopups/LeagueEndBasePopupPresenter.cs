@@ -574,11 +574,11 @@ namespace lorvinor.leagues.leagueend.newpopups {
 		public virtual void setDivision(string division, bool isPlayoff) {
 			// Playoff divisions get no prefix word; otherwise the prefix is the English division
 			// label and a space, e.g. "Division " plus "B" gives "Division B".
-			string text = ((string) (isPlayoff ? "" : Runtime.concat(Runtime.concat("", LocalizedText_en.leagueDivision), " ")) );
+			string prefix = ((string) (isPlayoff ? "" : Runtime.concat(Runtime.concat("", LocalizedText_en.leagueDivision), " ")) );
 			// A null division leaves the text empty, including the prefix.
-			string text1 = ((string) (string.Equals(division, default(string)) ? "" : Runtime.concat(Runtime.concat("", text), division.ToUpperInvariant())) );
+			string divisionLabel = ((string) (string.Equals(division, default(string)) ? "" : Runtime.concat(Runtime.concat("", prefix), division.ToUpperInvariant())) );
 			FormattedTextLine divisionText = ((FormattedTextLine) (((AbstractTextRendererNode) (((BitmapTextNode) (Runtime.getField(popup.view, "txtDivision", 1280014269, true))) )).FormattedTextLine) );
-			divisionText.Text = text1;
+			divisionText.Text = divisionLabel;
 		}
 		
 		public virtual ContainerNode get_topPanelContainer() {
