@@ -22,10 +22,18 @@ namespace evtero.platform.mobile.loaders {
 			__temp_me16._progress = ((float) (0.0) );
 			// The client is built here for the first load; performLoad builds a new one once
 			// cleanup has cleared it, as for a retry through performFail.
-			__temp_me16._loader = new Poker.Mobile.Infra.Networking.HaxeHttpClient("GET", default(string), new System.Collections.Generic.KeyValuePair<string, string>[]{}, default(object), url, 0);
-			( __temp_me16._loader ).Success += ((System.Action<System.Object>) (new System.Action<System.Object>(((evtero.platform.mobile.loaders.BytesLoader) (__temp_me16) ).onLoaded)) ) ;
-			( __temp_me16._loader ).Error += ((System.Action<System.String, System.Object>) (new System.Action<System.String, System.Object>(((evtero.platform.mobile.loaders.BytesLoader) (__temp_me16) ).onError)) ) ;
-			( __temp_me16._loader ).Progress += ((System.Action<System.Single>) (new System.Action<System.Single>(((evtero.platform.mobile.loaders.BytesLoader) (__temp_me16) ).onProgress)) ) ;
+			__temp_me16.createClient();
+		}
+		
+		
+		/// <summary>
+		/// Builds the GET client for url and listens to its Success, Error and Progress events.
+		/// </summary>
+		public virtual void createClient() {
+			this._loader = new Poker.Mobile.Infra.Networking.HaxeHttpClient("GET", default(string), new System.Collections.Generic.KeyValuePair<string, string>[]{}, default(object), this.url, 0);
+			( this._loader ).Success += ((System.Action<System.Object>) (new System.Action<System.Object>(this.onLoaded)) ) ;
+			( this._loader ).Error += ((System.Action<System.String, System.Object>) (new System.Action<System.String, System.Object>(this.onError)) ) ;
+			( this._loader ).Progress += ((System.Action<System.Single>) (new System.Action<System.Single>(this.onProgress)) ) ;
 		}
 		public Poker.Mobile.Infra.Networking.HaxeHttpClient _loader;
 		public float _progress;
@@ -40,10 +48,7 @@ namespace evtero.platform.mobile.loaders {
 		
 		public override void performLoad() {
 			if (this._loader == default(Poker.Mobile.Infra.Networking.HaxeHttpClient)) {
-				this._loader = new Poker.Mobile.Infra.Networking.HaxeHttpClient("GET", default(string), new System.Collections.Generic.KeyValuePair<string, string>[]{}, default(object), this.url, 0);
-				( this._loader ).Success += ((System.Action<System.Object>) (new System.Action<System.Object>(this.onLoaded)) ) ;
-				( this._loader ).Error += ((System.Action<System.String, System.Object>) (new System.Action<System.String, System.Object>(this.onError)) ) ;
-				( this._loader ).Progress += ((System.Action<System.Single>) (new System.Action<System.Single>(this.onProgress)) ) ;
+				this.createClient();
 			}
 			( ( (Poker.Mobile.Infra.Networking.HaxeHttpClient) (this._loader) ) ).Send();
 		}
