@@ -107,12 +107,19 @@ namespace hxasync.cancellation {
                     }
                     this._linkingRegistrations = default(global::Array<object>);
                 }
-                if (( this._delayedCancellationTimer != default(global::haxe.Timer) )) {
-                    this._delayedCancellationTimer.stop();
-                    this._delayedCancellationTimer.run = default(global::haxe.lang.Function);
-                    this._delayedCancellationTimer = default(global::haxe.Timer);
-                }
+                this.stopDelayedCancellationTimer();
                 this._token.dispose();
+            }
+        }
+        
+        /// <summary>
+        /// Stops the delayed cancellation timer, if one is set, and clears the field.
+        /// </summary>
+        public virtual void stopDelayedCancellationTimer() {
+            if (( this._delayedCancellationTimer != default(global::haxe.Timer) )) {
+                this._delayedCancellationTimer.stop();
+                this._delayedCancellationTimer.run = default(global::haxe.lang.Function);
+                this._delayedCancellationTimer = default(global::haxe.Timer);
             }
         }
         
@@ -124,11 +131,7 @@ namespace hxasync.cancellation {
                 }
                 // Stops a timer already stored there before replacing the field, so only the
                 // latest timer can fire.
-                if (( this._delayedCancellationTimer != default(global::haxe.Timer) )) {
-                    this._delayedCancellationTimer.stop();
-                    this._delayedCancellationTimer.run = default(global::haxe.lang.Function);
-                    this._delayedCancellationTimer = default(global::haxe.Timer);
-                }
+                this.stopDelayedCancellationTimer();
                 this._delayedCancellationTimer = global::hxasync.utils.TimerUtil.delay(((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "cancel", 942927226)) ), totalMs);
             } } }
         }
