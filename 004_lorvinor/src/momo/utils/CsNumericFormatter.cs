@@ -38,15 +38,14 @@ namespace momo.utils{
 				}
 				
 				// Grouping uses the floor of the absolute value; when decimals are shown it is
-				// taken again from the rounded value below, so a round-up that carries into the
+				// taken from the rounded value below, so a round-up that carries into the
 				// integer part shows in the integer digits.
-				string commaSeparatedString = this.toCommaSeparatedString(((double) (parsedValue) ));
 				int precision = this.getPrecision(this._pattern.matched(((int) (1) )));
 				// Zero precision, as in "N0", gives only the grouped integer with no point.
 				if (( precision > 0 )) {
 					double v = parsedValue * global::System.Math.Pow(((double) (10) ), ((double) (precision) ));
 					double rounded = global::momo.cs.CsMath.round(((double) (v) ), default(haxe.lang.Null<int>), null) / global::System.Math.Pow(((double) (10) ), ((double) (precision) ));
-					commaSeparatedString = this.toCommaSeparatedString(((double) (rounded) ));
+					string commaSeparatedString = this.toCommaSeparatedString(((double) (rounded) ));
 					Array<object> tmp = haxe.lang.StringExt.split(global::Std.@string(((object) (rounded) )), ".");
 					if (( haxe.lang.Runtime.toString(tmp[1]) == null )) {
 						tmp[1] = "";
@@ -70,7 +69,7 @@ namespace momo.utils{
 					return result;
 				}
 				
-				return commaSeparatedString;
+				return this.toCommaSeparatedString(((double) (parsedValue) ));
 			}
 		}
 		
