@@ -59,7 +59,7 @@ namespace Poker.Mobile.Infra.Android.Facebook
         public event Action DialogOpened = () => { };
         public event Action DialogClosed = () => { };
 
-        public event Action<string, string> AuthenticationSuccess = (token, userId) => { };
+        public event Action<string, string> AuthenticationSuccess = (userId, token) => { };
         public event Action<string> AuthenticationFailed = (message) => { };
         public event Action AuthenticationCancelled = () => { };
 
@@ -182,7 +182,7 @@ namespace Poker.Mobile.Infra.Android.Facebook
             try
             {
                 var result = await AuthenticateInternal(permissions, ignoreCachedToken);
-                AuthenticationSuccess(result.AccessToken, result.UserId);
+                AuthenticationSuccess(result.UserId, result.AccessToken);
             }
             catch (FacebookUserCancelledException)
             {
@@ -453,15 +453,19 @@ namespace Poker.Mobile.Infra.Android.Facebook
         private void OnPause() { }
 
         /// <summary>
-        /// DialogClosed is raised only on success; if open() throws, DialogOpened gets no matching
-        /// DialogClosed.
+        /// DialogClosed follows DialogOpened whether open() returns or throws.
         /// </summary>
         private async Task<T> OpenDialog<T>(Func<Task<T>> open)
         {
             DialogOpened();
-            var result = await open();
-            DialogClosed();
-            return result;
+            try
+            {
+                return await open();
+            }
+            finally
+            {
+                DialogClosed();
+            }
         }
 
         public void TrackPurchaseEvent(double cost, string currency)
