@@ -125,8 +125,6 @@ namespace hxasync {
         }
         
         public override void __hx_getFields(global::Array<object> baseArr) {
-            // "context" is listed although this class stores no such field.
-            baseArr.push("context");
             baseArr.push("body");
             baseArr.push("scope");
             {
