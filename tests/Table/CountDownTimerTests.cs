@@ -6,6 +6,7 @@ namespace Tests.Table
 {
     using Host = global::Tests.Engine.Host;
     using CountDownTimerControl = global::lorvinor.presenters.CountDownTimerControl;
+    using FormattedCountDownTimerControl = global::lorvinor.presenters.FormattedCountDownTimerControl;
 
     /// <summary>
     /// The table's countdown as the server's time left reaches it: written "hh:mm:ss" (days before
@@ -45,6 +46,18 @@ namespace Tests.Table
             timer.stop();
             Assert.Equal("00:00:00", text.FormattedTextLine.Text);
             Assert.False(timer.isCounting);
+        }
+
+        [Fact]
+        public void The_target_lists_league_timer_without_a_days_text_shows_days_and_hours_past_its_hour_limit()
+        {
+            Game game = Host.NewGame();
+            var text = new BitmapTextNode(game);
+            var timer = new FormattedCountDownTimerControl(game, text, null, new global::haxe.lang.Null<int>(48, true));
+
+            timer.setTimeString("2.02:00:00");
+
+            Assert.Equal("2d 2h left", text.FormattedTextLine.Text);
         }
 
         [Fact]

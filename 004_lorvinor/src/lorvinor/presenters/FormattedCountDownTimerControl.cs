@@ -44,8 +44,8 @@ namespace lorvinor.presenters
 				// reaches it. For example, 50 hours with a limit of 48 reads "2d 2h left".
 				if (((this.maxHoursForFullTimeFormat > 0) && (localTime.hours >= this.maxHoursForFullTimeFormat)))
 				{
-					((Evtero.Text.FormattedTextLine) (this._timeTxt.FormattedTextLine) ).Text = new global::System.Text.StringBuilder().Append("").Append(((int) (global::System.Math.Floor(localTime.hours / ((double) (24) )))) ).Append("d ").Append(((int) (localTime.hours % 24) )).Append("h left").ToString();
 					((Evtero.Text.FormattedTextLine) (this._daysTxt.FormattedTextLine) ).Text = "";
+					((Evtero.Text.FormattedTextLine) (this._timeTxt.FormattedTextLine) ).Text = new global::System.Text.StringBuilder().Append("").Append(((int) (global::System.Math.Floor(localTime.hours / ((double) (24) )))) ).Append("d ").Append(((int) (localTime.hours % 24) )).Append("h left").ToString();
 				}
 				else
 				{
